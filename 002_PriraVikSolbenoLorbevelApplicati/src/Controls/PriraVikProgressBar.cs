@@ -1,0 +1,77 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+using System.Drawing;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess;
+
+namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Controls
+{
+    [ToolboxItem(true)]
+    public class PriraVikProgressBar : ProgressBar
+    {
+        /// <summary>
+        /// These bounds and val are separate from the base Minimum, Maximum and Value, and nothing
+        /// shown changes them, so the bar draws from min and val of zero and a max of 100.
+        /// </summary>
+        int max = 100;
+        int min;
+        int val;
+        Color BarColor = Color.Blue;
+
+        protected override void OnResize(System.EventArgs e)
+        {
+            // base.OnResize is not called; the bar only needs a full repaint at the new size.
+            base.Invalidate(); //call OnPaint
+        }
+        protected override void OnPaint(System.Windows.Forms.PaintEventArgs e)
+        {
+            Graphics g = e.Graphics;
+
+            SolidBrush ProgressBrush = new SolidBrush(BarColor);
+
+            // Ratio of progress, for example val 30 with min 0 and max 100 gives 0.3. Equal min
+            // and max would divide by zero.
+            float fPercent = ((float)(val - min) / (float)(max - min));
+            Rectangle r = this.ClientRectangle;
+
+            // A 200 pixel wide client area at 0.3 fills 60 pixels from the left.
+            r.Width = (int)((float)r.Width * fPercent);
+            g.FillRectangle(ProgressBrush, r);
+
+            // Drawn after the fill so the border lines sit on top of the bar.
+            Draw3DBorder(g);
+
+            ProgressBrush.Dispose();
+            g.Dispose();
+        }
+        public Color ProgressBarColor
+        {
+            get
+            {
+                return this.BarColor;
+            }
+            set
+            {
+                BarColor = value;
+                Invalidate();
+            }
+        }
+        private void Draw3DBorder(Graphics g)
+        {
+            // Pen width of one gives the inset so the right and bottom lines stay inside the
+            // client area.
+            int PenWidth = (int)Pens.White.Width;
+            // Dark top and left edges with white bottom and right edges give a sunken look.
+            g.DrawLine(Pens.DarkGray, new Point(ClientRectangle.Left, ClientRectangle.Top),
+            new Point(ClientRectangle.Width - PenWidth, ClientRectangle.Top));
+
+            g.DrawLine(Pens.DarkGray, new Point(ClientRectangle.Left, ClientRectangle.Top),
+            new Point(ClientRectangle.Left, ClientRectangle.Height - PenWidth));
+
+            g.DrawLine(Pens.White, new Point(ClientRectangle.Left, ClientRectangle.Height - PenWidth),
+            new Point(ClientRectangle.Width - PenWidth, ClientRectangle.Height - PenWidth));
+
+            g.DrawLine(Pens.White, new Point(ClientRectangle.Width - PenWidth, ClientRectangle.Top),
+            new Point(ClientRectangle.Width - PenWidth, ClientRectangle.Height - PenWidth));
+        }
+    }
+}

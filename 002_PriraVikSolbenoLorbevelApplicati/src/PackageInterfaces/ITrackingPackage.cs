@@ -1,0 +1,10 @@
+namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.PackageInterfaces
+{
+    /// <summary>
+    /// Contract for the tracking dialogs.
+    /// </summary>
+    public interface ITrackingPackage
+    {
+        void ShowShipmentTrackHistory();
+    }
+}
