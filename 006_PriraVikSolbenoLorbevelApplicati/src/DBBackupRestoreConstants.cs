@@ -18,7 +18,16 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces
             NotEnoughDiskSpace,
             FilesMissing,
             MultipleUsersConnected,
-            BackupOnNetworkDriveError
+            BackupOnNetworkDriveError,
+            DB_RESTORE_VERSION_ERROR,
+            DB_BACKUP_RESTORE_SUCCESSFUL = Success,
+            DB_BACKUP_RESTORE_ERROR = Failure,
+            DB_BACKUP_RESTORE_FOLDER_NOT_FOUND = InvalidBackupPath,
+            DB_BACKUP_RESTORE_DATABASE_SERVICE_ERROR = DBAccessError,
+            DB_BACKUP_RESTORE_OUT_OF_DISK_SPACE = NotEnoughDiskSpace,
+            DB_RESTORE_MISSING_BACKUP_FILES = FilesMissing,
+            DB_RESTORE_EXISTING_CONNECTIONS = MultipleUsersConnected,
+            DB_RESTORE_FROM_ANOTHER_DEVICE_MAPPING_FAILED = BackupOnNetworkDriveError
         }
         #endregion Enumerations
 

@@ -8,6 +8,8 @@ using System.ServiceModel;
 using PriraVik.Solbeno.ShipEngine.Entities;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DecoratedShipEntities;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces.WcfDataContract;
+using SvcList = PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DecoratedShipEntities.SvcList;
+using ShipmentResponse = PriraVik.Solbeno.ShipEngine.Entities.ShipmentResponse;
 
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces
 {

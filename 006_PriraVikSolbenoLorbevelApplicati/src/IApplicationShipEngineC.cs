@@ -8,6 +8,7 @@ using FEDXException = PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfa
 using PriraVik.Solbeno.ShipEngine.Entities;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DecoratedShipEntities;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces.WcfDataContract;
+using ShipmentResponse = PriraVik.Solbeno.ShipEngine.Entities.ShipmentResponse;
 
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces
 {

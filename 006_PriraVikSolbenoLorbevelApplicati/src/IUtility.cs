@@ -333,14 +333,26 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces
       NoProxy,
       ProxyServer,
       DetectFromBrowser,
-      AutoScriptUrl
+      AutoScriptUrl,
+      NONE = NotSet,
+      NO_PROXY = NoProxy,
+      PROXY_SPECIFIED = ProxyServer,
+      SingleProxy = ProxyServer,
+      PROXY_IE_CONFIG = DetectFromBrowser,
+      IE5_SETTINGS = DetectFromBrowser,
+      USE_AUTO_PROXY = AutoScriptUrl,
+      AutoConfigure = AutoScriptUrl
   }
 
   public enum RateDownloadLevel
   {
       Essential,
       Optional,
-      All
+      All,
+      Static = Essential,
+      Rate = Optional,
+      RatesAndTariffsDownload = Optional,
+      Both = All
   }
 
   /// <summary>
@@ -369,7 +381,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces
       None = 0,
       Migration = 1,
       Shutdown = 2,
-      InitialSetup = 3
+      InitialSetup = 3,
+      InvalidMeter = 4
   }
 
   public enum SysParamChangedItem
@@ -380,7 +393,15 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces
       AllowEtd,
       AllowTld,
       AllowIR,
-      ShowReturnPrintLocation
+      ShowReturnPrintLocation,
+      PackageTypes,
+      LocalPrintDestinationOption = ShowPrintLocation,
+      PreAlertAccount = IpdPreAlertAccount,
+      IPDOptions = AllowIpd,
+      ETDAllowed = AllowEtd,
+      TLDAllowed = AllowTld,
+      IRAllowed = AllowIR,
+      ReturnPrintDestinationOption = ShowReturnPrintLocation
   }
   /// <summary>
   /// Hands over a list of every item that changed in one notification, so handlers must check

@@ -20,7 +20,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces
 	{
 		NotDefined,
 		Lan,
-		Direct
+		Direct,
+		DEMO,
+		PRODUCTION,
+		Http,
+		Hybrid
 	}
 
 	/// <summary>
@@ -30,7 +34,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces
 	{
 		ClientGUI,
 		BackgroundProcess,
-		TransactionListener
+		TransactionListener,
+		BestPractices,
+		ExpressShipper
 	}
 
     /// <summary>

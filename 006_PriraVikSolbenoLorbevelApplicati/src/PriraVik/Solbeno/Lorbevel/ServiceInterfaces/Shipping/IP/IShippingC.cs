@@ -7,6 +7,7 @@ using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces;
 using PriraVik.Solbeno.ShipEngine.Entities;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Shipping;
+using DecoratedShipEntities = PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DecoratedShipEntities;
 
 
 namespace PriraVik.Solbeno.Lorbevel.ServiceInterfaces.Shipping.IP
@@ -452,6 +453,11 @@ namespace PriraVik.Solbeno.Lorbevel.ServiceInterfaces.Shipping.IP
 		/// <summary>
 		/// A shipment exists but is no longer open, so it cannot be changed or shipped again.
 		/// </summary>
-		NotOpen
+		NotOpen,
+		SUCCESSFUL,
+		OK = SUCCESSFUL,
+		MAWBExist = Found,
+		MAWBDoNotExist = NotFound,
+		MAWBIsHistory = NotOpen
 	}
 }

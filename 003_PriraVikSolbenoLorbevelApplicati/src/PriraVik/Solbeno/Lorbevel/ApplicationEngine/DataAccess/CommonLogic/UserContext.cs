@@ -1,0 +1,101 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic
+{
+    /// <summary>
+    /// The logged-on user as the client passes it to the server with each call: identity, group,
+    /// culture and default account.
+    /// </summary>
+    [Serializable]
+    [DataContract]
+    public class UserContext
+    {
+        public UserContext()
+        {
+            CultureName = "en-US";
+            SolbenoSite = new SiteInfo();
+        }
+
+        public UserContext(string cultureName)
+            : this()
+        {
+            CultureName = cultureName;
+        }
+
+        public UserContext(string defaultAccountNumber, string defaultMeterNumber)
+            : this()
+        {
+            DefaultAccountNumber = defaultAccountNumber;
+            DefaultMeterNumber = defaultMeterNumber;
+        }
+
+        [DataMember]
+        public string UserID { get; set; }
+
+        /// <summary>
+        /// The same value as <see cref="UserID"/>.
+        /// </summary>
+        public string UserId
+        {
+            get { return UserID; }
+            set { UserID = value; }
+        }
+
+        [DataMember]
+        public int GroupId { get; set; }
+
+        [DataMember]
+        public int GroupLevel { get; set; }
+
+        [DataMember]
+        public string CultureName { get; set; }
+
+        [DataMember]
+        public string NumericLanguageCode { get; set; }
+
+        [DataMember]
+        public string DefaultAccountNumber { get; set; }
+
+        [DataMember]
+        public string DefaultMeterNumber { get; set; }
+
+        /// <summary>
+        /// Account of the transaction in progress, when it differs from the default account.
+        /// </summary>
+        [DataMember]
+        public string DefaultAccountNumberTrans { get; set; }
+
+        [DataMember]
+        public string DefaultMeterNumberTrans { get; set; }
+
+        [DataMember]
+        public bool IsOcsUser { get; set; }
+
+        /// <summary>
+        /// Id of the return shipment that holds the user's return preferences; Guid.Empty when
+        /// there is none.
+        /// </summary>
+        [DataMember]
+        public Guid ReturnDataPreferences { get; set; }
+
+        [DataMember]
+        public SiteInfo SolbenoSite { get; set; }
+
+        /// <summary>
+        /// The site the user ships from.
+        /// </summary>
+        [Serializable]
+        [DataContract]
+        public class SiteInfo
+        {
+            public SiteInfo()
+            {
+                Location = string.Empty;
+            }
+
+            [DataMember]
+            public string Location { get; set; }
+        }
+    }
+}

@@ -1,0 +1,223 @@
+namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.TransactionDataSetTableAdapters {
+    using System;
+    using System.Data;
+    using System.Data.OleDb;
+    using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic;
+    using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.Interface;
+    
+    
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.ComponentModel.DataObjectAttribute(true)]
+    [global::System.ComponentModel.DesignerAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner" +
+        ", Version=10.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+    public partial class OpenShipIndexInUseTableAdapter : global::System.ComponentModel.Component, IDataComponent {
+        private global::System.Data.OleDb.OleDbDataAdapter _adapter;
+        private global::System.Data.OleDb.OleDbConnection _connection;
+        private global::System.Data.OleDb.OleDbCommand[] _commandCollection;
+        private bool _clearBeforeFill;
+        public OpenShipIndexInUseTableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+        private global::System.Data.OleDb.OleDbDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+        public global::System.Data.OleDb.OleDbConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+            set {
+                this._connection = value;
+                if ((this.Adapter.InsertCommand != null)) {
+                    this.Adapter.InsertCommand.Connection = value;
+                }
+                if ((this.Adapter.DeleteCommand != null)) {
+                    this.Adapter.DeleteCommand.Connection = value;
+                }
+                if ((this.Adapter.UpdateCommand != null)) {
+                    this.Adapter.UpdateCommand.Connection = value;
+                }
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    if ((this.CommandCollection[i] != null)) {
+                        this.CommandCollection[i].Connection = value;
+                    }
+                }
+            }
+        }
+        public global::System.Data.OleDb.OleDbTransaction Transaction {
+            set {
+                this.Connection = value.Connection;
+                Utils.ApplyTransactionToCommands(value, this.Adapter, this._commandCollection);
+            }
+        }
+        protected global::System.Data.OleDb.OleDbCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+        private void InitAdapter() {
+            this._adapter = new global::System.Data.OleDb.OleDbDataAdapter();
+            global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
+            tableMapping.SourceTable = "Table";
+            tableMapping.DataSetTable = "OpenShipIndexInUse";
+            tableMapping.ColumnMappings.Add("OPENSHIPINDEX", "OPENSHIPINDEX");
+            tableMapping.ColumnMappings.Add("SHIPMENT_TYPE", "SHIPMENT_TYPE");
+            tableMapping.ColumnMappings.Add("SHIPMENT_KEY", "SHIPMENT_KEY");
+            this._adapter.TableMappings.Add(tableMapping);
+        }
+        private void InitConnection() {
+            this._connection = new global::System.Data.OleDb.OleDbConnection();
+            this._connection.ConnectionString = global::PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.Properties.Settings.Default.ConnectionString;
+        }
+        private void InitCommandCollection() {
+            this._commandCollection = new global::System.Data.OleDb.OleDbCommand[4];
+            this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = @"SELECT OPENSHIPINDEX, SHIPMENT_TYPE, SHIPMENT_KEY
+FROM DBA.OPENSHIPINDEXINUSE
+WHERE OPENSHIPINDEX = ?";
+            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("OPENSHIPINDEX", global::System.Data.OleDb.OleDbType.VarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OPENSHIPINDEX", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[1] = new global::System.Data.OleDb.OleDbCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = @"SELECT CAST(COUNT(*) AS INTEGER)
+FROM DBA.OPENSHIPINDEXINUSE
+WHERE OPENSHIPINDEX = ?";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("OPENSHIPINDEX", global::System.Data.OleDb.OleDbType.Variant, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[2] = new global::System.Data.OleDb.OleDbCommand();
+            this._commandCollection[2].Connection = this.Connection;
+            this._commandCollection[2].CommandText = @"INSERT INTO DBA.OPENSHIPINDEXINUSE (SHIPMENT_TYPE, OPENSHIPINDEX, SHIPMENT_KEY)
+VALUES (?, ?, ?)";
+            this._commandCollection[2].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[2].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("SHIPMENT_TYPE", global::System.Data.OleDb.OleDbType.VarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("OPENSHIPINDEX", global::System.Data.OleDb.OleDbType.Variant, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("SHIPMENT_KEY", global::System.Data.OleDb.OleDbType.Guid, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[3] = new global::System.Data.OleDb.OleDbCommand();
+            this._commandCollection[3].Connection = this.Connection;
+            this._commandCollection[3].CommandText = @"DELETE FROM DBA.OPENSHIPINDEXINUSE
+WHERE OPENSHIPINDEX = ?";
+            this._commandCollection[3].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[3].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_OPENSHIPINDEX", global::System.Data.OleDb.OleDbType.Variant, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null));
+        }
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
+        public virtual TransactionDataSet.OpenShipIndexInUseDataTable Detail(string OPENSHIPINDEX) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((OPENSHIPINDEX == null)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(OPENSHIPINDEX));
+            }
+            TransactionDataSet.OpenShipIndexInUseDataTable dataTable = new TransactionDataSet.OpenShipIndexInUseDataTable();
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
+        public virtual System.Nullable<int> Count(object OPENSHIPINDEX) {
+            global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[1];
+            if ((OPENSHIPINDEX == null)) {
+                command.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            else {
+                command.Parameters[0].Value = ((object)(OPENSHIPINDEX));
+            }
+            global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
+            if (((command.Connection.State & global::System.Data.ConnectionState.Open) 
+                        != global::System.Data.ConnectionState.Open)) {
+                command.Connection.Open();
+            }
+            object returnValue;
+            try {
+                returnValue = command.ExecuteScalar();
+            }
+            finally {
+                if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
+                    command.Connection.Close();
+                }
+            }
+            if (((returnValue == null) 
+                        || (returnValue.GetType() == typeof(global::System.DBNull)))) {
+                return new System.Nullable<int>();
+            }
+            else {
+                return new System.Nullable<int>(((int)(returnValue)));
+            }
+        }
+        public virtual int Insert(string SHIPMENT_TYPE, object OPENSHIPINDEX, System.Guid SHIPMENT_KEY) {
+            global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[2];
+            if ((SHIPMENT_TYPE == null)) {
+                throw new global::System.ArgumentNullException("SHIPMENT_TYPE");
+            }
+            else {
+                command.Parameters[0].Value = ((string)(SHIPMENT_TYPE));
+            }
+            if ((OPENSHIPINDEX == null)) {
+                command.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            else {
+                command.Parameters[1].Value = ((object)(OPENSHIPINDEX));
+            }
+            command.Parameters[2].Value = ((global::System.Guid)(SHIPMENT_KEY));
+            global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
+            if (((command.Connection.State & global::System.Data.ConnectionState.Open) 
+                        != global::System.Data.ConnectionState.Open)) {
+                command.Connection.Open();
+            }
+            try {
+                int returnValue = command.ExecuteNonQuery();
+                return returnValue;
+            }
+            finally {
+                if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
+                    command.Connection.Close();
+                }
+            }
+        }
+        public virtual int DeleteQuery(object Original_OPENSHIPINDEX) {
+            global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[3];
+            if ((Original_OPENSHIPINDEX == null)) {
+                command.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            else {
+                command.Parameters[0].Value = ((object)(Original_OPENSHIPINDEX));
+            }
+            global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
+            if (((command.Connection.State & global::System.Data.ConnectionState.Open) 
+                        != global::System.Data.ConnectionState.Open)) {
+                command.Connection.Open();
+            }
+            try {
+                int returnValue = command.ExecuteNonQuery();
+                return returnValue;
+            }
+            finally {
+                if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
+                    command.Connection.Close();
+                }
+            }
+        }
+    }
+}

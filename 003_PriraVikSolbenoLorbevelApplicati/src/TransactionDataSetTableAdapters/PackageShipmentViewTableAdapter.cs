@@ -1,0 +1,123 @@
+namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.TransactionDataSetTableAdapters {
+    using System;
+    using System.Data;
+    using System.Data.OleDb;
+    using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic;
+    using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.Interface;
+    
+    
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.ComponentModel.DataObjectAttribute(true)]
+    [global::System.ComponentModel.DesignerAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner" +
+        ", Version=10.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+    public partial class PackageShipmentViewTableAdapter : global::System.ComponentModel.Component, IDataComponent {
+        private global::System.Data.OleDb.OleDbDataAdapter _adapter;
+        private global::System.Data.OleDb.OleDbConnection _connection;
+        private global::System.Data.OleDb.OleDbCommand[] _commandCollection;
+        private bool _clearBeforeFill;
+        public PackageShipmentViewTableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+        private global::System.Data.OleDb.OleDbDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+        public global::System.Data.OleDb.OleDbConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+            set {
+                this._connection = value;
+                if ((this.Adapter.InsertCommand != null)) {
+                    this.Adapter.InsertCommand.Connection = value;
+                }
+                if ((this.Adapter.DeleteCommand != null)) {
+                    this.Adapter.DeleteCommand.Connection = value;
+                }
+                if ((this.Adapter.UpdateCommand != null)) {
+                    this.Adapter.UpdateCommand.Connection = value;
+                }
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    if ((this.CommandCollection[i] != null)) {
+                        this.CommandCollection[i].Connection = value;
+                    }
+                }
+            }
+        }
+        public global::System.Data.OleDb.OleDbTransaction Transaction {
+            set {
+                this.Connection = value.Connection;
+                Utils.ApplyTransactionToCommands(value, this.Adapter, this._commandCollection);
+            }
+        }
+        protected global::System.Data.OleDb.OleDbCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+        private void InitAdapter() {
+            this._adapter = new global::System.Data.OleDb.OleDbDataAdapter();
+            global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
+            tableMapping.SourceTable = "Table";
+            tableMapping.DataSetTable = "PackageShipmentView";
+            tableMapping.ColumnMappings.Add("PACK_ID", "PACK_ID");
+            tableMapping.ColumnMappings.Add("CROSS_NBR", "CROSS_NBR");
+            tableMapping.ColumnMappings.Add("PACKAGE_NBR", "PACKAGE_NBR");
+            tableMapping.ColumnMappings.Add("SHIPMEN_ID", "SHIPMEN_ID");
+            tableMapping.ColumnMappings.Add("MASTER_NBR", "MASTER_NBR");
+            tableMapping.ColumnMappings.Add("SHIP_STAT", "SHIP_STAT");
+            this._adapter.TableMappings.Add(tableMapping);
+        }
+        private void InitConnection() {
+            this._connection = new global::System.Data.OleDb.OleDbConnection();
+            this._connection.ConnectionString = global::PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.Properties.Settings.Default.ConnectionString;
+        }
+        private void InitCommandCollection() {
+            this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
+            this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = @"SELECT P.PACK_ID, P.CROSS_NBR, P.PACKAGE_NBR, P.SHIPMEN_ID, S.MASTER_NBR, S.SHIP_STAT
+FROM DBA.PACK P INNER JOIN
+     DBA.SHIPMEN S ON P.SHIPMEN_ID = S.SHIPMEN_ID
+WHERE P.CROSS_NBR = ?";
+            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("CROSS_NBR", global::System.Data.OleDb.OleDbType.VarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CROSS_NBR", global::System.Data.DataRowVersion.Current, false, null));
+        }
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
+        public virtual TransactionDataSet.PackageShipmentViewDataTable DetailByCrossNumber(string CROSS_NBR) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((CROSS_NBR == null)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(CROSS_NBR));
+            }
+            TransactionDataSet.PackageShipmentViewDataTable dataTable = new TransactionDataSet.PackageShipmentViewDataTable();
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
+    }
+}

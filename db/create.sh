@@ -1,0 +1,41 @@
+#!/usr/bin/env bash
+# Creates the application database from scratch: drops and creates database appenginedb owned by
+# the application role, with schema dba on its search path, then runs db/schema/*.sql and
+# db/data/*.sql in name order (psql, ON_ERROR_STOP).
+# Connection: PGHOST (127.0.0.1), PGPORT (5432), PGADMIN (postgres, the administrator role),
+# APPENGINE_DB (appenginedb), APPENGINE_USER / APPENGINE_PASSWORD (appengine / appengine, the role
+# of the connection string in DataAccess Properties/Settings.cs). As root, psql runs as the
+# postgres system user over the local socket; otherwise over TCP with PGPASSWORD if set.
+set -euo pipefail
+cd "$(dirname "$0")"
+
+host=${PGHOST:-127.0.0.1}
+port=${PGPORT:-5432}
+admin=${PGADMIN:-postgres}
+db=${APPENGINE_DB:-appenginedb}
+user=${APPENGINE_USER:-appengine}
+password=${APPENGINE_PASSWORD:-appengine}
+
+if [ "$(id -u)" = 0 ] && id postgres >/dev/null 2>&1 && [ "$host" = 127.0.0.1 ]; then
+  adminpsql() { su postgres -c "psql -X -q -v ON_ERROR_STOP=1 -p $port $(printf '%q ' "$@")"; }
+else
+  adminpsql() { psql -X -q -v ON_ERROR_STOP=1 -h "$host" -p "$port" -U "$admin" "$@"; }
+fi
+
+adminpsql -d postgres -v user="$user" -v password="$password" -v db="$db" <<'SQL'
+SELECT format('CREATE ROLE %I LOGIN PASSWORD %L', :'user', :'password')
+ WHERE NOT EXISTS (SELECT 1 FROM pg_roles WHERE rolname = :'user') \gexec
+SELECT format('ALTER ROLE %I LOGIN PASSWORD %L', :'user', :'password') \gexec
+SELECT format('DROP DATABASE IF EXISTS %I WITH (FORCE)', :'db') \gexec
+SELECT format('CREATE DATABASE %I OWNER %I ENCODING ''UTF8'' TEMPLATE template0', :'db', :'user') \gexec
+SELECT format('ALTER DATABASE %I SET search_path = dba, public', :'db') \gexec
+SQL
+
+export PGPASSWORD="$password"
+apppsql() { psql -X -q -v ON_ERROR_STOP=1 -h "$host" -p "$port" -U "$user" -d "$db" "$@"; }
+apppsql -c "CREATE SCHEMA dba AUTHORIZATION \"$user\""
+for f in schema/*.sql data/*.sql; do
+  [ -e "$f" ] || continue
+  echo "create.sh: $f"
+  apppsql -f "$f"
+done

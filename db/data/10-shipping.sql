@@ -1,0 +1,2 @@
+-- Shipping side: the shipment, package, address and IPD master tables start empty; the
+-- program fills them as the user ships.

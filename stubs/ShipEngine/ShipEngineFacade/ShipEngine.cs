@@ -1,0 +1,211 @@
+// Stand-in for the shipping engine facade: validation, service/country/city lists, rating, routing, label buffers,
+// tracking numbers, account/meter settings and uploads, computed from the inputs and from the small reference data
+// and in-memory state the stand-in holds (no carrier server is reached).
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Text;
+using PriraVik.Solbeno.ShipEngine.Entities;
+using PriraVik.Solbeno.ShipEngine.Errors;
+
+namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
+{
+    public partial class ShipEngine
+    {
+        private static readonly object sync = new object();
+        private static ShipEngine instance;
+
+        private readonly Dictionary<string, Account> accounts = new Dictionary<string, Account>();
+        private readonly Dictionary<string, long> nextTrackingNumber = new Dictionary<string, long>();
+        private readonly Dictionary<string, Shipment> shipments = new Dictionary<string, Shipment>();
+        private readonly Dictionary<string, ETD_UploadStatus> etdStatus = new Dictionary<string, ETD_UploadStatus>();
+        private readonly HashSet<string> futureDayUpload = new HashSet<string>();
+        private readonly List<StatusMessagePublished_Delegate> commSubscribers = new List<StatusMessagePublished_Delegate>();
+        private int cycle = 1;
+        private bool revEngineRunning;
+
+        public static ShipEngine GetShipEngine()
+        {
+            lock (sync) { return instance ?? (instance = new ShipEngine()); }
+        }
+
+        #region helpers
+        private static Error Ok() { return new Error(); }
+        private static Error Fail(SeErrorCode code, string message) { return new Error((int)code, message); }
+        private static Error Missing(string field) { return Fail(SeErrorCode.REQUIRED_FIELD_MISSING, field + " is required"); }
+        private static string Key(string account, string meter) { return (account ?? "").Trim() + "/" + (meter ?? "").Trim(); }
+
+        private static Error CheckAddress(Address address, string what)
+        {
+            if (address == null) return Missing(what);
+            if (string.IsNullOrWhiteSpace(address.CountryCode)) return Missing(what + " country");
+            ReferenceData.CountryRow country = ReferenceData.FindCountry(address.CountryCode);
+            if (country == null) return Fail(SeErrorCode.INVALID_COUNTRY, address.CountryCode);
+            if (string.IsNullOrWhiteSpace(address.City)) return Missing(what + " city");
+            if (string.IsNullOrWhiteSpace(address.Addr1)) return Missing(what + " address line 1");
+            return Ok();
+        }
+
+        private static Error CheckShipment(Shipment shipment)
+        {
+            if (shipment == null) return Missing("Shipment");
+            if (shipment.Account == null || string.IsNullOrWhiteSpace(shipment.Account.AccountNumber)) return Missing("Account number");
+            if (string.IsNullOrWhiteSpace(shipment.ServiceCode)) return Missing("Service");
+            Svc svc = ReferenceData.FindService(shipment.ServiceCode);
+            if (svc == null) return Fail(SeErrorCode.INVALID_SERVICE, shipment.ServiceCode);
+            Error error = CheckAddress(shipment.Sender?.Address ?? shipment.Account.Address, "Sender");
+            if (!error.IsNone) return error;
+            error = CheckAddress(shipment.Recipient?.Address, "Recipient");
+            if (!error.IsNone) return error;
+            if (shipment.ListPackage.Count == 0 || shipment.ListPackage.Any(p => p.ActualWeight <= 0)) return Missing("Package weight");
+            return Ok();
+        }
+
+        private static double TotalWeight(Shipment shipment)
+        {
+            return shipment.ListPackage.Sum(p => Math.Max(p.ActualWeight, p.DimWeight));
+        }
+
+        private static bool IsInternational(Shipment shipment)
+        {
+            string from = (shipment.Sender?.Address ?? shipment.Account?.Address)?.CountryCode;
+            string to = shipment.Recipient?.Address?.CountryCode;
+            return from != null && to != null && !string.Equals(from, to, StringComparison.OrdinalIgnoreCase);
+        }
+
+        private static Svc ServiceOf(Shipment shipment) { return ReferenceData.FindService(shipment?.ServiceCode); }
+
+        private static string CurrencyOf(string countryCode) { return ReferenceData.FindCountry(countryCode)?.Currency ?? "USD"; }
+
+        /// <summary>Rate of one package: a base charge by service, plus a charge per kilogram, doubled for international.</summary>
+        private static double RatePackage(Svc svc, double weight, bool international)
+        {
+            double baseCharge = svc.ServiceCategory == "freight" ? 80 : 12;
+            double perKg = svc.ServiceCategory == "freight" ? 1.5 : 3.2;
+            double charge = baseCharge + perKg * Math.Ceiling(Math.Max(weight, 0.5));
+            return Math.Round(international ? charge * 2 : charge, 2);
+        }
+
+        private void Publish(string text)
+        {
+            foreach (StatusMessagePublished_Delegate subscriber in commSubscribers.ToArray()) subscriber(text);
+        }
+
+        private string NewTrackingNumber(string account, string meter)
+        {
+            lock (sync)
+            {
+                string key = Key(account, meter);
+                long next;
+                if (!nextTrackingNumber.TryGetValue(key, out next))
+                {
+                    // Each meter gets its own range, derived from the meter number.
+                    long seed = Math.Abs((long)(meter ?? "0").Aggregate(17, (h, c) => h * 31 + c)) % 9000 + 1000;
+                    next = seed * 100000000L;
+                }
+                nextTrackingNumber[key] = next + 1;
+                long body = next % 100000000000L;
+                return body.ToString("00000000000", CultureInfo.InvariantCulture) + (body % 7).ToString(CultureInfo.InvariantCulture);
+            }
+        }
+
+        private static bool IsValidTrackingNumber(string number)
+        {
+            if (string.IsNullOrEmpty(number) || number.Length != 12 || !number.All(char.IsDigit)) return false;
+            long body = long.Parse(number.Substring(0, 11), CultureInfo.InvariantCulture);
+            return body % 7 == number[11] - '0';
+        }
+        #endregion
+
+        #region account and meter
+        public ServiceResponse SetupAccountMeter(Account account)
+        {
+            if (account == null || string.IsNullOrWhiteSpace(account.AccountNumber)) return new ServiceResponse(Missing("Account number"));
+            if (string.IsNullOrWhiteSpace(account.MeterNumber)) return new ServiceResponse(Missing("Meter number"));
+            lock (sync) { accounts[account.MeterNumber.Trim()] = account.Clone(); }
+            return new ServiceResponse();
+        }
+
+        public ServiceResponse ModifyAccountMeter(Account account)
+        {
+            lock (sync)
+            {
+                if (account == null || account.MeterNumber == null || !accounts.ContainsKey(account.MeterNumber.Trim()))
+                    return new ServiceResponse(Fail(SeErrorCode.ACCOUNT_NOT_FOUND, account?.MeterNumber));
+            }
+            return SetupAccountMeter(account);
+        }
+
+        public ServiceResponse DeleteAccountMeter(Account account)
+        {
+            lock (sync)
+            {
+                return account != null && account.MeterNumber != null && accounts.Remove(account.MeterNumber.Trim())
+                    ? new ServiceResponse() : new ServiceResponse(Fail(SeErrorCode.ACCOUNT_NOT_FOUND, account?.MeterNumber));
+            }
+        }
+
+        public bool IsMeterDeletionAllowed(string meter, string account, out Error error)
+        {
+            Account found = RetrieveAccountMeterSettings(meter, account, error = new Error());
+            if (found == null) return false;
+            // A master meter with other meters on the same account cannot go first.
+            lock (sync) { return !found.IsMaster || accounts.Values.Count(a => a.AccountNumber == found.AccountNumber) == 1; }
+        }
+
+        public Account RetrieveAccountMeterSettings(string meterNumber, string accountNumber, Error error)
+        {
+            Account account;
+            lock (sync) { accounts.TryGetValue((meterNumber ?? "").Trim(), out account); }
+            if (account == null || (!string.IsNullOrEmpty(accountNumber) && account.AccountNumber != accountNumber.Trim()))
+            {
+                if (error != null) { error.Code = (int)SeErrorCode.ACCOUNT_NOT_FOUND; error.Type = Error.ErrorType.Error; error.Message = Key(accountNumber, meterNumber); }
+                return null;
+            }
+            return account.Clone();
+        }
+
+        public List<Account> RetrieveAllAccountMeterSettings(Error error)
+        {
+            lock (sync) { return accounts.Values.Select(a => a.Clone()).OrderBy(a => a.AccountNumber).ToList(); }
+        }
+
+        public ServiceResponse ValidateAccountNumber(string accountNumber)
+        {
+            if (string.IsNullOrWhiteSpace(accountNumber)) return new ServiceResponse(Missing("Account number"));
+            string digits = accountNumber.Trim();
+            return digits.Length >= 6 && digits.Length <= 12 && digits.All(char.IsDigit)
+                ? new ServiceResponse() : new ServiceResponse(Fail(SeErrorCode.INVALID_ACCOUNT, accountNumber));
+        }
+
+        public bool SetFutureDayUpload(string accountNumber, string meterNumber, bool allow)
+        {
+            Account account = RetrieveAccountMeterSettings(meterNumber, accountNumber, new Error());
+            if (account == null) return false;
+            lock (sync)
+            {
+                accounts[account.MeterNumber].AllowFutureDayUpload = allow;
+                if (allow) futureDayUpload.Add(Key(accountNumber, meterNumber)); else futureDayUpload.Remove(Key(accountNumber, meterNumber));
+            }
+            return true;
+        }
+
+        public CustomerDataResponse GetCustData(CustomerData request)
+        {
+            Account account = RetrieveAccountMeterSettings(request?.MeterNumber, request?.AccountNumber, new Error());
+            if (account == null) return new CustomerDataResponse { Error = Fail(SeErrorCode.ACCOUNT_NOT_FOUND, request?.AccountNumber) };
+            return new CustomerDataResponse
+            {
+                CustomerData = new CustomerData
+                {
+                    AccountNumber = account.AccountNumber, MeterNumber = account.MeterNumber,
+                    TrRateCurrency = account.RatingCurrency ?? CurrencyOf(account.Address?.CountryCode)
+                }
+            };
+        }
+        #endregion
+    }
+}
