@@ -298,7 +298,6 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
             private global::System.Data.DataColumn columnRES_ADDR;
             private global::System.Data.DataColumn columnPICK_COUNTRY;
             private global::System.Data.DataColumn columnPICK_STAT;
-            private global::System.Data.DataColumn columnCOURIER_FLAG;
             public PickupInfoDataTable() {
                 this.TableName = "PickupInfo";
                 this.BeginInit();
@@ -428,11 +427,6 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
                     return this.columnPICK_STAT;
                 }
             }
-            public global::System.Data.DataColumn COURIER_FLAGColumn {
-                get {
-                    return this.columnCOURIER_FLAG;
-                }
-            }
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -481,7 +475,6 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
                 this.columnRES_ADDR = base.Columns["RES_ADDR"];
                 this.columnPICK_COUNTRY = base.Columns["PICK_COUNTRY"];
                 this.columnPICK_STAT = base.Columns["PICK_STAT"];
-                this.columnCOURIER_FLAG = base.Columns["COURIER_FLAG"];
             }
             private void InitClass() {
                 this.columnPICK_ID = new global::System.Data.DataColumn("PICK_ID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
@@ -526,8 +519,6 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
                 base.Columns.Add(this.columnPICK_COUNTRY);
                 this.columnPICK_STAT = new global::System.Data.DataColumn("PICK_STAT", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPICK_STAT);
-                this.columnCOURIER_FLAG = new global::System.Data.DataColumn("COURIER_FLAG", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCOURIER_FLAG);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnPICK_ID}, true));
                 this.columnPICK_ID.AllowDBNull = false;
@@ -549,8 +540,6 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
                 this.columnRES_ADDR.MaxLength = 35;
                 this.columnPICK_COUNTRY.MaxLength = 2;
                 this.columnPICK_STAT.MaxLength = 1;
-                this.columnCOURIER_FLAG.AllowDBNull = false;
-                this.columnCOURIER_FLAG.DefaultValue = false;
             }
             public PickupInfoRow NewPickupInfoRow() {
                 return ((PickupInfoRow)(this.NewRow()));
@@ -896,14 +885,6 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
                 }
                 set {
                     this[this.tablePickupInfo.PICK_STATColumn] = value;
-                }
-            }
-            public bool COURIER_FLAG {
-                get {
-                    return ((bool)(this[this.tablePickupInfo.COURIER_FLAGColumn]));
-                }
-                set {
-                    this[this.tablePickupInfo.COURIER_FLAGColumn] = value;
                 }
             }
             public bool IsPICK_LOCNull() {

@@ -692,3 +692,45 @@ CREATE TABLE DGCOMMOD (
     VISIBILITY varchar(255),
     PRIMARY KEY (DG_COMMOD_ID)
 );
+
+-- Tables and columns the shipping table adapters use beyond the typed tables above.
+ALTER TABLE PACKDGCOM ADD COLUMN SEQ_NBR bigint;
+
+-- NEWID(): a new uniqueidentifier, as the original server's function.
+CREATE FUNCTION newid() RETURNS uuid
+    LANGUAGE sql VOLATILE AS 'SELECT gen_random_uuid()';
+
+CREATE TABLE CI_COMMENTS (
+    COMMENT_ID uuid NOT NULL,
+    COMMENT_TEXT varchar(255),
+    GROUPNR numeric(18,4),
+    USERID varchar(255),
+    VISIBILITY varchar(255),
+    PRIMARY KEY (COMMENT_ID)
+);
+
+CREATE TABLE SVC_HANDLING_CODE (
+    HANDLING_CODE varchar(255) NOT NULL,
+    DESCRIP varchar(255),
+    PRIMARY KEY (HANDLING_CODE)
+);
+
+CREATE TABLE SVC_OPTION_NAMES (
+    OPTION_NAME_ID uuid NOT NULL,
+    HANDLING_CODE varchar(255),
+    OPTION_NAME varchar(255),
+    LANGUAGE varchar(255),
+    DESCRIP varchar(255),
+    PRIMARY KEY (OPTION_NAME_ID)
+);
+
+CREATE TABLE SVC_OPTION_MAPPING (
+    MAPPING_ID uuid NOT NULL,
+    HANDLING_CODE varchar(255),
+    SHIP_FLAG boolean,
+    SHIP_FLAG_TYPE varchar(255),
+    SHIP_FLAG_VALUE varchar(255),
+    Description varchar(255),
+    NEW_OPTION varchar(255),
+    PRIMARY KEY (MAPPING_ID)
+);

@@ -256,37 +256,6 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.ApplicationShipEn
         }//end of ProcessDownloadRequests
 
         /// <summary>
-        /// Returns the admin processed download types that can be downloaded.
-        /// </summary>
-        /// <param name="accountList"></param>
-        /// <returns></returns>
-        public ServiceResponse ListAvailableDownloads(List<ServiceRequest> accountList, ref List<AdminDownloadRequest> listDownloads)
-        {
-            setGregorianCalendar();
-
-            // Serialized with downloads so the list is not built while a download is changing the
-            // data.
-            lock (SEComLock)
-            {
-                return adminUtility.ListAvailableDownloads(accountList, ref listDownloads);
-            }
-        }//end of ListAvailableDownloads
-
-        /// <summary>
-        /// Returns the list of available installs.
-        /// </summary>
-        /// <returns></returns>
-        public ServiceResponse ListAvailableInstalls(ref List<AdminInstallInfo> listInstalls)
-        {
-            setGregorianCalendar();
-
-            lock (SEComLock)
-            {
-                return adminUtility.ListAvailableInstalls(ref listInstalls);
-            }
-        }//end of ListAvailableInstalls
-
-        /// <summary>
         /// Validates the clearance information of a shipment, or its B13A filing option when the sender is outside the US.
         /// </summary>
         /// <param name="returnShippingDTO"></param>

@@ -50,22 +50,6 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Preferences
 
         #endregion Data Members
         #region Properties
-        /// <summary>
-        /// Created on first use from the data access factory and reused for the life of this
-        /// facade.
-        /// </summary>
-        DataAccess.DataSets.PreferencesDataSetTableAdapters.UserDefaultsTableAdapter UserDefaultsTableAdapter
-        {
-            get
-            {
-                if (_userDefaultsTableAdapter == null)
-                {
-                    _userDefaultsTableAdapter = AutomationInstance.DataAccessFactory.GetTableAdapter<DataAccess.DataSets.PreferencesDataSetTableAdapters.UserDefaultsTableAdapter>();
-                }
-
-                return _userDefaultsTableAdapter;
-            }
-        }
 
         #endregion Properties
         #region Constructors

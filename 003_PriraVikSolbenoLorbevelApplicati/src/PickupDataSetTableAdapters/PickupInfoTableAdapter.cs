@@ -104,7 +104,6 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.Pickup
             tableMapping.ColumnMappings.Add("RES_ADDR", "RES_ADDR");
             tableMapping.ColumnMappings.Add("PICK_COUNTRY", "PICK_COUNTRY");
             tableMapping.ColumnMappings.Add("PICK_STAT", "PICK_STAT");
-            tableMapping.ColumnMappings.Add("COURIER_FLAG", "COURIER_FLAG");
             this._adapter.TableMappings.Add(tableMapping);
         }
         private void InitConnection() {
@@ -115,7 +114,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.Pickup
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[7];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = @"SELECT PICK_ID, PICK_LOC, PU_DATE, PICK_QTY, PICK_TP, PICK_CTC, PICK_CO_NAME, PICK_BLD_ADDR, PICK_APT, PICK_CITY, PICK_PHO, PICK_FAX, PICK_EXT, PICK_ZIP, PICK_ZIP4, PICK_ST, RES_NBR, USERID, RES_ADDR, PICK_COUNTRY, PICK_STAT, COURIER_FLAG
+            this._commandCollection[0].CommandText = @"SELECT PICK_ID, PICK_LOC, PU_DATE, PICK_QTY, PICK_TP, PICK_CTC, PICK_CO_NAME, PICK_BLD_ADDR, PICK_APT, PICK_CITY, PICK_PHO, PICK_FAX, PICK_EXT, PICK_ZIP, PICK_ZIP4, PICK_ST, RES_NBR, USERID, RES_ADDR, PICK_COUNTRY, PICK_STAT
 FROM DBA.PICK_INFO
 WHERE PICK_LOC = ? AND PU_DATE >= CURRENT_DATE - CAST(? AS INTEGER)
 ORDER BY PU_DATE DESC";
@@ -124,15 +123,15 @@ ORDER BY PU_DATE DESC";
             this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("DAYS", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null));
             this._commandCollection[1] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = @"SELECT PICK_ID, PICK_LOC, PU_DATE, PICK_QTY, PICK_TP, PICK_CTC, PICK_CO_NAME, PICK_BLD_ADDR, PICK_APT, PICK_CITY, PICK_PHO, PICK_FAX, PICK_EXT, PICK_ZIP, PICK_ZIP4, PICK_ST, RES_NBR, USERID, RES_ADDR, PICK_COUNTRY, PICK_STAT, COURIER_FLAG
+            this._commandCollection[1].CommandText = @"SELECT PICK_ID, PICK_LOC, PU_DATE, PICK_QTY, PICK_TP, PICK_CTC, PICK_CO_NAME, PICK_BLD_ADDR, PICK_APT, PICK_CITY, PICK_PHO, PICK_FAX, PICK_EXT, PICK_ZIP, PICK_ZIP4, PICK_ST, RES_NBR, USERID, RES_ADDR, PICK_COUNTRY, PICK_STAT
 FROM DBA.PICK_INFO
 WHERE PICK_ID = ?";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("PICK_ID", global::System.Data.OleDb.OleDbType.Guid, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PICK_ID", global::System.Data.DataRowVersion.Current, false, null));
             this._commandCollection[2] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[2].Connection = this.Connection;
-            this._commandCollection[2].CommandText = @"INSERT INTO DBA.PICK_INFO (PICK_ID, PICK_LOC, PU_DATE, PICK_QTY, PICK_TP, PICK_CTC, PICK_CO_NAME, PICK_BLD_ADDR, PICK_APT, PICK_CITY, PICK_PHO, PICK_FAX, PICK_EXT, PICK_ZIP, PICK_ZIP4, PICK_ST, RES_NBR, USERID, RES_ADDR, PICK_COUNTRY, PICK_STAT, COURIER_FLAG)
-VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, 'O', 0)";
+            this._commandCollection[2].CommandText = @"INSERT INTO DBA.PICK_INFO (PICK_ID, PICK_LOC, PU_DATE, PICK_QTY, PICK_TP, PICK_CTC, PICK_CO_NAME, PICK_BLD_ADDR, PICK_APT, PICK_CITY, PICK_PHO, PICK_FAX, PICK_EXT, PICK_ZIP, PICK_ZIP4, PICK_ST, RES_NBR, USERID, RES_ADDR, PICK_COUNTRY, PICK_STAT)
+VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, 'O')";
             this._commandCollection[2].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[2].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("PICK_ID", global::System.Data.OleDb.OleDbType.Guid, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PICK_ID", global::System.Data.DataRowVersion.Current, false, null));
             this._commandCollection[2].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("PICK_LOC", global::System.Data.OleDb.OleDbType.VarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PICK_LOC", global::System.Data.DataRowVersion.Current, false, null));
@@ -164,7 +163,7 @@ WHERE PICK_ID = ?";
             this._commandCollection[4] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[4].Connection = this.Connection;
             this._commandCollection[4].CommandText = @"UPDATE DBA.PICK_INFO
-SET PICK_STAT = 'C', COURIER_FLAG = 1
+SET PICK_STAT = 'U'
 WHERE PICK_ID = ?";
             this._commandCollection[4].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[4].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("PICK_ID", global::System.Data.OleDb.OleDbType.Guid, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null));

@@ -99,7 +99,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.Transa
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = @"SELECT P.PACK_ID, P.CROSS_NBR, P.PACKAGE_NBR, P.SHIPMEN_ID, S.MASTER_NBR, S.SHIP_STAT
+            this._commandCollection[0].CommandText = @"SELECT P.PACK_ID, P.CROSS_NBR, P.SEQ_NBR AS PACKAGE_NBR, P.SHIPMEN_ID, S.MASTER_NBR, S.SHIP_STAT
 FROM DBA.PACK P INNER JOIN
      DBA.SHIPMEN S ON P.SHIPMEN_ID = S.SHIPMEN_ID
 WHERE P.CROSS_NBR = ?";

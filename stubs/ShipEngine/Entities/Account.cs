@@ -19,6 +19,7 @@ namespace PriraVik.Solbeno.ShipEngine.Entities
         [DataMember] public string Phone { get; set; }
         [DataMember] public string PhoneExtension { get; set; }
         [DataMember] public string URSALocID { get; set; }
+        [DataMember] public string CountryNumber { get; set; }
 
         public Address Clone() { return (Address)MemberwiseClone(); }
     }
@@ -81,35 +82,33 @@ namespace PriraVik.Solbeno.ShipEngine.Entities
     }
 
     [DataContract]
-    public class Sender
+    [KnownType(typeof(Sender))]
+    [KnownType(typeof(Recipient))]
+    [KnownType(typeof(DIAInfo))]
+    public class Customer
     {
-        [DataMember] public string SenderCode { get; set; }
         [DataMember] public string AccountNumber { get; set; }
         [DataMember] public string LocationId { get; set; }
         [DataMember] public Address Address { get; set; }
     }
 
     [DataContract]
-    public class Recipient
+    public class Sender : Customer
+    {
+        [DataMember] public string SenderCode { get; set; }
+    }
+
+    [DataContract]
+    public class Recipient : Customer
     {
         [DataMember] public string RecipientCode { get; set; }
-        [DataMember] public string AccountNumber { get; set; }
-        [DataMember] public string LocationId { get; set; }
         [DataMember] public bool Residential { get; set; }
-        [DataMember] public Address Address { get; set; }
     }
 
     [DataContract]
     public class Broker
     {
         [DataMember] public string BrokerCode { get; set; }
-        [DataMember] public string AccountNumber { get; set; }
-        [DataMember] public Address Address { get; set; }
-    }
-
-    [DataContract]
-    public class Customer
-    {
         [DataMember] public string AccountNumber { get; set; }
         [DataMember] public Address Address { get; set; }
     }

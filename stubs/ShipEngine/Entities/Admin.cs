@@ -88,16 +88,26 @@ namespace PriraVik.Solbeno.ShipEngine.Entities
         public string DeclarationOfConsent { get { return DeclarationOfConsentInd ? "Y" : "N"; } }
     }
 
+    /// <summary>Maps software versions to the EULA version and install command line of each release.</summary>
     [Serializable]
     public class GsmwEulaVersion
     {
-        public string Version { get; set; }
         public List<GsmwEulaVersionRelease> Releases { get; set; } = new List<GsmwEulaVersionRelease>();
+
+        /// <summary>EULA version of a software version, null when no release names it.</summary>
+        public string this[string softwareVersion] { get { return GetVersionRelease(softwareVersion)?.EulaVersion; } }
+
+        public GsmwEulaVersionRelease GetVersionRelease(string softwareVersion)
+        {
+            return Releases.Find(r => string.Equals(r.Version, softwareVersion, StringComparison.OrdinalIgnoreCase));
+        }
     }
 
     [Serializable]
     public class GsmwEulaVersionRelease
     {
+        public string Version { get; set; }
+        public string EulaVersion { get; set; }
         public string UseCMDLine { get; set; }
         public GsmwEulaVersionReleaseCMDLine CMDLine { get; set; }
     }

@@ -49,6 +49,9 @@ namespace PriraVik.Solbeno.ShipEngine.Entities
 
         public bool IsNone { get { return Code == (int)ErrorCode.eNumErrorNone; } }
 
+        public static implicit operator ServiceResponse(Error error) { return new ServiceResponse(error); }
+        public static explicit operator Error(ServiceResponse response) { return response?.Error; }
+
         internal static Error Warning(int code, string message) { return new Error(code, message) { Type = ErrorType.Warning }; }
     }
 

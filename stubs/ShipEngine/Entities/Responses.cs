@@ -73,6 +73,12 @@ namespace PriraVik.Solbeno.ShipEngine.Entities
             return svc != null && svc.IntlInd && svc.DistributionSvcInd == "Y";
         }
 
+        public static bool IsIntlFreightService(string serviceCode)
+        {
+            Svc svc = ReferenceData.FindService(serviceCode);
+            return svc != null && svc.IntlInd && svc.ServiceCategory == "freight";
+        }
+
         public static bool IsDomesticFreightService(string serviceCode)
         {
             Svc svc = ReferenceData.FindService(serviceCode);
@@ -121,7 +127,7 @@ namespace PriraVik.Solbeno.ShipEngine.Entities
     {
         public ServicePackageResponse() { }
         public ServicePackageResponse(Error error) : base(error) { }
-        [DataMember] public SvcList ServiceList { get; set; }
+        [DataMember] public List<Svc> ServiceList { get; set; } = new List<Svc>();
         [DataMember] public List<Pkging> PkgingList { get; set; } = new List<Pkging>();
     }
 
@@ -446,7 +452,7 @@ namespace PriraVik.Solbeno.ShipEngine.Entities
     {
         public enum DocumentType
         {
-            Commercial_Invoice, ProFormaInvoice, Certificate_of_Origin, Certificate_of_Free_Sale, Internal_Shipping,
+            Commercial_Invoice, CommercialInvoice = Commercial_Invoice, ProFormaInvoice, Certificate_of_Origin, Certificate_of_Free_Sale, Internal_Shipping,
             Non_Dangerous_Goods, Packing_List, Proforma_Invoice, NAFTA_CERTIFICATE, EXP_Certificate, DGD, Other
         }
         [DataMember] public DocumentType Type { get; set; }
@@ -501,7 +507,7 @@ namespace PriraVik.Solbeno.ShipEngine.Entities
         [DataMember] public string Code { get; set; }
         [DataMember] public string Message { get; set; }
         [DataMember] public string LocalizedMessage { get; set; }
-        [DataMember] public Severity Severity { get; set; }
+        [DataMember] public Severity NotificationSeverity { get; set; }
     }
 
     [DataContract]
@@ -522,6 +528,14 @@ namespace PriraVik.Solbeno.ShipEngine.Entities
     [DataContract]
     public class CascadeFIDValidationResponse : ServiceResponse
     {
+    }
+
+    [DataContract]
+    public class PickupInfo
+    {
+        [DataMember] public Account Account { get; set; }
+        [DataMember] public string ConfirmationNumber { get; set; }
+        [DataMember] public List<string> TrackingNumbers { get; set; } = new List<string>();
     }
 
     [DataContract]
@@ -572,5 +586,6 @@ namespace PriraVik.Solbeno.ShipEngine.Entities
     [DataContract]
     public class SupplementalData
     {
+        [DataMember] public bool printPreAlertLabel { get; set; }
     }
 }

@@ -58,6 +58,10 @@ namespace PriraVik.Solbeno.ShipEngine.Entities
         [DataMember] public Route Route { get; set; }
         [DataMember] public string ETDAvailable_Grid_Response { get; set; }
         [DataMember] public int IPFSPallet { get; set; }
+        [DataMember] public SupplementalData SupplementalData { get; set; }
+        [DataMember] public string IEFSOption { get; set; }
+        [DataMember] public string DIAReturnTrackingNumber { get; set; }
+        [DataMember] public string MAWBNbr { get; set; }
 
         /// <summary>Freight services are the ones whose category the reference data names freight.</summary>
         public bool IsFreightService()
@@ -71,6 +75,7 @@ namespace PriraVik.Solbeno.ShipEngine.Entities
     public class Package
     {
         [DataMember] public string TrackingNumber { get; set; }
+        [DataMember] public string AstraBarCode { get; set; }
         [DataMember] public double ActualWeight { get; set; }
         [DataMember] public double DimWeight { get; set; }
         [DataMember] public double Length { get; set; }
@@ -91,6 +96,7 @@ namespace PriraVik.Solbeno.ShipEngine.Entities
     {
         [DataMember] public string CurrencyCode { get; set; }
         [DataMember] public double TotalCharge { get; set; }
+        [DataMember] public bool DimUsed { get; set; }
     }
 
     [DataContract]
@@ -145,15 +151,15 @@ namespace PriraVik.Solbeno.ShipEngine.Entities
     [DataContract]
     public class CodInfo
     {
+        [DataMember] public string TrackingNumber { get; set; }
+        [DataMember] public Customer Remitor { get; set; }
         [DataMember] public double Amount { get; set; }
         [DataMember] public string CurrencyCode { get; set; }
     }
 
     [DataContract]
-    public class DIAInfo
+    public class DIAInfo : Customer
     {
-        [DataMember] public double Amount { get; set; }
-        [DataMember] public string CurrencyCode { get; set; }
     }
 
     [DataContract]

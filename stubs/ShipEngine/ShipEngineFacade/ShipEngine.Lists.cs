@@ -163,7 +163,7 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
                 && !string.Equals(request.Sender.Address.CountryCode, request.Recipient.Address.CountryCode, StringComparison.OrdinalIgnoreCase);
             SvcList list = BuildServiceList(s => (string.IsNullOrEmpty(request.ServiceCode) || s.ServiceCode == request.ServiceCode)
                 && (request.Recipient == null || s.IntlInd == intl));
-            ServicePackageResponse response = new ServicePackageResponse { ServiceList = list };
+            ServicePackageResponse response = new ServicePackageResponse { ServiceList = list.SvcArray };
             response.PkgingList.AddRange(list.SvcArray.SelectMany(s => s.PkgingList).GroupBy(p => p.PackagingCode).Select(g => g.First()));
             return response;
         }

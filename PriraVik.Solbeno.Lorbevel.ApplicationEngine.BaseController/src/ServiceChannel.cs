@@ -1,0 +1,334 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Reflection;
+using System.Runtime.Remoting.Messaging;
+using System.Runtime.Remoting.Proxies;
+using System.ServiceModel;
+using System.ServiceModel.Channels;
+using System.Xml;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces;
+
+namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
+{
+    /// <summary>
+    /// WCF client channels to the server's services. The service of contract T is reached at
+    /// "&lt;ServerAddress&gt;/&lt;T's name&gt;" over BasicHttpBinding; ServerAddress comes from the
+    /// client's appSettings.
+    /// </summary>
+    public static class ServiceChannel
+    {
+        public const string ServerAddressSetting = "ServerAddress";
+        public const string DefaultServerAddress = "http://127.0.0.1:8731/ApplicationEngine";
+
+        private static readonly Dictionary<Type, ChannelFactory> factories = new Dictionary<Type, ChannelFactory>();
+
+        /// <summary>
+        /// The base address of the server's services.
+        /// </summary>
+        public static string ServerAddress
+        {
+            get
+            {
+                string address = ConfigurationManager.AppSettings[ServerAddressSetting];
+                return string.IsNullOrEmpty(address) ? DefaultServerAddress : address.TrimEnd('/');
+            }
+        }
+
+        /// <summary>
+        /// The binding of every channel: large messages, as the typed data sets travel whole.
+        /// </summary>
+        public static Binding CreateBinding()
+        {
+            BasicHttpBinding binding = new BasicHttpBinding(BasicHttpSecurityMode.None);
+            binding.MaxReceivedMessageSize = int.MaxValue;
+            binding.MaxBufferSize = int.MaxValue;
+            binding.MaxBufferPoolSize = int.MaxValue;
+            binding.ReaderQuotas = XmlDictionaryReaderQuotas.Max;
+            binding.OpenTimeout = TimeSpan.FromMinutes(1);
+            binding.SendTimeout = TimeSpan.FromMinutes(10);
+            binding.ReceiveTimeout = TimeSpan.FromMinutes(10);
+            return binding;
+        }
+
+        /// <summary>
+        /// An adapter for the contract T: every call goes through a channel to the server, a new
+        /// channel taking the place of a faulted one. Events and the members that take a delegate
+        /// (subscriptions) stay on this side, as a delegate cannot cross the wire.
+        /// </summary>
+        public static T Create<T>() where T : class
+        {
+            return (T)new AdapterProxy<T>(GetFactory<T>()).GetTransparentProxy();
+        }
+
+        private static ChannelFactory<T> GetFactory<T>() where T : class
+        {
+            lock (factories)
+            {
+                ChannelFactory factory;
+                if (!factories.TryGetValue(typeof(T), out factory) || factory.State == CommunicationState.Faulted)
+                {
+                    EndpointAddress address = new EndpointAddress(ServerAddress + "/" + typeof(T).Name);
+                    factory = new ChannelFactory<T>(CreateBinding(), address);
+                    factories[typeof(T)] = factory;
+                }
+                return (ChannelFactory<T>)factory;
+            }
+        }
+
+        /// <summary>
+        /// Closes the factories, and with them their channels.
+        /// </summary>
+        public static void CloseAll()
+        {
+            lock (factories)
+            {
+                foreach (ChannelFactory factory in factories.Values)
+                {
+                    try
+                    {
+                        factory.Close();
+                    }
+                    catch (Exception)
+                    {
+                        factory.Abort();
+                    }
+                }
+                factories.Clear();
+            }
+        }
+
+        /// <summary>
+        /// The application's exception for a failure of a call: a fault sent by a facade becomes
+        /// the exception that the facade raised, a lost or refused connection a
+        /// PriraVikConnectivityException.
+        /// </summary>
+        public static Exception TranslateException(Exception exception)
+        {
+            FaultException<PriraVikWcfServiceFault> fault = exception as FaultException<PriraVikWcfServiceFault>;
+            if (fault != null && fault.Detail != null)
+            {
+                return FromFault(fault.Detail, exception);
+            }
+            if (exception is FaultException)
+            {
+                return new PriraVikException(exception.Message, exception);
+            }
+            if (exception is CommunicationException || exception is TimeoutException)
+            {
+                return new PriraVikConnectivityException(exception.Message, exception);
+            }
+            return exception;
+        }
+
+        private static Exception FromFault(PriraVikWcfServiceFault detail, Exception fault)
+        {
+            object[] args = detail.Args ?? new object[0];
+            string type = detail.FaultType ?? string.Empty;
+            if (type == typeof(PriraVikUnknownKeyException).ToString() && args.Length >= 2)
+            {
+                return new PriraVikUnknownKeyException(Convert.ToString(args[0]), Convert.ToString(args[1]), detail.Message, fault);
+            }
+            if (type == typeof(PriraVikPrimaryKeyException).ToString() && args.Length >= 1)
+            {
+                return new PriraVikPrimaryKeyException(Convert.ToString(args[0]), fault);
+            }
+            if (type == typeof(PriraVikConcurrencyException).ToString())
+            {
+                return new PriraVikConcurrencyException();
+            }
+            if (type == typeof(PriraVikInaccessibleResourceException).ToString())
+            {
+                return new PriraVikInaccessibleResourceException();
+            }
+            if (type == typeof(PriraVikNoAWBNumberException).ToString())
+            {
+                return new PriraVikNoAWBNumberException(detail.Message, detail.Stack, 0);
+            }
+            if (type == typeof(PriraVikConnectivityException).ToString())
+            {
+                return new PriraVikConnectivityException(detail.Message, fault);
+            }
+            return new PriraVikException(detail.Message, fault);
+        }
+
+        /// <summary>
+        /// The transparent proxy behind an adapter.
+        /// </summary>
+        private class AdapterProxy<T> : RealProxy where T : class
+        {
+            private readonly ChannelFactory<T> factory;
+            private readonly Dictionary<string, Delegate> localHandlers = new Dictionary<string, Delegate>();
+            private T channel;
+
+            public AdapterProxy(ChannelFactory<T> factory)
+                : base(typeof(T))
+            {
+                this.factory = factory;
+            }
+
+            public override IMessage Invoke(IMessage message)
+            {
+                IMethodCallMessage call = (IMethodCallMessage)message;
+                MethodInfo method = (MethodInfo)call.MethodBase;
+                object[] args = call.Args;
+                try
+                {
+                    object result;
+                    if (method.DeclaringType == typeof(IDisposable))
+                    {
+                        CloseChannel();
+                        result = null;
+                    }
+                    else if (method.DeclaringType == typeof(object))
+                    {
+                        result = method.Invoke(this, args);
+                    }
+                    else if (IsLocal(method))
+                    {
+                        result = InvokeLocal(method, args);
+                    }
+                    else
+                    {
+                        result = InvokeRemote(method, args);
+                    }
+                    return new ReturnMessage(result, OutArguments(method, args), OutArguments(method, args).Length, call.LogicalCallContext, call);
+                }
+                catch (Exception ex)
+                {
+                    return new ReturnMessage(ex, call);
+                }
+            }
+
+            private static bool IsLocal(MethodInfo method)
+            {
+                if (method.IsSpecialName && (method.Name.StartsWith("add_") || method.Name.StartsWith("remove_")))
+                {
+                    return true;
+                }
+                foreach (ParameterInfo parameter in method.GetParameters())
+                {
+                    if (typeof(Delegate).IsAssignableFrom(parameter.ParameterType))
+                    {
+                        return true;
+                    }
+                }
+                return false;
+            }
+
+            /// <summary>
+            /// add_X/remove_X and Subscribe…(handler, subscribe) combine or remove the handler;
+            /// Set…(handler) replaces it.
+            /// </summary>
+            private object InvokeLocal(MethodInfo method, object[] args)
+            {
+                bool remove = method.Name.StartsWith("remove_");
+                string key = method.Name.StartsWith("add_") || remove ? method.Name.Substring(method.Name.IndexOf('_') + 1) : method.Name;
+                Delegate handler = null;
+                foreach (object arg in args)
+                {
+                    if (arg is Delegate)
+                    {
+                        handler = (Delegate)arg;
+                    }
+                    else if (arg is bool && !(bool)arg)
+                    {
+                        remove = true;
+                    }
+                }
+                lock (localHandlers)
+                {
+                    Delegate current;
+                    localHandlers.TryGetValue(key, out current);
+                    if (remove)
+                    {
+                        current = Delegate.Remove(current, handler);
+                    }
+                    else if (method.Name.StartsWith("Set"))
+                    {
+                        current = handler;
+                    }
+                    else
+                    {
+                        current = Delegate.Combine(current, handler);
+                    }
+                    localHandlers[key] = current;
+                }
+                return method.ReturnType == typeof(bool) ? (object)true : null;
+            }
+
+            private object InvokeRemote(MethodInfo method, object[] args)
+            {
+                T target = GetChannel();
+                try
+                {
+                    return method.Invoke(target, args);
+                }
+                catch (TargetInvocationException ex)
+                {
+                    Exception inner = ex.InnerException ?? ex;
+                    if (((ICommunicationObject)target).State == CommunicationState.Faulted)
+                    {
+                        CloseChannel();
+                    }
+                    throw TranslateException(inner);
+                }
+            }
+
+            private T GetChannel()
+            {
+                lock (this)
+                {
+                    if (channel == null || ((ICommunicationObject)channel).State == CommunicationState.Faulted
+                        || ((ICommunicationObject)channel).State == CommunicationState.Closed)
+                    {
+                        channel = factory.State == CommunicationState.Faulted ? GetFactory<T>().CreateChannel() : factory.CreateChannel();
+                    }
+                    return channel;
+                }
+            }
+
+            private void CloseChannel()
+            {
+                lock (this)
+                {
+                    if (channel != null)
+                    {
+                        ICommunicationObject communicationObject = (ICommunicationObject)channel;
+                        try
+                        {
+                            if (communicationObject.State == CommunicationState.Faulted)
+                            {
+                                communicationObject.Abort();
+                            }
+                            else
+                            {
+                                communicationObject.Close();
+                            }
+                        }
+                        catch (Exception)
+                        {
+                            communicationObject.Abort();
+                        }
+                        channel = null;
+                    }
+                }
+            }
+
+            private static object[] OutArguments(MethodInfo method, object[] args)
+            {
+                List<object> outArgs = new List<object>();
+                ParameterInfo[] parameters = method.GetParameters();
+                for (int i = 0; i < parameters.Length; i++)
+                {
+                    if (parameters[i].ParameterType.IsByRef)
+                    {
+                        outArgs.Add(args[i]);
+                    }
+                }
+                return outArgs.ToArray();
+            }
+        }
+    }
+}

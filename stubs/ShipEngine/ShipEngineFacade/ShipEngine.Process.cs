@@ -1,0 +1,318 @@
+// Stand-in for the shipping engine facade: shipment processing with label buffers, IPD masters, ETD documents,
+// policy grids, close/upload cycles and download/restart requests, computed from the inputs and the stand-in's own state.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Text;
+using PriraVik.Solbeno.ShipEngine.Entities;
+using PriraVik.Solbeno.ShipEngine.Errors;
+
+namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
+{
+    public partial class ShipEngine
+    {
+        #region shipments and labels
+        /// <summary>Label buffer: a plain thermal-printer page naming the parties, service, route and tracking number.</summary>
+        private static string LabelBuffer(Shipment shipment, Package package, int index)
+        {
+            Address from = shipment.Sender?.Address ?? shipment.Account?.Address ?? new Address(), to = shipment.Recipient?.Address ?? new Address();
+            StringBuilder label = new StringBuilder();
+            label.Append("^XA\n");
+            label.AppendFormat("^FO20,20^FDFROM {0} {1} {2} {3}^FS\n", from.Company, from.City, from.PostalCode, from.CountryCode);
+            label.AppendFormat("^FO20,120^FDTO {0} {1} {2} {3} {4}^FS\n", to.Company ?? to.Contact, to.Addr1, to.City, to.PostalCode, to.CountryCode);
+            label.AppendFormat("^FO20,240^FD{0} {1}^FS\n", shipment.ServiceInformation?.Abbreviation ?? shipment.ServiceCode, shipment.Route?.AstraString);
+            label.AppendFormat("^FO20,300^FDPKG {0}/{1} {2:0.0} KG^FS\n", index + 1, shipment.ListPackage.Count, package.ActualWeight);
+            label.AppendFormat("^FO20,360^BCN,100^FD{0}^FS\n", package.TrackingNumber);
+            label.Append("^XZ\n");
+            return label.ToString();
+        }
+
+        private ShipmentLabelResponse Ship(Shipment shipment)
+        {
+            Error error = CheckShipment(shipment);
+            if (!error.IsNone) return new ShipmentLabelResponse(error);
+            shipment.ServiceInformation = shipment.ServiceInformation ?? ReferenceData.CopyService(ServiceOf(shipment), null);
+            shipment.IsIntl = IsInternational(shipment);
+            if (shipment.Route == null) RoutePackage(shipment);
+            GetRate(shipment);
+            foreach (Package package in shipment.ListPackage.Where(p => string.IsNullOrEmpty(p.TrackingNumber)))
+                package.TrackingNumber = NewTrackingNumber(shipment.Account.AccountNumber, shipment.Account.MeterNumber);
+            string master = shipment.MasterTrackingNumber?.TrackingNbr ?? shipment.ListPackage[0].TrackingNumber;
+            shipment.MasterTrackingNumber = new TrackingNumber { TrackingNbr = master, FormID = shipment.IsIntl ? "0430" : "0201" };
+            shipment.NumPieces = shipment.ListPackage.Count;
+            ShipmentCLSLabel labels = new ShipmentCLSLabel { Shipment = shipment };
+            for (int i = 0; i < shipment.ListPackage.Count; i++)
+                labels.CLSLabelList.Add(new CLSLabel { TrackingNumber = shipment.ListPackage[i].TrackingNumber, MasterTrackingNumber = master, LabelBuffer = LabelBuffer(shipment, shipment.ListPackage[i], i) });
+            lock (sync) { shipments[master] = shipment; }
+            ShipmentLabelResponse response = new ShipmentLabelResponse();
+            response.ShipmentLabelList.Add(labels);
+            return response;
+        }
+
+        public ShipmentLabelResponse ProcessShipment(ShipmentRequest request) { return Ship(request?.Shipment); }
+
+        public ShipmentLabelResponse ProcessMailroomLabel(Shipment shipment, string masterNumber)
+        {
+            if (shipment != null && !string.IsNullOrEmpty(masterNumber)) shipment.MasterTrackingNumber = new TrackingNumber { TrackingNbr = masterNumber };
+            return Ship(shipment);
+        }
+
+        public ShipmentLabelResponse EndMpsShipment(ShipmentLabelResponse response, Shipment.RateChosen rateChosen, DocTab docTab, DocTab secondDocTab, bool printLabels)
+        {
+            if (response == null || response.ShipmentLabelList.Count == 0) return new ShipmentLabelResponse(Missing("Shipment"));
+            foreach (ShipmentCLSLabel label in response.ShipmentLabelList)
+            {
+                Shipment shipment = label.Shipment;
+                if (rateChosen == Shipment.RateChosen.Auto) GetRate(shipment);
+                if (!printLabels) label.CLSLabelList.Clear();
+                else if (docTab != null && docTab.PrintDocTab)
+                    foreach (CLSLabel cls in label.CLSLabelList) cls.LabelBuffer += "^XA^FO20,20^FD" + string.Join(" ", docTab.Elements) + "^FS^XZ\n";
+            }
+            return response;
+        }
+
+        public ShipmentLabelResponse GetReprintLabels(ShipmentRequest request)
+        {
+            string master = request?.Shipment?.MasterTrackingNumber?.TrackingNbr;
+            Shipment shipment;
+            lock (sync) { shipments.TryGetValue(master ?? "", out shipment); }
+            if (shipment == null) return new ShipmentLabelResponse(Fail(SeErrorCode.NO_RECORDS_FOUND, master));
+            return Ship(shipment);
+        }
+
+        public ShipmentResponse GetShipmentInformation(string accountNumber, string meterNumber, string trackingNumber)
+        {
+            Shipment shipment;
+            lock (sync) { shipments.TryGetValue(trackingNumber ?? "", out shipment); }
+            return shipment == null || shipment.Account.AccountNumber != accountNumber
+                ? new ShipmentResponse(Fail(SeErrorCode.NO_RECORDS_FOUND, trackingNumber)) : new ShipmentResponse(shipment, new Error());
+        }
+
+        public ServiceResponse DeleteShipment(string accountNumber, string meterNumber, string trackingNumber)
+        {
+            lock (sync)
+            {
+                Shipment shipment;
+                if (!shipments.TryGetValue(trackingNumber ?? "", out shipment) || shipment.Account.AccountNumber != accountNumber)
+                    return new ServiceResponse(Fail(SeErrorCode.NO_RECORDS_FOUND, trackingNumber));
+                shipments.Remove(trackingNumber);
+            }
+            return new ServiceResponse();
+        }
+
+        public ServiceResponse ProcessExpressTag(ShipmentRequest request) { return new ServiceResponse(Ship(request?.Shipment).Error); }
+
+        public ServiceResponse ProcessExpressDeleteTag(ShipmentRequest request)
+        {
+            Shipment shipment = request?.Shipment;
+            return DeleteShipment(shipment?.Account?.AccountNumber, shipment?.Account?.MeterNumber, shipment?.MasterTrackingNumber?.TrackingNbr);
+        }
+        #endregion
+
+        #region IPD
+        public ShipmentResponse CreateIPDMaster(Shipment shipment)
+        {
+            if (shipment?.Account != null) shipment.Account.IsIpdEnabled = true;
+            ShipmentLabelResponse shipped = Ship(shipment);
+            return new ShipmentResponse(shipment, shipped.Error);
+        }
+
+        public ServiceResponse ModifyIPDMaster(Shipment shipment)
+        {
+            string master = shipment?.MasterTrackingNumber?.TrackingNbr;
+            lock (sync)
+            {
+                if (master == null || !shipments.ContainsKey(master)) return new ServiceResponse(Fail(SeErrorCode.NO_RECORDS_FOUND, master));
+                shipments[master] = shipment;
+            }
+            return new ServiceResponse();
+        }
+
+        public ServiceResponse DeleteIPDMaster(Shipment shipment)
+        {
+            return DeleteShipment(shipment?.Account?.AccountNumber, shipment?.Account?.MeterNumber, shipment?.MasterTrackingNumber?.TrackingNbr);
+        }
+
+        public ShipmentLabelResponse ModifyCRN(Shipment shipment) { return Ship(shipment); }
+
+        public ShipmentLabelResponse ConfirmIPDMaster(IPDMasterShipmentRequest request)
+        {
+            if (request == null || string.IsNullOrEmpty(request.MasterAwb)) return new ShipmentLabelResponse(Missing("Master airway bill"));
+            request.Shipment.MasterTrackingNumber = new TrackingNumber { TrackingNbr = request.MasterAwb };
+            return Ship(request.Shipment);
+        }
+
+        public ShipmentResponse ConsolidateIPDShipments(string accountNumber, string meterNumber, string masterAwb)
+        {
+            return GetShipmentInformation(accountNumber, meterNumber, masterAwb);
+        }
+
+        public IPDIORResponse ValidateIPDIOR(IPDIORRequest request)
+        {
+            if (request?.IpdIor == null) return new IPDIORResponse(null, Missing("Importer of record"));
+            return new IPDIORResponse(request.IpdIor, CheckAddress(request.IpdIor.PriraVikClearanceFacilityAddress, "Clearance facility"));
+        }
+        #endregion
+
+        #region ETD and policy grids
+        public ETDResponse GetETDInformationForOD(string origin, string destination)
+        {
+            ReferenceData.CountryRow from = ReferenceData.FindCountry(origin), to = ReferenceData.FindCountry(destination);
+            if (from == null || to == null) return new ETDResponse { Error = Fail(SeErrorCode.INVALID_COUNTRY, from == null ? origin : destination) };
+            return new ETDResponse { ETDAvailabilityData = new ETDAvailabilityData { ETDallowed = from != to && !(from.Eu && to.Eu) } };
+        }
+
+        public ShipmentResponse UploadETDFiles(Shipment shipment, bool uploadNow)
+        {
+            if (shipment == null || shipment.EtDocuments.Count == 0) return new ShipmentResponse(shipment, Missing("ETD documents"));
+            string master = shipment.MasterTrackingNumber?.TrackingNbr;
+            if (string.IsNullOrEmpty(master)) return new ShipmentResponse(shipment, Missing("Tracking number"));
+            lock (sync) { etdStatus[master] = uploadNow ? ETD_UploadStatus.Uploaded : ETD_UploadStatus.NOT_UPLOADED; }
+            return new ShipmentResponse(shipment, new Error());
+        }
+
+        public ServiceResponse UpdateETDUploadStatus(string accountNumber, string meterNumber, string trackingNumber, ETD_UploadStatus status)
+        {
+            if (string.IsNullOrEmpty(trackingNumber)) return new ServiceResponse(Missing("Tracking number"));
+            lock (sync) { etdStatus[trackingNumber] = status; }
+            return new ServiceResponse();
+        }
+
+        public RevenueServiceResponse GetETDUploadStatus(Account account, List<string> trackingNumbers)
+        {
+            RevenueServiceResponse response = new RevenueServiceResponse();
+            lock (sync)
+            {
+                foreach (string number in trackingNumbers ?? new List<string>())
+                {
+                    ETD_UploadStatus status;
+                    if (etdStatus.TryGetValue(number, out status))
+                        response.TrackingNbrAndStatusTable[number] = new RevenueServiceResponse.UploadInfo { ETDUploadStatus = (int)status, ETDUploadMesg = status.ToString() };
+                }
+                response.anyPendingETDDocstoUpload = etdStatus.Values.Any(s => s == ETD_UploadStatus.NOT_UPLOADED || s == ETD_UploadStatus.RE_UPLOAD_AWAITED);
+            }
+            return response;
+        }
+
+        private static int CopiesFor(Shipment shipment, ETDocument.DocumentType type)
+        {
+            if (shipment == null || shipment.IsDocument || !IsInternational(shipment)) return 0;
+            return type == ETDocument.DocumentType.Commercial_Invoice || type == ETDocument.DocumentType.ProFormaInvoice ? 3 : 1;
+        }
+
+        private PolicyResponse PolicyGrid(PolicyRequest request)
+        {
+            if (request == null) return new PolicyResponse(Missing("Policy request"));
+            PolicyResponse response = new PolicyResponse();
+            List<ETDocument.DocumentType> types = request.RequestedETDocType != null && request.RequestedETDocType.Count > 0
+                ? request.RequestedETDocType : new List<ETDocument.DocumentType> { ETDocument.DocumentType.Commercial_Invoice };
+            foreach (ETDocument.DocumentType type in types)
+                response.Nbr_Copies_Grid_Response.Add(new NbrCopiesGridResponse { DocumentType = type, Nbr_Copies_Returned = CopiesFor(request.Shipment, type) });
+            return response;
+        }
+
+        public PolicyResponse GetDocumentDeterminationPolicyGridInfo(PolicyRequest request) { return PolicyGrid(request); }
+        public PolicyResponse GetDocumentFeaturesPolicyGridInfo(PolicyRequest request) { return PolicyGrid(request); }
+        public PolicyResponse GetNumberOfCopiesPolicyGridInfo(PolicyRequest request) { return PolicyGrid(request); }
+
+        public PolicyGridCommonResponse GetDimensionRulesFromPolicyGrid(Shipment shipment)
+        {
+            if (shipment == null) return new PolicyGridCommonResponse { Error = Missing("Shipment") };
+            Package tooLong = shipment.ListPackage.FirstOrDefault(p => p.Length > 274 || p.Length + 2 * (p.Width + p.Height) > 330);
+            return new PolicyGridCommonResponse { Error = tooLong == null ? new Error() : Fail(SeErrorCode.WEIGHT_EXCEEDS_MAXIMUM, "Package dimensions exceed the limit") };
+        }
+        #endregion
+
+        #region other lookups
+        public HALLookupResponse HoldAtLocationLookup(HALLookupRequest request)
+        {
+            ReferenceData.CountryRow country = ReferenceData.FindCountry(request?.CountryCode);
+            if (country == null) return new HALLookupResponse(Fail(SeErrorCode.INVALID_COUNTRY, request?.CountryCode));
+            HALLookupResponse response = new HALLookupResponse();
+            response.Locations.AddRange(country.Cities.Where(c => string.IsNullOrEmpty(request.City) || string.Equals(c[0], request.City, StringComparison.OrdinalIgnoreCase))
+                .Select(c => new Address { Company = "Hold at location " + c[0], City = c[0], StateProvince = c[1], CountryCode = country.Code, URSALocID = Location(new Address { City = c[0], CountryCode = country.Code }) }));
+            if (response.Locations.Count == 0) response.Error = Fail(SeErrorCode.NO_RECORDS_FOUND, request.City);
+            return response;
+        }
+
+        public HazmatLookupResponse DGHazmatLookup(HazMatCommodity commodity)
+        {
+            if (commodity == null || string.IsNullOrWhiteSpace(commodity.ID)) return new HazmatLookupResponse(Missing("UN number"));
+            string id = commodity.ID.Trim().ToUpperInvariant().Replace("UN", "");
+            return id.Length == 4 && id.All(char.IsDigit) ? new HazmatLookupResponse { Commodity = commodity } : new HazmatLookupResponse(Fail(SeErrorCode.NO_RECORDS_FOUND, commodity.ID));
+        }
+
+        public HazmatCommodityResponse HazmatCommodityValidation(Shipment shipment)
+        {
+            if (shipment == null) return new HazmatCommodityResponse(Missing("Shipment"));
+            return shipment.SplSvcOptions.HasDryIce && shipment.IsDocument
+                ? new HazmatCommodityResponse(Fail(SeErrorCode.INVALID_SERVICE, "Dry ice is not allowed with documents")) : new HazmatCommodityResponse();
+        }
+
+        public SHAREAddressLookupResponse GetAddressLookupResponse(Address address)
+        {
+            PostalInformationResponse postal = ValidatePostalInformation(new PostalInformationRequest(address));
+            SHAREAddressLookupResponse response = new SHAREAddressLookupResponse { Error = postal.Error };
+            if (postal.ValidatedAddress != null) response.Addresses.Add(postal.ValidatedAddress);
+            return response;
+        }
+
+        public ValidateAddressAndBRClassificationResponse ValidateAddressAndBRClassification(ValidateAddressAndBRClassificationRequest request)
+        {
+            return ValidateAddressAndBRClassification(request, false);
+        }
+
+        /// <summary>An address with a company name is classed as business, one without as residential.</summary>
+        public ValidateAddressAndBRClassificationResponse ValidateAddressAndBRClassification(ValidateAddressAndBRClassificationRequest request, bool validateAddress)
+        {
+            Address address = request?.Address;
+            Error error = validateAddress ? CheckAddress(address, "Address") : address == null ? Missing("Address") : new Error();
+            return new ValidateAddressAndBRClassificationResponse(error) { IsBusiness = address != null && !string.IsNullOrWhiteSpace(address.Company) };
+        }
+
+        public CascadeHSSearchResponse GetResultsFromHsSearch(CascadeHSSearchRequest request)
+        {
+            CascadeHSSearchResponse response = new CascadeHSSearchResponse();
+            if (request == null || string.IsNullOrWhiteSpace(request.SearchText))
+            {
+                response.Error = Missing("Search text");
+                response.UserMessages.Add(new HsUserMessage { Code = "1009", Text = "Enter a description to search" });
+            }
+            else response.Notifications.Add(new HsSearchNotificationInformation { Code = "99624", Message = "No results found for " + request.SearchText, NotificationSeverity = Severity.WARNING });
+            return response;
+        }
+
+        public TradelinkCIResponse GetTradelinkCI(string accountNumber, string meterNumber, string trackingNumber)
+        {
+            ShipmentResponse shipment = GetShipmentInformation(accountNumber, meterNumber, trackingNumber);
+            return new TradelinkCIResponse(shipment.Error);
+        }
+
+        public TrackServiceResponse GetTrackingData(TrackServiceRequest request)
+        {
+            if (request == null || request.TrackingNumbers.Count == 0) return new TrackServiceResponse { Error = Missing("Tracking number") };
+            string unknown = request.TrackingNumbers.FirstOrDefault(n => !IsValidTrackingNumber(n));
+            return new TrackServiceResponse { Error = unknown == null ? new Error() : Fail(SeErrorCode.TRACKING_NUMBER_INVALID, unknown) };
+        }
+
+        /// <summary>Cancels a pickup: every tracking number must belong to a shipment the stand-in processed.</summary>
+        public void CancelPickup(PickupInfo pickup, Error error)
+        {
+            string unknown = pickup?.TrackingNumbers.FirstOrDefault(n => { lock (sync) { return !shipments.ContainsKey(n); } });
+            if (error == null) return;
+            if (pickup == null || string.IsNullOrEmpty(pickup.ConfirmationNumber)) { error.Code = (int)SeErrorCode.REQUIRED_FIELD_MISSING; error.Message = "Pickup confirmation number"; }
+            else if (unknown != null) { error.Code = (int)SeErrorCode.NO_RECORDS_FOUND; error.Message = unknown; }
+            else return;
+            error.Type = Error.ErrorType.Error;
+        }
+
+        public PickupResponse SubmitPickupDispatch(PickupRequest request)
+        {
+            if (request?.Account == null) return new PickupResponse { Error = Missing("Account") };
+            return new PickupResponse { ConfirmationNumber = request.Account.MeterNumber + DateTime.Now.ToString("yyMMddHHmm", CultureInfo.InvariantCulture) };
+        }
+        #endregion
+    }
+}

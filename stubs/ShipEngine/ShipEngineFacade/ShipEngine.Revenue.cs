@@ -1,0 +1,224 @@
+// Stand-in for the shipping engine facade: day close, upload cycles, download/restart requests and engine services,
+// kept as in-memory state of the stand-in (no carrier server is reached).
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using PriraVik.Solbeno.ShipEngine.Entities;
+using PriraVik.Solbeno.ShipEngine.Errors;
+
+namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
+{
+    public partial class ShipEngine
+    {
+        private readonly HashSet<string> uploaded = new HashSet<string>();
+
+        private List<Shipment> OpenShipments(Account account)
+        {
+            lock (sync)
+            {
+                return shipments.Where(s => !uploaded.Contains(s.Key) && (account == null || s.Value.Account.AccountNumber == account.AccountNumber))
+                    .Select(s => s.Value).ToList();
+            }
+        }
+
+        public RevenueServiceResponse RetrieveShipmentCounts(Account account, Shipment.CarrierType carrier, CloseInfo.closeType closeType)
+        {
+            List<Shipment> open = OpenShipments(account).Where(s => closeType != CloseInfo.closeType.IPDomOnly || !s.IsIntl)
+                .Where(s => closeType != CloseInfo.closeType.IPIntlOnly || s.IsIntl).ToList();
+            return new RevenueServiceResponse { ShipmentCount = open.Count, PackageCount = open.Sum(s => s.ListPackage.Count), anyCycleToClose = open.Count > 0 };
+        }
+
+        private RevenueServiceResponse Close(RevenueServiceRequest request, bool closeCycle)
+        {
+            if (request == null || request.AccountList == null || request.AccountList.Count == 0) return new RevenueServiceResponse(Missing("Account"));
+            RevenueServiceResponse response = new RevenueServiceResponse();
+            foreach (Account account in request.AccountList)
+            {
+                List<Shipment> open = OpenShipments(account);
+                lock (sync)
+                {
+                    foreach (Shipment shipment in open)
+                    {
+                        string master = shipment.MasterTrackingNumber.TrackingNbr;
+                        uploaded.Add(master);
+                        RevenueServiceResponse.UploadInfo info = new RevenueServiceResponse.UploadInfo { ETDUploadStatus = (int)ETD_UploadStatus.Uploaded, ETDUploadMesg = "Uploaded" };
+                        info.PackageUploadStatus.AddRange(shipment.ListPackage.Select(p => new RevenueServiceResponse.PackageUploadInfo { PacakgeTrackingNumber = p.TrackingNumber, PackageUploadStatus = closeCycle ? 1 : 2 }));
+                        response.TrackingNbrAndStatusTable[master] = info;
+                    }
+                    response.RevStatusList.Add(new RevenueServiceResponse.RevAccountMeterStatus
+                    {
+                        Account = account, Cycle = cycle.ToString(), Status = open.Count > 0 ? RevenueServiceResponse.RevStatus.Uploaded : RevenueServiceResponse.RevStatus.NotStarted
+                    });
+                }
+                response.ShipmentCount += open.Count;
+                response.PackageCount += open.Sum(s => s.ListPackage.Count);
+            }
+            if (closeCycle) lock (sync) { cycle++; }
+            request.CallBack?.Invoke(response);
+            return response;
+        }
+
+        public RevenueServiceResponse CloseMeter(RevenueServiceRequest request) { return Close(request, !request?.UploadOnly ?? true); }
+        public RevenueServiceResponse DemandUpload(RevenueServiceRequest request) { return Close(request, false); }
+
+        public void beginPSDUforSOLBENO(RevenueServiceRequest request)
+        {
+            ThreadPool.QueueUserWorkItem(state => Close(request, false));
+        }
+
+        public RevenueServiceResponse CheckCloseStatus(RevenueServiceRequest request)
+        {
+            RevenueServiceResponse response = new RevenueServiceResponse();
+            foreach (Account account in request?.AccountList ?? new List<Account>())
+            {
+                RevenueServiceResponse counts = RetrieveShipmentCounts(account, Shipment.CarrierType.PriraVik, request.typeOfClose);
+                response.ShipmentCount += counts.ShipmentCount;
+                response.PackageCount += counts.PackageCount;
+                response.anyCycleToClose |= counts.anyCycleToClose;
+                response.RevStatusList.Add(new RevenueServiceResponse.RevAccountMeterStatus { Account = account, Cycle = cycle.ToString(), Status = counts.anyCycleToClose ? RevenueServiceResponse.RevStatus.NotStarted : RevenueServiceResponse.RevStatus.Closed });
+            }
+            lock (sync) { response.anyPendingETDDocstoUpload = etdStatus.Values.Any(s => s == ETD_UploadStatus.NOT_UPLOADED); }
+            return response;
+        }
+
+        public RevenueServiceResponse CheckDemandUploadStatus(RevenueServiceRequest request) { return CheckCloseStatus(request); }
+        public RevenueServiceResponse GetTheNumberOfFilesToBeUploaded(RevenueServiceRequest request) { return CheckCloseStatus(request); }
+
+        public RevenueServiceResponse GetUploadStatus(Account account, string cycleNumber)
+        {
+            int asked;
+            RevenueServiceResponse response = new RevenueServiceResponse();
+            RevenueServiceResponse.RevStatus status = !int.TryParse(cycleNumber, out asked) ? RevenueServiceResponse.RevStatus.Failed
+                : asked < cycle ? RevenueServiceResponse.RevStatus.Uploaded : RevenueServiceResponse.RevStatus.NotStarted;
+            response.RevStatusList.Add(new RevenueServiceResponse.RevAccountMeterStatus { Account = account, Cycle = cycleNumber, Status = status });
+            if (status == RevenueServiceResponse.RevStatus.Failed) response.Error = Fail(SeErrorCode.REQUIRED_FIELD_MISSING, "Cycle number");
+            return response;
+        }
+
+        private static RevenueServiceResponse CopyFiles(string from, string to)
+        {
+            if (string.IsNullOrWhiteSpace(from) || !Directory.Exists(from)) return new RevenueServiceResponse(Missing("Directory"));
+            Directory.CreateDirectory(to);
+            int count = 0;
+            foreach (string file in Directory.GetFiles(from)) { File.Copy(file, Path.Combine(to, Path.GetFileName(file)), true); count++; }
+            return new RevenueServiceResponse { PackageCount = count };
+        }
+
+        private static string UploadDirectory { get { return Path.Combine(Path.GetTempPath(), "ShipEngineUpload"); } }
+
+        public RevenueServiceResponse CopyFilesToUploadDirectory(string directory) { return CopyFiles(directory, UploadDirectory); }
+        public RevenueServiceResponse CopyFilesFromUploadDirectory(string directory)
+        {
+            Directory.CreateDirectory(UploadDirectory);
+            return CopyFiles(UploadDirectory, directory);
+        }
+
+        public ServiceResponse RestartRevService(RevenueServiceRequest request)
+        {
+            lock (sync) { revEngineRunning = true; }
+            return new ServiceResponse();
+        }
+
+        public bool isRevengineRunning() { lock (sync) { return revEngineRunning; } }
+
+        public ServiceResponse RestartRateAndRouteServices(string root, string user, string password, AdminDownloadRequest.RequestType type)
+        {
+            return RestartRateAndRouteServices(root, user, password, type, false);
+        }
+
+        public ServiceResponse RestartRateAndRouteServices(string root, string user, string password, AdminDownloadRequest.RequestType type, bool reconcile)
+        {
+            Publish("Restarting rate and route services: " + type);
+            return new ServiceResponse();
+        }
+
+        public ServiceResponse ListAvailableDownloads(List<ServiceRequest> requests)
+        {
+            if (requests == null || requests.Count == 0) return new ServiceResponse(Missing("Account"));
+            ServiceResponse response = new ServiceResponse { RequestAvailableList = new RequestAvailableList() };
+            // The stand-in holds no newer data than it started with, so each account is offered its meter settings only.
+            response.RequestAvailableList.DownloadList.AddRange(requests.Where(r => r.Account != null)
+                .Select(r => new AdminDownloadRequest(r.Account, AdminDownloadRequest.RequestType.Meter) { DownloadStatus = AdminDownloadRequest.DownloadState.Ready }));
+            return response;
+        }
+
+        public ServiceResponse ListAvailableInstalls(List<AdminInstallInfo> installs)
+        {
+            ServiceResponse response = new ServiceResponse { InstallInfoList = new InstallInfoList() };
+            if (installs != null) response.InstallInfoList.InstallList.AddRange(installs.Where(i => i.DownloadStatus != AdminInstallInfo.DownloadState.SUCCESS));
+            return response;
+        }
+
+        public ServiceResponse CancelCommSession() { Publish("Communication session cancelled"); return new ServiceResponse(); }
+
+        public void RegisterCommStatusSubscriber(StatusMessagePublished_Delegate subscriber)
+        {
+            if (subscriber != null) lock (sync) { commSubscribers.Add(subscriber); }
+        }
+
+        public ServiceResponse GetCommonRateServerVersion(ref string version)
+        {
+            version = typeof(ShipEngine).Assembly.GetName().Version.ToString();
+            return new ServiceResponse();
+        }
+
+        public ServiceResponse GetFastPojoPort(out string port)
+        {
+            port = Environment.GetEnvironmentVariable("SHIPENGINE_RATE_PORT") ?? "8640";
+            return new ServiceResponse();
+        }
+
+        private static string DataDirectory { get { return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ShipEngineData"); } }
+
+        public ServiceResponse GetURSAFileInformation(out string fileName, out string version, out string effectiveDate, out string expiryDate, out string size, out string checksum, out string path)
+        {
+            string extra;
+            return GetURSAFileInformation(out fileName, out version, out effectiveDate, out expiryDate, out size, out checksum, out path, out extra);
+        }
+
+        public ServiceResponse GetURSAFileInformation(out string fileName, out string version, out string effectiveDate, out string expiryDate, out string size, out string checksum, out string path, out string countryCount)
+        {
+            path = DataDirectory;
+            fileName = "ursa.dat";
+            string full = Path.Combine(path, fileName);
+            FileInfo info = new FileInfo(full);
+            version = typeof(ShipEngine).Assembly.GetName().Version.ToString();
+            effectiveDate = info.Exists ? info.LastWriteTime.ToString("yyyy-MM-dd") : string.Empty;
+            expiryDate = info.Exists ? info.LastWriteTime.AddYears(1).ToString("yyyy-MM-dd") : string.Empty;
+            size = info.Exists ? info.Length.ToString() : "0";
+            checksum = info.Exists ? File.ReadAllBytes(full).Aggregate(0, (h, b) => h * 31 + b).ToString("X8") : string.Empty;
+            countryCount = ReferenceData.Countries.Length.ToString();
+            return info.Exists ? new ServiceResponse() : new ServiceResponse(Fail(SeErrorCode.NO_RECORDS_FOUND, full));
+        }
+
+        public int ArchiveOnlineShipments(string accountNumber, string meterNumber)
+        {
+            lock (sync)
+            {
+                List<string> done = shipments.Where(s => uploaded.Contains(s.Key) && s.Value.Account.AccountNumber == accountNumber).Select(s => s.Key).ToList();
+                foreach (string key in done) { shipments.Remove(key); uploaded.Remove(key); }
+                return done.Count;
+            }
+        }
+
+        public bool BackupSOLBENOAccountData(string path, Error error)
+        {
+            try
+            {
+                Directory.CreateDirectory(path);
+                lock (sync)
+                {
+                    File.WriteAllLines(Path.Combine(path, "accounts.txt"), accounts.Values.Select(a => a.AccountNumber + "\t" + a.MeterNumber));
+                }
+                return true;
+            }
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is ArgumentException)
+            {
+                if (error != null) { error.Code = (int)SeErrorCode.REQUIRED_FIELD_MISSING; error.Type = Error.ErrorType.Error; error.Message = ex.Message; }
+                return false;
+            }
+        }
+    }
+}
