@@ -1225,6 +1225,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
                 case "L": return typeof(long);
                 case "F": return typeof(double);
                 case "O": return typeof(object);
+                case "N": return typeof(uint);
                 default: return typeof(string);
             }
         }
@@ -3207,6 +3208,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
             private global::System.Data.DataColumn columnD_ENTRY;
             private global::System.Data.DataColumn columnEXEC_EOD;
             private global::System.Data.DataColumn columnVISIBLE;
+            private global::System.Data.DataColumn columnBASE_TAB_DISPLAY;
             public RepTabDataTable() {
                 this.TableName = "RepTab";
                 this.BeginInit();
@@ -3261,6 +3263,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
                     return this.columnVISIBLE;
                 }
             }
+            public global::System.Data.DataColumn BASE_TAB_DISPLAYColumn {
+                get {
+                    return this.columnBASE_TAB_DISPLAY;
+                }
+            }
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -3290,6 +3297,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
                 this.columnD_ENTRY = base.Columns["D_ENTRY"];
                 this.columnEXEC_EOD = base.Columns["EXEC_EOD"];
                 this.columnVISIBLE = base.Columns["VISIBLE"];
+                this.columnBASE_TAB_DISPLAY = base.Columns["BASE_TAB_DISPLAY"];
             }
             private void InitClass() {
                 this.columnBASE_TAB = new global::System.Data.DataColumn("BASE_TAB", typeof(string), null, global::System.Data.MappingType.Element);
@@ -3304,6 +3312,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
                 base.Columns.Add(this.columnEXEC_EOD);
                 this.columnVISIBLE = new global::System.Data.DataColumn("VISIBLE", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVISIBLE);
+                this.columnBASE_TAB_DISPLAY = new global::System.Data.DataColumn("BASE_TAB_DISPLAY", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBASE_TAB_DISPLAY);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnBASE_TAB}, true));
                 this.columnBASE_TAB.AllowDBNull = false;
@@ -3406,6 +3416,19 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
                     this[this.tableRepTab.VISIBLEColumn] = value;
                 }
             }
+            public string BASE_TAB_DISPLAY {
+                get {
+                    try {
+                        return ((string)(this[this.tableRepTab.BASE_TAB_DISPLAYColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BASE_TAB_DISPLAY\' in table \'RepTab\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRepTab.BASE_TAB_DISPLAYColumn] = value;
+                }
+            }
             public bool IsDESCRIPNull() {
                 return this.IsNull(this.tableRepTab.DESCRIPColumn);
             }
@@ -3435,6 +3458,12 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
             }
             public void SetVISIBLENull() {
                 this[this.tableRepTab.VISIBLEColumn] = global::System.Convert.DBNull;
+            }
+            public bool IsBASE_TAB_DISPLAYNull() {
+                return this.IsNull(this.tableRepTab.BASE_TAB_DISPLAYColumn);
+            }
+            public void SetBASE_TAB_DISPLAYNull() {
+                this[this.tableRepTab.BASE_TAB_DISPLAYColumn] = global::System.Convert.DBNull;
             }
         }
         [global::System.Serializable()]
@@ -5780,6 +5809,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ShipmentDataTable : global::System.Data.TypedTableBase<ShipmentRow> {
             private global::System.Data.DataColumn columnSHIPMEN_ID;
+            private global::System.Data.DataColumn columnDESCRIP;
             public ShipmentDataTable() {
                 this.TableName = "Shipment";
                 this.BeginInit();
@@ -5809,6 +5839,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
                     return this.columnSHIPMEN_ID;
                 }
             }
+            public global::System.Data.DataColumn DESCRIPColumn {
+                get {
+                    return this.columnDESCRIP;
+                }
+            }
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -5833,10 +5868,13 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
             }
             internal void InitVars() {
                 this.columnSHIPMEN_ID = base.Columns["SHIPMEN_ID"];
+                this.columnDESCRIP = base.Columns["DESCRIP"];
             }
             private void InitClass() {
                 this.columnSHIPMEN_ID = new global::System.Data.DataColumn("SHIPMEN_ID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSHIPMEN_ID);
+                this.columnDESCRIP = new global::System.Data.DataColumn("DESCRIP", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDESCRIP);
                 ReportDataSet.AddColumns(base.Columns, "Expr1:S Expr2:S SHL_MASTER_NBR:S SHL_SHIP_DATE:T SHL_SHIP_STAT:S SHL_TOT_WEIGHT:D RCL_COMP_NAME:S SHL_REAL_SERV_ID:S");
                 ReportDataSet.AddColumns(base.Columns, "SHL_PACKAGING:S RCL_CNTY_CODE:S RCL_CITY:S RCL_CONT_NAME:S SNL_SEND_ID_NR:S RCL_REC_ID_NR:S SHL_TOT_PACKS:I RCL_USERID:S");
                 ReportDataSet.AddColumns(base.Columns, "RCL_RESI_FLAG:B SHL_DOM_REF:S SHL_RATE_BONUS_DISCOUNT:D SHL_RATE_EARNED_DISCOUNT:S SEQ_NBR:I SHL_ASSO_MASTER_NBR:S SHL_RMA_NBR:S SHL_NON_STANDARD_PKG_FLAG:B");
@@ -5878,11 +5916,30 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
                     this[this.tableShipment.SHIPMEN_IDColumn] = value;
                 }
             }
+            public string DESCRIP {
+                get {
+                    try {
+                        return ((string)(this[this.tableShipment.DESCRIPColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DESCRIP\' in table \'Shipment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableShipment.DESCRIPColumn] = value;
+                }
+            }
             public bool IsSHIPMEN_IDNull() {
                 return this.IsNull(this.tableShipment.SHIPMEN_IDColumn);
             }
             public void SetSHIPMEN_IDNull() {
                 this[this.tableShipment.SHIPMEN_IDColumn] = global::System.Convert.DBNull;
+            }
+            public bool IsDESCRIPNull() {
+                return this.IsNull(this.tableShipment.DESCRIPColumn);
+            }
+            public void SetDESCRIPNull() {
+                this[this.tableShipment.DESCRIPColumn] = global::System.Convert.DBNull;
             }
         }
         [global::System.Serializable()]

@@ -10,6 +10,7 @@ using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Controls;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Resource;
+using Utils = PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Utils;
 
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
 {

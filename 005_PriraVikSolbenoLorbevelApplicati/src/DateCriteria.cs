@@ -12,6 +12,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
     using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic;
     using System.Globalization;
     using System.Threading;
+    using Utils = PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Utils;
 
     /// <summary>
     /// The Date criteria pop-up form

@@ -13,6 +13,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
     using System.Linq;
     using System.Windows.Forms;
     using DataSets = PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
+    using Utils = PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Utils;
 
     public class ReportLayout : PopupFormBase
     {

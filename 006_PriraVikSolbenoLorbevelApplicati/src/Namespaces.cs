@@ -47,3 +47,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.ReportLogic
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.Translators
 {
 }
+
+namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonMail
+{
+}

@@ -138,6 +138,11 @@ namespace System.Data.OleDb
                 {
                     object result = command.ExecuteScalar();
                     CopyOutputValues(command);
+                    // The original server answers COUNT(*) as a 32-bit integer; PostgreSQL's is 64-bit.
+                    if (result is long && (long)result >= int.MinValue && (long)result <= int.MaxValue)
+                    {
+                        return (int)(long)result;
+                    }
                     return result;
                 }
                 catch (OdbcException ex)

@@ -100,7 +100,7 @@ WHERE MAWB_ID = ?";
             this._commandCollection[1] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[1].Connection = this.Connection;
             this._commandCollection[1].CommandText = @"UPDATE DBA.IPDMASTER
-SET    HISTORY_FLAG = 1
+SET    HISTORY_FLAG = TRUE
 WHERE (HISTORY_FLAG = 0) AND (SHIP_STAT = 'C') AND (DATEDIFF(dd, SHIP_DATE, GETDATE()) >= 0)";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[2] = new global::System.Data.OleDb.OleDbCommand();
@@ -161,7 +161,7 @@ WHERE OPENSHIPINDEX = ?";
             this._commandCollection[17] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[17].Connection = this.Connection;
             this._commandCollection[17].CommandText = @"UPDATE DBA.IPDMASTER
-SET    HISTORY_FLAG = 1
+SET    HISTORY_FLAG = TRUE
 WHERE (HISTORY_FLAG = 0) AND (SHIP_STAT = 'C') AND (CAST(SHIP_DATE AS DATE) < CURRENT_DATE)";
             this._commandCollection[17].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[18] = new global::System.Data.OleDb.OleDbCommand();

@@ -212,7 +212,7 @@ WHERE MASTER_NBR = ?";
             this._commandCollection[18] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[18].Connection = this.Connection;
             this._commandCollection[18].CommandText = @"UPDATE DBA.SHIPMEN
-SET    HISTORY_FLAG = 1
+SET    HISTORY_FLAG = TRUE
 WHERE (HISTORY_FLAG = 0) AND (SHIP_STAT = 'C') AND (CAST(SHIP_DATE AS DATE) < CURRENT_DATE)";
             this._commandCollection[18].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[19] = new global::System.Data.OleDb.OleDbCommand();
@@ -247,7 +247,7 @@ WHERE PICK = ?";
             this._commandCollection[24] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[24].Connection = this.Connection;
             this._commandCollection[24].CommandText = @"UPDATE DBA.SHIPMEN
-SET    HISTORY_FLAG = 1
+SET    HISTORY_FLAG = TRUE
 WHERE (SHIP_STAT = 'C') AND (HISTORY_FLAG = 0) AND (CATEGORY <> 3) AND (DATEDIFF(dd, SHIP_DATE, GETDATE()) >= 0)";
             this._commandCollection[24].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[25] = new global::System.Data.OleDb.OleDbCommand();

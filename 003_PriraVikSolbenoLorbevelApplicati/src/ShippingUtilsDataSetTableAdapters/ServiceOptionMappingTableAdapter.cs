@@ -94,7 +94,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.Shippi
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = @"INSERT INTO DBA.SVC_OPTION_MAPPING (MAPPING_ID, HANDLING_CODE, SHIP_FLAG, NEW_OPTION)
-VALUES (NEWID(), ?, 0, ?)";
+VALUES (NEWID(), ?, FALSE, ?)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new OleDbParameter("HANDLING_CODE", OleDbType.VarChar, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
             this._commandCollection[0].Parameters.Add(new OleDbParameter("NEW_OPTION", OleDbType.VarChar, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));

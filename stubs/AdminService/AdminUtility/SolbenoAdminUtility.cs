@@ -10,7 +10,7 @@ using PriraVik.Solbeno.ShipEngine.Entities;
 
 namespace PriraVik.Solbeno.AdminService.AdminUtility
 {
-    public class SolbenoAdminUtility
+    public partial class SolbenoAdminUtility
     {
         private const string AdminFolderName = "ADMINSERVICE";
         private const string SettingsFileName = "AdminSettings.xml";

@@ -22,6 +22,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.DataAccess
             row.COMP_NAME = "Test Company " + compId;
             row.CNTY_CODE = "US";
             row.CITY = "Memphis";
+            row.CONT_NAME = "Shipping Desk";
+            row.GROUPNR = 1;
+            row.USERID = "ADMIN";
+            row.VISIBILITY = "A";
+            row.ACCT = "123456789";
             row.TEMP_FLAG = false;
             row.USE_CI_LOGO = false;
             row.VALID_UNTIL = validUntil;
