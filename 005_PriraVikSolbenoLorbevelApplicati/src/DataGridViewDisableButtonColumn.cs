@@ -70,7 +70,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
                 return;
             }
 
-            paintEmptyCell(this, graphics, cellBounds, cellStyle, advancedBorderStyle, paintParts);
+            paintEmptyCell(graphics, cellBounds, cellStyle, advancedBorderStyle, paintParts);
             if (showButton)
             {
                 Rectangle buttonArea = cellBounds;
@@ -90,7 +90,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
         /// <summary>
         /// Paints the background and the border of a cell without its content
         /// </summary>
-        internal static void paintEmptyCell(DataGridViewCell cell, Graphics graphics, Rectangle cellBounds,
+        private void paintEmptyCell(Graphics graphics, Rectangle cellBounds,
             DataGridViewCellStyle cellStyle, DataGridViewAdvancedBorderStyle advancedBorderStyle, DataGridViewPaintParts paintParts)
         {
             if ((paintParts & DataGridViewPaintParts.Background) == DataGridViewPaintParts.Background)
@@ -103,7 +103,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
 
             if ((paintParts & DataGridViewPaintParts.Border) == DataGridViewPaintParts.Border)
             {
-                cell.PaintBorder(graphics, cellBounds, cellBounds, cellStyle, advancedBorderStyle);
+                this.PaintBorder(graphics, cellBounds, cellBounds, cellStyle, advancedBorderStyle);
             }
         }
     }

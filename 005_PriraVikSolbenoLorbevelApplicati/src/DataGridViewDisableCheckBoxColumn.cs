@@ -58,13 +58,33 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
                 return;
             }
 
-            DataGridViewDisableButtonCell.paintEmptyCell(this, graphics, cellBounds, cellStyle, advancedBorderStyle, paintParts);
+            paintEmptyCell(graphics, cellBounds, cellStyle, advancedBorderStyle, paintParts);
             bool isChecked = value is bool && (bool)value;
             Size glyphSize = CheckBoxRenderer.GetGlyphSize(graphics, CheckBoxState.UncheckedDisabled);
             Point glyphLocation = new Point(cellBounds.X + (cellBounds.Width - glyphSize.Width) / 2,
                 cellBounds.Y + (cellBounds.Height - glyphSize.Height) / 2);
             CheckBoxRenderer.DrawCheckBox(graphics, glyphLocation,
                 isChecked ? CheckBoxState.CheckedDisabled : CheckBoxState.UncheckedDisabled);
+        }
+
+        /// <summary>
+        /// Paints the background and the border of a cell without its content
+        /// </summary>
+        private void paintEmptyCell(Graphics graphics, Rectangle cellBounds,
+            DataGridViewCellStyle cellStyle, DataGridViewAdvancedBorderStyle advancedBorderStyle, DataGridViewPaintParts paintParts)
+        {
+            if ((paintParts & DataGridViewPaintParts.Background) == DataGridViewPaintParts.Background)
+            {
+                using (SolidBrush cellBackground = new SolidBrush(cellStyle.BackColor))
+                {
+                    graphics.FillRectangle(cellBackground, cellBounds);
+                }
+            }
+
+            if ((paintParts & DataGridViewPaintParts.Border) == DataGridViewPaintParts.Border)
+            {
+                this.PaintBorder(graphics, cellBounds, cellBounds, cellStyle, advancedBorderStyle);
+            }
         }
     }
 }

@@ -24,7 +24,7 @@ namespace PriraVik.Solbeno.ShipEngine.Entities
         public enum DownloadState { NOT_STARTED, Ready, DOWNLOADED, SUCCESS, FAILED }
 
         public AdminDownloadRequest() { }
-        public AdminDownloadRequest(string accountNumber, string meterNumber, RequestType downloadType)
+        public AdminDownloadRequest(string meterNumber, string accountNumber, RequestType downloadType)
             : this(new Account { AccountNumber = accountNumber, MeterNumber = meterNumber }, downloadType) { }
         public AdminDownloadRequest(Account account, RequestType downloadType) { Account = account; DownloadType = downloadType; }
 
