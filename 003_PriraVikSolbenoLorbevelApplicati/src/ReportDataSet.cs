@@ -5153,7 +5153,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
                 this.columnBARCODE_2D_STRING = new global::System.Data.DataColumn("BARCODE_2D_STRING", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBARCODE_2D_STRING);
                 ReportDataSet.AddColumns(base.Columns, "SHL_SHIP_REF:S SHL_SHIP_DATE:T SHL_TOT_PACKS:I SHL_WEIGHT_TYP:S SHL_REAL_SERV_ID:S RCL_COMP_NAME:S RCL_CONT_NAME:S RCL_ADR1:S");
-                ReportDataSet.AddColumns(base.Columns, "RCL_CITY:S RCL_POST_CODE:S RCL_CNTY_CODE:S SNL_COMP_NAME:S");
+                ReportDataSet.AddColumns(base.Columns, "RCL_CITY:S RCL_POST_CODE:S RCL_CNTY_CODE:S SNL_COMP_NAME:S SHL_SHIP_STAT:S");
             }
             public DetailedDeliveryManifestRow NewDetailedDeliveryManifestRow() {
                 return ((DetailedDeliveryManifestRow)(this.NewRow()));
@@ -6407,7 +6407,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
             internal void InitVars() {
             }
             private void InitClass() {
-                ReportDataSet.AddColumns(base.Columns, "SHIPMEN_ID:G SHL_MASTER_NBR:S SHL_SHIP_DATE:T SHL_SHIP_REF:S PAL_CROSS_NBR:S PAL_DEL_DATE:T PAL_DEL_TIME:S PAL_DEL_SIGN:S");
+                ReportDataSet.AddColumns(base.Columns, "SHIPMEN_ID:G SHL_MASTER_NBR:S SHL_SHIP_DATE:T SHL_SHIP_REF:S PAL_CROSS_NBR:S PAL_DEL_DATE:S PAL_DEL_TIME:S PAL_DEL_SIGN:S");
                 ReportDataSet.AddColumns(base.Columns, "PAL_DEL_LOC:S PAL_DEL_CITY:S PAL_ICE_WEIGHT:D RCL_COMP_NAME:S RCL_CNTY_CODE:S");
             }
             public ShipPODRow NewShipPODRow() {
@@ -7456,7 +7456,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
             internal void InitVars() {
             }
             private void InitClass() {
-                ReportDataSet.AddColumns(base.Columns, "TFL_SHIPMEN_ID:G TFL_MASTER_NBR:S TFL_FIELD_NAME:S TFL_FIELD_VALUE:S SHL_SHIP_DATE:T");
+                ReportDataSet.AddColumns(base.Columns, "TFL_TRANS_TYPE:S TFL_TRANS_NAME:S TFL_FLD_NBR:I TFL_DTYPE:S TFL_DTYPE_SHOWN:S TFL_MIN_LEN:I TFL_FLDLEN:I TFL_INFLD:B");
+                ReportDataSet.AddColumns(base.Columns, "TFL_OUTFLD:B TFL_MAN_FLAG:B TFL_NBR_OCC:I TFL_ALL_VAL:S TFL_DESCRIP:S TFL_LONG_DESCRIP:S");
             }
             public ADTransFldRow NewADTransFldRow() {
                 return ((ADTransFldRow)(this.NewRow()));
@@ -7544,7 +7545,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
                 base.Columns.Add(this.columnSHL_MASTER_NBR);
                 ReportDataSet.AddColumns(base.Columns, "SHL_SHIPMEN_ID:G SHL_SHIP_REF:S SHL_SHIP_DATE:T SHL_SHIP_STAT:S SHL_REAL_SERV_ID:S SHL_PACKAGING:S SHL_WEIGHT_TYP:S SHL_TOT_WEIGHT:D");
                 ReportDataSet.AddColumns(base.Columns, "SHL_DIM_WEIGHT:D SHL_TOT_PACKS:I SHL_CUST_VAL:D SHL_CUR:S SHL_DESCRIP:S PAL_PACK_ID:G PAL_CROSS_NBR:S PAL_WEIGHT:D");
-                ReportDataSet.AddColumns(base.Columns, "PAL_LENGTH:D PAL_WIDTH:D PAL_HEIGHT:D PAL_PACK_CONTENT_1:S PAL_PACK_CONTENT_2:S PAL_DEL_DATE:T PAL_DEL_SIGN:S PAL_DEL_LOC:S");
+                ReportDataSet.AddColumns(base.Columns, "PAL_LENGTH:D PAL_WIDTH:D PAL_HEIGHT:D PAL_PACK_CONTENT_1:S PAL_PACK_CONTENT_2:S PAL_DEL_DATE:S PAL_DEL_SIGN:S PAL_DEL_LOC:S");
             }
             public ADPackDRow NewADPackDRow() {
                 return ((ADPackDRow)(this.NewRow()));
@@ -7651,7 +7652,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
                 base.Columns.Add(this.columnSHL_MASTER_NBR);
                 ReportDataSet.AddColumns(base.Columns, "SHL_SHIPMEN_ID:G SHL_SHIP_REF:S SHL_SHIP_DATE:T SHL_SHIP_STAT:S SHL_REAL_SERV_ID:S SHL_PACKAGING:S SHL_WEIGHT_TYP:S SHL_TOT_WEIGHT:D");
                 ReportDataSet.AddColumns(base.Columns, "SHL_DIM_WEIGHT:D SHL_TOT_PACKS:I SHL_CUST_VAL:D SHL_CUR:S SHL_DESCRIP:S PAL_PACK_ID:G PAL_CROSS_NBR:S PAL_WEIGHT:D");
-                ReportDataSet.AddColumns(base.Columns, "PAL_LENGTH:D PAL_WIDTH:D PAL_HEIGHT:D PAL_PACK_CONTENT_1:S PAL_PACK_CONTENT_2:S PAL_DEL_DATE:T PAL_DEL_SIGN:S PAL_DEL_LOC:S");
+                ReportDataSet.AddColumns(base.Columns, "PAL_LENGTH:D PAL_WIDTH:D PAL_HEIGHT:D PAL_PACK_CONTENT_1:S PAL_PACK_CONTENT_2:S PAL_DEL_DATE:S PAL_DEL_SIGN:S PAL_DEL_LOC:S");
             }
             public ADIPDPackDRow NewADIPDPackDRow() {
                 return ((ADIPDPackDRow)(this.NewRow()));

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Reflection;
 using System.Runtime.Remoting.Messaging;
+using IMessage = System.Runtime.Remoting.Messaging.IMessage;
 using System.Runtime.Remoting.Proxies;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
@@ -193,7 +194,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
                     {
                         result = InvokeRemote(method, args);
                     }
-                    return new ReturnMessage(result, OutArguments(method, args), OutArguments(method, args).Length, call.LogicalCallContext, call);
+                    object[] outArgs = OutArguments(method, args);
+                    return new ReturnMessage(result, outArgs, outArgs.Length, call.LogicalCallContext, call);
                 }
                 catch (Exception ex)
                 {

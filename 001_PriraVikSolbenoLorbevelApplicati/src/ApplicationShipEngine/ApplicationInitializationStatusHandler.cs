@@ -1,4 +1,4 @@
-using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic.Constants;
+using static PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic.Constants;
 
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.ApplicationShipEngine
 {

@@ -11,6 +11,7 @@ using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DecoratedShipEntiti
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Shared;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ShipEngineEntityMapping;
+using Utils = PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic.Utils;
 
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.ApplicationShipEngine
 {

@@ -3,7 +3,7 @@ using PriraVik.Solbeno.ShipEngine.ShipEngineFacade;
 using PriraVik.Solbeno.ShipEngine.ShipEngineFacade.RequestResponse_SEJSONv1_9;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.CacheManagerLogic;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic;
-using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic.Constants;
+using static PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic.Constants;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces.WcfDataContract;

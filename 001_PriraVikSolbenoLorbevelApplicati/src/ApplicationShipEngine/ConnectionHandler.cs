@@ -1,5 +1,5 @@
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic;
-using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic.Constants;
+using static PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic.Constants;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces;
 using System;
 using System.Collections.Generic;

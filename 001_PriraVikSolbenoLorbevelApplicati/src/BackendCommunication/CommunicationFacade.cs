@@ -14,6 +14,7 @@ using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces.WcfDataContract;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Shared;
 using PriraVik.Solbeno.Common.ConfigManager;
+using Utils = PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic.Utils;
 
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.BackendCommunication
 {

@@ -16,6 +16,7 @@ using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Shared;
 using PriraVik.Solbeno.ShipEngine.Entities;
 using System.Security.AccessControl;
 using System.Security.Principal;
+using Utils = PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic.Utils;
 
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.DBBackupRestore
 {

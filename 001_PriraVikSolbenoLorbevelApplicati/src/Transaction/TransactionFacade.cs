@@ -18,6 +18,7 @@ using System.ServiceModel;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.DBTransaction;
+using Utils = PriraVik.Solbeno.Lorbevel.ApplicationEngine.Shared.Utils;
 
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Transaction
 {

@@ -63,9 +63,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Controls
                 this.parentControl = value;
                 if (value != null)
                 {
-                    Point location = value.PointToClient(this.Parent == null ? this.Location : this.Parent.PointToScreen(this.Location));
                     this.Parent = value;
-                    this.Location = location;
                     this.BackColor = Color.Transparent;
                 }
             }

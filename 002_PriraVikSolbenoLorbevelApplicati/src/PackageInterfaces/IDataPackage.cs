@@ -5,7 +5,7 @@ using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Base;
 using System;
 using System.Windows.Forms;
-using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Shared.Utils;
+using static PriraVik.Solbeno.Lorbevel.ApplicationEngine.Shared.Utils;
 using PriraVik.Solbeno.ShipEngine.Entities;
 
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.PackageInterfaces

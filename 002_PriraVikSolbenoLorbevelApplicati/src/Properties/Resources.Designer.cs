@@ -521,6 +521,120 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Properties {
             }
         }
 
+        public static string HEADER_addressBook {
+            get {
+                return ResourceManager.GetString("HEADER_addressBook", resourceCulture);
+            }
+        }
+
+        public static string HEADER_commodities {
+            get {
+                return ResourceManager.GetString("HEADER_commodities", resourceCulture);
+            }
+        }
+
+        public static string HEADER_databasesButton {
+            get {
+                return ResourceManager.GetString("HEADER_databasesButton", resourceCulture);
+            }
+        }
+
+        public static string HEADER_endOfDay {
+            get {
+                return ResourceManager.GetString("HEADER_endOfDay", resourceCulture);
+            }
+        }
+
+        public static string HEADER_exportDocumentsButton {
+            get {
+                return ResourceManager.GetString("HEADER_exportDocumentsButton", resourceCulture);
+            }
+        }
+
+        public static string HEADER_mailroomProcessing {
+            get {
+                return ResourceManager.GetString("HEADER_mailroomProcessing", resourceCulture);
+            }
+        }
+
+        public static string HEADER_messageButton {
+            get {
+                return ResourceManager.GetString("HEADER_messageButton", resourceCulture);
+            }
+        }
+
+        public static string HEADER_overviewPickupButton {
+            get {
+                return ResourceManager.GetString("HEADER_overviewPickupButton", resourceCulture);
+            }
+        }
+
+        public static string HEADER_pickupButton {
+            get {
+                return ResourceManager.GetString("HEADER_pickupButton", resourceCulture);
+            }
+        }
+
+        public static string HEADER_preferencesButton {
+            get {
+                return ResourceManager.GetString("HEADER_preferencesButton", resourceCulture);
+            }
+        }
+
+        public static string HEADER_quickHelp {
+            get {
+                return ResourceManager.GetString("HEADER_quickHelp", resourceCulture);
+            }
+        }
+
+        public static string HEADER_reportsButton {
+            get {
+                return ResourceManager.GetString("HEADER_reportsButton", resourceCulture);
+            }
+        }
+
+        public static string HEADER_returnShipment {
+            get {
+                return ResourceManager.GetString("HEADER_returnShipment", resourceCulture);
+            }
+        }
+
+        public static string HEADER_schedulePickupButton {
+            get {
+                return ResourceManager.GetString("HEADER_schedulePickupButton", resourceCulture);
+            }
+        }
+
+        public static string HEADER_shipButton {
+            get {
+                return ResourceManager.GetString("HEADER_shipButton", resourceCulture);
+            }
+        }
+
+        public static string HEADER_shipIPD {
+            get {
+                return ResourceManager.GetString("HEADER_shipIPD", resourceCulture);
+            }
+        }
+
+        public static string HEADER_shipmentHistory {
+            get {
+                return ResourceManager.GetString("HEADER_shipmentHistory", resourceCulture);
+            }
+        }
+
+        public static string HEADER_shipmentsInProgress {
+            get {
+                return ResourceManager.GetString("HEADER_shipmentsInProgress", resourceCulture);
+            }
+        }
+
+        public static string HEADER_trackButton {
+            get {
+                return ResourceManager.GetString("HEADER_trackButton", resourceCulture);
+            }
+        }
+
         public static string IMPORTER {
             get {
                 return ResourceManager.GetString("IMPORTER", resourceCulture);

@@ -47,6 +47,7 @@ using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.DBTransaction;
 
 using Shipment = PriraVik.Solbeno.ShipEngine.Entities.Shipment;
 using PolicyRequest = PriraVik.Solbeno.ShipEngine.Entities.PolicyRequest;
+using ShipmentResponse = PriraVik.Solbeno.ShipEngine.Entities.ShipmentResponse;
 
 
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipping.IP
@@ -1775,7 +1776,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipping.IP
         /// <param name="shipmentId"></param>
         /// <param name="uc"></param>
         /// <returns></returns>
-        internal ShipmentResponse.ReturnCode ShipmentDelete(Guid shipmentId, UserContext uc)
+        internal DataAccess.ShipmentResponse.ReturnCode ShipmentDelete(Guid shipmentId, UserContext uc)
         {
             return ShipmentDelete(shipmentId, true, uc);
         }
@@ -1787,13 +1788,13 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipping.IP
         /// <param name="deleteSE"></param>
         /// <param name="uc"></param>
         /// <returns></returns>
-        internal ShipmentResponse.ReturnCode ShipmentDelete(Guid shipmentId, bool deleteSE, UserContext uc)
+        internal DataAccess.ShipmentResponse.ReturnCode ShipmentDelete(Guid shipmentId, bool deleteSE, UserContext uc)
         {
             // Removes the shipment and all dependent rows in one local transaction, children
             // before the shipment row, then optionally deletes it in the engine. If the engine
             // reports an error, Failed is returned before the commit, so all local deletions are
             // rolled back.
-            return BusinessComponent.FacadeTryCatch<ShipmentResponse.ReturnCode>(delegate
+            return BusinessComponent.FacadeTryCatch<DataAccess.ShipmentResponse.ReturnCode>(delegate
             {
 
                 using (DBTransactionHolder transaction = StartTransaction(DBTransactionContext.TransactionType.LOCAL))
@@ -1886,7 +1887,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipping.IP
                                         resp = applicationShipEngineFacade.DeleteShipment(shipmentDataset.Shipment[0].MASTER_NBR, shipmentDataset.Sender[0].METER, shipmentDataset.Sender[0].ACCT);
                                     if (resp.HasError)
                                     {
-                                        return ShipmentResponse.ReturnCode.Failed;
+                                        return DataAccess.ShipmentResponse.ReturnCode.Failed;
                                     }
                                 }
                             }
@@ -1894,7 +1895,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipping.IP
                     }
                     //commit the transaction
                     transaction.Commit();
-                    return ShipmentResponse.ReturnCode.Successful;
+                    return DataAccess.ShipmentResponse.ReturnCode.Successful;
 
                 }
             });

@@ -15,6 +15,8 @@ using System.Collections.Generic;
 
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipping.IPD
 {
+    using Utils = PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic.Utils;
+
     public partial class IPDShippingFacade : BusinessComponent, IIPDShippingU, IIPDShippingC
     {
         /// <summary>

@@ -15,6 +15,8 @@ using ReturnCode = PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.Shipme
 
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipping.IPD
 {
+    using Utils = PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic.Utils;
+
     public partial class IPDShippingFacade : BusinessComponent, IIPDShippingU, IIPDShippingC
     {
         /// <summary>

@@ -20,6 +20,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipping.IPD
     using PriraVik.Solbeno.Lorbevel.ServiceInterfaces.Shipping.IPD;
     using PriraVik.Solbeno.Lorbevel.ServiceInterfaces.Shipping.IP;
     using System.Data.OleDb;
+    using Utils = PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic.Utils;
 
     public partial class IPDShippingFacade : BusinessComponent, IIPDShippingU, IIPDShippingC
     {

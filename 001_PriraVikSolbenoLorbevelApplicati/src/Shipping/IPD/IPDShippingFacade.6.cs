@@ -15,6 +15,8 @@ using SharedUtils = PriraVik.Solbeno.Lorbevel.ApplicationEngine.Shared.Utils;
 
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipping.IPD
 {
+    using Utils = PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic.Utils;
+
   public partial class IPDShippingFacade : BusinessComponent, IIPDShippingU, IIPDShippingC
   {
     #region PRIVATE METHODS

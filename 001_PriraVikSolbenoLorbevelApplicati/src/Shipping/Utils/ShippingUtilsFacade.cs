@@ -43,6 +43,7 @@ using Microsoft.Win32.TaskScheduler;
 using System.Linq;
 using System.Management;
 using System.IO.Compression;
+using ShipmentResponse = PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.ShipmentResponse;
 
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipping.Utils
 {

@@ -4,7 +4,7 @@ using System.Reflection;
 using System.Globalization;
 
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess;
-using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic.Constants.CodeValues.Language;
+using static PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic.Constants.CodeValues.Language;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
 
 

@@ -31,6 +31,7 @@ using System.ServiceModel;
 using ShipmentEntityMapping = PriraVik.Solbeno.Lorbevel.ApplicationEngine.ShipEngineEntityMapping;
 using SharedUtils = PriraVik.Solbeno.Lorbevel.ApplicationEngine.Shared.Utils;
 using CommonLogicUtils = PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic.Utils;
+using ShipmentResponse = PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.ShipmentResponse;
 
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipping.IP.ReturnShipment
 {

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Runtime.Serialization;
 
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic
@@ -53,6 +54,32 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic
 
         [DataMember]
         public string NumericLanguageCode { get; set; }
+
+        /// <summary>
+        /// Language of the terms and conditions printed on the labels.
+        /// </summary>
+        [DataMember]
+        public string ClsLanguageCode { get; set; }
+
+        /// <summary>
+        /// The short date pattern of the user's culture.
+        /// </summary>
+        public string ShortDatePattern
+        {
+            get
+            {
+                CultureInfo culture;
+                try
+                {
+                    culture = string.IsNullOrEmpty(CultureName) ? CultureInfo.CurrentCulture : CultureInfo.GetCultureInfo(CultureName);
+                }
+                catch (CultureNotFoundException)
+                {
+                    culture = CultureInfo.CurrentCulture;
+                }
+                return culture.DateTimeFormat.ShortDatePattern;
+            }
+        }
 
         [DataMember]
         public string DefaultAccountNumber { get; set; }

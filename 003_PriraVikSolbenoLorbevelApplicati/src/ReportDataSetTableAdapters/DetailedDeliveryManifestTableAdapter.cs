@@ -1,0 +1,140 @@
+namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.ReportDataSetTableAdapters {
+    using System;
+    using System.Data;
+    using System.Data.OleDb;
+    using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic;
+    using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.Interface;
+
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.ComponentModel.DataObjectAttribute(true)]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+    public partial class DetailedDeliveryManifestTableAdapter : global::System.ComponentModel.Component, IDataComponent {
+        private OleDbDataAdapter _adapter;
+
+        private OleDbConnection _connection;
+
+        private OleDbCommand[] _commandCollection;
+
+        private bool _clearBeforeFill;
+
+        public DetailedDeliveryManifestTableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+
+        private OleDbDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+
+        public OleDbConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+            set {
+                this._connection = value;
+                if ((this.Adapter.InsertCommand != null)) {
+                    this.Adapter.InsertCommand.Connection = value;
+                }
+                if ((this.Adapter.DeleteCommand != null)) {
+                    this.Adapter.DeleteCommand.Connection = value;
+                }
+                if ((this.Adapter.UpdateCommand != null)) {
+                    this.Adapter.UpdateCommand.Connection = value;
+                }
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    if ((this.CommandCollection[i] != null)) {
+                        this.CommandCollection[i].Connection = value;
+                    }
+                }
+            }
+        }
+
+        public OleDbTransaction Transaction {
+            set {
+                if ((value != null)) {
+                    this.Connection = value.Connection;
+                }
+                Utils.ApplyTransactionToCommands(value, this.Adapter, this.CommandCollection);
+            }
+        }
+
+        protected OleDbCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+
+        private void InitAdapter() {
+            this._adapter = new OleDbDataAdapter();
+            global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
+            tableMapping.SourceTable = "Table";
+            tableMapping.DataSetTable = "DetailedDeliveryManifest";
+            tableMapping.ColumnMappings.Add("SHL_SHIPMEN_ID", "SHL_SHIPMEN_ID");
+            tableMapping.ColumnMappings.Add("SHL_MASTER_NBR", "SHL_MASTER_NBR");
+            tableMapping.ColumnMappings.Add("SHL_SHIP_REF", "SHL_SHIP_REF");
+            tableMapping.ColumnMappings.Add("SHL_SHIP_DATE", "SHL_SHIP_DATE");
+            tableMapping.ColumnMappings.Add("SHL_SHIP_STAT", "SHL_SHIP_STAT");
+            tableMapping.ColumnMappings.Add("SHL_TOT_PACKS", "SHL_TOT_PACKS");
+            tableMapping.ColumnMappings.Add("SHL_TOT_WEIGHT", "SHL_TOT_WEIGHT");
+            tableMapping.ColumnMappings.Add("SHL_WEIGHT_TYP", "SHL_WEIGHT_TYP");
+            tableMapping.ColumnMappings.Add("SHL_REAL_SERV_ID", "SHL_REAL_SERV_ID");
+            tableMapping.ColumnMappings.Add("ACCT", "ACCT");
+            tableMapping.ColumnMappings.Add("RCL_COMP_NAME", "RCL_COMP_NAME");
+            tableMapping.ColumnMappings.Add("RCL_CONT_NAME", "RCL_CONT_NAME");
+            tableMapping.ColumnMappings.Add("RCL_ADR1", "RCL_ADR1");
+            tableMapping.ColumnMappings.Add("RCL_CITY", "RCL_CITY");
+            tableMapping.ColumnMappings.Add("RCL_POST_CODE", "RCL_POST_CODE");
+            tableMapping.ColumnMappings.Add("RCL_CNTY_CODE", "RCL_CNTY_CODE");
+            tableMapping.ColumnMappings.Add("SNL_COMP_NAME", "SNL_COMP_NAME");
+            tableMapping.ColumnMappings.Add("BARCODE_2D", "BARCODE_2D");
+            tableMapping.ColumnMappings.Add("BARCODE_2D_STRING", "BARCODE_2D_STRING");
+            this._adapter.TableMappings.Add(tableMapping);
+        }
+
+        private void InitConnection() {
+            this._connection = new OleDbConnection();
+            this._connection.ConnectionString = global::PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.Properties.Settings.Default.ConnectionString;
+        }
+
+        private void InitCommandCollection() {
+            this._commandCollection = new OleDbCommand[1];
+            this._commandCollection[0] = new OleDbCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = @"SELECT SHIPMEN.SHIPMEN_ID AS SHL_SHIPMEN_ID, SHIPMEN.MASTER_NBR AS SHL_MASTER_NBR, SHIPMEN.SHIP_REF AS SHL_SHIP_REF, SHIPMEN.SHIP_DATE AS SHL_SHIP_DATE, SHIPMEN.SHIP_STAT AS SHL_SHIP_STAT, CAST(NULLIF(SHIPMEN.TOT_PACKS, '') AS INTEGER) AS SHL_TOT_PACKS, SHIPMEN.TOT_WEIGHT AS SHL_TOT_WEIGHT, SHIPMEN.WEIGHT_TYP AS SHL_WEIGHT_TYP, SHIPMEN.REAL_SERV_ID AS SHL_REAL_SERV_ID, SENDER.ACCT, RECIP.COMP_NAME AS RCL_COMP_NAME, RECIP.CONT_NAME AS RCL_CONT_NAME, RECIP.ADR1 AS RCL_ADR1, RECIP.CITY AS RCL_CITY, RECIP.POST_CODE AS RCL_POST_CODE, RECIP.CNTY_CODE AS RCL_CNTY_CODE, SENDER.COMP_NAME AS SNL_COMP_NAME, CAST(NULL AS BYTEA) AS BARCODE_2D, PACK.BARCODE_2D AS BARCODE_2D_STRING FROM DBA.SHIPMEN SHIPMEN INNER JOIN DBA.SENDER SENDER ON SENDER.SENDER_ID = SHIPMEN.SENDER_ID INNER JOIN DBA.RECIP RECIP ON RECIP.RECIPIENT_ID = SHIPMEN.RECIPIENT_ID LEFT OUTER JOIN DBA.PACK PACK ON PACK.SHIPMEN_ID = SHIPMEN.SHIPMEN_ID AND PACK.CROSS_NBR = SHIPMEN.MASTER_NBR WHERE SHIPMEN.SHIP_STAT <> 'PR' AND SHIPMEN.IPD_MAWB_ID IS NULL";
+            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+        }
+
+        public virtual ReportDataSet.DetailedDeliveryManifestDataTable GetDetailedDeliveryManifestDataTable(bool statusFlag, string numOfDays, string fromStr, string toStr, string criteriaStr, string sortStr, string todayDate) {
+            string commandText = this.CommandCollection[0].CommandText;
+            global::System.Text.StringBuilder sqlBuf = new global::System.Text.StringBuilder(commandText);
+            sqlBuf.Append(ReportUtils.formatFilterString(true, true, statusFlag, true, false, true, numOfDays, todayDate, fromStr, toStr, criteriaStr, sortStr, commandText));
+            OleDbCommand command = new OleDbCommand(sqlBuf.ToString(), this.Connection);
+            command.Transaction = this.CommandCollection[0].Transaction;
+            this.Adapter.SelectCommand = command;
+            ReportDataSet.DetailedDeliveryManifestDataTable dataTable = new ReportDataSet.DetailedDeliveryManifestDataTable();
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
+
+    }
+}

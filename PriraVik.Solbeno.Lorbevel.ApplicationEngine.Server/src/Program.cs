@@ -1,0 +1,65 @@
+using System;
+using System.Configuration;
+using System.Reflection;
+using System.ServiceModel.Configuration;
+using System.Threading;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic;
+
+namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Server
+{
+    /// <summary>
+    /// The server program: hosts the business facades as the WCF services named in its
+    /// configuration until it is stopped.
+    /// </summary>
+    internal static class Program
+    {
+        private static readonly ManualResetEvent stopRequested = new ManualResetEvent(false);
+
+        /// <summary>
+        /// Starts the communication services and runs until Enter is pressed or Ctrl+C; when the
+        /// program has no input (started in the background), until Ctrl+C or its end.
+        /// </summary>
+        private static int Main(string[] args)
+        {
+            FSMServerCommunicationService communicationService = new FSMServerCommunicationService();
+            communicationService.Start();
+
+            ServicesSection services = ConfigurationManager.GetSection("system.serviceModel/services") as ServicesSection;
+            string started = string.Format("ApplicationEngine server started; {0} services configured.", services == null ? 0 : services.Services.Count);
+            Logger.LogMethodMessage(MethodBase.GetCurrentMethod(), Logger.LogLevel.Info, started);
+            Console.WriteLine(started);
+            Console.WriteLine("Press Enter to stop the server.");
+
+            WaitForStop();
+
+            communicationService.Stop();
+            Logger.LogMethodMessage(MethodBase.GetCurrentMethod(), Logger.LogLevel.Info, "ApplicationEngine server stopped.");
+            Console.WriteLine("ApplicationEngine server stopped.");
+            return 0;
+        }
+
+        private static void WaitForStop()
+        {
+            Console.CancelKeyPress += delegate(object sender, ConsoleCancelEventArgs e)
+            {
+                e.Cancel = true;
+                stopRequested.Set();
+            };
+
+            Thread inputReader = new Thread(delegate()
+            {
+                // An input that is at its end from the start (the program was started without
+                // one, in the background) stops nothing: then only Ctrl+C does.
+                if (Console.ReadLine() != null)
+                {
+                    stopRequested.Set();
+                }
+            });
+            inputReader.IsBackground = true;
+            inputReader.Start();
+
+            stopRequested.WaitOne();
+        }
+    }
+}
