@@ -3,6 +3,7 @@ using System.Data;
 using System.ServiceModel;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
+using DataSets = PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces;
 using System.Reflection;

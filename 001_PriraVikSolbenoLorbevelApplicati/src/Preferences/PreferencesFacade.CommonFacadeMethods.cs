@@ -10,7 +10,6 @@ using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces.WcfDataContract;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Shared;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.SharedSettings;
-using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Core;
 using System.ServiceModel;
 using System.Linq;
 

@@ -20,11 +20,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.Shippi
         private global::System.Data.OleDb.OleDbConnection _connection;
         private global::System.Data.OleDb.OleDbCommand[] _commandCollection;
         private bool _clearBeforeFill;
-        private const string SelectColumns = @"PACKDGCOM_ID, SHIPMEN_ID, PACK_ID, MASTER_NBR, CROSS_NBR, DG_COMMOD_CODE, UN_NUMBER, PROPER_SHIP_NAME, TECH_NAME, HAZARD_CLASS, PACK_GROUP, PACK_TYPE, NO_OF_PACK, NET_QUAN_PER_PACK, UNIT_MEAS, INNER_RECEP_SIZE, INNER_RECEP_UNIT_MEAS";
+        private const string SelectColumns = @"PACKDGCOM_ID, SHIPMEN_ID, PACK_ID, MASTER_NBR, CROSS_NBR, DG_COMMOD_CODE, UN_NUMBER, PROPER_SHIP_NAME, TECH_NAME, HAZARD_CLASS, PACK_GROUP, PACK_TYPE, NO_OF_PACK, NET_QUAN_PER_PACK, UNIT_MEAS, INNER_RECEP_SIZE, INNER_RECEP_UNIT_MEAS, SEQ_NBR";
         private static readonly string[] SaveColumns = new string[] {
-            "PACKDGCOM_ID", "SHIPMEN_ID", "PACK_ID", "MASTER_NBR", "CROSS_NBR", "DG_COMMOD_CODE", "UN_NUMBER", "PROPER_SHIP_NAME", "TECH_NAME", "HAZARD_CLASS", "PACK_GROUP", "PACK_TYPE", "NO_OF_PACK", "NET_QUAN_PER_PACK", "UNIT_MEAS", "INNER_RECEP_SIZE", "INNER_RECEP_UNIT_MEAS"};
+            "PACKDGCOM_ID", "SHIPMEN_ID", "PACK_ID", "MASTER_NBR", "CROSS_NBR", "DG_COMMOD_CODE", "UN_NUMBER", "PROPER_SHIP_NAME", "TECH_NAME", "HAZARD_CLASS", "PACK_GROUP", "PACK_TYPE", "NO_OF_PACK", "NET_QUAN_PER_PACK", "UNIT_MEAS", "INNER_RECEP_SIZE", "INNER_RECEP_UNIT_MEAS", "SEQ_NBR"};
         private static readonly OleDbType[] SaveTypes = new OleDbType[] {
-            OleDbType.Guid, OleDbType.Guid, OleDbType.Guid, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.Numeric, OleDbType.Numeric, OleDbType.VarChar, OleDbType.Numeric, OleDbType.VarChar};
+            OleDbType.Guid, OleDbType.Guid, OleDbType.Guid, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.Numeric, OleDbType.Numeric, OleDbType.VarChar, OleDbType.Numeric, OleDbType.VarChar, OleDbType.BigInt};
         public PackageDGCommodityTableAdapter() {
             this.ClearBeforeFill = true;
         }

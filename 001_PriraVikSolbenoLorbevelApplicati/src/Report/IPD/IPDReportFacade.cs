@@ -4,6 +4,7 @@ using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Shared;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.DBTransaction;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
+using IPDReportsDataSetTableAdapters = PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.IPDReportsDataSetTableAdapters;
 using PriraVik.Solbeno.Lorbevel.ServiceInterfaces.Report.IPD;
 
 
