@@ -6,6 +6,8 @@
 # APPENGINE_DB (appenginedb), APPENGINE_USER / APPENGINE_PASSWORD (appengine / appengine, the role
 # of the connection string in DataAccess Properties/Settings.cs). As root, psql runs as the
 # postgres system user over the local socket; otherwise over TCP with PGPASSWORD if set.
+# The application role may create databases: backup and restore load a backup into a database of
+# its own (DataAccess CommonLogic/DBBackupRestore.cs).
 set -euo pipefail
 cd "$(dirname "$0")"
 
@@ -25,7 +27,7 @@ fi
 adminpsql -d postgres -v user="$user" -v password="$password" -v db="$db" <<'SQL'
 SELECT format('CREATE ROLE %I LOGIN PASSWORD %L', :'user', :'password')
  WHERE NOT EXISTS (SELECT 1 FROM pg_roles WHERE rolname = :'user') \gexec
-SELECT format('ALTER ROLE %I LOGIN PASSWORD %L', :'user', :'password') \gexec
+SELECT format('ALTER ROLE %I LOGIN CREATEDB PASSWORD %L', :'user', :'password') \gexec
 SELECT format('DROP DATABASE IF EXISTS %I WITH (FORCE)', :'db') \gexec
 SELECT format('CREATE DATABASE %I OWNER %I ENCODING ''UTF8'' TEMPLATE template0', :'db', :'user') \gexec
 SELECT format('ALTER DATABASE %I SET search_path = dba, public', :'db') \gexec

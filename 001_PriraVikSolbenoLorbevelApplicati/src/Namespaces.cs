@@ -36,7 +36,6 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Preferences.LogWr
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Preferences.Utilities { }
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.PickupLogic { }
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.CommonLogic { }
-namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipment { }
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.CICreation { }
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.CacheManagerLogic { }
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.UserManagement { }

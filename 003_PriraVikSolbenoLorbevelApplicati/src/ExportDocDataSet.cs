@@ -507,6 +507,17 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class CIDataTable : global::System.Data.TypedTableBase<CIRow> {
+            private global::System.Data.DataColumn columnINV_REF;
+            private global::System.Data.DataColumn columnCHAR_FLAG;
+            private global::System.Data.DataColumn columnCHAR_DESC;
+            private global::System.Data.DataColumn columnFREIGHT_CHAR;
+            private global::System.Data.DataColumn columnINS_COST;
+            private global::System.Data.DataColumn columnOTHER_COST;
+            private global::System.Data.DataColumn columnTAX_AMT;
+            private global::System.Data.DataColumn columnCI_INFO;
+            private global::System.Data.DataColumn columnPROFORMA_FLAG;
+            private global::System.Data.DataColumn columnTEXP_FLAG;
+            private global::System.Data.DataColumn columnPURPOSE_SHIP;
             public CIDataTable() {
                 this.TableName = "CI";
                 this.BeginInit();
@@ -531,6 +542,61 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
                     base(info, context) {
                 this.InitVars();
             }
+            public global::System.Data.DataColumn INV_REFColumn {
+                get {
+                    return this.columnINV_REF;
+                }
+            }
+            public global::System.Data.DataColumn CHAR_FLAGColumn {
+                get {
+                    return this.columnCHAR_FLAG;
+                }
+            }
+            public global::System.Data.DataColumn CHAR_DESCColumn {
+                get {
+                    return this.columnCHAR_DESC;
+                }
+            }
+            public global::System.Data.DataColumn FREIGHT_CHARColumn {
+                get {
+                    return this.columnFREIGHT_CHAR;
+                }
+            }
+            public global::System.Data.DataColumn INS_COSTColumn {
+                get {
+                    return this.columnINS_COST;
+                }
+            }
+            public global::System.Data.DataColumn OTHER_COSTColumn {
+                get {
+                    return this.columnOTHER_COST;
+                }
+            }
+            public global::System.Data.DataColumn TAX_AMTColumn {
+                get {
+                    return this.columnTAX_AMT;
+                }
+            }
+            public global::System.Data.DataColumn CI_INFOColumn {
+                get {
+                    return this.columnCI_INFO;
+                }
+            }
+            public global::System.Data.DataColumn PROFORMA_FLAGColumn {
+                get {
+                    return this.columnPROFORMA_FLAG;
+                }
+            }
+            public global::System.Data.DataColumn TEXP_FLAGColumn {
+                get {
+                    return this.columnTEXP_FLAG;
+                }
+            }
+            public global::System.Data.DataColumn PURPOSE_SHIPColumn {
+                get {
+                    return this.columnPURPOSE_SHIP;
+                }
+            }
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -554,10 +620,42 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
                 return new CIDataTable();
             }
             internal void InitVars() {
+                this.columnINV_REF = base.Columns["INV_REF"];
+                this.columnCHAR_FLAG = base.Columns["CHAR_FLAG"];
+                this.columnCHAR_DESC = base.Columns["CHAR_DESC"];
+                this.columnFREIGHT_CHAR = base.Columns["FREIGHT_CHAR"];
+                this.columnINS_COST = base.Columns["INS_COST"];
+                this.columnOTHER_COST = base.Columns["OTHER_COST"];
+                this.columnTAX_AMT = base.Columns["TAX_AMT"];
+                this.columnCI_INFO = base.Columns["CI_INFO"];
+                this.columnPROFORMA_FLAG = base.Columns["PROFORMA_FLAG"];
+                this.columnTEXP_FLAG = base.Columns["TEXP_FLAG"];
+                this.columnPURPOSE_SHIP = base.Columns["PURPOSE_SHIP"];
             }
             private void InitClass() {
-                ExportDocDataSet.AddColumns(base.Columns, "CI_ID:G SHIPMEN_ID:G MASTER_NBR:S INV_REF:S CHAR_FLAG:B CHAR_DESC:S FREIGHT_CHAR:D INS_COST:D");
-                ExportDocDataSet.AddColumns(base.Columns, "OTHER_COST:D TAX_AMT:D TAXCHARCODE:S CI_INFO:S CNTY_ULTDEST:S CONSOL_FLAG:B PROFORMA_FLAG:B TEXP_FLAG:B");
+                this.columnINV_REF = new global::System.Data.DataColumn("INV_REF", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINV_REF);
+                this.columnCHAR_FLAG = new global::System.Data.DataColumn("CHAR_FLAG", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCHAR_FLAG);
+                this.columnCHAR_DESC = new global::System.Data.DataColumn("CHAR_DESC", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCHAR_DESC);
+                this.columnFREIGHT_CHAR = new global::System.Data.DataColumn("FREIGHT_CHAR", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFREIGHT_CHAR);
+                this.columnINS_COST = new global::System.Data.DataColumn("INS_COST", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINS_COST);
+                this.columnOTHER_COST = new global::System.Data.DataColumn("OTHER_COST", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOTHER_COST);
+                this.columnTAX_AMT = new global::System.Data.DataColumn("TAX_AMT", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTAX_AMT);
+                this.columnCI_INFO = new global::System.Data.DataColumn("CI_INFO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCI_INFO);
+                this.columnPROFORMA_FLAG = new global::System.Data.DataColumn("PROFORMA_FLAG", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPROFORMA_FLAG);
+                this.columnTEXP_FLAG = new global::System.Data.DataColumn("TEXP_FLAG", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTEXP_FLAG);
+                this.columnPURPOSE_SHIP = new global::System.Data.DataColumn("PURPOSE_SHIP", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPURPOSE_SHIP);
+                ExportDocDataSet.AddColumns(base.Columns, "CI_ID:G SHIPMEN_ID:G MASTER_NBR:S TAXCHARCODE:S CNTY_ULTDEST:S CONSOL_FLAG:B");
             }
             public CIRow NewCIRow() {
                 return ((CIRow)(this.NewRow()));
@@ -580,6 +678,215 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
             internal CIRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableCI = ((CIDataTable)(this.Table));
+            }
+            public string INV_REF {
+                get {
+                    try {
+                        return ((string)(this[this.tableCI.INV_REFColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'INV_REF\' in table \'CI\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCI.INV_REFColumn] = value;
+                }
+            }
+            public string CHAR_FLAG {
+                get {
+                    try {
+                        return ((string)(this[this.tableCI.CHAR_FLAGColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CHAR_FLAG\' in table \'CI\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCI.CHAR_FLAGColumn] = value;
+                }
+            }
+            public string CHAR_DESC {
+                get {
+                    try {
+                        return ((string)(this[this.tableCI.CHAR_DESCColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CHAR_DESC\' in table \'CI\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCI.CHAR_DESCColumn] = value;
+                }
+            }
+            public decimal FREIGHT_CHAR {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableCI.FREIGHT_CHARColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FREIGHT_CHAR\' in table \'CI\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCI.FREIGHT_CHARColumn] = value;
+                }
+            }
+            public decimal INS_COST {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableCI.INS_COSTColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'INS_COST\' in table \'CI\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCI.INS_COSTColumn] = value;
+                }
+            }
+            public decimal OTHER_COST {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableCI.OTHER_COSTColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OTHER_COST\' in table \'CI\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCI.OTHER_COSTColumn] = value;
+                }
+            }
+            public decimal TAX_AMT {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableCI.TAX_AMTColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TAX_AMT\' in table \'CI\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCI.TAX_AMTColumn] = value;
+                }
+            }
+            public string CI_INFO {
+                get {
+                    try {
+                        return ((string)(this[this.tableCI.CI_INFOColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CI_INFO\' in table \'CI\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCI.CI_INFOColumn] = value;
+                }
+            }
+            public bool PROFORMA_FLAG {
+                get {
+                    try {
+                        return ((bool)(this[this.tableCI.PROFORMA_FLAGColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PROFORMA_FLAG\' in table \'CI\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCI.PROFORMA_FLAGColumn] = value;
+                }
+            }
+            public bool TEXP_FLAG {
+                get {
+                    try {
+                        return ((bool)(this[this.tableCI.TEXP_FLAGColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TEXP_FLAG\' in table \'CI\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCI.TEXP_FLAGColumn] = value;
+                }
+            }
+            public string PURPOSE_SHIP {
+                get {
+                    try {
+                        return ((string)(this[this.tableCI.PURPOSE_SHIPColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PURPOSE_SHIP\' in table \'CI\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCI.PURPOSE_SHIPColumn] = value;
+                }
+            }
+            public bool IsINV_REFNull() {
+                return this.IsNull(this.tableCI.INV_REFColumn);
+            }
+            public void SetINV_REFNull() {
+                this[this.tableCI.INV_REFColumn] = global::System.Convert.DBNull;
+            }
+            public bool IsCHAR_FLAGNull() {
+                return this.IsNull(this.tableCI.CHAR_FLAGColumn);
+            }
+            public void SetCHAR_FLAGNull() {
+                this[this.tableCI.CHAR_FLAGColumn] = global::System.Convert.DBNull;
+            }
+            public bool IsCHAR_DESCNull() {
+                return this.IsNull(this.tableCI.CHAR_DESCColumn);
+            }
+            public void SetCHAR_DESCNull() {
+                this[this.tableCI.CHAR_DESCColumn] = global::System.Convert.DBNull;
+            }
+            public bool IsFREIGHT_CHARNull() {
+                return this.IsNull(this.tableCI.FREIGHT_CHARColumn);
+            }
+            public void SetFREIGHT_CHARNull() {
+                this[this.tableCI.FREIGHT_CHARColumn] = global::System.Convert.DBNull;
+            }
+            public bool IsINS_COSTNull() {
+                return this.IsNull(this.tableCI.INS_COSTColumn);
+            }
+            public void SetINS_COSTNull() {
+                this[this.tableCI.INS_COSTColumn] = global::System.Convert.DBNull;
+            }
+            public bool IsOTHER_COSTNull() {
+                return this.IsNull(this.tableCI.OTHER_COSTColumn);
+            }
+            public void SetOTHER_COSTNull() {
+                this[this.tableCI.OTHER_COSTColumn] = global::System.Convert.DBNull;
+            }
+            public bool IsTAX_AMTNull() {
+                return this.IsNull(this.tableCI.TAX_AMTColumn);
+            }
+            public void SetTAX_AMTNull() {
+                this[this.tableCI.TAX_AMTColumn] = global::System.Convert.DBNull;
+            }
+            public bool IsCI_INFONull() {
+                return this.IsNull(this.tableCI.CI_INFOColumn);
+            }
+            public void SetCI_INFONull() {
+                this[this.tableCI.CI_INFOColumn] = global::System.Convert.DBNull;
+            }
+            public bool IsPROFORMA_FLAGNull() {
+                return this.IsNull(this.tableCI.PROFORMA_FLAGColumn);
+            }
+            public void SetPROFORMA_FLAGNull() {
+                this[this.tableCI.PROFORMA_FLAGColumn] = global::System.Convert.DBNull;
+            }
+            public bool IsTEXP_FLAGNull() {
+                return this.IsNull(this.tableCI.TEXP_FLAGColumn);
+            }
+            public void SetTEXP_FLAGNull() {
+                this[this.tableCI.TEXP_FLAGColumn] = global::System.Convert.DBNull;
+            }
+            public bool IsPURPOSE_SHIPNull() {
+                return this.IsNull(this.tableCI.PURPOSE_SHIPColumn);
+            }
+            public void SetPURPOSE_SHIPNull() {
+                this[this.tableCI.PURPOSE_SHIPColumn] = global::System.Convert.DBNull;
             }
         }
         [global::System.Serializable()]
@@ -1289,7 +1596,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class IpdMasterDetailDataTable : global::System.Data.TypedTableBase<IpdMasterDetailRow> {
+            private global::System.Data.DataColumn columnMAWB_ID;
             private global::System.Data.DataColumn columnMAWB_NBR;
+            private global::System.Data.DataColumn columnSENDER_ID;
+            private global::System.Data.DataColumn columnIOR_ID;
             public IpdMasterDetailDataTable() {
                 this.TableName = "IpdMasterDetail";
                 this.BeginInit();
@@ -1314,9 +1624,24 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
                     base(info, context) {
                 this.InitVars();
             }
+            public global::System.Data.DataColumn MAWB_IDColumn {
+                get {
+                    return this.columnMAWB_ID;
+                }
+            }
             public global::System.Data.DataColumn MAWB_NBRColumn {
                 get {
                     return this.columnMAWB_NBR;
+                }
+            }
+            public global::System.Data.DataColumn SENDER_IDColumn {
+                get {
+                    return this.columnSENDER_ID;
+                }
+            }
+            public global::System.Data.DataColumn IOR_IDColumn {
+                get {
+                    return this.columnIOR_ID;
                 }
             }
             [global::System.ComponentModel.Browsable(false)]
@@ -1342,14 +1667,23 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
                 return new IpdMasterDetailDataTable();
             }
             internal void InitVars() {
+                this.columnMAWB_ID = base.Columns["MAWB_ID"];
                 this.columnMAWB_NBR = base.Columns["MAWB_NBR"];
+                this.columnSENDER_ID = base.Columns["SENDER_ID"];
+                this.columnIOR_ID = base.Columns["IOR_ID"];
             }
             private void InitClass() {
+                this.columnMAWB_ID = new global::System.Data.DataColumn("MAWB_ID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMAWB_ID);
                 this.columnMAWB_NBR = new global::System.Data.DataColumn("MAWB_NBR", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMAWB_NBR);
-                ExportDocDataSet.AddColumns(base.Columns, "MAWB_ID:G SENDER_ID:G IOR_ID:G ALT_RETURN_ID:G CARRIAGE:D CUST_VAL:D CUR:S SHIP_DATE:T");
-                ExportDocDataSet.AddColumns(base.Columns, "SHIP_REF:S DESCRIP:S REAL_SERV_ID:S TOT_PACKS:S TOT_WEIGHT:D WEIGHT_TYP:S FORM_ID:S SHIP_STAT:S");
-                ExportDocDataSet.AddColumns(base.Columns, "TRANS_PAY:S TRANS_ACCT:S DT_PAY:S DT_ACCT:S");
+                this.columnSENDER_ID = new global::System.Data.DataColumn("SENDER_ID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSENDER_ID);
+                this.columnIOR_ID = new global::System.Data.DataColumn("IOR_ID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIOR_ID);
+                ExportDocDataSet.AddColumns(base.Columns, "ALT_RETURN_ID:G CARRIAGE:D CUST_VAL:D CUR:S SHIP_DATE:T SHIP_REF:S DESCRIP:S REAL_SERV_ID:S");
+                ExportDocDataSet.AddColumns(base.Columns, "TOT_PACKS:S TOT_WEIGHT:D WEIGHT_TYP:S FORM_ID:S SHIP_STAT:S TRANS_PAY:S TRANS_ACCT:S DT_PAY:S");
+                ExportDocDataSet.AddColumns(base.Columns, "DT_ACCT:S");
             }
             public IpdMasterDetailRow NewIpdMasterDetailRow() {
                 return ((IpdMasterDetailRow)(this.NewRow()));
@@ -1373,6 +1707,19 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
                     base(rb) {
                 this.tableIpdMasterDetail = ((IpdMasterDetailDataTable)(this.Table));
             }
+            public global::System.Guid MAWB_ID {
+                get {
+                    try {
+                        return ((global::System.Guid)(this[this.tableIpdMasterDetail.MAWB_IDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MAWB_ID\' in table \'IpdMasterDetail\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableIpdMasterDetail.MAWB_IDColumn] = value;
+                }
+            }
             public string MAWB_NBR {
                 get {
                     try {
@@ -1386,11 +1733,55 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
                     this[this.tableIpdMasterDetail.MAWB_NBRColumn] = value;
                 }
             }
+            public global::System.Guid SENDER_ID {
+                get {
+                    try {
+                        return ((global::System.Guid)(this[this.tableIpdMasterDetail.SENDER_IDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SENDER_ID\' in table \'IpdMasterDetail\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableIpdMasterDetail.SENDER_IDColumn] = value;
+                }
+            }
+            public global::System.Guid IOR_ID {
+                get {
+                    try {
+                        return ((global::System.Guid)(this[this.tableIpdMasterDetail.IOR_IDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IOR_ID\' in table \'IpdMasterDetail\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableIpdMasterDetail.IOR_IDColumn] = value;
+                }
+            }
+            public bool IsMAWB_IDNull() {
+                return this.IsNull(this.tableIpdMasterDetail.MAWB_IDColumn);
+            }
+            public void SetMAWB_IDNull() {
+                this[this.tableIpdMasterDetail.MAWB_IDColumn] = global::System.Convert.DBNull;
+            }
             public bool IsMAWB_NBRNull() {
                 return this.IsNull(this.tableIpdMasterDetail.MAWB_NBRColumn);
             }
             public void SetMAWB_NBRNull() {
                 this[this.tableIpdMasterDetail.MAWB_NBRColumn] = global::System.Convert.DBNull;
+            }
+            public bool IsSENDER_IDNull() {
+                return this.IsNull(this.tableIpdMasterDetail.SENDER_IDColumn);
+            }
+            public void SetSENDER_IDNull() {
+                this[this.tableIpdMasterDetail.SENDER_IDColumn] = global::System.Convert.DBNull;
+            }
+            public bool IsIOR_IDNull() {
+                return this.IsNull(this.tableIpdMasterDetail.IOR_IDColumn);
+            }
+            public void SetIOR_IDNull() {
+                this[this.tableIpdMasterDetail.IOR_IDColumn] = global::System.Convert.DBNull;
             }
         }
         [global::System.Serializable()]

@@ -1035,6 +1035,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
             private global::System.Data.DataColumn columnOTHER_COST;
             private global::System.Data.DataColumn columnTAX_AMT;
             private global::System.Data.DataColumn columnCI_INFO;
+            private global::System.Data.DataColumn columnPURPOSE_SHIP;
             public CCICIDataTable() {
                 this.TableName = "CCICI";
                 this.BeginInit();
@@ -1099,6 +1100,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
                     return this.columnCI_INFO;
                 }
             }
+            public global::System.Data.DataColumn PURPOSE_SHIPColumn {
+                get {
+                    return this.columnPURPOSE_SHIP;
+                }
+            }
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1130,11 +1136,12 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
                 this.columnOTHER_COST = base.Columns["OTHER_COST"];
                 this.columnTAX_AMT = base.Columns["TAX_AMT"];
                 this.columnCI_INFO = base.Columns["CI_INFO"];
+                this.columnPURPOSE_SHIP = base.Columns["PURPOSE_SHIP"];
             }
             private void InitClass() {
                 this.columnINV_REF = new global::System.Data.DataColumn("INV_REF", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnINV_REF);
-                this.columnCHAR_FLAG = new global::System.Data.DataColumn("CHAR_FLAG", typeof(bool), null, global::System.Data.MappingType.Element);
+                this.columnCHAR_FLAG = new global::System.Data.DataColumn("CHAR_FLAG", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCHAR_FLAG);
                 this.columnCHAR_DESC = new global::System.Data.DataColumn("CHAR_DESC", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCHAR_DESC);
@@ -1148,6 +1155,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
                 base.Columns.Add(this.columnTAX_AMT);
                 this.columnCI_INFO = new global::System.Data.DataColumn("CI_INFO", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCI_INFO);
+                this.columnPURPOSE_SHIP = new global::System.Data.DataColumn("PURPOSE_SHIP", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPURPOSE_SHIP);
                 IPDReportsDataSet.AddColumns(base.Columns, "CI_ID:G SHIPMEN_ID:G MASTER_NBR:S");
             }
             public CCICIRow NewCCICIRow() {
@@ -1185,10 +1194,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
                     this[this.tableCCICI.INV_REFColumn] = value;
                 }
             }
-            public bool CHAR_FLAG {
+            public string CHAR_FLAG {
                 get {
                     try {
-                        return ((bool)(this[this.tableCCICI.CHAR_FLAGColumn]));
+                        return ((string)(this[this.tableCCICI.CHAR_FLAGColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'CHAR_FLAG\' in table \'CCICI\' is DBNull.", e);
@@ -1276,6 +1285,19 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
                     this[this.tableCCICI.CI_INFOColumn] = value;
                 }
             }
+            public string PURPOSE_SHIP {
+                get {
+                    try {
+                        return ((string)(this[this.tableCCICI.PURPOSE_SHIPColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PURPOSE_SHIP\' in table \'CCICI\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCCICI.PURPOSE_SHIPColumn] = value;
+                }
+            }
             public bool IsINV_REFNull() {
                 return this.IsNull(this.tableCCICI.INV_REFColumn);
             }
@@ -1324,6 +1346,12 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
             public void SetCI_INFONull() {
                 this[this.tableCCICI.CI_INFOColumn] = global::System.Convert.DBNull;
             }
+            public bool IsPURPOSE_SHIPNull() {
+                return this.IsNull(this.tableCCICI.PURPOSE_SHIPColumn);
+            }
+            public void SetPURPOSE_SHIPNull() {
+                this[this.tableCCICI.PURPOSE_SHIPColumn] = global::System.Convert.DBNull;
+            }
         }
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
@@ -1337,6 +1365,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
             private global::System.Data.DataColumn columnCUR;
             private global::System.Data.DataColumn columnTRANS_ACCT;
             private global::System.Data.DataColumn columnDT_ACCT;
+            private global::System.Data.DataColumn columnFORM_ID;
+            private global::System.Data.DataColumn columnURSA_SUFF;
+            private global::System.Data.DataColumn columnORIGIN_ID;
             public CCIIPDMasterDataTable() {
                 this.TableName = "CCIIPDMaster";
                 this.BeginInit();
@@ -1406,6 +1437,21 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
                     return this.columnDT_ACCT;
                 }
             }
+            public global::System.Data.DataColumn FORM_IDColumn {
+                get {
+                    return this.columnFORM_ID;
+                }
+            }
+            public global::System.Data.DataColumn URSA_SUFFColumn {
+                get {
+                    return this.columnURSA_SUFF;
+                }
+            }
+            public global::System.Data.DataColumn ORIGIN_IDColumn {
+                get {
+                    return this.columnORIGIN_ID;
+                }
+            }
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1438,6 +1484,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
                 this.columnCUR = base.Columns["CUR"];
                 this.columnTRANS_ACCT = base.Columns["TRANS_ACCT"];
                 this.columnDT_ACCT = base.Columns["DT_ACCT"];
+                this.columnFORM_ID = base.Columns["FORM_ID"];
+                this.columnURSA_SUFF = base.Columns["URSA_SUFF"];
+                this.columnORIGIN_ID = base.Columns["ORIGIN_ID"];
             }
             private void InitClass() {
                 this.columnSHIP_DATE = new global::System.Data.DataColumn("SHIP_DATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
@@ -1458,7 +1507,13 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
                 base.Columns.Add(this.columnTRANS_ACCT);
                 this.columnDT_ACCT = new global::System.Data.DataColumn("DT_ACCT", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDT_ACCT);
-                IPDReportsDataSet.AddColumns(base.Columns, "MAWB_ID:G MAWB_NBR:S CUST_VAL:D CARRIAGE:D TRANS_PAY:S DT_PAY:S DESCRIP:S FORM_ID:S");
+                this.columnFORM_ID = new global::System.Data.DataColumn("FORM_ID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFORM_ID);
+                this.columnURSA_SUFF = new global::System.Data.DataColumn("URSA_SUFF", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnURSA_SUFF);
+                this.columnORIGIN_ID = new global::System.Data.DataColumn("ORIGIN_ID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnORIGIN_ID);
+                IPDReportsDataSet.AddColumns(base.Columns, "MAWB_ID:G MAWB_NBR:S CUST_VAL:D CARRIAGE:D TRANS_PAY:S DT_PAY:S DESCRIP:S");
             }
             public CCIIPDMasterRow NewCCIIPDMasterRow() {
                 return ((CCIIPDMasterRow)(this.NewRow()));
@@ -1599,6 +1654,45 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
                     this[this.tableCCIIPDMaster.DT_ACCTColumn] = value;
                 }
             }
+            public string FORM_ID {
+                get {
+                    try {
+                        return ((string)(this[this.tableCCIIPDMaster.FORM_IDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FORM_ID\' in table \'CCIIPDMaster\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCCIIPDMaster.FORM_IDColumn] = value;
+                }
+            }
+            public string URSA_SUFF {
+                get {
+                    try {
+                        return ((string)(this[this.tableCCIIPDMaster.URSA_SUFFColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'URSA_SUFF\' in table \'CCIIPDMaster\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCCIIPDMaster.URSA_SUFFColumn] = value;
+                }
+            }
+            public string ORIGIN_ID {
+                get {
+                    try {
+                        return ((string)(this[this.tableCCIIPDMaster.ORIGIN_IDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ORIGIN_ID\' in table \'CCIIPDMaster\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCCIIPDMaster.ORIGIN_IDColumn] = value;
+                }
+            }
             public bool IsSHIP_DATENull() {
                 return this.IsNull(this.tableCCIIPDMaster.SHIP_DATEColumn);
             }
@@ -1652,6 +1746,24 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
             }
             public void SetDT_ACCTNull() {
                 this[this.tableCCIIPDMaster.DT_ACCTColumn] = global::System.Convert.DBNull;
+            }
+            public bool IsFORM_IDNull() {
+                return this.IsNull(this.tableCCIIPDMaster.FORM_IDColumn);
+            }
+            public void SetFORM_IDNull() {
+                this[this.tableCCIIPDMaster.FORM_IDColumn] = global::System.Convert.DBNull;
+            }
+            public bool IsURSA_SUFFNull() {
+                return this.IsNull(this.tableCCIIPDMaster.URSA_SUFFColumn);
+            }
+            public void SetURSA_SUFFNull() {
+                this[this.tableCCIIPDMaster.URSA_SUFFColumn] = global::System.Convert.DBNull;
+            }
+            public bool IsORIGIN_IDNull() {
+                return this.IsNull(this.tableCCIIPDMaster.ORIGIN_IDColumn);
+            }
+            public void SetORIGIN_IDNull() {
+                this[this.tableCCIIPDMaster.ORIGIN_IDColumn] = global::System.Convert.DBNull;
             }
         }
         [global::System.Serializable()]
@@ -3434,6 +3546,14 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class MasterAWBSectionDataTable : global::System.Data.TypedTableBase<MasterAWBSectionRow> {
+            private global::System.Data.DataColumn columnIPDMASTER_MAWB_NBR;
+            private global::System.Data.DataColumn columnMaster_Ursa_Suff;
+            private global::System.Data.DataColumn columnIPDRecipientAddressOne;
+            private global::System.Data.DataColumn columnIPDRecipientAddressTwo;
+            private global::System.Data.DataColumn columnIPDRecipientCity;
+            private global::System.Data.DataColumn columnIPDRecipientStateCode;
+            private global::System.Data.DataColumn columnIPDRecipientPostCode;
+            private global::System.Data.DataColumn columnIPDRecipientCountryCode;
             public MasterAWBSectionDataTable() {
                 this.TableName = "MasterAWBSection";
                 this.BeginInit();
@@ -3458,6 +3578,46 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
                     base(info, context) {
                 this.InitVars();
             }
+            public global::System.Data.DataColumn IPDMASTER_MAWB_NBRColumn {
+                get {
+                    return this.columnIPDMASTER_MAWB_NBR;
+                }
+            }
+            public global::System.Data.DataColumn Master_Ursa_SuffColumn {
+                get {
+                    return this.columnMaster_Ursa_Suff;
+                }
+            }
+            public global::System.Data.DataColumn IPDRecipientAddressOneColumn {
+                get {
+                    return this.columnIPDRecipientAddressOne;
+                }
+            }
+            public global::System.Data.DataColumn IPDRecipientAddressTwoColumn {
+                get {
+                    return this.columnIPDRecipientAddressTwo;
+                }
+            }
+            public global::System.Data.DataColumn IPDRecipientCityColumn {
+                get {
+                    return this.columnIPDRecipientCity;
+                }
+            }
+            public global::System.Data.DataColumn IPDRecipientStateCodeColumn {
+                get {
+                    return this.columnIPDRecipientStateCode;
+                }
+            }
+            public global::System.Data.DataColumn IPDRecipientPostCodeColumn {
+                get {
+                    return this.columnIPDRecipientPostCode;
+                }
+            }
+            public global::System.Data.DataColumn IPDRecipientCountryCodeColumn {
+                get {
+                    return this.columnIPDRecipientCountryCode;
+                }
+            }
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -3481,12 +3641,35 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
                 return new MasterAWBSectionDataTable();
             }
             internal void InitVars() {
+                this.columnIPDMASTER_MAWB_NBR = base.Columns["IPDMASTER_MAWB_NBR"];
+                this.columnMaster_Ursa_Suff = base.Columns["Master_Ursa_Suff"];
+                this.columnIPDRecipientAddressOne = base.Columns["IPDRecipientAddressOne"];
+                this.columnIPDRecipientAddressTwo = base.Columns["IPDRecipientAddressTwo"];
+                this.columnIPDRecipientCity = base.Columns["IPDRecipientCity"];
+                this.columnIPDRecipientStateCode = base.Columns["IPDRecipientStateCode"];
+                this.columnIPDRecipientPostCode = base.Columns["IPDRecipientPostCode"];
+                this.columnIPDRecipientCountryCode = base.Columns["IPDRecipientCountryCode"];
             }
             private void InitClass() {
-                IPDReportsDataSet.AddColumns(base.Columns, "MAWB_ID:G MAWB_NBR:S SHIP_DATE:T SHIP_REF:S REAL_SERV_ID:S TOT_PACKS:S TOT_WEIGHT:D WEIGHT_TYP:S");
-                IPDReportsDataSet.AddColumns(base.Columns, "CUST_VAL:D CUR:S DESCRIP:S FORM_ID:S URSA_PREF:S URSA_SUFF:S SNL_COMP_NAME:S SNL_CONT_NAME:S");
-                IPDReportsDataSet.AddColumns(base.Columns, "SNL_ADR1:S SNL_ADR2:S SNL_CITY:S SNL_ST_CODE:S SNL_POST_CODE:S SNL_CNTY_CODE:S SNL_F_PHONE:S SNL_ACCT:S");
-                IPDReportsDataSet.AddColumns(base.Columns, "RCL_COMP_NAME:S RCL_CONT_NAME:S RCL_ADR1:S RCL_ADR2:S RCL_CITY:S RCL_ST_CODE:S RCL_POST_CODE:S RCL_CNTY_CODE:S");
+                this.columnIPDMASTER_MAWB_NBR = new global::System.Data.DataColumn("IPDMASTER_MAWB_NBR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIPDMASTER_MAWB_NBR);
+                this.columnMaster_Ursa_Suff = new global::System.Data.DataColumn("Master_Ursa_Suff", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMaster_Ursa_Suff);
+                this.columnIPDRecipientAddressOne = new global::System.Data.DataColumn("IPDRecipientAddressOne", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIPDRecipientAddressOne);
+                this.columnIPDRecipientAddressTwo = new global::System.Data.DataColumn("IPDRecipientAddressTwo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIPDRecipientAddressTwo);
+                this.columnIPDRecipientCity = new global::System.Data.DataColumn("IPDRecipientCity", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIPDRecipientCity);
+                this.columnIPDRecipientStateCode = new global::System.Data.DataColumn("IPDRecipientStateCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIPDRecipientStateCode);
+                this.columnIPDRecipientPostCode = new global::System.Data.DataColumn("IPDRecipientPostCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIPDRecipientPostCode);
+                this.columnIPDRecipientCountryCode = new global::System.Data.DataColumn("IPDRecipientCountryCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIPDRecipientCountryCode);
+                IPDReportsDataSet.AddColumns(base.Columns, "MAWB_ID:G SHIP_DATE:T SHIP_REF:S REAL_SERV_ID:S TOT_PACKS:S TOT_WEIGHT:D WEIGHT_TYP:S CUST_VAL:D");
+                IPDReportsDataSet.AddColumns(base.Columns, "CUR:S DESCRIP:S FORM_ID:S URSA_PREF:S SNL_COMP_NAME:S SNL_CONT_NAME:S SNL_ADR1:S SNL_ADR2:S");
+                IPDReportsDataSet.AddColumns(base.Columns, "SNL_CITY:S SNL_ST_CODE:S SNL_POST_CODE:S SNL_CNTY_CODE:S SNL_F_PHONE:S SNL_ACCT:S RCL_COMP_NAME:S RCL_CONT_NAME:S");
                 IPDReportsDataSet.AddColumns(base.Columns, "RCL_F_PHONE:S RCL_CLEAR_LOC:S");
             }
             public MasterAWBSectionRow NewMasterAWBSectionRow() {
@@ -3511,10 +3694,163 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
                     base(rb) {
                 this.tableMasterAWBSection = ((MasterAWBSectionDataTable)(this.Table));
             }
+            public string IPDMASTER_MAWB_NBR {
+                get {
+                    try {
+                        return ((string)(this[this.tableMasterAWBSection.IPDMASTER_MAWB_NBRColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IPDMASTER_MAWB_NBR\' in table \'MasterAWBSection\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMasterAWBSection.IPDMASTER_MAWB_NBRColumn] = value;
+                }
+            }
+            public string Master_Ursa_Suff {
+                get {
+                    try {
+                        return ((string)(this[this.tableMasterAWBSection.Master_Ursa_SuffColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Master_Ursa_Suff\' in table \'MasterAWBSection\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMasterAWBSection.Master_Ursa_SuffColumn] = value;
+                }
+            }
+            public string IPDRecipientAddressOne {
+                get {
+                    try {
+                        return ((string)(this[this.tableMasterAWBSection.IPDRecipientAddressOneColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IPDRecipientAddressOne\' in table \'MasterAWBSection\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMasterAWBSection.IPDRecipientAddressOneColumn] = value;
+                }
+            }
+            public string IPDRecipientAddressTwo {
+                get {
+                    try {
+                        return ((string)(this[this.tableMasterAWBSection.IPDRecipientAddressTwoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IPDRecipientAddressTwo\' in table \'MasterAWBSection\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMasterAWBSection.IPDRecipientAddressTwoColumn] = value;
+                }
+            }
+            public string IPDRecipientCity {
+                get {
+                    try {
+                        return ((string)(this[this.tableMasterAWBSection.IPDRecipientCityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IPDRecipientCity\' in table \'MasterAWBSection\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMasterAWBSection.IPDRecipientCityColumn] = value;
+                }
+            }
+            public string IPDRecipientStateCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableMasterAWBSection.IPDRecipientStateCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IPDRecipientStateCode\' in table \'MasterAWBSection\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMasterAWBSection.IPDRecipientStateCodeColumn] = value;
+                }
+            }
+            public string IPDRecipientPostCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableMasterAWBSection.IPDRecipientPostCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IPDRecipientPostCode\' in table \'MasterAWBSection\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMasterAWBSection.IPDRecipientPostCodeColumn] = value;
+                }
+            }
+            public string IPDRecipientCountryCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableMasterAWBSection.IPDRecipientCountryCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IPDRecipientCountryCode\' in table \'MasterAWBSection\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMasterAWBSection.IPDRecipientCountryCodeColumn] = value;
+                }
+            }
+            public bool IsIPDMASTER_MAWB_NBRNull() {
+                return this.IsNull(this.tableMasterAWBSection.IPDMASTER_MAWB_NBRColumn);
+            }
+            public void SetIPDMASTER_MAWB_NBRNull() {
+                this[this.tableMasterAWBSection.IPDMASTER_MAWB_NBRColumn] = global::System.Convert.DBNull;
+            }
+            public bool IsMaster_Ursa_SuffNull() {
+                return this.IsNull(this.tableMasterAWBSection.Master_Ursa_SuffColumn);
+            }
+            public void SetMaster_Ursa_SuffNull() {
+                this[this.tableMasterAWBSection.Master_Ursa_SuffColumn] = global::System.Convert.DBNull;
+            }
+            public bool IsIPDRecipientAddressOneNull() {
+                return this.IsNull(this.tableMasterAWBSection.IPDRecipientAddressOneColumn);
+            }
+            public void SetIPDRecipientAddressOneNull() {
+                this[this.tableMasterAWBSection.IPDRecipientAddressOneColumn] = global::System.Convert.DBNull;
+            }
+            public bool IsIPDRecipientAddressTwoNull() {
+                return this.IsNull(this.tableMasterAWBSection.IPDRecipientAddressTwoColumn);
+            }
+            public void SetIPDRecipientAddressTwoNull() {
+                this[this.tableMasterAWBSection.IPDRecipientAddressTwoColumn] = global::System.Convert.DBNull;
+            }
+            public bool IsIPDRecipientCityNull() {
+                return this.IsNull(this.tableMasterAWBSection.IPDRecipientCityColumn);
+            }
+            public void SetIPDRecipientCityNull() {
+                this[this.tableMasterAWBSection.IPDRecipientCityColumn] = global::System.Convert.DBNull;
+            }
+            public bool IsIPDRecipientStateCodeNull() {
+                return this.IsNull(this.tableMasterAWBSection.IPDRecipientStateCodeColumn);
+            }
+            public void SetIPDRecipientStateCodeNull() {
+                this[this.tableMasterAWBSection.IPDRecipientStateCodeColumn] = global::System.Convert.DBNull;
+            }
+            public bool IsIPDRecipientPostCodeNull() {
+                return this.IsNull(this.tableMasterAWBSection.IPDRecipientPostCodeColumn);
+            }
+            public void SetIPDRecipientPostCodeNull() {
+                this[this.tableMasterAWBSection.IPDRecipientPostCodeColumn] = global::System.Convert.DBNull;
+            }
+            public bool IsIPDRecipientCountryCodeNull() {
+                return this.IsNull(this.tableMasterAWBSection.IPDRecipientCountryCodeColumn);
+            }
+            public void SetIPDRecipientCountryCodeNull() {
+                this[this.tableMasterAWBSection.IPDRecipientCountryCodeColumn] = global::System.Convert.DBNull;
+            }
         }
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class PreAlertShipmentDataTable : global::System.Data.TypedTableBase<PreAlertShipmentRow> {
+            private global::System.Data.DataColumn columnSHIPMEN_MASTER_NBR;
             public PreAlertShipmentDataTable() {
                 this.TableName = "PreAlertShipment";
                 this.BeginInit();
@@ -3539,6 +3875,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
                     base(info, context) {
                 this.InitVars();
             }
+            public global::System.Data.DataColumn SHIPMEN_MASTER_NBRColumn {
+                get {
+                    return this.columnSHIPMEN_MASTER_NBR;
+                }
+            }
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -3562,11 +3903,14 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
                 return new PreAlertShipmentDataTable();
             }
             internal void InitVars() {
+                this.columnSHIPMEN_MASTER_NBR = base.Columns["SHIPMEN_MASTER_NBR"];
             }
             private void InitClass() {
-                IPDReportsDataSet.AddColumns(base.Columns, "SHIPMEN_ID:G MASTER_NBR:S IPD_MAWB_ID:G IPD_MAWB_NBR:S SHIP_DATE:T SHIP_REF:S SHIP_STAT:S REAL_SERV_ID:S");
-                IPDReportsDataSet.AddColumns(base.Columns, "FORM_ID:S TOT_PACKS:S TOT_WEIGHT:D WEIGHT_TYP:S CUST_VAL:D CUR:S DESCRIP:S URSA_PREF:S");
-                IPDReportsDataSet.AddColumns(base.Columns, "URSA_SUFF:S DEST_LOC_ID:S RCL_COMP_NAME:S RCL_CONT_NAME:S RCL_ADR1:S RCL_CITY:S RCL_POST_CODE:S RCL_CNTY_CODE:S");
+                this.columnSHIPMEN_MASTER_NBR = new global::System.Data.DataColumn("SHIPMEN_MASTER_NBR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSHIPMEN_MASTER_NBR);
+                IPDReportsDataSet.AddColumns(base.Columns, "SHIPMEN_ID:G IPD_MAWB_ID:G IPD_MAWB_NBR:S SHIP_DATE:T SHIP_REF:S SHIP_STAT:S REAL_SERV_ID:S FORM_ID:S");
+                IPDReportsDataSet.AddColumns(base.Columns, "TOT_PACKS:S TOT_WEIGHT:D WEIGHT_TYP:S CUST_VAL:D CUR:S DESCRIP:S URSA_PREF:S URSA_SUFF:S");
+                IPDReportsDataSet.AddColumns(base.Columns, "DEST_LOC_ID:S RCL_COMP_NAME:S RCL_CONT_NAME:S RCL_ADR1:S RCL_CITY:S RCL_POST_CODE:S RCL_CNTY_CODE:S");
             }
             public PreAlertShipmentRow NewPreAlertShipmentRow() {
                 return ((PreAlertShipmentRow)(this.NewRow()));
@@ -3589,6 +3933,25 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
             internal PreAlertShipmentRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tablePreAlertShipment = ((PreAlertShipmentDataTable)(this.Table));
+            }
+            public string SHIPMEN_MASTER_NBR {
+                get {
+                    try {
+                        return ((string)(this[this.tablePreAlertShipment.SHIPMEN_MASTER_NBRColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SHIPMEN_MASTER_NBR\' in table \'PreAlertShipment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePreAlertShipment.SHIPMEN_MASTER_NBRColumn] = value;
+                }
+            }
+            public bool IsSHIPMEN_MASTER_NBRNull() {
+                return this.IsNull(this.tablePreAlertShipment.SHIPMEN_MASTER_NBRColumn);
+            }
+            public void SetSHIPMEN_MASTER_NBRNull() {
+                this[this.tablePreAlertShipment.SHIPMEN_MASTER_NBRColumn] = global::System.Convert.DBNull;
             }
         }
 

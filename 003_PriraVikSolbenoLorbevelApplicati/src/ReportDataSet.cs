@@ -2582,7 +2582,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
                 base.Columns.Add(this.columnINIT_VAL);
                 this.columnPAGESKIP = new global::System.Data.DataColumn("PAGESKIP", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPAGESKIP);
-                this.columnFLD_SEQ = new global::System.Data.DataColumn("FLD_SEQ", typeof(short), null, global::System.Data.MappingType.Element);
+                this.columnFLD_SEQ = new global::System.Data.DataColumn("FLD_SEQ", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFLD_SEQ);
                 this.columnTOT_REC = new global::System.Data.DataColumn("TOT_REC", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTOT_REC);
@@ -2592,7 +2592,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
                 base.Columns.Add(this.columnIND_PERC);
                 this.columnIND_END = new global::System.Data.DataColumn("IND_END", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIND_END);
-                this.columnTOT_END = new global::System.Data.DataColumn("TOT_END", typeof(bool), null, global::System.Data.MappingType.Element);
+                this.columnTOT_END = new global::System.Data.DataColumn("TOT_END", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTOT_END);
                 this.columnDESCRIP_LABEL = new global::System.Data.DataColumn("DESCRIP_LABEL", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDESCRIP_LABEL);
@@ -2627,7 +2627,6 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
                 this.columnTOT_REC.DefaultValue = ((bool)(false));
                 this.columnIND_PERC.DefaultValue = ((bool)(false));
                 this.columnIND_END.DefaultValue = ((bool)(false));
-                this.columnTOT_END.DefaultValue = ((bool)(false));
                 this.columnDATE_FLD.DefaultValue = ((bool)(false));
                 this.columnTOTAL.DefaultValue = ((bool)(false));
             }
@@ -2828,10 +2827,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
                     this[this.tableReportDet.PAGESKIPColumn] = value;
                 }
             }
-            public short FLD_SEQ {
+            public decimal FLD_SEQ {
                 get {
                     try {
-                        return ((short)(this[this.tableReportDet.FLD_SEQColumn]));
+                        return ((decimal)(this[this.tableReportDet.FLD_SEQColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'FLD_SEQ\' in table \'ReportDet\' is DBNull.", e);
@@ -2893,10 +2892,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
                     this[this.tableReportDet.IND_ENDColumn] = value;
                 }
             }
-            public bool TOT_END {
+            public string TOT_END {
                 get {
                     try {
-                        return ((bool)(this[this.tableReportDet.TOT_ENDColumn]));
+                        return ((string)(this[this.tableReportDet.TOT_ENDColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'TOT_END\' in table \'ReportDet\' is DBNull.", e);
@@ -4449,17 +4448,17 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
             private void InitClass() {
                 this.columnREPNAME = new global::System.Data.DataColumn("REPNAME", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnREPNAME);
-                this.columnCOPIES = new global::System.Data.DataColumn("COPIES", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnCOPIES = new global::System.Data.DataColumn("COPIES", typeof(short), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCOPIES);
                 this.columnDESTINATION = new global::System.Data.DataColumn("DESTINATION", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDESTINATION);
                 this.columnORIENT = new global::System.Data.DataColumn("ORIENT", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnORIENT);
-                this.columnREPORTCOLUMNHEADERDISPLAYOPTION = new global::System.Data.DataColumn("REPORTCOLUMNHEADERDISPLAYOPTION", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnREPORTCOLUMNHEADERDISPLAYOPTION = new global::System.Data.DataColumn("REPORTCOLUMNHEADERDISPLAYOPTION", typeof(short), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnREPORTCOLUMNHEADERDISPLAYOPTION);
-                this.columnREPORTDATEFORMAT = new global::System.Data.DataColumn("REPORTDATEFORMAT", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnREPORTDATEFORMAT = new global::System.Data.DataColumn("REPORTDATEFORMAT", typeof(short), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnREPORTDATEFORMAT);
-                this.columnREPORTHEADERDISPLAYOPTION = new global::System.Data.DataColumn("REPORTHEADERDISPLAYOPTION", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnREPORTHEADERDISPLAYOPTION = new global::System.Data.DataColumn("REPORTHEADERDISPLAYOPTION", typeof(short), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnREPORTHEADERDISPLAYOPTION);
                 this.columnREPORTTEXTQUALIFIER = new global::System.Data.DataColumn("REPORTTEXTQUALIFIER", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnREPORTTEXTQUALIFIER);
@@ -4497,10 +4496,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
                     this[this.tableReportPrintSetting.REPNAMEColumn] = value;
                 }
             }
-            public int COPIES {
+            public short COPIES {
                 get {
                     try {
-                        return ((int)(this[this.tableReportPrintSetting.COPIESColumn]));
+                        return ((short)(this[this.tableReportPrintSetting.COPIESColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'COPIES\' in table \'ReportPrintSetting\' is DBNull.", e);
@@ -4536,10 +4535,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
                     this[this.tableReportPrintSetting.ORIENTColumn] = value;
                 }
             }
-            public string REPORTCOLUMNHEADERDISPLAYOPTION {
+            public short REPORTCOLUMNHEADERDISPLAYOPTION {
                 get {
                     try {
-                        return ((string)(this[this.tableReportPrintSetting.REPORTCOLUMNHEADERDISPLAYOPTIONColumn]));
+                        return ((short)(this[this.tableReportPrintSetting.REPORTCOLUMNHEADERDISPLAYOPTIONColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'REPORTCOLUMNHEADERDISPLAYOPTION\' in table \'ReportPrintSetting\' is DBNull.", e);
@@ -4549,10 +4548,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
                     this[this.tableReportPrintSetting.REPORTCOLUMNHEADERDISPLAYOPTIONColumn] = value;
                 }
             }
-            public string REPORTDATEFORMAT {
+            public short REPORTDATEFORMAT {
                 get {
                     try {
-                        return ((string)(this[this.tableReportPrintSetting.REPORTDATEFORMATColumn]));
+                        return ((short)(this[this.tableReportPrintSetting.REPORTDATEFORMATColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'REPORTDATEFORMAT\' in table \'ReportPrintSetting\' is DBNull.", e);
@@ -4562,10 +4561,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
                     this[this.tableReportPrintSetting.REPORTDATEFORMATColumn] = value;
                 }
             }
-            public string REPORTHEADERDISPLAYOPTION {
+            public short REPORTHEADERDISPLAYOPTION {
                 get {
                     try {
-                        return ((string)(this[this.tableReportPrintSetting.REPORTHEADERDISPLAYOPTIONColumn]));
+                        return ((short)(this[this.tableReportPrintSetting.REPORTHEADERDISPLAYOPTIONColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'REPORTHEADERDISPLAYOPTION\' in table \'ReportPrintSetting\' is DBNull.", e);
@@ -5020,8 +5019,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
             internal void InitVars() {
             }
             private void InitClass() {
-                ReportDataSet.AddColumns(base.Columns, "COMMODITY_ID:G DESCRIP:S SHORT_DESC:S HS_CODE:S CNTY_MAN:S UNIT_MEAS:S UNIT_VALUE:D CUR:S");
-                ReportDataSet.AddColumns(base.Columns, "WEIGHT:D CAT_NBR:S VISIBILITY:S GROUPNR:D");
+                ReportDataSet.AddColumns(base.Columns, "CML_COMMOD_ID:G CML_COMMOD:S CML_DESCRIP:S CML_SHORT_DESC:S CML_HS_CODE:S CML_CAT_NBR:S CML_UNIT_MEAS:S CML_UNIT_VALUE:D");
+                ReportDataSet.AddColumns(base.Columns, "CML_WEIGHT:D CML_WEIGHT_TYP:S CML_CNTY_MAN:S CML_MARK_NBR:S CML_SERIAL_NBR:S CML_COMMOD_PURPOSE:S CML_GROUPNR:D CML_VISIBILITY:S");
             }
             public CommodityRow NewCommodityRow() {
                 return ((CommodityRow)(this.NewRow()));

@@ -2745,6 +2745,55 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
 			public void AddRecipientRow(RecipientRow row) {
 				this.Rows.Add(row);
 			}
+			public RecipientRow AddRecipientRow(Guid RECIPIENT_ID, string COMP_ID, string COMP_NAME, string CONT_NAME, string ACCT, string T_ACCT, string ADR1, string ADR2, string CITY, string ST_CODE, string POST_CODE, string CNTY_CODE, string F_PHONE, string S_PHONE, string FAX, string IRS_EIN_NBR, string TRADE_NBR, string BNK_ACCT, string EMAIL, bool COPIED_FROM_SENDER, decimal GROUPNR, string USERID, string VISIBILITY, DateTime RECIP_MODIF, bool TEMP_FLAG, bool RESI_FLAG, DateTime VALID_UNTIL, string PHONE_EXT, string OLD_CITY, string STATE_TAX, bool VERIFIED, string ADR3, byte[] DIGITAL_SIGN, string FILE_PATH, byte[] CI_LOGO, bool USE_CI_LOGO, string CNTY_CODEText, bool selection, string suggestedADR1, string suggestedADR2, string suggestedADR3, string Address_Accuracy) {
+				RecipientRow rowRecipientRow = ((RecipientRow)(this.NewRow()));
+				object[] columnValuesArray = new object[] {
+						RECIPIENT_ID,
+						COMP_ID,
+						COMP_NAME,
+						CONT_NAME,
+						ACCT,
+						T_ACCT,
+						ADR1,
+						ADR2,
+						CITY,
+						ST_CODE,
+						POST_CODE,
+						CNTY_CODE,
+						F_PHONE,
+						S_PHONE,
+						FAX,
+						IRS_EIN_NBR,
+						TRADE_NBR,
+						BNK_ACCT,
+						EMAIL,
+						COPIED_FROM_SENDER,
+						GROUPNR,
+						USERID,
+						VISIBILITY,
+						RECIP_MODIF,
+						TEMP_FLAG,
+						RESI_FLAG,
+						VALID_UNTIL,
+						PHONE_EXT,
+						OLD_CITY,
+						STATE_TAX,
+						VERIFIED,
+						ADR3,
+						DIGITAL_SIGN,
+						FILE_PATH,
+						CI_LOGO,
+						USE_CI_LOGO,
+						CNTY_CODEText,
+						selection,
+						suggestedADR1,
+						suggestedADR2,
+						suggestedADR3,
+						Address_Accuracy};
+				rowRecipientRow.ItemArray = columnValuesArray;
+				this.Rows.Add(rowRecipientRow);
+				return rowRecipientRow;
+			}
 			public RecipientRow FindByRECIPIENT_ID(Guid RECIPIENT_ID) {
 				return ((RecipientRow)(this.Rows.Find(new object[] {
 							RECIPIENT_ID})));
@@ -4946,7 +4995,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
 				base.Columns.Add(this.columnPACKAGING_TYPE);
 				this.columnPACK_DES = new DataColumn("PACK_DES", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnPACK_DES);
-				this.columnPACK_LIST = new DataColumn("PACK_LIST", typeof(string), null, MappingType.Element);
+				this.columnPACK_LIST = new DataColumn("PACK_LIST", typeof(bool), null, MappingType.Element);
 				base.Columns.Add(this.columnPACK_LIST);
 				this.columnDT_CRED = new DataColumn("DT_CRED", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnDT_CRED);
@@ -5026,7 +5075,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
 				base.Columns.Add(this.columnPALLET_COUNT);
 				this.columnDELIVERY_INSTRUCT_TEXT = new DataColumn("DELIVERY_INSTRUCT_TEXT", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnDELIVERY_INSTRUCT_TEXT);
-				this.columnFDX_CONNECT = new DataColumn("FDX_CONNECT", typeof(string), null, MappingType.Element);
+				this.columnFDX_CONNECT = new DataColumn("FDX_CONNECT", typeof(bool), null, MappingType.Element);
 				base.Columns.Add(this.columnFDX_CONNECT);
 				this.columnPAYOR_RECIP_ACCT = new DataColumn("PAYOR_RECIP_ACCT", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnPAYOR_RECIP_ACCT);
@@ -5064,7 +5113,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
 				base.Columns.Add(this.columnSURCHARGE_LIST);
 				this.columnDG_NUMBER_OF_PACKS = new DataColumn("DG_NUMBER_OF_PACKS", typeof(decimal), null, MappingType.Element);
 				base.Columns.Add(this.columnDG_NUMBER_OF_PACKS);
-				this.columnPERISHABLES = new DataColumn("PERISHABLES", typeof(string), null, MappingType.Element);
+				this.columnPERISHABLES = new DataColumn("PERISHABLES", typeof(bool), null, MappingType.Element);
 				base.Columns.Add(this.columnPERISHABLES);
 				this.columnHAL_ADR1 = new DataColumn("HAL_ADR1", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnHAL_ADR1);
@@ -5742,10 +5791,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
 					this[this.tableShipment.PACK_DESColumn] = value;
 				}
 			}
-			public string PACK_LIST {
+			public bool PACK_LIST {
 				get {
 					try {
-						return ((string)(this[this.tableShipment.PACK_LISTColumn]));
+						return ((bool)(this[this.tableShipment.PACK_LISTColumn]));
 					}
 					catch (InvalidCastException e) {
 						throw new StrongTypingException("The value for column \'PACK_LIST\' in table \'Shipment\' is DBNull.", e);
@@ -6262,10 +6311,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
 					this[this.tableShipment.DELIVERY_INSTRUCT_TEXTColumn] = value;
 				}
 			}
-			public string FDX_CONNECT {
+			public bool FDX_CONNECT {
 				get {
 					try {
-						return ((string)(this[this.tableShipment.FDX_CONNECTColumn]));
+						return ((bool)(this[this.tableShipment.FDX_CONNECTColumn]));
 					}
 					catch (InvalidCastException e) {
 						throw new StrongTypingException("The value for column \'FDX_CONNECT\' in table \'Shipment\' is DBNull.", e);
@@ -6509,10 +6558,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
 					this[this.tableShipment.DG_NUMBER_OF_PACKSColumn] = value;
 				}
 			}
-			public string PERISHABLES {
+			public bool PERISHABLES {
 				get {
 					try {
-						return ((string)(this[this.tableShipment.PERISHABLESColumn]));
+						return ((bool)(this[this.tableShipment.PERISHABLESColumn]));
 					}
 					catch (InvalidCastException e) {
 						throw new StrongTypingException("The value for column \'PERISHABLES\' in table \'Shipment\' is DBNull.", e);
@@ -8492,15 +8541,15 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
 				base.Columns.Add(this.columnAGENT);
 				this.columnTRACK_ACCT = new DataColumn("TRACK_ACCT", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnTRACK_ACCT);
-				this.columnTRACK_ME = new DataColumn("TRACK_ME", typeof(string), null, MappingType.Element);
+				this.columnTRACK_ME = new DataColumn("TRACK_ME", typeof(bool), null, MappingType.Element);
 				base.Columns.Add(this.columnTRACK_ME);
-				this.columnTRA_DATE = new DataColumn("TRA_DATE", typeof(string), null, MappingType.Element);
+				this.columnTRA_DATE = new DataColumn("TRA_DATE", typeof(DateTime), null, MappingType.Element);
 				base.Columns.Add(this.columnTRA_DATE);
-				this.columnTRA_TIME = new DataColumn("TRA_TIME", typeof(string), null, MappingType.Element);
+				this.columnTRA_TIME = new DataColumn("TRA_TIME", typeof(DateTime), null, MappingType.Element);
 				base.Columns.Add(this.columnTRA_TIME);
-				this.columnDEL_DATE = new DataColumn("DEL_DATE", typeof(string), null, MappingType.Element);
+				this.columnDEL_DATE = new DataColumn("DEL_DATE", typeof(DateTime), null, MappingType.Element);
 				base.Columns.Add(this.columnDEL_DATE);
-				this.columnDEL_TIME = new DataColumn("DEL_TIME", typeof(string), null, MappingType.Element);
+				this.columnDEL_TIME = new DataColumn("DEL_TIME", typeof(DateTime), null, MappingType.Element);
 				base.Columns.Add(this.columnDEL_TIME);
 				this.columnDEL_CITY = new DataColumn("DEL_CITY", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnDEL_CITY);
@@ -8767,10 +8816,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
 					this[this.tablePackage.TRACK_ACCTColumn] = value;
 				}
 			}
-			public string TRACK_ME {
+			public bool TRACK_ME {
 				get {
 					try {
-						return ((string)(this[this.tablePackage.TRACK_MEColumn]));
+						return ((bool)(this[this.tablePackage.TRACK_MEColumn]));
 					}
 					catch (InvalidCastException e) {
 						throw new StrongTypingException("The value for column \'TRACK_ME\' in table \'Package\' is DBNull.", e);
@@ -8780,10 +8829,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
 					this[this.tablePackage.TRACK_MEColumn] = value;
 				}
 			}
-			public string TRA_DATE {
+			public DateTime TRA_DATE {
 				get {
 					try {
-						return ((string)(this[this.tablePackage.TRA_DATEColumn]));
+						return ((DateTime)(this[this.tablePackage.TRA_DATEColumn]));
 					}
 					catch (InvalidCastException e) {
 						throw new StrongTypingException("The value for column \'TRA_DATE\' in table \'Package\' is DBNull.", e);
@@ -8793,10 +8842,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
 					this[this.tablePackage.TRA_DATEColumn] = value;
 				}
 			}
-			public string TRA_TIME {
+			public DateTime TRA_TIME {
 				get {
 					try {
-						return ((string)(this[this.tablePackage.TRA_TIMEColumn]));
+						return ((DateTime)(this[this.tablePackage.TRA_TIMEColumn]));
 					}
 					catch (InvalidCastException e) {
 						throw new StrongTypingException("The value for column \'TRA_TIME\' in table \'Package\' is DBNull.", e);
@@ -8806,10 +8855,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
 					this[this.tablePackage.TRA_TIMEColumn] = value;
 				}
 			}
-			public string DEL_DATE {
+			public DateTime DEL_DATE {
 				get {
 					try {
-						return ((string)(this[this.tablePackage.DEL_DATEColumn]));
+						return ((DateTime)(this[this.tablePackage.DEL_DATEColumn]));
 					}
 					catch (InvalidCastException e) {
 						throw new StrongTypingException("The value for column \'DEL_DATE\' in table \'Package\' is DBNull.", e);
@@ -8819,10 +8868,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
 					this[this.tablePackage.DEL_DATEColumn] = value;
 				}
 			}
-			public string DEL_TIME {
+			public DateTime DEL_TIME {
 				get {
 					try {
-						return ((string)(this[this.tablePackage.DEL_TIMEColumn]));
+						return ((DateTime)(this[this.tablePackage.DEL_TIMEColumn]));
 					}
 					catch (InvalidCastException e) {
 						throw new StrongTypingException("The value for column \'DEL_TIME\' in table \'Package\' is DBNull.", e);
@@ -12610,7 +12659,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
 				base.Columns.Add(this.columnMASTER_NBR);
 				this.columnINV_REF = new DataColumn("INV_REF", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnINV_REF);
-				this.columnCHAR_FLAG = new DataColumn("CHAR_FLAG", typeof(bool), null, MappingType.Element);
+				this.columnCHAR_FLAG = new DataColumn("CHAR_FLAG", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnCHAR_FLAG);
 				this.columnCHAR_DESC = new DataColumn("CHAR_DESC", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnCHAR_DESC);
@@ -12708,10 +12757,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
 					this[this.tableCommercialInvoice.INV_REFColumn] = value;
 				}
 			}
-			public bool CHAR_FLAG {
+			public string CHAR_FLAG {
 				get {
 					try {
-						return ((bool)(this[this.tableCommercialInvoice.CHAR_FLAGColumn]));
+						return ((string)(this[this.tableCommercialInvoice.CHAR_FLAGColumn]));
 					}
 					catch (InvalidCastException e) {
 						throw new StrongTypingException("The value for column \'CHAR_FLAG\' in table \'CommercialInvoice\' is DBNull.", e);

@@ -9211,7 +9211,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
 				base.Columns.Add(this.columnMAPPING_ID);
 				this.columnHANDLING_CODE = new DataColumn("HANDLING_CODE", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnHANDLING_CODE);
-				this.columnSHIP_FLAG = new DataColumn("SHIP_FLAG", typeof(bool), null, MappingType.Element);
+				this.columnSHIP_FLAG = new DataColumn("SHIP_FLAG", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnSHIP_FLAG);
 				this.columnSHIP_FLAG_TYPE = new DataColumn("SHIP_FLAG_TYPE", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnSHIP_FLAG_TYPE);
@@ -9219,7 +9219,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
 				base.Columns.Add(this.columnSHIP_FLAG_VALUE);
 				this.columnDescription = new DataColumn("Description", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnDescription);
-				this.columnNEW_OPTION = new DataColumn("NEW_OPTION", typeof(string), null, MappingType.Element);
+				this.columnNEW_OPTION = new DataColumn("NEW_OPTION", typeof(bool), null, MappingType.Element);
 				base.Columns.Add(this.columnNEW_OPTION);
 				this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new DataColumn[] {
 								this.columnMAPPING_ID}, true));
@@ -9269,10 +9269,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
 					this[this.tableServiceOptionMapping.HANDLING_CODEColumn] = value;
 				}
 			}
-			public bool SHIP_FLAG {
+			public string SHIP_FLAG {
 				get {
 					try {
-						return ((bool)(this[this.tableServiceOptionMapping.SHIP_FLAGColumn]));
+						return ((string)(this[this.tableServiceOptionMapping.SHIP_FLAGColumn]));
 					}
 					catch (InvalidCastException e) {
 						throw new StrongTypingException("The value for column \'SHIP_FLAG\' in table \'ServiceOptionMapping\' is DBNull.", e);
@@ -9321,10 +9321,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
 					this[this.tableServiceOptionMapping.DescriptionColumn] = value;
 				}
 			}
-			public string NEW_OPTION {
+			public bool NEW_OPTION {
 				get {
 					try {
-						return ((string)(this[this.tableServiceOptionMapping.NEW_OPTIONColumn]));
+						return ((bool)(this[this.tableServiceOptionMapping.NEW_OPTIONColumn]));
 					}
 					catch (InvalidCastException e) {
 						throw new StrongTypingException("The value for column \'NEW_OPTION\' in table \'ServiceOptionMapping\' is DBNull.", e);

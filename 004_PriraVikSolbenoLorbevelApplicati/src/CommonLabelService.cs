@@ -3,7 +3,6 @@ using PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController.Utils;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces.HttpPolicyGateway;
 using PriraVik.Solbeno.Lorbevel.ServiceInterfaces.Shipping.IP;
-using PriraVik.Solbeno.Lorbevel.Utils;
 using BaseSettingName= PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController.Utils.SettingName;
 using IController = PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController.IControllerBase;
 using System.Reflection;

@@ -121,7 +121,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient
             // back to CSV.
             PrintReport.Type type =
               (reportRow.IsOUT_FORMATNull() ? string.Empty : reportRow.OUT_FORMAT) == "O" ?
-                PrintReport.Type.OUTFILE :
+                PrintReport.Type.OTH :
                 PrintReport.Type.CSV;
             // Preview is always off for CSV and other-file output, and the save result is not
             // returned.

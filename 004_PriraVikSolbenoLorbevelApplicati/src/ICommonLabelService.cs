@@ -106,7 +106,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient
         /// </summary>
         /// <param name="settingName">Utils.SettingName enumeration value</param>
         /// <returns>value of the setting name</returns>
-        T GetSettingValue<T>(Utils.SettingName settingName);
+        T GetSettingValue<T>(BaseController.Utils.SettingName settingName);
 
         /// <summary>
         /// This funct is used to get the printer type

@@ -9,6 +9,7 @@ using PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic;
 using Microsoft.Reporting.WinForms;
+using Utils = PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Utils;
 
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient
 {
@@ -60,7 +61,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient
                                                   "  <MarginBottom>{3}in</MarginBottom>\r\n" +
                                                   "</DeviceInfo>";
 
-        internal static void Print(string reportName, LocalReport localReport, string printerName, int copies, bool returnFlag, bool? isPortrait)
+        internal static void Print(string reportName, LocalReport localReport, string printerName, int copies, bool returnFlag, bool? isPortrait = null)
         {
             PrintDocument printDocument = new PrintDocument();
             try
@@ -272,7 +273,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient
         /// The file is created or overwritten only after rendering succeeds, so a render error
         /// leaves any existing file untouched.
         /// </summary>
-        private static bool SaveReportFile(Report report, string format, string deviceInfo, string filename)
+        private static bool SaveReportFile(Microsoft.Reporting.WinForms.Report report, string format, string deviceInfo, string filename)
         {
             Warning[] warnings = null;
             string[] streamIds = null;
@@ -328,7 +329,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient
             return true;
         }
 
-        private static bool SaveReportFileInPNG(Report report, string format, Type type, string deviceInfo, string filename, bool isPortrait)
+        private static bool SaveReportFileInPNG(Microsoft.Reporting.WinForms.Report report, string format, Type type, string deviceInfo, string filename, bool isPortrait)
         {
             LocalReport localReport = report as LocalReport;
             // Render twice on a 160-inch sheet to measure the content. A long page counts the rows

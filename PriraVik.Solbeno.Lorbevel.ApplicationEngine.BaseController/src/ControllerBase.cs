@@ -91,7 +91,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
         /// </summary>
         public LoginResult Logon(string userName, string password, out LoginRejectReason rejectReason)
         {
-            PerformLogonResponse response = LogonAdapter.PerformClientLogon(userName, password, null, new Configuration());
+            PerformLogonResponse response = LogonAdapter.PerformClientLogon(userName, password, null, new DataAccess.CommonLogic.Configuration());
             rejectReason = response.RejectReason;
             if (response.LoginResult == LoginResult.Ok && response.ResultingTable != null && response.ResultingTable.Count > 0)
             {

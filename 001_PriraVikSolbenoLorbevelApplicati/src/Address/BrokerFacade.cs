@@ -27,7 +27,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Address
     /// between calls.
     /// </summary>
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.PerCall)]
-    public class BrokerFacade : BusinessComponent, IBrokerU, IBrokerC, I_AddressFacade<ErrorDataSet.BrokerRow>
+    public partial class BrokerFacade : BusinessComponent, IBrokerU, IBrokerC, I_AddressFacade<ErrorDataSet.BrokerRow>
     {
         #region Constructor
 
@@ -178,7 +178,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Address
                 {
                     var rowChanged = Update(
                         brokerDetails[0],
-                        ShipmentAdapter.CountFixedReferences,
+                        (fixedRow, fixedStatus) => ShipmentAdapter.CountFixedReferences(fixedRow, fixedStatus),
                         this);
 
                     if (rowChanged != null)

@@ -128,7 +128,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Address
                 using (var transactionContext = StartTransaction(DBTransactionContext.TransactionType.Update))
                 {
                     var updatedRow = Update<ShippingDataSet.ImporterRow, ShippingDataSet.ImporterDataTable, ImporterFacade>(
-                                     importerDataTable[0], ShipmentTableAdapter.CountFixedReferences, this);
+                                     importerDataTable[0], (fixedRow, fixedStatus) => ShipmentTableAdapter.CountFixedReferences(fixedRow, fixedStatus), this);
                     // A null updatedRow means nothing is committed, and the caller receives null.
                     if (updatedRow != null)
                     {

@@ -25,7 +25,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Address
   /// call.
   /// </summary>
   [ServiceBehavior(InstanceContextMode = InstanceContextMode.PerCall)]
-  public class RecipientFacade : BusinessComponent, IRecipientU, IRecipientC, I_AddressFacade<ShippingDataSet.RecipientRow>
+  public partial class RecipientFacade : BusinessComponent, IRecipientU, IRecipientC, I_AddressFacade<ShippingDataSet.RecipientRow>
   {
     // Events
     public static event RecipientFacade.RecipientDeleted OnRecipientDeleted;
@@ -205,7 +205,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Address
       {
         using (DBTransactionHolder transaction = StartTransaction(DBTransactionContext.TransactionType.AutoCommit))
         {
-          rc = Insert<ShippingDataSet.RecipientDataTable, ShippingDataSet.RecipientRow, RecipientTableAdapter>
+          rc = Insert<ShippingDataSet.RecipientDataTable, ShippingDataSet.RecipientRow>
                          (newRecipient[0], RecipientTableAdapter);
           // The transaction is committed only when exactly one row was written. Anything else is
           // left uncommitted when the holder is disposed.
@@ -220,7 +220,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Address
 
     public int InsertOrUpdate(ShippingDataSet.RecipientRow recipientRow)
     {
-      return InsertOrUpdate<ShippingDataSet.RecipientDataTable, RecipientFacade, ShippingDataSet.RecipientRow>(recipientRow, RecipientUpdateAdapter.CountFixedReferences, this);
+      return InsertOrUpdate<ShippingDataSet.RecipientDataTable, RecipientFacade, ShippingDataSet.RecipientRow>(recipientRow, (fixedRow, fixedStatus) => RecipientUpdateAdapter.CountFixedReferences(fixedRow, fixedStatus), this);
     }
 
     public ShippingDataSet.RecipientDataTable RecipientUpdate(ShippingDataSet.RecipientDataTable recipientInfo)
@@ -231,7 +231,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Address
         using (DBTransactionHolder transaction = StartTransaction(DBTransactionContext.TransactionType.AutoCommit))
         {
           ShippingDataSet.RecipientRow returnRow = Update<ShippingDataSet.RecipientRow, ShippingDataSet.RecipientDataTable, RecipientFacade>
-                                      (recipientInfo[0], RecipientUpdateAdapter.CountFixedReferences, this);
+                                      (recipientInfo[0], (fixedRow, fixedStatus) => RecipientUpdateAdapter.CountFixedReferences(fixedRow, fixedStatus), this);
           if (returnRow != null)
           {
             transaction.Commit();

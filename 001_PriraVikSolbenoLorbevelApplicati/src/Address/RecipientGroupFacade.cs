@@ -11,7 +11,7 @@ using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.DBTransaction;
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Address
 {
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.PerCall)]
-    internal class RecipientGroupFacade : BusinessComponent, IRecipientGroupU, IRecipientGroupC
+    internal partial class RecipientGroupFacade : BusinessComponent, IRecipientGroupU, IRecipientGroupC
     {
         /// <summary>
         /// Raised inside the delete transaction, after the rows are gone and before commit.

@@ -381,7 +381,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Address
         {
             // Delegates to the shared insert-or-update logic. The fixed-reference counter lets
             // that logic treat a referenced sender differently from a free one.
-            return InsertOrUpdate<DataAccess.DataSets.ShippingDataSet.SenderDataTable, SenderFacade, ShippingDataSet.SenderRow>(senderRow, SenderUpdateAdapter.CountFixedReferences, this);
+            return InsertOrUpdate<DataAccess.DataSets.ShippingDataSet.SenderDataTable, SenderFacade, ShippingDataSet.SenderRow>(senderRow, (fixedRow, fixedStatus) => SenderUpdateAdapter.CountFixedReferences(fixedRow, fixedStatus), this);
         }
 
         /// <summary>
@@ -404,7 +404,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Address
 
                     // The generic Update may return null, for example when no row is produced. In
                     // that case nothing is committed and the method returns null.
-                    DataAccess.DataSets.ShippingDataSet.SenderRow senderRow = this.Update<DataAccess.DataSets.ShippingDataSet.SenderRow, DataAccess.DataSets.ShippingDataSet.SenderDataTable, SenderFacade>(senderInfo[0], SenderUpdateAdapter.CountFixedReferences, this);
+                    DataAccess.DataSets.ShippingDataSet.SenderRow senderRow = this.Update<DataAccess.DataSets.ShippingDataSet.SenderRow, DataAccess.DataSets.ShippingDataSet.SenderDataTable, SenderFacade>(senderInfo[0], (fixedRow, fixedStatus) => SenderUpdateAdapter.CountFixedReferences(fixedRow, fixedStatus), this);
 
                     //Tap into SE through this section for permanent, currently valid senders with DEF_FLAG set
                     if (senderRow != null)

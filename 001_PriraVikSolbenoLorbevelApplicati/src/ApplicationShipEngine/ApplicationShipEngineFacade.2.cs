@@ -11,6 +11,7 @@ using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces.WcfDataContract;
 using Mapping = PriraVik.Solbeno.Lorbevel.ApplicationEngine.ShipEngineEntityMapping;
 using Utils = PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic.Utils;
+using SvcList = PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DecoratedShipEntities.SvcList;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Shared;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Shared.Resources;
 using System.Collections.Generic;
@@ -78,7 +79,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.ApplicationShipEn
         /// <summary>
         /// Checks whether goods moving between sender and recipient are in free circulation
         /// </summary>
-        public bool InFreeCirculation(Address sender, Address recipient)
+        public bool InFreeCirculation(PriraVik.Solbeno.ShipEngine.Entities.Address sender, PriraVik.Solbeno.ShipEngine.Entities.Address recipient)
         {
             //Gregorian culture info set.
             setGregorianCalendar();

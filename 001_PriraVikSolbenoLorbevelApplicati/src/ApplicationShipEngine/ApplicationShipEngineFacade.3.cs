@@ -16,6 +16,8 @@ using Utils = PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.ApplicationShipEngine
 {
 	using Address = PriraVik.Solbeno.ShipEngine.Entities.Address;
+	using Account = PriraVik.Solbeno.ShipEngine.Entities.Account;
+	using Customer = PriraVik.Solbeno.ShipEngine.Entities.Customer;
 	using Recipient = PriraVik.Solbeno.ShipEngine.Entities.Recipient;
 	using Sender = PriraVik.Solbeno.ShipEngine.Entities.Sender;
 	using Shipment = PriraVik.Solbeno.ShipEngine.Entities.Shipment;

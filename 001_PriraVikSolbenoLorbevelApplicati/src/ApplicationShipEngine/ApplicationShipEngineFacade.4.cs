@@ -14,7 +14,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.ApplicationShipEn
     using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
     using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces;
     using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces.WcfDataContract;
-    using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ShipEngineEntityMapping;
+    using HoldAtLocation = PriraVik.Solbeno.Lorbevel.ApplicationEngine.ShipEngineEntityMapping.HoldAtLocation;
 
     using SvcList = PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DecoratedShipEntities.SvcList;
 

@@ -9,6 +9,7 @@ using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.SetupDataS
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces.WcfDataContract;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Shared;
+using VersionInfo = PriraVik.Solbeno.Lorbevel.ApplicationEngine.Shared.VersionInfo;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Logon;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Properties;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.SystemParameters;

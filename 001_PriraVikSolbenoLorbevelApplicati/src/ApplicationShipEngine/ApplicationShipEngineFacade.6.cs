@@ -17,6 +17,7 @@ using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Shared;
 using Utils = PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic.Utils;
 using System.Reflection;
 using IAddressXml = PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces.WcfDataContract.IAddress;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces.WcfDataContract;
 
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.ApplicationShipEngine
 {

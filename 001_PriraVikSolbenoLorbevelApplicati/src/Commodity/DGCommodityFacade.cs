@@ -3,6 +3,8 @@ using System.Data;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.DBTransaction;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
+using ShippingDataSetTableAdapters = PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.ShippingDataSetTableAdapters;
+using ShippingUtilsDataSetTableAdapters = PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.ShippingUtilsDataSetTableAdapters;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces;
 using System.ServiceModel;
 

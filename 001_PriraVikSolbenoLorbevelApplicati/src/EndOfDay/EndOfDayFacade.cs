@@ -33,6 +33,7 @@ using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces.WcfDataContr
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Shared.Properties;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Shared;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Shared.VersionInfo;
+using AssemblyInfo = PriraVik.Solbeno.Lorbevel.ApplicationEngine.Shared.VersionInfo.AssemblyInfo;
 
 using static PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.ShippingUtilsDataSet;
 using Utils = PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic.Utils;
@@ -2281,7 +2282,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.EndOfDay
                         installInfo.SoftwareVersion = InstallUpgradeInfo[0].VERSION;
                         AdminInstallInfo.InstallPriority priority;
                         // A stored priority that does not parse falls back to OPTIONAL.
-                        if (Utils.TryParseEnum(InstallUpgradeInfo[0].PRIORITY, out priority))
+                        if (Utils.TryParseEnum(InstallUpgradeInfo[0].PRIORITY.ToString(), out priority))
                             installInfo.Priority = priority; 
                         else
                             installInfo.Priority = AdminInstallInfo.InstallPriority.OPTIONAL;

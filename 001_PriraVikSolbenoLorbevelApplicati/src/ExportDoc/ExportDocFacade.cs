@@ -7,7 +7,6 @@ using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.UtilityDat
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.DBTransaction;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.ApplicationShipEngine;
-using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipment;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Shared;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.CICreation;
 using PriraVik.Solbeno.ShipEngine.Entities;

@@ -311,7 +311,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Preferences
         {
             return FacadeTryCatch(() =>
             {
-                return SkipCarryOtherTableAdapter.ListByPrefName(prefName);
+                return SkipCarryOtherTableAdaper.ListByPrefName(prefName);
             });
         }
 

@@ -12,6 +12,7 @@ using System.Reflection;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces.WcfDataContract;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Shared.Struct;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Shared;
+using Utils = PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic.Utils;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Setup;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Address;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipping.IP;

@@ -191,7 +191,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Preferences
         /// </summary>
         /// <param name="shippingDataSet"> The shipping dataset on which to set the valid values</param>
         /// <param name="userDefsTable">The User Default Data table from the database</param>
-        private static void loadUserPreferencesShipAlert(ShippingDataSet shippingDataSet, PreferencesDataSet. UserDefaultsDataTable userDefsTable)
+        private void loadUserPreferencesShipAlert(ShippingDataSet shippingDataSet, PreferencesDataSet. UserDefaultsDataTable userDefsTable)
         {
             FacadeTryCatch(() =>
            {

@@ -25,7 +25,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Setup
     /// The main function of this class is to provide communication between processes, so it can survive through network.
     /// </summary>
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
-    public class SetupFacade : BusinessComponent, ISetup
+    public partial class SetupFacade : BusinessComponent, ISetup
     {
         private PreferencesFacade _preferencesFacade = null;
         private ReconcileBackgroundFacade _reconcileBackgroundFacade = null;

@@ -16,7 +16,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.SystemParameters
     /// default lets only one call at a time run against this instance.
     /// </summary>
     [ServiceBehavior(InstanceContextMode = System.ServiceModel.InstanceContextMode.Single)]
-    public class SystemParametersFacade : BusinessComponent,
+    public partial class SystemParametersFacade : BusinessComponent,
         ISystemParametersExtension,
         ISetupParametersExtension,
         IShippingParametersExtension,

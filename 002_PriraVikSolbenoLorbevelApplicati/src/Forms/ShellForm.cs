@@ -544,7 +544,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Forms
                 // check if client is BP or TL to see if we add BP or TL log files to the list for processing in worker params
                 bool isCacheRelative = true;
                 // An empty or null path means there is no BP folder, and no entry is added for it.
-                string cachePath = Shared.Utils.GetLogFolderBP(ref isCacheRelative);
+                string cachePath = Shared.Utils.GetLogFolderBP(out isCacheRelative);
                 if (!string.IsNullOrEmpty(cachePath))
                 {
                     // ageToRemove still set from above
@@ -561,7 +561,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Forms
                 // The TL lookup may replace ageToRemove by ref. Because it is the last use, only
                 // the TL entry gets the new value. For example, if it returns 30, the client,
                 // server and BP entries keep 45 and the TL entry uses 30.
-                cachePath = Shared.Utils.GetLogFolderTL(ref ageToRemove, ref isCacheRelative);
+                cachePath = Shared.Utils.GetLogFolderTL(out ageToRemove, out isCacheRelative);
                 if (!string.IsNullOrEmpty(cachePath))
                 {
                     Logger.LogMethodMessage(MethodBase.GetCurrentMethod(), Logger.LogLevel.DEBUG,

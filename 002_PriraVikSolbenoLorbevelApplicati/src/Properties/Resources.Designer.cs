@@ -71,6 +71,18 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Properties {
             }
         }
 
+        public static string Broker_Invalid {
+            get {
+                return ResourceManager.GetString("Broker_Invalid", resourceCulture);
+            }
+        }
+
+        public static string Broker_Min_Length_Err {
+            get {
+                return ResourceManager.GetString("Broker_Min_Length_Err", resourceCulture);
+            }
+        }
+
         public static string CANCEL_BUTTON {
             get {
                 return ResourceManager.GetString("CANCEL_BUTTON", resourceCulture);
@@ -125,9 +137,21 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Properties {
             }
         }
 
-        public static string Check {
+        public static string Commodity_Already_Exists {
             get {
-                return ResourceManager.GetString("Check", resourceCulture);
+                return ResourceManager.GetString("Commodity_Already_Exists", resourceCulture);
+            }
+        }
+
+        public static string Commodity_Min_Length_Err {
+            get {
+                return ResourceManager.GetString("Commodity_Min_Length_Err", resourceCulture);
+            }
+        }
+
+        public static string Confirm_Delete {
+            get {
+                return ResourceManager.GetString("Confirm_Delete", resourceCulture);
             }
         }
 
@@ -239,6 +263,12 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Properties {
             }
         }
 
+        public static string DGCommodity_Min_Length_Err {
+            get {
+                return ResourceManager.GetString("DGCommodity_Min_Length_Err", resourceCulture);
+            }
+        }
+
         public static string DUPLICATE_VALUE_ENTERED {
             get {
                 return ResourceManager.GetString("DUPLICATE_VALUE_ENTERED", resourceCulture);
@@ -278,6 +308,12 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Properties {
         public static string EOD_INSTALLUPGR_AUTOUPGRADE2 {
             get {
                 return ResourceManager.GetString("EOD_INSTALLUPGR_AUTOUPGRADE2", resourceCulture);
+            }
+        }
+
+        public static string ERRMSG_CONCURRENCY_ISSUE {
+            get {
+                return ResourceManager.GetString("ERRMSG_CONCURRENCY_ISSUE", resourceCulture);
             }
         }
 
@@ -329,6 +365,12 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Properties {
             }
         }
 
+        public static string ERR_CI_LOGO_SIGNATURE_EXCEED_PIXEL {
+            get {
+                return ResourceManager.GetString("ERR_CI_LOGO_SIGNATURE_EXCEED_PIXEL", resourceCulture);
+            }
+        }
+
         public static string ERR_CONCURRENCY {
             get {
                 return ResourceManager.GetString("ERR_CONCURRENCY", resourceCulture);
@@ -365,9 +407,33 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Properties {
             }
         }
 
+        public static string ERR_ENDDATE_LESSTHAN_STARTDATE {
+            get {
+                return ResourceManager.GetString("ERR_ENDDATE_LESSTHAN_STARTDATE", resourceCulture);
+            }
+        }
+
         public static string ERR_ETD_UPLOAD {
             get {
                 return ResourceManager.GetString("ERR_ETD_UPLOAD", resourceCulture);
+            }
+        }
+
+        public static string ERR_EXCEED_MAXLENGTH {
+            get {
+                return ResourceManager.GetString("ERR_EXCEED_MAXLENGTH", resourceCulture);
+            }
+        }
+
+        public static string ERR_EXDOC_DUP_VAL {
+            get {
+                return ResourceManager.GetString("ERR_EXDOC_DUP_VAL", resourceCulture);
+            }
+        }
+
+        public static string ERR_EXDOC_MIN_1 {
+            get {
+                return ResourceManager.GetString("ERR_EXDOC_MIN_1", resourceCulture);
             }
         }
 
@@ -467,6 +533,66 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Properties {
             }
         }
 
+        public static string ERR_REPORT_CANNOT_DELETE {
+            get {
+                return ResourceManager.GetString("ERR_REPORT_CANNOT_DELETE", resourceCulture);
+            }
+        }
+
+        public static string ERR_REPORT_CANNOT_FIND_APP {
+            get {
+                return ResourceManager.GetString("ERR_REPORT_CANNOT_FIND_APP", resourceCulture);
+            }
+        }
+
+        public static string ERR_REPORT_DATE_RANGE_NON_ZERO {
+            get {
+                return ResourceManager.GetString("ERR_REPORT_DATE_RANGE_NON_ZERO", resourceCulture);
+            }
+        }
+
+        public static string ERR_REPORT_DUP_FILTERS {
+            get {
+                return ResourceManager.GetString("ERR_REPORT_DUP_FILTERS", resourceCulture);
+            }
+        }
+
+        public static string ERR_REPORT_FILE_NAME_INCORRECT {
+            get {
+                return ResourceManager.GetString("ERR_REPORT_FILE_NAME_INCORRECT", resourceCulture);
+            }
+        }
+
+        public static string ERR_REPORT_MAX_4 {
+            get {
+                return ResourceManager.GetString("ERR_REPORT_MAX_4", resourceCulture);
+            }
+        }
+
+        public static string ERR_REPORT_MIN_1 {
+            get {
+                return ResourceManager.GetString("ERR_REPORT_MIN_1", resourceCulture);
+            }
+        }
+
+        public static string ERR_REPORT_NOT_FOUND {
+            get {
+                return ResourceManager.GetString("ERR_REPORT_NOT_FOUND", resourceCulture);
+            }
+        }
+
+        public static string ERR_REPORT_PNG_EXCEED_MAX_SIZE {
+            get {
+                return ResourceManager.GetString("ERR_REPORT_PNG_EXCEED_MAX_SIZE", resourceCulture);
+            }
+        }
+
+        public static string ERR_REPORT_SELECTROW {
+            get {
+                return ResourceManager.GetString("ERR_REPORT_SELECTROW", resourceCulture);
+            }
+        }
+
         public static string ERR_SERVER_BUSY_WITH_INIT {
             get {
                 return ResourceManager.GetString("ERR_SERVER_BUSY_WITH_INIT", resourceCulture);
@@ -506,6 +632,30 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Properties {
         public static string ERR_SIGNATURE_FILE_PATH_INVALID {
             get {
                 return ResourceManager.GetString("ERR_SIGNATURE_FILE_PATH_INVALID", resourceCulture);
+            }
+        }
+
+        public static string ERR_UNC_PATH_INCORRECT_FORMAT {
+            get {
+                return ResourceManager.GetString("ERR_UNC_PATH_INCORRECT_FORMAT", resourceCulture);
+            }
+        }
+
+        public static string ERR_UNC_PATH_NOT_CONNECTED {
+            get {
+                return ResourceManager.GetString("ERR_UNC_PATH_NOT_CONNECTED", resourceCulture);
+            }
+        }
+
+        public static string ERR_UNC_PATH_NOT_EXIST {
+            get {
+                return ResourceManager.GetString("ERR_UNC_PATH_NOT_EXIST", resourceCulture);
+            }
+        }
+
+        public static string ERR_UNC_PATH_NO_ACCESS {
+            get {
+                return ResourceManager.GetString("ERR_UNC_PATH_NO_ACCESS", resourceCulture);
             }
         }
 
@@ -659,6 +809,36 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Properties {
             }
         }
 
+        public static string Importer_Already_Exists {
+            get {
+                return ResourceManager.GetString("Importer_Already_Exists", resourceCulture);
+            }
+        }
+
+        public static string Importer_Invalid {
+            get {
+                return ResourceManager.GetString("Importer_Invalid", resourceCulture);
+            }
+        }
+
+        public static string Importer_Min_Length_Err {
+            get {
+                return ResourceManager.GetString("Importer_Min_Length_Err", resourceCulture);
+            }
+        }
+
+        public static string Invalid_Email {
+            get {
+                return ResourceManager.GetString("Invalid_Email", resourceCulture);
+            }
+        }
+
+        public static string Invalid_Postal_Code {
+            get {
+                return ResourceManager.GetString("Invalid_Postal_Code", resourceCulture);
+            }
+        }
+
         public static string IpdNotConfigured {
             get {
                 return ResourceManager.GetString("IpdNotConfigured", resourceCulture);
@@ -674,6 +854,12 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Properties {
         public static string LOGIN_SUPERUSER {
             get {
                 return ResourceManager.GetString("LOGIN_SUPERUSER", resourceCulture);
+            }
+        }
+
+        public static string LandscapeOrientation {
+            get {
+                return ResourceManager.GetString("LandscapeOrientation", resourceCulture);
             }
         }
 
@@ -719,6 +905,12 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Properties {
             }
         }
 
+        public static string Missing_Fields {
+            get {
+                return ResourceManager.GetString("Missing_Fields", resourceCulture);
+            }
+        }
+
         public static string NOT_ALLOWED_TO_DELETE_RECIP_GRP {
             get {
                 return ResourceManager.GetString("NOT_ALLOWED_TO_DELETE_RECIP_GRP", resourceCulture);
@@ -734,6 +926,18 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Properties {
         public static string PRINT_BUTTON_TEXT {
             get {
                 return ResourceManager.GetString("PRINT_BUTTON_TEXT", resourceCulture);
+            }
+        }
+
+        public static string Parameters_IPD_PrinterShouldBeSpecified {
+            get {
+                return ResourceManager.GetString("Parameters_IPD_PrinterShouldBeSpecified", resourceCulture);
+            }
+        }
+
+        public static string PortraitOrientation {
+            get {
+                return ResourceManager.GetString("PortraitOrientation", resourceCulture);
             }
         }
 
@@ -794,6 +998,12 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Properties {
         public static string RECIPIENT {
             get {
                 return ResourceManager.GetString("RECIPIENT", resourceCulture);
+            }
+        }
+
+        public static string RECIPIENT_ALREADY_EXISTS {
+            get {
+                return ResourceManager.GetString("RECIPIENT_ALREADY_EXISTS", resourceCulture);
             }
         }
 
@@ -863,6 +1073,12 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Properties {
             }
         }
 
+        public static string REPORT_SCREEN_TITLE_ADV {
+            get {
+                return ResourceManager.GetString("REPORT_SCREEN_TITLE_ADV", resourceCulture);
+            }
+        }
+
         public static string REQUIRED_FIELD_SHIPPING_DIMHEIGHT {
             get {
                 return ResourceManager.GetString("REQUIRED_FIELD_SHIPPING_DIMHEIGHT", resourceCulture);
@@ -881,6 +1097,132 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Properties {
             }
         }
 
+        public static string RPT_ADBROKERS {
+            get {
+                return ResourceManager.GetString("RPT_ADBROKERS", resourceCulture);
+            }
+        }
+
+        public static string RPT_ADIMPORTERS {
+            get {
+                return ResourceManager.GetString("RPT_ADIMPORTERS", resourceCulture);
+            }
+        }
+
+        public static string RPT_ADIPDPACKD {
+            get {
+                return ResourceManager.GetString("RPT_ADIPDPACKD", resourceCulture);
+            }
+        }
+
+        public static string RPT_ADIPDSHIPCD {
+            get {
+                return ResourceManager.GetString("RPT_ADIPDSHIPCD", resourceCulture);
+            }
+        }
+
+        public static string RPT_ADIPDSHIPD {
+            get {
+                return ResourceManager.GetString("RPT_ADIPDSHIPD", resourceCulture);
+            }
+        }
+
+        public static string RPT_ADPACKD {
+            get {
+                return ResourceManager.GetString("RPT_ADPACKD", resourceCulture);
+            }
+        }
+
+        public static string RPT_ADRECIPS {
+            get {
+                return ResourceManager.GetString("RPT_ADRECIPS", resourceCulture);
+            }
+        }
+
+        public static string RPT_ADSENDERS {
+            get {
+                return ResourceManager.GetString("RPT_ADSENDERS", resourceCulture);
+            }
+        }
+
+        public static string RPT_ADSHIPCD {
+            get {
+                return ResourceManager.GetString("RPT_ADSHIPCD", resourceCulture);
+            }
+        }
+
+        public static string RPT_ADSHIPCHD {
+            get {
+                return ResourceManager.GetString("RPT_ADSHIPCHD", resourceCulture);
+            }
+        }
+
+        public static string RPT_ADSHIPD {
+            get {
+                return ResourceManager.GetString("RPT_ADSHIPD", resourceCulture);
+            }
+        }
+
+        public static string RPT_ADSHIPHD {
+            get {
+                return ResourceManager.GetString("RPT_ADSHIPHD", resourceCulture);
+            }
+        }
+
+        public static string RPT_ADSHIPPD {
+            get {
+                return ResourceManager.GetString("RPT_ADSHIPPD", resourceCulture);
+            }
+        }
+
+        public static string RPT_ADTRANSFLD {
+            get {
+                return ResourceManager.GetString("RPT_ADTRANSFLD", resourceCulture);
+            }
+        }
+
+        public static string RPT_SDCOURIE {
+            get {
+                return ResourceManager.GetString("RPT_SDCOURIE", resourceCulture);
+            }
+        }
+
+        public static string RPT_SDDELMAN {
+            get {
+                return ResourceManager.GetString("RPT_SDDELMAN", resourceCulture);
+            }
+        }
+
+        public static string RPT_SDPODR {
+            get {
+                return ResourceManager.GetString("RPT_SDPODR", resourceCulture);
+            }
+        }
+
+        public static string RPT_SDSHIPHOV {
+            get {
+                return ResourceManager.GetString("RPT_SDSHIPHOV", resourceCulture);
+            }
+        }
+
+        public static string RPT_SDSHIPOV {
+            get {
+                return ResourceManager.GetString("RPT_SDSHIPOV", resourceCulture);
+            }
+        }
+
+        public static string RPT_SDSHIPRATE {
+            get {
+                return ResourceManager.GetString("RPT_SDSHIPRATE", resourceCulture);
+            }
+        }
+
+        public static string RPT_SDVISA {
+            get {
+                return ResourceManager.GetString("RPT_SDVISA", resourceCulture);
+            }
+        }
+
         public static string RateDownloadInBackgroundCompleted {
             get {
                 return ResourceManager.GetString("RateDownloadInBackgroundCompleted", resourceCulture);
@@ -893,6 +1235,18 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Properties {
             }
         }
 
+        public static string Recipient_Invalid {
+            get {
+                return ResourceManager.GetString("Recipient_Invalid", resourceCulture);
+            }
+        }
+
+        public static string Recipient_Min_Length_Err {
+            get {
+                return ResourceManager.GetString("Recipient_Min_Length_Err", resourceCulture);
+            }
+        }
+
         public static string ReconcileDownloadInBackgroundCompleted {
             get {
                 return ResourceManager.GetString("ReconcileDownloadInBackgroundCompleted", resourceCulture);
@@ -902,6 +1256,12 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Properties {
         public static string ReconcileDownloadInBackgroundInProgress {
             get {
                 return ResourceManager.GetString("ReconcileDownloadInBackgroundInProgress", resourceCulture);
+            }
+        }
+
+        public static string ReportOptionsSaveFileDialogTitle {
+            get {
+                return ResourceManager.GetString("ReportOptionsSaveFileDialogTitle", resourceCulture);
             }
         }
 
@@ -965,6 +1325,18 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Properties {
             }
         }
 
+        public static string SortDir_ASC {
+            get {
+                return ResourceManager.GetString("SortDir_ASC", resourceCulture);
+            }
+        }
+
+        public static string SortDir_DESC {
+            get {
+                return ResourceManager.GetString("SortDir_DESC", resourceCulture);
+            }
+        }
+
         public static string TERMS_TITLE {
             get {
                 return ResourceManager.GetString("TERMS_TITLE", resourceCulture);
@@ -986,6 +1358,13 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Properties {
         public static string ZIP_WITH_WRONG_ST {
             get {
                 return ResourceManager.GetString("ZIP_WITH_WRONG_ST", resourceCulture);
+            }
+        }
+
+        public static global::System.Drawing.Icon Check {
+            get {
+                byte[] data = global::System.Convert.FromBase64String(ResourceManager.GetString("Check", resourceCulture));
+                return new global::System.Drawing.Icon(new global::System.IO.MemoryStream(data));
             }
         }
     }

@@ -105,6 +105,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.Export
             tableMapping.ColumnMappings.Add("CONSOL_FLAG", "CONSOL_FLAG");
             tableMapping.ColumnMappings.Add("PROFORMA_FLAG", "PROFORMA_FLAG");
             tableMapping.ColumnMappings.Add("TEXP_FLAG", "TEXP_FLAG");
+            tableMapping.ColumnMappings.Add("PURPOSE_SHIP", "PURPOSE_SHIP");
             this._adapter.TableMappings.Add(tableMapping);
         }
 
@@ -117,7 +118,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.Export
             this._commandCollection = new OleDbCommand[1];
             this._commandCollection[0] = new OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = @"SELECT CI.CI_ID, CI.SHIPMEN_ID, CI.MASTER_NBR, CI.INV_REF, CI.CHAR_FLAG, CI.CHAR_DESC, CI.FREIGHT_CHAR, CI.INS_COST, CI.OTHER_COST, CI.TAX_AMT, CI.TAXCHARCODE, CI.CI_INFO, CI.CNTY_ULTDEST, CI.CONSOL_FLAG, CI.PROFORMA_FLAG, CI.TEXP_FLAG FROM DBA.CI CI WHERE CI.SHIPMEN_ID = ?";
+            this._commandCollection[0].CommandText = @"SELECT CI.CI_ID, CI.SHIPMEN_ID, CI.MASTER_NBR, CI.INV_REF, CI.CHAR_FLAG, CI.CHAR_DESC, CI.FREIGHT_CHAR, CI.INS_COST, CI.OTHER_COST, CI.TAX_AMT, CI.TAXCHARCODE, CI.CI_INFO, CI.CNTY_ULTDEST, CI.CONSOL_FLAG, COALESCE(CI.PROFORMA_FLAG, FALSE) AS PROFORMA_FLAG, COALESCE(CI.TEXP_FLAG, FALSE) AS TEXP_FLAG, CAST(SHIPMEN.PURPOSE_SHIP AS varchar(10)) AS PURPOSE_SHIP FROM DBA.CI CI LEFT OUTER JOIN DBA.SHIPMEN SHIPMEN ON SHIPMEN.SHIPMEN_ID = CI.SHIPMEN_ID WHERE CI.SHIPMEN_ID = ?";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("SHIPMEN_ID", global::System.Data.OleDb.OleDbType.Guid, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null));
         }

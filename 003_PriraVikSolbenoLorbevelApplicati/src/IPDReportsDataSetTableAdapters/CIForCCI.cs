@@ -100,6 +100,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.IPDRep
             tableMapping.ColumnMappings.Add("OTHER_COST", "OTHER_COST");
             tableMapping.ColumnMappings.Add("TAX_AMT", "TAX_AMT");
             tableMapping.ColumnMappings.Add("CI_INFO", "CI_INFO");
+            tableMapping.ColumnMappings.Add("PURPOSE_SHIP", "PURPOSE_SHIP");
             this._adapter.TableMappings.Add(tableMapping);
         }
 
@@ -112,7 +113,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.IPDRep
             this._commandCollection = new OleDbCommand[1];
             this._commandCollection[0] = new OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = @"SELECT CI.CI_ID, CI.SHIPMEN_ID, CI.MASTER_NBR, CI.INV_REF, CI.CHAR_FLAG, CI.CHAR_DESC, CI.FREIGHT_CHAR, CI.INS_COST, CI.OTHER_COST, CI.TAX_AMT, CI.CI_INFO FROM DBA.CI CI WHERE CI.SHIPMEN_ID = ? OR CI.SHIPMEN_ID IN (SELECT SHIPMEN.SHIPMEN_ID FROM DBA.SHIPMEN SHIPMEN WHERE SHIPMEN.IPD_MAWB_ID = ?) ORDER BY (CASE WHEN CI.SHIPMEN_ID = ? THEN 0 ELSE 1 END), CI.MASTER_NBR";
+            this._commandCollection[0].CommandText = @"SELECT CI.CI_ID, CI.SHIPMEN_ID, CI.MASTER_NBR, CI.INV_REF, CI.CHAR_FLAG, CI.CHAR_DESC, CI.FREIGHT_CHAR, CI.INS_COST, CI.OTHER_COST, CI.TAX_AMT, CI.CI_INFO, COALESCE(CAST(SHIPMEN.PURPOSE_SHIP AS varchar(10)), IPDMASTER.COMMOD_PURPOSE) AS PURPOSE_SHIP FROM DBA.CI CI LEFT OUTER JOIN DBA.SHIPMEN SHIPMEN ON SHIPMEN.SHIPMEN_ID = CI.SHIPMEN_ID LEFT OUTER JOIN DBA.IPDMASTER IPDMASTER ON IPDMASTER.MAWB_ID = CI.SHIPMEN_ID WHERE CI.SHIPMEN_ID = ? OR CI.SHIPMEN_ID IN (SELECT S.SHIPMEN_ID FROM DBA.SHIPMEN S WHERE S.IPD_MAWB_ID = ?) ORDER BY (CASE WHEN CI.SHIPMEN_ID = ? THEN 0 ELSE 1 END), CI.MASTER_NBR";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("MAWB_ID", global::System.Data.OleDb.OleDbType.Guid, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null));
             this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("MAWB_ID2", global::System.Data.OleDb.OleDbType.Guid, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null));

@@ -106,6 +106,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.IPDRep
             tableMapping.ColumnMappings.Add("DT_ACCT", "DT_ACCT");
             tableMapping.ColumnMappings.Add("DESCRIP", "DESCRIP");
             tableMapping.ColumnMappings.Add("FORM_ID", "FORM_ID");
+            tableMapping.ColumnMappings.Add("URSA_SUFF", "URSA_SUFF");
+            tableMapping.ColumnMappings.Add("ORIGIN_ID", "ORIGIN_ID");
             this._adapter.TableMappings.Add(tableMapping);
         }
 
@@ -118,7 +120,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.IPDRep
             this._commandCollection = new OleDbCommand[1];
             this._commandCollection[0] = new OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = @"SELECT IPDMASTER.MAWB_ID, IPDMASTER.MAWB_NBR, IPDMASTER.SHIP_DATE, IPDMASTER.SHIP_REF, IPDMASTER.REAL_SERV_ID, IPDMASTER.TOT_PACKS, IPDMASTER.TOT_WEIGHT, IPDMASTER.WEIGHT_TYP, IPDMASTER.CUR, IPDMASTER.CUST_VAL, IPDMASTER.CARRIAGE, IPDMASTER.TRANS_PAY, IPDMASTER.TRANS_ACCT, IPDMASTER.DT_PAY, IPDMASTER.DT_ACCT, IPDMASTER.DESCRIP, IPDMASTER.FORM_ID FROM DBA.IPDMASTER IPDMASTER WHERE IPDMASTER.MAWB_ID = ?";
+            this._commandCollection[0].CommandText = @"SELECT IPDMASTER.MAWB_ID, IPDMASTER.MAWB_NBR, IPDMASTER.SHIP_DATE, IPDMASTER.SHIP_REF, IPDMASTER.REAL_SERV_ID, IPDMASTER.TOT_PACKS, IPDMASTER.TOT_WEIGHT, IPDMASTER.WEIGHT_TYP, IPDMASTER.CUR, IPDMASTER.CUST_VAL, IPDMASTER.CARRIAGE, IPDMASTER.TRANS_PAY, IPDMASTER.TRANS_ACCT, IPDMASTER.DT_PAY, IPDMASTER.DT_ACCT, IPDMASTER.DESCRIP, IPDMASTER.FORM_ID, IPDMASTER.URSA_SUFF, IPDMASTER.ORIGIN_ID FROM DBA.IPDMASTER IPDMASTER WHERE IPDMASTER.MAWB_ID = ?";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("MAWB_ID", global::System.Data.OleDb.OleDbType.Guid, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null));
         }

@@ -90,7 +90,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.IPDRep
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "MasterAWBSection";
             tableMapping.ColumnMappings.Add("MAWB_ID", "MAWB_ID");
-            tableMapping.ColumnMappings.Add("MAWB_NBR", "MAWB_NBR");
+            tableMapping.ColumnMappings.Add("IPDMASTER_MAWB_NBR", "IPDMASTER_MAWB_NBR");
             tableMapping.ColumnMappings.Add("SHIP_DATE", "SHIP_DATE");
             tableMapping.ColumnMappings.Add("SHIP_REF", "SHIP_REF");
             tableMapping.ColumnMappings.Add("REAL_SERV_ID", "REAL_SERV_ID");
@@ -102,7 +102,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.IPDRep
             tableMapping.ColumnMappings.Add("DESCRIP", "DESCRIP");
             tableMapping.ColumnMappings.Add("FORM_ID", "FORM_ID");
             tableMapping.ColumnMappings.Add("URSA_PREF", "URSA_PREF");
-            tableMapping.ColumnMappings.Add("URSA_SUFF", "URSA_SUFF");
+            tableMapping.ColumnMappings.Add("Master_Ursa_Suff", "Master_Ursa_Suff");
             tableMapping.ColumnMappings.Add("SNL_COMP_NAME", "SNL_COMP_NAME");
             tableMapping.ColumnMappings.Add("SNL_CONT_NAME", "SNL_CONT_NAME");
             tableMapping.ColumnMappings.Add("SNL_ADR1", "SNL_ADR1");
@@ -115,12 +115,12 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.IPDRep
             tableMapping.ColumnMappings.Add("SNL_ACCT", "SNL_ACCT");
             tableMapping.ColumnMappings.Add("RCL_COMP_NAME", "RCL_COMP_NAME");
             tableMapping.ColumnMappings.Add("RCL_CONT_NAME", "RCL_CONT_NAME");
-            tableMapping.ColumnMappings.Add("RCL_ADR1", "RCL_ADR1");
-            tableMapping.ColumnMappings.Add("RCL_ADR2", "RCL_ADR2");
-            tableMapping.ColumnMappings.Add("RCL_CITY", "RCL_CITY");
-            tableMapping.ColumnMappings.Add("RCL_ST_CODE", "RCL_ST_CODE");
-            tableMapping.ColumnMappings.Add("RCL_POST_CODE", "RCL_POST_CODE");
-            tableMapping.ColumnMappings.Add("RCL_CNTY_CODE", "RCL_CNTY_CODE");
+            tableMapping.ColumnMappings.Add("IPDRecipientAddressOne", "IPDRecipientAddressOne");
+            tableMapping.ColumnMappings.Add("IPDRecipientAddressTwo", "IPDRecipientAddressTwo");
+            tableMapping.ColumnMappings.Add("IPDRecipientCity", "IPDRecipientCity");
+            tableMapping.ColumnMappings.Add("IPDRecipientStateCode", "IPDRecipientStateCode");
+            tableMapping.ColumnMappings.Add("IPDRecipientPostCode", "IPDRecipientPostCode");
+            tableMapping.ColumnMappings.Add("IPDRecipientCountryCode", "IPDRecipientCountryCode");
             tableMapping.ColumnMappings.Add("RCL_F_PHONE", "RCL_F_PHONE");
             tableMapping.ColumnMappings.Add("RCL_CLEAR_LOC", "RCL_CLEAR_LOC");
             this._adapter.TableMappings.Add(tableMapping);
@@ -135,7 +135,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.IPDRep
             this._commandCollection = new OleDbCommand[1];
             this._commandCollection[0] = new OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = @"SELECT IPDMASTER.MAWB_ID, IPDMASTER.MAWB_NBR, IPDMASTER.SHIP_DATE, IPDMASTER.SHIP_REF, IPDMASTER.REAL_SERV_ID, IPDMASTER.TOT_PACKS, IPDMASTER.TOT_WEIGHT, IPDMASTER.WEIGHT_TYP, IPDMASTER.CUR, IPDMASTER.CUST_VAL, IPDMASTER.DESCRIP, IPDMASTER.FORM_ID, IPDMASTER.URSA_PREF, IPDMASTER.URSA_SUFF, SENDER.COMP_NAME AS SNL_COMP_NAME, SENDER.CONT_NAME AS SNL_CONT_NAME, SENDER.ADR1 AS SNL_ADR1, SENDER.ADR2 AS SNL_ADR2, SENDER.CITY AS SNL_CITY, SENDER.ST_CODE AS SNL_ST_CODE, SENDER.POST_CODE AS SNL_POST_CODE, SENDER.CNTY_CODE AS SNL_CNTY_CODE, SENDER.F_PHONE AS SNL_F_PHONE, SENDER.ACCT AS SNL_ACCT, IPDRECIP.COMP_NAME AS RCL_COMP_NAME, IPDRECIP.CONT_NAME AS RCL_CONT_NAME, IPDRECIP.ADR1 AS RCL_ADR1, IPDRECIP.ADR2 AS RCL_ADR2, IPDRECIP.CITY AS RCL_CITY, IPDRECIP.ST_CODE AS RCL_ST_CODE, IPDRECIP.POST_CODE AS RCL_POST_CODE, IPDRECIP.CNTY_CODE AS RCL_CNTY_CODE, IPDRECIP.F_PHONE AS RCL_F_PHONE, IPDRECIP.CLEAR_LOC AS RCL_CLEAR_LOC FROM DBA.IPDMASTER IPDMASTER INNER JOIN DBA.SENDER SENDER ON SENDER.SENDER_ID = IPDMASTER.SENDER_ID INNER JOIN DBA.IPDRECIP IPDRECIP ON IPDRECIP.RECIPIENT_ID = IPDMASTER.IOR_ID WHERE IPDMASTER.MAWB_ID = ? OR (IPDMASTER.MAWB_NBR = ? AND NOT EXISTS (SELECT 1 FROM DBA.IPDMASTER M WHERE M.MAWB_ID = ?))";
+            this._commandCollection[0].CommandText = @"SELECT IPDMASTER.MAWB_ID, IPDMASTER.MAWB_NBR AS IPDMASTER_MAWB_NBR, IPDMASTER.SHIP_DATE, IPDMASTER.SHIP_REF, IPDMASTER.REAL_SERV_ID, IPDMASTER.TOT_PACKS, IPDMASTER.TOT_WEIGHT, IPDMASTER.WEIGHT_TYP, IPDMASTER.CUR, IPDMASTER.CUST_VAL, IPDMASTER.DESCRIP, IPDMASTER.FORM_ID, IPDMASTER.URSA_PREF, IPDMASTER.URSA_SUFF AS Master_Ursa_Suff, SENDER.COMP_NAME AS SNL_COMP_NAME, SENDER.CONT_NAME AS SNL_CONT_NAME, SENDER.ADR1 AS SNL_ADR1, SENDER.ADR2 AS SNL_ADR2, SENDER.CITY AS SNL_CITY, SENDER.ST_CODE AS SNL_ST_CODE, SENDER.POST_CODE AS SNL_POST_CODE, SENDER.CNTY_CODE AS SNL_CNTY_CODE, SENDER.F_PHONE AS SNL_F_PHONE, SENDER.ACCT AS SNL_ACCT, IPDRECIP.COMP_NAME AS RCL_COMP_NAME, IPDRECIP.CONT_NAME AS RCL_CONT_NAME, IPDRECIP.ADR1 AS IPDRecipientAddressOne, IPDRECIP.ADR2 AS IPDRecipientAddressTwo, IPDRECIP.CITY AS IPDRecipientCity, IPDRECIP.ST_CODE AS IPDRecipientStateCode, IPDRECIP.POST_CODE AS IPDRecipientPostCode, IPDRECIP.CNTY_CODE AS IPDRecipientCountryCode, IPDRECIP.F_PHONE AS RCL_F_PHONE, IPDRECIP.CLEAR_LOC AS RCL_CLEAR_LOC FROM DBA.IPDMASTER IPDMASTER INNER JOIN DBA.SENDER SENDER ON SENDER.SENDER_ID = IPDMASTER.SENDER_ID INNER JOIN DBA.IPDRECIP IPDRECIP ON IPDRECIP.RECIPIENT_ID = IPDMASTER.IOR_ID WHERE IPDMASTER.MAWB_ID = ? OR (IPDMASTER.MAWB_NBR = ? AND NOT EXISTS (SELECT 1 FROM DBA.IPDMASTER M WHERE M.MAWB_ID = ?))";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("MAWB_ID", global::System.Data.OleDb.OleDbType.Guid, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null));
             this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("MAWB_NBR", global::System.Data.OleDb.OleDbType.VarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null));

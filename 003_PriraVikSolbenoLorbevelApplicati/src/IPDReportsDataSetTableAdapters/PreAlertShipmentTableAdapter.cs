@@ -90,7 +90,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.IPDRep
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "PreAlertShipment";
             tableMapping.ColumnMappings.Add("SHIPMEN_ID", "SHIPMEN_ID");
-            tableMapping.ColumnMappings.Add("MASTER_NBR", "MASTER_NBR");
+            tableMapping.ColumnMappings.Add("SHIPMEN_MASTER_NBR", "SHIPMEN_MASTER_NBR");
             tableMapping.ColumnMappings.Add("IPD_MAWB_ID", "IPD_MAWB_ID");
             tableMapping.ColumnMappings.Add("IPD_MAWB_NBR", "IPD_MAWB_NBR");
             tableMapping.ColumnMappings.Add("SHIP_DATE", "SHIP_DATE");
@@ -125,7 +125,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.IPDRep
             this._commandCollection = new OleDbCommand[1];
             this._commandCollection[0] = new OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = @"SELECT SHIPMEN.SHIPMEN_ID, SHIPMEN.MASTER_NBR, SHIPMEN.IPD_MAWB_ID, SHIPMEN.IPD_MAWB_NBR, SHIPMEN.SHIP_DATE, SHIPMEN.SHIP_REF, SHIPMEN.SHIP_STAT, SHIPMEN.REAL_SERV_ID, SHIPMEN.FORM_ID, SHIPMEN.TOT_PACKS, SHIPMEN.TOT_WEIGHT, SHIPMEN.WEIGHT_TYP, SHIPMEN.CUST_VAL, SHIPMEN.CUR, SHIPMEN.DESCRIP, SHIPMEN.URSA_PREF, SHIPMEN.URSA_SUFF, SHIPMEN.DEST_LOC_ID, RECIP.COMP_NAME AS RCL_COMP_NAME, RECIP.CONT_NAME AS RCL_CONT_NAME, RECIP.ADR1 AS RCL_ADR1, RECIP.CITY AS RCL_CITY, RECIP.POST_CODE AS RCL_POST_CODE, RECIP.CNTY_CODE AS RCL_CNTY_CODE FROM DBA.SHIPMEN SHIPMEN INNER JOIN DBA.RECIP RECIP ON RECIP.RECIPIENT_ID = SHIPMEN.RECIPIENT_ID WHERE SHIPMEN.IPD_MAWB_ID = ? OR (SHIPMEN.IPD_MAWB_ID IS NULL AND SHIPMEN.IPD_MAWB_NBR = ?) ORDER BY SHIPMEN.MASTER_NBR";
+            this._commandCollection[0].CommandText = @"SELECT SHIPMEN.SHIPMEN_ID, SHIPMEN.MASTER_NBR AS SHIPMEN_MASTER_NBR, SHIPMEN.IPD_MAWB_ID, SHIPMEN.IPD_MAWB_NBR, SHIPMEN.SHIP_DATE, SHIPMEN.SHIP_REF, SHIPMEN.SHIP_STAT, SHIPMEN.REAL_SERV_ID, SHIPMEN.FORM_ID, SHIPMEN.TOT_PACKS, SHIPMEN.TOT_WEIGHT, SHIPMEN.WEIGHT_TYP, SHIPMEN.CUST_VAL, SHIPMEN.CUR, SHIPMEN.DESCRIP, SHIPMEN.URSA_PREF, SHIPMEN.URSA_SUFF, SHIPMEN.DEST_LOC_ID, RECIP.COMP_NAME AS RCL_COMP_NAME, RECIP.CONT_NAME AS RCL_CONT_NAME, RECIP.ADR1 AS RCL_ADR1, RECIP.CITY AS RCL_CITY, RECIP.POST_CODE AS RCL_POST_CODE, RECIP.CNTY_CODE AS RCL_CNTY_CODE FROM DBA.SHIPMEN SHIPMEN INNER JOIN DBA.RECIP RECIP ON RECIP.RECIPIENT_ID = SHIPMEN.RECIPIENT_ID WHERE SHIPMEN.IPD_MAWB_ID = ? OR (SHIPMEN.IPD_MAWB_ID IS NULL AND SHIPMEN.IPD_MAWB_NBR = ?) ORDER BY SHIPMEN.MASTER_NBR";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("MAWB_ID", global::System.Data.OleDb.OleDbType.Guid, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null));
             this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("MAWB_NBR", global::System.Data.OleDb.OleDbType.VarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null));

@@ -9,8 +9,12 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess
     /// <summary>
     /// Builds the filter, date range and sort parts that the report table adapters append to
     /// their select statements. The criteria and sort strings name the columns by their aliases
-    /// (SHL_SHIP_DATE ...); each alias is replaced by the expression that the select list of the
-    /// query part gives it, since a WHERE clause cannot name an alias.
+    /// (SHL_SHIP_DATE ...) or as TABLE.FIELD (SHIPMEN.SHIP_DATE ...). In a WHERE clause each alias
+    /// is replaced by the expression that the select list of the query part gives it, since a
+    /// WHERE clause cannot name an alias. A TABLE.FIELD of a table that the query part does not
+    /// read (SHIPMEN in the IPD part of a UNION) stands for the column of the same place in the
+    /// part's select list, or for NULL when no select list has it. The sort of a UNION names its
+    /// columns by position, as a UNION sorts only by its output columns.
     /// </summary>
     public static class ReportUtils
     {
@@ -23,7 +27,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess
         public static string formatFilterString(bool isFirstPart, bool filterStatus, bool statusFlag, bool currentShipments, bool isHistRpt, bool isLastPart,
             string numOfDays, string todayDate, string fromStr, string toStr, string criteriaStr, string sortStr, string commandText)
         {
-            Dictionary<string, string> aliases = GetAliases(SelectPart(commandText, isFirstPart));
+            string part = SelectPart(commandText, isFirstPart);
+            Dictionary<string, string> aliases = GetAliases(part);
             StringBuilder filter = new StringBuilder();
             string shipDate;
             if (aliases.TryGetValue("SHL_SHIP_DATE", out shipDate))
@@ -60,21 +65,21 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess
             }
             if (!string.IsNullOrEmpty(criteriaStr))
             {
-                filter.AppendFormat(" AND ({0})", ReplaceAliases(criteriaStr, aliases));
+                filter.AppendFormat(" AND ({0})", ReplaceColumns(criteriaStr, part, commandText));
             }
             if (isLastPart && !string.IsNullOrEmpty(sortStr))
             {
-                filter.AppendFormat(" ORDER BY {0}", sortStr);
+                filter.AppendFormat(" ORDER BY {0}", IsUnion(commandText) ? ConvertFieldNameToOridinal(sortStr, commandText) : sortStr);
             }
             return filter.ToString();
         }
 
         /// <summary>
-        /// Replaces each column name of the sort string by its position in the select list.
+        /// Replaces each column of the sort string (an alias or a TABLE.FIELD of a select list of
+        /// any query part) by its position in the select list; other items stay as they are.
         /// </summary>
         public static string ConvertFieldNameToOridinal(string sortStr, string commandText)
         {
-            List<string> names = new List<string>(GetAliases(SelectPart(commandText, true)).Keys);
             List<string> items = new List<string>();
             foreach (string item in sortStr.Split(','))
             {
@@ -83,7 +88,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess
                 {
                     continue;
                 }
-                int index = names.FindIndex(n => string.Equals(n, parts[0], StringComparison.OrdinalIgnoreCase));
+                int index = ColumnPosition(parts[0], commandText);
                 string column = index >= 0 ? (index + 1).ToString(CultureInfo.InvariantCulture) : parts[0];
                 items.Add(parts.Length > 1 ? column + " " + parts[1] : column);
             }
@@ -128,15 +133,48 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess
             return isFirstPart ? commandText.Substring(0, union) : commandText.Substring(union + 9);
         }
 
+        private static bool IsUnion(string commandText)
+        {
+            return commandText.IndexOf("UNION ALL", StringComparison.OrdinalIgnoreCase) >= 0;
+        }
+
+        /// <summary>
+        /// The query parts of the command: the text before the first UNION ALL and the one after
+        /// it, or the whole command.
+        /// </summary>
+        private static string[] SelectParts(string commandText)
+        {
+            return IsUnion(commandText)
+                ? new string[] { SelectPart(commandText, true), SelectPart(commandText, false) }
+                : new string[] { commandText };
+        }
+
         private static Dictionary<string, string> GetAliases(string selectText)
         {
             Dictionary<string, string> aliases = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+            foreach (KeyValuePair<string, string> item in GetSelectItems(selectText))
+            {
+                if (!aliases.ContainsKey(item.Key))
+                {
+                    aliases.Add(item.Key, item.Value);
+                }
+            }
+            return aliases;
+        }
+
+        /// <summary>
+        /// The items of the select list in their order: the name of each column and its
+        /// expression.
+        /// </summary>
+        private static List<KeyValuePair<string, string>> GetSelectItems(string selectText)
+        {
+            List<KeyValuePair<string, string>> items = new List<KeyValuePair<string, string>>();
             string text = RemoveIsNullCommas(selectText);
             int select = text.IndexOf("SELECT", StringComparison.OrdinalIgnoreCase);
             int from = FindTopLevelFrom(text, select < 0 ? 0 : select + 6);
             if (select < 0 || from < 0)
             {
-                return aliases;
+                return items;
             }
             string list = selectText.Substring(select + 6, from - select - 6);
             foreach (string item in SplitTopLevel(list))
@@ -158,12 +196,73 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess
                     int dot = expression.LastIndexOf('.');
                     name = dot >= 0 ? expression.Substring(dot + 1) : expression;
                 }
-                if (!aliases.ContainsKey(name))
+                items.Add(new KeyValuePair<string, string>(name, expression));
+            }
+            return items;
+        }
+
+        /// <summary>
+        /// The names that the part reads from (its FROM and WHERE text), upper case.
+        /// </summary>
+        private static HashSet<string> GetPartTables(string selectText)
+        {
+            HashSet<string> names = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            string text = RemoveIsNullCommas(selectText);
+            int select = text.IndexOf("SELECT", StringComparison.OrdinalIgnoreCase);
+            int from = FindTopLevelFrom(text, select < 0 ? 0 : select + 6);
+            if (from < 0)
+            {
+                return names;
+            }
+            foreach (Match match in Regex.Matches(text.Substring(from), @"[A-Za-z_][A-Za-z0-9_]*"))
+            {
+                names.Add(match.Value);
+            }
+            return names;
+        }
+
+        /// <summary>
+        /// TABLE.FIELD of a column reference, without the database and owner prefixes
+        /// (AppEngineDb.DBA.SHIPMEN.SHIP_DATE gives SHIPMEN.SHIP_DATE); null for anything else.
+        /// </summary>
+        private static string TableColumn(string reference)
+        {
+            string[] names = reference.Trim().Split('.');
+            if (names.Length < 2 || names.Length > 4)
+            {
+                return null;
+            }
+            foreach (string name in names)
+            {
+                if (!Regex.IsMatch(name, @"^[A-Za-z_][A-Za-z0-9_]*$"))
                 {
-                    aliases.Add(name, expression);
+                    return null;
                 }
             }
-            return aliases;
+            return (names[names.Length - 2] + "." + names[names.Length - 1]).ToUpperInvariant();
+        }
+
+        /// <summary>
+        /// The position (from 0) in the select lists of the command of a column named by its alias
+        /// or as TABLE.FIELD, or -1.
+        /// </summary>
+        private static int ColumnPosition(string column, string commandText)
+        {
+            string tableColumn = column.IndexOf('.') >= 0 ? TableColumn(column) : null;
+            foreach (string part in SelectParts(commandText))
+            {
+                List<KeyValuePair<string, string>> items = GetSelectItems(part);
+                for (int i = 0; i < items.Count; i++)
+                {
+                    if (tableColumn == null
+                        ? string.Equals(items[i].Key, column, StringComparison.OrdinalIgnoreCase)
+                        : string.Equals(TableColumn(items[i].Value), tableColumn, StringComparison.Ordinal))
+                    {
+                        return i;
+                    }
+                }
+            }
+            return -1;
         }
 
         private static int FindTopLevelFrom(string text, int start)
@@ -212,16 +311,40 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess
             yield return list.Substring(start);
         }
 
-        private static string ReplaceAliases(string criteria, Dictionary<string, string> aliases)
+        /// <summary>
+        /// The criteria as a condition of the query part: aliases become the part's expressions
+        /// (in brackets); TABLE.FIELD of a table that the part does not read becomes the part's
+        /// expression at the place of that column in a select list of the command, else the part's
+        /// column of that field name, else NULL.
+        /// </summary>
+        private static string ReplaceColumns(string criteria, string part, string commandText)
         {
-            return Regex.Replace(criteria, @"'[^']*'|\b[A-Za-z_][A-Za-z0-9_]*(\.[A-Za-z_][A-Za-z0-9_]*)?\b", match =>
+            Dictionary<string, string> aliases = GetAliases(part);
+            List<KeyValuePair<string, string>> items = GetSelectItems(part);
+            HashSet<string> tables = GetPartTables(part);
+            return Regex.Replace(criteria, @"'[^']*'|\b[A-Za-z_][A-Za-z0-9_]*(\.[A-Za-z_][A-Za-z0-9_]*)*\b", match =>
             {
                 string expression;
-                if (!match.Value.StartsWith("'") && match.Value.IndexOf('.') < 0 && aliases.TryGetValue(match.Value, out expression))
+                if (match.Value.StartsWith("'"))
                 {
-                    return expression;
+                    return match.Value;
                 }
-                return match.Value;
+                if (match.Value.IndexOf('.') < 0)
+                {
+                    return aliases.TryGetValue(match.Value, out expression) ? "(" + expression + ")" : match.Value;
+                }
+                string tableColumn = TableColumn(match.Value);
+                if (tableColumn == null || tables.Contains(tableColumn.Substring(0, tableColumn.IndexOf('.'))))
+                {
+                    return match.Value;
+                }
+                int position = ColumnPosition(tableColumn, commandText);
+                if (position < 0)
+                {
+                    string field = tableColumn.Substring(tableColumn.IndexOf('.') + 1);
+                    position = items.FindIndex(item => string.Equals(item.Key, field, StringComparison.OrdinalIgnoreCase) && TableColumn(item.Value) != null);
+                }
+                return (position >= 0 && position < items.Count) ? "(" + items[position].Value + ")" : "NULL";
             });
         }
     }

@@ -24,7 +24,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.Shippi
         private static readonly string[] SaveColumns = new string[] {
             "CI_ID", "SHIPMEN_ID", "MASTER_NBR", "INV_REF", "CHAR_FLAG", "CHAR_DESC", "FREIGHT_CHAR", "INS_COST", "OTHER_COST", "TAX_AMT", "TAXCHARCODE", "CI_INFO", "CNTY_ULTDEST", "CONSOL_FLAG", "PROFORMA_FLAG", "TEXP_FLAG"};
         private static readonly OleDbType[] SaveTypes = new OleDbType[] {
-            OleDbType.Guid, OleDbType.Guid, OleDbType.VarChar, OleDbType.VarChar, OleDbType.Boolean, OleDbType.VarChar, OleDbType.Numeric, OleDbType.Numeric, OleDbType.Numeric, OleDbType.Numeric, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.Boolean, OleDbType.Boolean, OleDbType.Boolean};
+            OleDbType.Guid, OleDbType.Guid, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.Numeric, OleDbType.Numeric, OleDbType.Numeric, OleDbType.Numeric, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.Boolean, OleDbType.Boolean, OleDbType.Boolean};
         public CommercialInvoiceTableAdapter() {
             this.ClearBeforeFill = true;
         }

@@ -141,7 +141,7 @@ ORDER BY SEQ_NBR";
             this._commandCollection[4].Parameters.Add(new OleDbParameter("MASTER_NBR", OleDbType.VarChar, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
             this._commandCollection[5] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[5].Connection = this.Connection;
-            this._commandCollection[5].CommandText = @"SELECT MAX(SEQ_NBR) FROM DBA.ETDDOC WHERE SHIPMEN_ID = ?";
+            this._commandCollection[5].CommandText = @"SELECT CAST(MAX(SEQ_NBR) AS SMALLINT) FROM DBA.ETDDOC WHERE SHIPMEN_ID = ?";
             this._commandCollection[5].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[5].Parameters.Add(new OleDbParameter("SHIPMEN_ID", OleDbType.Guid, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
         }
@@ -210,7 +210,7 @@ ORDER BY SEQ_NBR";
             return dataTable;
         }
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
-        public virtual System.Nullable<int> MaxSequenceByShipmentId(System.Guid SHIPMEN_ID) {
+        public virtual System.Nullable<short> MaxSequenceByShipmentId(System.Guid SHIPMEN_ID) {
             global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[5];
             command.Parameters[0].Value = ((System.Guid)(SHIPMEN_ID));
             global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
@@ -229,10 +229,10 @@ ORDER BY SEQ_NBR";
             }
             if (((returnValue == null) 
                         || (returnValue.GetType() == typeof(global::System.DBNull)))) {
-                return new System.Nullable<int>();
+                return new System.Nullable<short>();
             }
             else {
-                return new System.Nullable<int>(((int)(returnValue)));
+                return new System.Nullable<short>(((short)(returnValue)));
             }
         }
         public virtual int Update(ShippingDataSet.ETDDOCDataTable dataTable) {

@@ -24,7 +24,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.Shippi
         private static readonly string[] SaveColumns = new string[] {
             "PACK_ID", "SHIPMEN_ID", "CROSS_NBR", "MASTER_NBR", "SEQ_NBR", "WEIGHT", "ICE_WEIGHT", "HEIGHT", "WIDTH", "LENGTH", "DIM_WEIGHT", "PACK_CONTENT_1", "PACK_CONTENT_2", "ASTRACODE", "BARCODE_2D", "AGENT", "TRACK_ACCT", "TRACK_ME", "TRA_DATE", "TRA_TIME", "DEL_DATE", "DEL_TIME", "DEL_CITY", "DEL_LOC", "DEL_SIGN", "DEL_ADDRESS", "DEL_ADDRSTAT", "DELAY_CITY", "DELAY_DATE", "DELAY_TIME", "DELAY_TYPE", "RES_INFO", "RES_STAT"};
         private static readonly OleDbType[] SaveTypes = new OleDbType[] {
-            OleDbType.Guid, OleDbType.Guid, OleDbType.VarChar, OleDbType.VarChar, OleDbType.BigInt, OleDbType.Numeric, OleDbType.Numeric, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.Numeric, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar};
+            OleDbType.Guid, OleDbType.Guid, OleDbType.VarChar, OleDbType.VarChar, OleDbType.BigInt, OleDbType.Numeric, OleDbType.Numeric, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.Numeric, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.Boolean, OleDbType.DBTimeStamp, OleDbType.DBTimeStamp, OleDbType.DBTimeStamp, OleDbType.DBTimeStamp, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar};
         public PackageTableAdapter() {
             this.ClearBeforeFill = true;
         }
@@ -131,7 +131,7 @@ ORDER BY SEQ_NBR";
             this._commandCollection[4] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[4].Connection = this.Connection;
             this._commandCollection[4].CommandText = @"DELETE FROM DBA.PACK
-WHERE (SHIPMEN_ID IS NULL) AND (TRA_DATE IS NOT NULL) AND (TRA_DATE < CAST(CURRENT_DATE - CAST(? AS INTEGER) AS VARCHAR(10)))";
+WHERE (SHIPMEN_ID IS NULL) AND (TRA_DATE IS NOT NULL) AND (TRA_DATE < CURRENT_DATE - CAST(? AS INTEGER))";
             this._commandCollection[4].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[4].Parameters.Add(new OleDbParameter("DAYS", OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
         }

@@ -115,9 +115,14 @@ ORDER BY CROSS_NBR, HANDLING_CODE";
             this._commandCollection[0].Parameters.Add(new OleDbParameter("SHIPMEN_ID", OleDbType.Guid, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
             this._commandCollection[1] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = @"DELETE FROM DBA.SVC_OPTIONS_PACK WHERE SVC_OPTION_ID = ?";
+            this._commandCollection[1].CommandText = @"DELETE FROM DBA.SVC_OPTIONS_PACK
+WHERE (SVC_OPTION_ID = ?) AND (SHIPMEN_ID = ?) AND (PACK_ID = ?) AND (HANDLING_CODE = ?) AND (CROSS_NBR = ?)";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[1].Parameters.Add(new OleDbParameter("SVC_OPTION_ID", OleDbType.Guid, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
+            this._commandCollection[1].Parameters.Add(new OleDbParameter("Original_SVC_OPTION_ID", OleDbType.Guid, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
+            this._commandCollection[1].Parameters.Add(new OleDbParameter("Original_SHIPMEN_ID", OleDbType.Guid, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
+            this._commandCollection[1].Parameters.Add(new OleDbParameter("Original_PACK_ID", OleDbType.Guid, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
+            this._commandCollection[1].Parameters.Add(new OleDbParameter("Original_HANDLING_CODE", OleDbType.VarChar, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
+            this._commandCollection[1].Parameters.Add(new OleDbParameter("Original_CROSS_NBR", OleDbType.VarChar, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
             this._commandCollection[2] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[2].Connection = this.Connection;
             this._commandCollection[2].CommandText = @"DELETE FROM DBA.SVC_OPTIONS_PACK WHERE SHIPMEN_ID = ?";
@@ -133,9 +138,13 @@ ORDER BY CROSS_NBR, HANDLING_CODE";
             return dataTable;
         }
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Delete, false)]
-        public virtual int Delete(System.Guid SVC_OPTION_ID) {
+        public virtual int Delete(System.Guid Original_SVC_OPTION_ID, System.Guid Original_SHIPMEN_ID, System.Guid Original_PACK_ID, string Original_HANDLING_CODE, string Original_CROSS_NBR) {
             global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[1];
-            command.Parameters[0].Value = ((System.Guid)(SVC_OPTION_ID));
+            command.Parameters[0].Value = ((System.Guid)(Original_SVC_OPTION_ID));
+            command.Parameters[1].Value = ((System.Guid)(Original_SHIPMEN_ID));
+            command.Parameters[2].Value = ((System.Guid)(Original_PACK_ID));
+            command.Parameters[3].Value = (Original_HANDLING_CODE == null) ? (object)global::System.DBNull.Value : Original_HANDLING_CODE;
+            command.Parameters[4].Value = (Original_CROSS_NBR == null) ? (object)global::System.DBNull.Value : Original_CROSS_NBR;
             global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
             if (((command.Connection.State & global::System.Data.ConnectionState.Open) 
                         != global::System.Data.ConnectionState.Open)) {

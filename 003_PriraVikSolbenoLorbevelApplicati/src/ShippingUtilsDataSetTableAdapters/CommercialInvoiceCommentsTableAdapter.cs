@@ -20,6 +20,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.Shippi
         private global::System.Data.OleDb.OleDbConnection _connection;
         private global::System.Data.OleDb.OleDbCommand[] _commandCollection;
         private bool _clearBeforeFill;
+        private static readonly string[] SaveColumns = new string[] {
+            "COMMENT_ID", "COMMENT_TEXT", "GROUPNR", "USERID", "VISIBILITY"};
+        private static readonly OleDbType[] SaveTypes = new OleDbType[] {
+            OleDbType.Guid, OleDbType.VarChar, OleDbType.Numeric, OleDbType.VarChar, OleDbType.VarChar};
         public CommercialInvoiceCommentsTableAdapter() {
             this.ClearBeforeFill = true;
         }
@@ -84,13 +88,22 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.Shippi
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "CommercialInvoiceComments";
             this._adapter.TableMappings.Add(tableMapping);
+            this._adapter.DeleteCommand = new OleDbCommand(@"DELETE FROM DBA.CI_COMMENTS WHERE (COMMENT_ID = ?)", this.Connection);
+            this._adapter.DeleteCommand.Parameters.Add(new OleDbParameter("Original_COMMENT_ID", OleDbType.Guid, 0, ParameterDirection.Input, 0, 0, "COMMENT_ID", DataRowVersion.Original, false, null));
+            this._adapter.InsertCommand = new OleDbCommand("INSERT INTO DBA.CI_COMMENTS (" + string.Join(", ", SaveColumns) + ") VALUES (" + string.Join(", ", global::System.Linq.Enumerable.Repeat("?", SaveColumns.Length)) + ")", this.Connection);
+            this._adapter.UpdateCommand = new OleDbCommand("UPDATE DBA.CI_COMMENTS SET " + string.Join(" = ?, ", SaveColumns) + " = ? WHERE (COMMENT_ID = ?)", this.Connection);
+            for (int i = 0; (i < SaveColumns.Length); i = (i + 1)) {
+                this._adapter.InsertCommand.Parameters.Add(new OleDbParameter(SaveColumns[i], SaveTypes[i], 0, ParameterDirection.Input, 0, 0, SaveColumns[i], DataRowVersion.Current, false, null));
+                this._adapter.UpdateCommand.Parameters.Add(new OleDbParameter(SaveColumns[i], SaveTypes[i], 0, ParameterDirection.Input, 0, 0, SaveColumns[i], DataRowVersion.Current, false, null));
+            }
+            this._adapter.UpdateCommand.Parameters.Add(new OleDbParameter("Original_COMMENT_ID", OleDbType.Guid, 0, ParameterDirection.Input, 0, 0, "COMMENT_ID", DataRowVersion.Original, false, null));
         }
         private void InitConnection() {
             this._connection = new global::System.Data.OleDb.OleDbConnection();
             this._connection.ConnectionString = global::PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.Properties.Settings.Default.ConnectionString;
         }
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
+            this._commandCollection = new global::System.Data.OleDb.OleDbCommand[2];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = @"SELECT COMMENT_ID, COMMENT_TEXT, GROUPNR, USERID, VISIBILITY
@@ -98,6 +111,12 @@ FROM DBA.CI_COMMENTS
 WHERE (COMMENT_ID = ?)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new OleDbParameter("COMMENT_ID", OleDbType.Guid, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
+            this._commandCollection[1] = new global::System.Data.OleDb.OleDbCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = @"SELECT COMMENT_ID, COMMENT_TEXT, GROUPNR, USERID, VISIBILITY
+FROM DBA.CI_COMMENTS
+ORDER BY COMMENT_TEXT";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
         }
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
         public virtual ShippingUtilsDataSet.CommercialInvoiceCommentsDataTable Detail(System.Guid COMMENT_ID) {
@@ -106,6 +125,26 @@ WHERE (COMMENT_ID = ?)";
             ShippingUtilsDataSet.CommercialInvoiceCommentsDataTable dataTable = new ShippingUtilsDataSet.CommercialInvoiceCommentsDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
+        }
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
+        public virtual ShippingUtilsDataSet.CommercialInvoiceCommentsDataTable List() {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            ShippingUtilsDataSet.CommercialInvoiceCommentsDataTable dataTable = new ShippingUtilsDataSet.CommercialInvoiceCommentsDataTable();
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
+        public virtual int Update(ShippingUtilsDataSet.CommercialInvoiceCommentsDataTable dataTable) {
+            return this.Adapter.Update(dataTable);
+        }
+        public virtual int Update(ShippingUtilsDataSet dataSet) {
+            return this.Adapter.Update(dataSet, "CommercialInvoiceComments");
+        }
+        public virtual int Update(global::System.Data.DataRow dataRow) {
+            return this.Adapter.Update(new global::System.Data.DataRow[] {
+                        dataRow});
+        }
+        public virtual int Update(global::System.Data.DataRow[] dataRows) {
+            return this.Adapter.Update(dataRows);
         }
     }
 }

@@ -20,6 +20,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.Shippi
         private global::System.Data.OleDb.OleDbConnection _connection;
         private global::System.Data.OleDb.OleDbCommand[] _commandCollection;
         private bool _clearBeforeFill;
+        private const string SelectColumns = @"HS_CODE_ID, HS_CODE, DESCRIP, GROUPNR, USERID, VISIBILITY";
+        private static readonly string[] SaveColumns = new string[] {
+            "HS_CODE_ID", "HS_CODE", "DESCRIP", "GROUPNR", "USERID", "VISIBILITY"};
+        private static readonly OleDbType[] SaveTypes = new OleDbType[] {
+            OleDbType.Guid, OleDbType.VarChar, OleDbType.VarChar, OleDbType.Numeric, OleDbType.VarChar, OleDbType.VarChar};
         public HarmonizedCodeTableAdapter() {
             this.ClearBeforeFill = true;
         }
@@ -84,13 +89,64 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.Shippi
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "HarmonizedCode";
             this._adapter.TableMappings.Add(tableMapping);
+            this._adapter.DeleteCommand = new OleDbCommand(@"DELETE FROM DBA.HSCODE WHERE (HS_CODE_ID = ?)", this.Connection);
+            this._adapter.DeleteCommand.Parameters.Add(new OleDbParameter("Original_HS_CODE_ID", OleDbType.Guid, 0, ParameterDirection.Input, 0, 0, "HS_CODE_ID", DataRowVersion.Original, false, null));
+            this._adapter.InsertCommand = new OleDbCommand("INSERT INTO DBA.HSCODE (" + string.Join(", ", SaveColumns) + ") VALUES (" + string.Join(", ", global::System.Linq.Enumerable.Repeat("?", SaveColumns.Length)) + ")", this.Connection);
+            this._adapter.UpdateCommand = new OleDbCommand("UPDATE DBA.HSCODE SET " + string.Join(" = ?, ", SaveColumns) + " = ? WHERE (HS_CODE_ID = ?)", this.Connection);
+            for (int i = 0; (i < SaveColumns.Length); i = (i + 1)) {
+                this._adapter.InsertCommand.Parameters.Add(new OleDbParameter(SaveColumns[i], SaveTypes[i], 0, ParameterDirection.Input, 0, 0, SaveColumns[i], DataRowVersion.Current, false, null));
+                this._adapter.UpdateCommand.Parameters.Add(new OleDbParameter(SaveColumns[i], SaveTypes[i], 0, ParameterDirection.Input, 0, 0, SaveColumns[i], DataRowVersion.Current, false, null));
+            }
+            this._adapter.UpdateCommand.Parameters.Add(new OleDbParameter("Original_HS_CODE_ID", OleDbType.Guid, 0, ParameterDirection.Input, 0, 0, "HS_CODE_ID", DataRowVersion.Original, false, null));
         }
         private void InitConnection() {
             this._connection = new global::System.Data.OleDb.OleDbConnection();
             this._connection.ConnectionString = global::PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.Properties.Settings.Default.ConnectionString;
         }
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.OleDb.OleDbCommand[0];
+            this._commandCollection = new global::System.Data.OleDb.OleDbCommand[2];
+            this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = @"SELECT " + SelectColumns + @"
+FROM DBA.HSCODE
+ORDER BY HS_CODE";
+            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1] = new global::System.Data.OleDb.OleDbCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = @"SELECT " + SelectColumns + @"
+FROM DBA.HSCODE
+WHERE HS_CODE LIKE ?
+ORDER BY HS_CODE";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1].Parameters.Add(new OleDbParameter("HS_CODE", OleDbType.VarChar, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
+        }
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
+        public virtual ShippingUtilsDataSet.HarmonizedCodeDataTable List() {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            ShippingUtilsDataSet.HarmonizedCodeDataTable dataTable = new ShippingUtilsDataSet.HarmonizedCodeDataTable();
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
+        public virtual ShippingUtilsDataSet.HarmonizedCodeDataTable ListByLikeCode(string HS_CODE) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            this.Adapter.SelectCommand.Parameters[0].Value = (HS_CODE == null) ? (object)global::System.DBNull.Value : HS_CODE;
+            ShippingUtilsDataSet.HarmonizedCodeDataTable dataTable = new ShippingUtilsDataSet.HarmonizedCodeDataTable();
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
+        public virtual int Update(ShippingUtilsDataSet.HarmonizedCodeDataTable dataTable) {
+            return this.Adapter.Update(dataTable);
+        }
+        public virtual int Update(ShippingUtilsDataSet dataSet) {
+            return this.Adapter.Update(dataSet, "HarmonizedCode");
+        }
+        public virtual int Update(global::System.Data.DataRow dataRow) {
+            return this.Adapter.Update(new global::System.Data.DataRow[] {
+                        dataRow});
+        }
+        public virtual int Update(global::System.Data.DataRow[] dataRows) {
+            return this.Adapter.Update(dataRows);
         }
     }
 }

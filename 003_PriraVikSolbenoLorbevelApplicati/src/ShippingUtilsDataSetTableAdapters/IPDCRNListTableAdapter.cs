@@ -90,7 +90,24 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.Shippi
             this._connection.ConnectionString = global::PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.Properties.Settings.Default.ConnectionString;
         }
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.OleDb.OleDbCommand[0];
+            this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
+            this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = @"SELECT DBA.SHIPMEN.SHIPMEN_ID, DBA.SHIPMEN.MASTER_NBR, DBA.SHIPMEN.IPD_MAWB_ID, DBA.SHIPMEN.IPD_MAWB_NBR, DBA.SHIPMEN.SHIP_DATE, DBA.SHIPMEN.SHIP_STAT,
+       DBA.SHIPMEN.TOT_PACKS, DBA.SHIPMEN.TOT_WEIGHT, DBA.SHIPMEN.CUST_VAL, DBA.SHIPMEN.CUR, DBA.RECIP.COMP_NAME, DBA.RECIP.CONT_NAME, DBA.RECIP.CNTY_CODE
+FROM DBA.SHIPMEN LEFT OUTER JOIN DBA.RECIP ON DBA.SHIPMEN.RECIPIENT_ID = DBA.RECIP.RECIPIENT_ID
+WHERE (DBA.SHIPMEN.IPD_MAWB_ID = ?)
+ORDER BY DBA.SHIPMEN.MASTER_NBR";
+            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new OleDbParameter("IPD_MAWB_ID", OleDbType.Guid, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
+        }
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
+        public virtual ShippingUtilsDataSet.IPDCRNListDataTable ListByMAWBID(System.Guid IPD_MAWB_ID) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((System.Guid)(IPD_MAWB_ID));
+            ShippingUtilsDataSet.IPDCRNListDataTable dataTable = new ShippingUtilsDataSet.IPDCRNListDataTable();
+            this.Adapter.Fill(dataTable);
+            return dataTable;
         }
     }
 }

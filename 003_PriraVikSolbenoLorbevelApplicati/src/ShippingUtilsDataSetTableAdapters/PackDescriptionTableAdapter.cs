@@ -90,7 +90,22 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.Shippi
             this._connection.ConnectionString = global::PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.Properties.Settings.Default.ConnectionString;
         }
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.OleDb.OleDbCommand[0];
+            this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
+            this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = @"SELECT PN_PACK_ID, PN_PACK_DES
+FROM DBA.PACKNAMES
+WHERE (PN_PACK_CODE = ?)";
+            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new OleDbParameter("PN_PACK_CODE", OleDbType.VarChar, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
+        }
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
+        public virtual ShippingUtilsDataSet.PackDescriptionDataTable DetailByCode(string PN_PACK_CODE) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = (PN_PACK_CODE == null) ? (object)global::System.DBNull.Value : PN_PACK_CODE;
+            ShippingUtilsDataSet.PackDescriptionDataTable dataTable = new ShippingUtilsDataSet.PackDescriptionDataTable();
+            this.Adapter.Fill(dataTable);
+            return dataTable;
         }
     }
 }

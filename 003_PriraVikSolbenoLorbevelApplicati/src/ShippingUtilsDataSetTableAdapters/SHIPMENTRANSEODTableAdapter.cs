@@ -90,7 +90,21 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.Shippi
             this._connection.ConnectionString = global::PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.Properties.Settings.Default.ConnectionString;
         }
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.OleDb.OleDbCommand[0];
+            this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
+            this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = @"SELECT SHIPMEN_ID, MASTER_NBR, TRANS_ID, SHIP_DATE
+FROM DBA.SHIPMEN
+WHERE (TRANS_ID IS NOT NULL) AND (TRANS_ID <> '') AND (SHIP_STAT = 'C') AND (HISTORY_FLAG = 0)
+ORDER BY SHIP_DATE";
+            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+        }
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
+        public virtual ShippingUtilsDataSet.SHIPMENTRANSEODDataTable ListForTransOut() {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            ShippingUtilsDataSet.SHIPMENTRANSEODDataTable dataTable = new ShippingUtilsDataSet.SHIPMENTRANSEODDataTable();
+            this.Adapter.Fill(dataTable);
+            return dataTable;
         }
     }
 }

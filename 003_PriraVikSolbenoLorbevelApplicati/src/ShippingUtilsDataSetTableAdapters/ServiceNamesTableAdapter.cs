@@ -90,7 +90,24 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.Shippi
             this._connection.ConnectionString = global::PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.Properties.Settings.Default.ConnectionString;
         }
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.OleDb.OleDbCommand[0];
+            this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
+            this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = @"SELECT SN_SERVICE_ID, SN_SERVICE_ABB, SN_SERVICE_DES
+FROM DBA.SERVICENAMES
+WHERE (SN_SERVICE_CODE = ?) AND (SN_INTL_FLAG = ?)";
+            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new OleDbParameter("SN_SERVICE_CODE", OleDbType.VarChar, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
+            this._commandCollection[0].Parameters.Add(new OleDbParameter("SN_INTL_FLAG", OleDbType.Boolean, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
+        }
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
+        public virtual ShippingUtilsDataSet.ServiceNamesDataTable DetailByCode(string SN_SERVICE_CODE, bool SN_INTL_FLAG) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = (SN_SERVICE_CODE == null) ? (object)global::System.DBNull.Value : SN_SERVICE_CODE;
+            this.Adapter.SelectCommand.Parameters[1].Value = ((bool)(SN_INTL_FLAG));
+            ShippingUtilsDataSet.ServiceNamesDataTable dataTable = new ShippingUtilsDataSet.ServiceNamesDataTable();
+            this.Adapter.Fill(dataTable);
+            return dataTable;
         }
     }
 }

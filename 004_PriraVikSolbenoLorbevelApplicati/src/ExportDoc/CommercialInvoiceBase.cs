@@ -41,7 +41,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient.ExportDoc
             this.controller = controller;
             // True only when the document name matches the configured India commercial invoice
             // name. For that document the signature check in the trade document rows is skipped.
-            this.intraIndia = documentName.Equals(Settings.Default.EXDOC_COMMERCIALINVOICE_INDIA_DOCNAME);
+            this.intraIndia = documentName.Equals(Properties.Settings.Default.EXDOC_COMMERCIALINVOICE_INDIA_DOCNAME);
             this.settingClass = new Settings(this.controller);
         }
 

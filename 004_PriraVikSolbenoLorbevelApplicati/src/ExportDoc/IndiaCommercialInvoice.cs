@@ -189,11 +189,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient.ExportDoc
         {
             if (intraIndia)
             {
-                lblheader = (proForma) ? Settings.Default.INCI_LBL_HEADER_PRO_FORMA : Settings.Default.INCI_LBL_HEADER_COMMERCIAL_INVOICE;
+                lblheader = (proForma) ? Properties.Settings.Default.INCI_LBL_HEADER_PRO_FORMA : Properties.Settings.Default.INCI_LBL_HEADER_COMMERCIAL_INVOICE;
             }
             else
             {
-                lblheader = Settings.Default.INCI_LBL_HEADER_INVOICE;
+                lblheader = Properties.Settings.Default.INCI_LBL_HEADER_INVOICE;
             }
             return lblheader;
         }
@@ -637,51 +637,51 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient.ExportDoc
         /// The controller must also implement IControllerBaseAdapters. If it does not, the cast
         /// below throws InvalidCastException.
         /// </summary>
-        public IndiaCommercialInvoice(IControllerBase controller) : base(Settings.Default.EXDOC_COMMERCIALINVOICE_INDIA_DOCNAME, controller)
+        public IndiaCommercialInvoice(IControllerBase controller) : base(Properties.Settings.Default.EXDOC_COMMERCIALINVOICE_INDIA_DOCNAME, controller)
         {
             countryListEn = ((IControllerBaseAdapters)controller).UtilityAdapter.CountryListEn;
 
             #region - labels -
 
             // Default header until GetHeaderLabel or LoadShipData replaces it.
-            lblheader = Settings.Default.INCI_LBL_HEADER_INVOICE;
+            lblheader = Properties.Settings.Default.INCI_LBL_HEADER_INVOICE;
 
-            lblexporter = Settings.Default.INCI_LBL_EXPORTER;
-            lblinvnodate = Settings.Default.INCI_LBL_INVOICE_NR_DATE;
-            lblexporterref = Settings.Default.INCI_LBL_EXPORTER_REF;
-            lblbuyerorderdate = Settings.Default.INCI_LBL_BUYER_ORDER_DATE;
-            lblotherref = Settings.Default.INCI_LBL_OTHER_REF;
+            lblexporter = Properties.Settings.Default.INCI_LBL_EXPORTER;
+            lblinvnodate = Properties.Settings.Default.INCI_LBL_INVOICE_NR_DATE;
+            lblexporterref = Properties.Settings.Default.INCI_LBL_EXPORTER_REF;
+            lblbuyerorderdate = Properties.Settings.Default.INCI_LBL_BUYER_ORDER_DATE;
+            lblotherref = Properties.Settings.Default.INCI_LBL_OTHER_REF;
 
-            lblconsignee = Settings.Default.INCI_LBL_CONSIGNEE;
-            lblbuyer = Settings.Default.INCI_LBL_BUYER;
+            lblconsignee = Properties.Settings.Default.INCI_LBL_CONSIGNEE;
+            lblbuyer = Properties.Settings.Default.INCI_LBL_BUYER;
 
-            lblcountryorigin = Settings.Default.INCI_LBL_CTY_ORIGIN;
-            lblcountrydest = Settings.Default.INCI_LBL_CTY_DESTINATION;
+            lblcountryorigin = Properties.Settings.Default.INCI_LBL_CTY_ORIGIN;
+            lblcountrydest = Properties.Settings.Default.INCI_LBL_CTY_DESTINATION;
 
-            lblprecarriage = Settings.Default.INCI_LBL_PRE_CARRIAGE;
-            lblplacereceipt = Settings.Default.INCI_LBL_PLACE_RECEIPT;
-            lblvessel = Settings.Default.INCI_LBL_VESSEL;
-            lblportload = Settings.Default.INCI_LBL_PORT_LOAD;
-            lblportdischarge = Settings.Default.INCI_LBL_PORT_DISCHARGE;
-            lblfinaldest = Settings.Default.INCI_LBL_FINAL_DESTINATION;
-            lbltermsdeliverypayment = Settings.Default.INCI_LBL_TERMS_DELIVERY_PAYMENT;
+            lblprecarriage = Properties.Settings.Default.INCI_LBL_PRE_CARRIAGE;
+            lblplacereceipt = Properties.Settings.Default.INCI_LBL_PLACE_RECEIPT;
+            lblvessel = Properties.Settings.Default.INCI_LBL_VESSEL;
+            lblportload = Properties.Settings.Default.INCI_LBL_PORT_LOAD;
+            lblportdischarge = Properties.Settings.Default.INCI_LBL_PORT_DISCHARGE;
+            lblfinaldest = Properties.Settings.Default.INCI_LBL_FINAL_DESTINATION;
+            lbltermsdeliverypayment = Properties.Settings.Default.INCI_LBL_TERMS_DELIVERY_PAYMENT;
 
-            dgvmarksno = Settings.Default.INCI_DGH_MARKS_NR;
-            dgvkindpkgs = Settings.Default.INCI_DGH_PACK_NR_KIND;
-            dgvdescription = Settings.Default.INCI_DGH_PACK_DESCRIPTION;
-            dgvquantity = Settings.Default.INCI_DGH_PACK_QTY;
-            dgvrate = Settings.Default.INCI_DGH_PACK_RATE;
-            dgvamount = Settings.Default.INCI_DGH_PACK_AMOUNT;
-            lblamountcharge = Settings.Default.INCI_LBL_AMOUNT_CHARGE;
+            dgvmarksno = Properties.Settings.Default.INCI_DGH_MARKS_NR;
+            dgvkindpkgs = Properties.Settings.Default.INCI_DGH_PACK_NR_KIND;
+            dgvdescription = Properties.Settings.Default.INCI_DGH_PACK_DESCRIPTION;
+            dgvquantity = Properties.Settings.Default.INCI_DGH_PACK_QTY;
+            dgvrate = Properties.Settings.Default.INCI_DGH_PACK_RATE;
+            dgvamount = Properties.Settings.Default.INCI_DGH_PACK_AMOUNT;
+            lblamountcharge = Properties.Settings.Default.INCI_LBL_AMOUNT_CHARGE;
 
-            lbltotal = Settings.Default.INCI_LBL_TOTAL;
+            lbltotal = Properties.Settings.Default.INCI_LBL_TOTAL;
             // Shown until LoadShipData copies totalAmount in.
             lbltotalamount = "0";
 
-            lbladditionalinfo = Settings.Default.INCI_LBL_ADDITIONAL_INFO;
+            lbladditionalinfo = Properties.Settings.Default.INCI_LBL_ADDITIONAL_INFO;
 
-            lbldeclaration = Settings.Default.INCI_LBL_DECLARATION;
-            lblsignaturedate = Settings.Default.INCI_LBL_SIGNATURE_DATE;
+            lbldeclaration = Properties.Settings.Default.INCI_LBL_DECLARATION;
+            lblsignaturedate = Properties.Settings.Default.INCI_LBL_SIGNATURE_DATE;
             #endregion
         }
 
@@ -710,7 +710,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient.ExportDoc
 
             // The shipment's own pro forma flag wins over any header chosen earlier with
             // GetHeaderLabel.
-            lblheader = (shippingData.CommercialInvoice[0].PROFORMA_FLAG) ? Settings.Default.INCI_LBL_HEADER_PRO_FORMA : Settings.Default.INCI_LBL_HEADER_COMMERCIAL_INVOICE;
+            lblheader = (shippingData.CommercialInvoice[0].PROFORMA_FLAG) ? Properties.Settings.Default.INCI_LBL_HEADER_PRO_FORMA : Properties.Settings.Default.INCI_LBL_HEADER_COMMERCIAL_INVOICE;
 
             #region - Exporter -
 

@@ -54,11 +54,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient.Report
                 BindingSource shipmentDoc = new BindingSource();
                 // Both shipping-doc sources are keyed by the commercial-invoice document name in
                 // settings.
-                shipmentDoc.DataSource = this.controller.ExportDocAdapter.ShipDocDetail(Settings.Default.EXDOC_COMMERCIALINVOICE_DOCNAME);
+                shipmentDoc.DataSource = this.controller.ExportDocAdapter.ShipDocDetail(Properties.Settings.Default.EXDOC_COMMERCIALINVOICE_DOCNAME);
 
                 //shipping_doc_fields
                 BindingSource shipmentDocFields = new BindingSource();
-                shipmentDocFields.DataSource = this.controller.ExportDocAdapter.ShipDocFieldsDetail(Settings.Default.EXDOC_COMMERCIALINVOICE_DOCNAME, "CUSTOM_HEADER");
+                shipmentDocFields.DataSource = this.controller.ExportDocAdapter.ShipDocFieldsDetail(Properties.Settings.Default.EXDOC_COMMERCIALINVOICE_DOCNAME, "CUSTOM_HEADER");
 
                 //CCI Sender
                 ExporterSender cciSender = new ExporterSender();
@@ -515,7 +515,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient.Report
             using (ShippingDataSet IPDMasterRow = controller.IPDShippingAdapter.IPDMasterDetail(masterAWBId))
             {
                 bool IpdMasterLogoIsNull = !IPDMasterRow.IsSenderLogoAvailable;
-                Utils.GetLogoAndHeader(this.controller.ExportDocAdapter, Settings.Default.EXDOC_COMMERCIALINVOICE_DOCNAME,
+                Utils.GetLogoAndHeader(this.controller.ExportDocAdapter, Properties.Settings.Default.EXDOC_COMMERCIALINVOICE_DOCNAME,
                                        ref IpdMasterLogoIsNull, ref report_UseHeader, ref report_Logo, ref report_header);
                 if (IPDMasterRow.IsSenderLogoAvailable)
                 {

@@ -237,7 +237,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient.Report
                             if (string.Compare(reportDet.DATATYPE, "VARCHAR", true) == 0 ||
                                 string.Compare(reportDet.DATATYPE, "CHAR", true) == 0 ||
                                 string.Compare(reportDet.DATATYPE, "BIT", true) == 0 ||
-                                this.validateDataType(filterValue, reportDet.DATATYPE))
+                                validateDataType(filterValue, reportDet.DATATYPE))
                             {
                                 if (!string.IsNullOrEmpty(filterValue))
                                 {

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
+using ExcelDataReader;
 using System.Windows.Forms;
 using System.Globalization;
 using System.Data;

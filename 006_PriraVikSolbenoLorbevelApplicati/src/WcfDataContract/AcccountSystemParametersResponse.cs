@@ -15,5 +15,6 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces.WcfDataC
         public string LabelFormat { get; set; }
         public bool UploadBatch { get; set; }
         public bool UseETNForOpenShipments { get; set; }
+        public bool UseCacheFeature { get; set; }
     }
 }

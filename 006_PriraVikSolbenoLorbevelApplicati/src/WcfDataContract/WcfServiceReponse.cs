@@ -9,6 +9,14 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces.WcfDataC
     {
         public ServiceResponse ServiceResponse { get; set; }
 
+        /// <summary>
+        /// True when no service response came back or it reports an error.
+        /// </summary>
+        public bool HasError
+        {
+            get { return ServiceResponse == null || ServiceResponse.HasError; }
+        }
+
         protected WcfServiceReponse()
         {
         }

@@ -1,6 +1,7 @@
 using System;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces;
+using PrintLocation = PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.PrintLocation;
 
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController.Utils
 {

@@ -6,6 +6,7 @@ using System.IO;
 using System.Reflection;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces;
+using PrintLocation = PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.PrintLocation;
 
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController.Utils
 {

@@ -5,6 +5,7 @@ using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.Interface;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces.WcfDataContract;
 using Entities = PriraVik.Solbeno.ShipEngine.Entities;
+using IAddress = PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.Interface.IAddress;
 
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.ShipEngineEntityMapping
 {

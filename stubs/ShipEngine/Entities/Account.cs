@@ -84,7 +84,7 @@ namespace PriraVik.Solbeno.ShipEngine.Entities
     [DataContract]
     [KnownType(typeof(Sender))]
     [KnownType(typeof(Recipient))]
-    [KnownType(typeof(DIAInfo))]
+    [KnownType(typeof(IpdIor))]
     public class Customer
     {
         [DataMember] public string AccountNumber { get; set; }

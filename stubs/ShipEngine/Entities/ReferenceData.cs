@@ -67,6 +67,22 @@ namespace PriraVik.Solbeno.ShipEngine.Entities
             new[] { "07", "Non-standard container", "Packaging" },
         };
 
+        // Clearance facilities of direct distribution: location id, country, city, address lines, state or province,
+        // postal code, phone, extension, single point of clearance.
+        internal static readonly string[][] ClearanceFacilities =
+        {
+            new[] { "GBLON", "GB", "London", "Unit 4 Cargo Centre", "Airport Road", "", "TW6 2AA", "02070000100", "", "N" },
+            new[] { "DEFRA", "DE", "Frankfurt", "Cargo City South, Building 5", "", "HE", "60549", "06900000100", "12", "Y" },
+            new[] { "FRPAR", "FR", "Paris", "Zone de Fret 3", "Rue des Douanes", "", "95700", "0140000100", "", "N" },
+            new[] { "IEDUB", "IE", "Dublin", "Cargo Terminal 2", "Airport Business Park", "", "", "0180000100", "", "N" },
+            new[] { "USMEM", "US", "Memphis", "2000 Clearance Drive", "Suite 100", "TN", "38118", "9010000100", "200", "Y" },
+            new[] { "CATOR", "CA", "Toronto", "45 Customs Court", "", "ON", "L5T 2A1", "4160000100", "", "Y" },
+            new[] { "AUSYD", "AU", "Sydney", "10 Freight Road", "", "NSW", "2020", "0290000100", "", "N" },
+            new[] { "JPTOK", "JP", "Tokyo", "Cargo Building 3", "Airport District", "", "144-0041", "0300000100", "", "N" },
+            new[] { "AEDUB", "AE", "Dubai", "Free Zone Cargo Village", "Gate 7", "", "", "0400000100", "", "Y" },
+            new[] { "BRSAO", "BR", "Sao Paulo", "Terminal de Cargas 1", "", "SP", "07190-100", "01100000100", "", "N" },
+        };
+
         internal static readonly string[] SignatureOptions = { "NO_SIGNATURE_REQUIRED", "INDIRECT", "DIRECT", "ADULT" };
 
         private static Svc NewSvc(string code, string abbr, string desc, string category, bool intl, string dist)

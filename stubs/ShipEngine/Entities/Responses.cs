@@ -304,7 +304,7 @@ namespace PriraVik.Solbeno.ShipEngine.Entities
     public class SenderRequest
     {
         public SenderRequest() { }
-        public SenderRequest(Sender sender, Account account) { Sender = sender; Account = account; }
+        public SenderRequest(Account account, Sender sender) { Account = account; Sender = sender; }
         [DataMember] public Sender Sender { get; set; }
         [DataMember] public Account Account { get; set; }
         [DataMember] public List<int> ErrorsToIgnore { get; set; } = new List<int>();
@@ -333,6 +333,7 @@ namespace PriraVik.Solbeno.ShipEngine.Entities
         [DataMember] public string CountryName { get; set; }
         [DataMember] public string PostalCode { get; set; }
         [DataMember] public string City { get; set; }
+        [DataMember] public DistanceUOM DistanceUnit { get; set; }
     }
 
     [DataContract]
@@ -452,8 +453,9 @@ namespace PriraVik.Solbeno.ShipEngine.Entities
     {
         public enum DocumentType
         {
-            Commercial_Invoice, CommercialInvoice = Commercial_Invoice, ProFormaInvoice, Certificate_of_Origin, Certificate_of_Free_Sale, Internal_Shipping,
-            Non_Dangerous_Goods, Packing_List, Proforma_Invoice, NAFTA_CERTIFICATE, EXP_Certificate, DGD, Other
+            Commercial_Invoice, CommercialInvoice = Commercial_Invoice, CommericalInvoice = Commercial_Invoice, ProFormaInvoice, PROFORMA_INVOICE = ProFormaInvoice,
+            Certificate_of_Origin, Certificate_of_Free_Sale, Internal_Shipping, Non_Dangerous_Goods, Packing_List, Proforma_Invoice, NAFTA_CERTIFICATE,
+            EXP_Certificate, DGD, Other, CUSTOMS_INVOICE, CRN, BillOfLadingBaseDocuments, ShippersExportDeclaration, NonDeliveryInstruction, CustomsWarrentySSA
         }
         [DataMember] public DocumentType Type { get; set; }
         [DataMember] public string FileName { get; set; }
@@ -526,6 +528,11 @@ namespace PriraVik.Solbeno.ShipEngine.Entities
     }
 
     [DataContract]
+    public class UserMessages
+    {
+    }
+
+    [DataContract]
     public class CascadeFIDValidationResponse : ServiceResponse
     {
     }
@@ -558,10 +565,10 @@ namespace PriraVik.Solbeno.ShipEngine.Entities
     }
 
     [DataContract]
-    public class IpdIor
+    public class IpdIor : Recipient
     {
         [DataMember] public Address PriraVikClearanceFacilityAddress { get; set; }
-        [DataMember] public bool SPOCInd { get; set; }
+        [DataMember] public string SPOCInd { get; set; }
     }
 
     [DataContract]
@@ -576,11 +583,11 @@ namespace PriraVik.Solbeno.ShipEngine.Entities
     public class IPDMasterShipmentRequest
     {
         public IPDMasterShipmentRequest() { }
-        public IPDMasterShipmentRequest(string masterAwb, Shipment shipment, List<string> packageTrackingNumbers)
-        { MasterAwb = masterAwb; Shipment = shipment; PackageTrackingNumbers = packageTrackingNumbers; }
-        [DataMember] public string MasterAwb { get; set; }
+        public IPDMasterShipmentRequest(string preAlertPackaging, Shipment shipment, DocTab docTabOptions)
+        { PreAlertPackaging = preAlertPackaging; Shipment = shipment; DocTabOptions = docTabOptions; }
+        [DataMember] public string PreAlertPackaging { get; set; }
         [DataMember] public Shipment Shipment { get; set; }
-        [DataMember] public List<string> PackageTrackingNumbers { get; set; }
+        [DataMember] public DocTab DocTabOptions { get; set; }
     }
 
     [DataContract]

@@ -5,7 +5,7 @@ using System.Runtime.Serialization;
 
 namespace PriraVik.Solbeno.ShipEngine.Entities
 {
-    public enum WeightUnits { KILOS, POUNDS }
+    public enum WeightUnits { KILOS, POUNDS, Kilograms = KILOS }
 
     [DataContract]
     public class Shipment
@@ -62,6 +62,24 @@ namespace PriraVik.Solbeno.ShipEngine.Entities
         [DataMember] public string IEFSOption { get; set; }
         [DataMember] public string DIAReturnTrackingNumber { get; set; }
         [DataMember] public string MAWBNbr { get; set; }
+        [DataMember] public PurposeOfShipmentCode PurposeOfShipment { get; set; }
+        [DataMember] public FreightOnValueCode FreightOnValue { get; set; }
+        [DataMember] public bool IsTawb { get; set; }
+        [DataMember] public bool IsDIAReturnShipment { get; set; }
+        [DataMember] public bool PostShipDocUploadInd { get; set; }
+        [DataMember] public DocumentOptions DocumentOptions { get; set; }
+        [DataMember] public string EmailReturnMasterID { get; set; }
+
+        internal Shipment Copy()
+        {
+            Shipment copy = (Shipment)MemberwiseClone();
+            copy.ListPackage = new List<Package>(ListPackage);
+            copy.ListCommodity = new List<Commodity>(ListCommodity);
+            copy.ListDocument = new List<Document>(ListDocument);
+            copy.MAWBCommodityDescriptions = new List<string>(MAWBCommodityDescriptions);
+            copy.EtDocuments = new List<ETDocument>(EtDocuments);
+            return copy;
+        }
 
         /// <summary>Freight services are the ones whose category the reference data names freight.</summary>
         public bool IsFreightService()
@@ -74,7 +92,9 @@ namespace PriraVik.Solbeno.ShipEngine.Entities
     [DataContract]
     public class Package
     {
-        [DataMember] public string TrackingNumber { get; set; }
+        public enum UploadStatus { NotUploaded, CloseAndUpload_SUCCESS, UploadOnly_SUCCESS, Failed }
+
+        [DataMember] public TrackingNumber TrackingNumber { get; set; }
         [DataMember] public string AstraBarCode { get; set; }
         [DataMember] public double ActualWeight { get; set; }
         [DataMember] public double DimWeight { get; set; }
@@ -95,8 +115,24 @@ namespace PriraVik.Solbeno.ShipEngine.Entities
     public class PackageRate
     {
         [DataMember] public string CurrencyCode { get; set; }
+        [DataMember] public double BilledWeight { get; set; }
+        [DataMember] public double BaseChargeAmt { get; set; }
+        [DataMember] public List<Surcharge> Surcharges { get; set; } = new List<Surcharge>();
+        [DataMember] public double TotalSurchargeAmt { get; set; }
+        [DataMember] public double DiscountAmt { get; set; }
+        [DataMember] public double EarnedDiscountAmt { get; set; }
+        [DataMember] public double BonusDiscountAmt { get; set; }
+        [DataMember] public double NetChargeAmt { get; set; }
         [DataMember] public double TotalCharge { get; set; }
         [DataMember] public bool DimUsed { get; set; }
+    }
+
+    [DataContract]
+    public class Surcharge
+    {
+        [DataMember] public string Code { get; set; }
+        [DataMember] public string Description { get; set; }
+        [DataMember] public double Amount { get; set; }
     }
 
     [DataContract]
@@ -144,22 +180,17 @@ namespace PriraVik.Solbeno.ShipEngine.Entities
         [DataMember] public bool HasCOD { get; set; }
         [DataMember] public bool HasDIA { get; set; }
         [DataMember] public CodInfo CodInfo { get; set; }
-        [DataMember] public DIAInfo DIAInfo { get; set; }
+        [DataMember] public Sender DIAInfo { get; set; }
         [DataMember] public string SignatureService { get; set; }
     }
 
     [DataContract]
     public class CodInfo
     {
-        [DataMember] public string TrackingNumber { get; set; }
+        [DataMember] public TrackingNumber TrackingNumber { get; set; } = new TrackingNumber();
         [DataMember] public Customer Remitor { get; set; }
         [DataMember] public double Amount { get; set; }
         [DataMember] public string CurrencyCode { get; set; }
-    }
-
-    [DataContract]
-    public class DIAInfo : Customer
-    {
     }
 
     [DataContract]

@@ -99,13 +99,17 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
             return new DataTableResponse { DataTable = table };
         }
 
-        public StringListResponse GetIPDCountries(string originCountry)
+        /// <summary>
+        /// Destination countries a clearance facility clears direct distribution for: its own country, and for a single
+        /// point of clearance every country of its region.
+        /// </summary>
+        public StringListResponse GetIPDCountries(string locationId)
         {
             StringListResponse response = new StringListResponse();
-            ReferenceData.CountryRow origin = ReferenceData.FindCountry(originCountry);
-            if (origin == null) { response.Error = Fail(SeErrorCode.INVALID_COUNTRY, originCountry); return response; }
-            // Direct distribution goes from the origin to every other country of the reference data.
-            response.StringList.AddRange(ReferenceData.Countries.Where(c => c != origin).Select(c => c.Code));
+            string[] facility = ReferenceData.ClearanceFacilities.FirstOrDefault(f => string.Equals(f[0], (locationId ?? "").Trim(), StringComparison.OrdinalIgnoreCase));
+            if (facility == null) { response.Error = Fail(SeErrorCode.NO_RECORDS_FOUND, locationId); return response; }
+            ReferenceData.CountryRow home = ReferenceData.FindCountry(facility[1]);
+            response.StringList.AddRange(ReferenceData.Countries.Where(c => c == home || (facility[9] == "Y" && c.Region == home.Region)).Select(c => c.Code));
             return response;
         }
 
@@ -245,11 +249,9 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
         public DataTableResponse GetClearanceFacilityList()
         {
             DataTable table = new DataTable("ClearanceFacility");
-            table.Columns.Add("LOC_ID", typeof(string));
-            table.Columns.Add("CNTY_CODE", typeof(string));
-            table.Columns.Add("CITY", typeof(string));
-            foreach (ReferenceData.CountryRow row in ReferenceData.Countries)
-                table.Rows.Add((row.Code + row.Cities[0][0].Substring(0, 3)).ToUpperInvariant(), row.Code, row.Cities[0][0]);
+            foreach (string column in new[] { "LocID", "ClearanceCountry", "City", "AddressLine1", "AddressLine2", "StateProvince", "PostalCode", "PhoneNumber", "PhoneNumberExt", "SPOC_Ind" })
+                table.Columns.Add(column, typeof(string));
+            foreach (string[] facility in ReferenceData.ClearanceFacilities) table.Rows.Add(facility);
             return new DataTableResponse { DataTable = table };
         }
     }

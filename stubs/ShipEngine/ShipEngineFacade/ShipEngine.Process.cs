@@ -24,7 +24,7 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
             label.AppendFormat("^FO20,120^FDTO {0} {1} {2} {3} {4}^FS\n", to.Company ?? to.Contact, to.Addr1, to.City, to.PostalCode, to.CountryCode);
             label.AppendFormat("^FO20,240^FD{0} {1}^FS\n", shipment.ServiceInformation?.Abbreviation ?? shipment.ServiceCode, shipment.Route?.AstraString);
             label.AppendFormat("^FO20,300^FDPKG {0}/{1} {2:0.0} KG^FS\n", index + 1, shipment.ListPackage.Count, package.ActualWeight);
-            label.AppendFormat("^FO20,360^BCN,100^FD{0}^FS\n", package.TrackingNumber);
+            label.AppendFormat("^FO20,360^BCN,100^FD{0}^FS\n", package.TrackingNumber?.TrackingNbr);
             label.Append("^XZ\n");
             return label.ToString();
         }
@@ -37,18 +37,69 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
             shipment.IsIntl = IsInternational(shipment);
             if (shipment.Route == null) RoutePackage(shipment);
             GetRate(shipment);
-            foreach (Package package in shipment.ListPackage.Where(p => string.IsNullOrEmpty(p.TrackingNumber)))
-                package.TrackingNumber = NewTrackingNumber(shipment.Account.AccountNumber, shipment.Account.MeterNumber);
-            string master = shipment.MasterTrackingNumber?.TrackingNbr ?? shipment.ListPackage[0].TrackingNumber;
-            shipment.MasterTrackingNumber = new TrackingNumber { TrackingNbr = master, FormID = shipment.IsIntl ? "0430" : "0201" };
+            string formId = shipment.IsIntl ? "0430" : "0201";
+            foreach (Package package in shipment.ListPackage)
+            {
+                if (package.TrackingNumber == null || string.IsNullOrEmpty(package.TrackingNumber.TrackingNbr))
+                    package.TrackingNumber = new TrackingNumber { TrackingNbr = NewTrackingNumber(shipment.Account.AccountNumber, shipment.Account.MeterNumber) };
+                if (string.IsNullOrEmpty(package.TrackingNumber.FormID)) package.TrackingNumber.FormID = formId;
+            }
+            string master = string.IsNullOrEmpty(shipment.MasterTrackingNumber?.TrackingNbr) ? shipment.ListPackage[0].TrackingNumber.TrackingNbr : shipment.MasterTrackingNumber.TrackingNbr;
+            shipment.MasterTrackingNumber = new TrackingNumber { TrackingNbr = master, FormID = formId };
             shipment.NumPieces = shipment.ListPackage.Count;
+            // Documents of an international shipment go up after shipping when the account takes part in post-ship upload.
+            shipment.PostShipDocUploadInd = shipment.IsIntl && !shipment.IsDocument && shipment.Account.ETDEnabled
+                && shipment.Account.ETD_ENHANCE_POSTSHIP_UPLOAD_Initiative_Enabled;
             ShipmentCLSLabel labels = new ShipmentCLSLabel { Shipment = shipment };
             for (int i = 0; i < shipment.ListPackage.Count; i++)
-                labels.CLSLabelList.Add(new CLSLabel { TrackingNumber = shipment.ListPackage[i].TrackingNumber, MasterTrackingNumber = master, LabelBuffer = LabelBuffer(shipment, shipment.ListPackage[i], i) });
+                labels.CLSLabelList.Add(new CLSLabel { TrackingNumber = shipment.ListPackage[i].TrackingNumber.TrackingNbr, MasterTrackingNumber = master, LabelBuffer = LabelBuffer(shipment, shipment.ListPackage[i], i) });
             lock (sync) { shipments[master] = shipment; }
             ShipmentLabelResponse response = new ShipmentLabelResponse();
             response.ShipmentLabelList.Add(labels);
+            if (shipment.SplSvcOptions != null && shipment.SplSvcOptions.HasDIA && shipment.SplSvcOptions.DIAInfo != null && !shipment.IsDIAReturnShipment)
+            {
+                ShipmentLabelResponse returnLabels = Ship(DIAReturnOf(shipment));
+                if (!returnLabels.IsOperationOk)
+                {
+                    lock (sync) { shipments.Remove(master); }
+                    return returnLabels;
+                }
+                response.ShipmentLabelList.AddRange(returnLabels.ShipmentLabelList);
+            }
             return response;
+        }
+
+        /// <summary>
+        /// The return shipment of a shipment with the DIA service: from the recipient back to the DIA party, same service,
+        /// goods and pieces, billed to the original shipper, under the return tracking number the shipment names.
+        /// </summary>
+        private static Shipment DIAReturnOf(Shipment outbound)
+        {
+            Customer back = outbound.SplSvcOptions.DIAInfo;
+            Payment.PaymentType payer = outbound.Payment == null || outbound.Payment.Type == Payment.PaymentType.SENDER ? Payment.PaymentType.RECIPIENT
+                : outbound.Payment.Type == Payment.PaymentType.RECIPIENT ? Payment.PaymentType.SENDER : Payment.PaymentType.THIRD_PARTY;
+            Shipment inbound = new Shipment
+            {
+                Account = outbound.Account,
+                Sender = new Sender { AccountNumber = outbound.Recipient?.AccountNumber, LocationId = outbound.Recipient?.LocationId, Address = outbound.Recipient?.Address?.Clone() },
+                Recipient = new Recipient { AccountNumber = back.AccountNumber, LocationId = back.LocationId, Address = back.Address?.Clone() },
+                Carrier = outbound.Carrier, ServiceCode = outbound.ServiceCode, PkgType = outbound.PkgType, IsDocument = outbound.IsDocument,
+                CurrencyCode = outbound.CurrencyCode, TermsOfSale = outbound.TermsOfSale, CarriageValue = outbound.CarriageValue,
+                TotalCustomsValue = outbound.TotalCustomsValue, WeightType = outbound.WeightType, ShipDateTime = outbound.ShipDateTime,
+                LabelFormatID = outbound.LabelFormatID, FreightOnValue = outbound.FreightOnValue, PurposeOfShipment = Shipment.PurposeOfShipmentCode.Returns,
+                Payment = new Payment { Type = payer, BillToAcctNum = outbound.Payment?.BillToAcctNum },
+                DutyTax = outbound.DutyTax, ReturnShipmentInd = true, IsDIAReturnShipment = true,
+                MasterTrackingNumber = string.IsNullOrEmpty(outbound.DIAReturnTrackingNumber) ? null : new TrackingNumber { TrackingNbr = outbound.DIAReturnTrackingNumber }
+            };
+            inbound.SplSvcOptions.SignatureService = outbound.SplSvcOptions.SignatureService;
+            inbound.ListCommodity.AddRange(outbound.ListCommodity);
+            inbound.ListPackage.AddRange(outbound.ListPackage.Select(p => new Package
+            {
+                ActualWeight = p.ActualWeight, DimWeight = p.DimWeight, Length = p.Length, Width = p.Width, Height = p.Height,
+                RefNum = new RefNum { RefNumber = p.RefNum?.RefNumber }
+            }));
+            if (inbound.MasterTrackingNumber != null) inbound.ListPackage[0].TrackingNumber = new TrackingNumber { TrackingNbr = inbound.MasterTrackingNumber.TrackingNbr };
+            return inbound;
         }
 
         public ShipmentLabelResponse ProcessShipment(ShipmentRequest request) { return Ship(request?.Shipment); }
@@ -102,21 +153,38 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
             return new ServiceResponse();
         }
 
-        public ServiceResponse ProcessExpressTag(ShipmentRequest request) { return new ServiceResponse(Ship(request?.Shipment).Error); }
+        public ShipmentResponse ProcessExpressTag(ShipmentRequest request) { return new ShipmentResponse(request?.Shipment, Ship(request?.Shipment).Error); }
 
-        public ServiceResponse ProcessExpressDeleteTag(ShipmentRequest request)
+        public ShipmentResponse ProcessExpressDeleteTag(ShipmentRequest request)
         {
             Shipment shipment = request?.Shipment;
-            return DeleteShipment(shipment?.Account?.AccountNumber, shipment?.Account?.MeterNumber, shipment?.MasterTrackingNumber?.TrackingNbr);
+            return new ShipmentResponse(shipment, DeleteShipment(shipment?.Account?.AccountNumber, shipment?.Account?.MeterNumber, shipment?.MasterTrackingNumber?.TrackingNbr).Error);
         }
         #endregion
 
         #region IPD
+        private readonly Dictionary<string, Shipment> ipdMasters = new Dictionary<string, Shipment>();
+
+        /// <summary>Opens an IPD master: parties, service and master airway bill checked; its consignments are shipped under it later.</summary>
         public ShipmentResponse CreateIPDMaster(Shipment shipment)
         {
-            if (shipment?.Account != null) shipment.Account.IsIpdEnabled = true;
-            ShipmentLabelResponse shipped = Ship(shipment);
-            return new ShipmentResponse(shipment, shipped.Error);
+            if (shipment == null) return new ShipmentResponse(Missing("Shipment"));
+            if (shipment.Account == null || string.IsNullOrWhiteSpace(shipment.Account.AccountNumber)) return new ShipmentResponse(shipment, Missing("Account number"));
+            Svc svc = ServiceOf(shipment);
+            if (svc == null) return new ShipmentResponse(shipment, Fail(SeErrorCode.INVALID_SERVICE, shipment.ServiceCode));
+            Error error = CheckAddress(shipment.Sender?.Address ?? shipment.Account.Address, "Sender");
+            if (error.IsNone) error = CheckAddress(shipment.Recipient?.Address, "Importer of record");
+            if (!error.IsNone) return new ShipmentResponse(shipment, error);
+            string master = shipment.MasterTrackingNumber?.TrackingNbr;
+            if (string.IsNullOrEmpty(master)) return new ShipmentResponse(shipment, Missing("Master airway bill"));
+            if (!IsValidTrackingNumber(master.Trim())) return new ShipmentResponse(shipment, Fail(SeErrorCode.TRACKING_NUMBER_INVALID, master));
+            shipment.Account.IsIpdEnabled = true;
+            shipment.IsIntl = true;
+            shipment.ServiceInformation = ReferenceData.CopyService(svc, ReferenceData.PackagingsFor(svc));
+            shipment.MasterTrackingNumber = new TrackingNumber { TrackingNbr = master.Trim(), FormID = "0430" };
+            shipment.MAWBNbr = shipment.MasterTrackingNumber.TrackingNbr;
+            lock (sync) { ipdMasters[shipment.MAWBNbr] = shipment; }
+            return new ShipmentResponse(shipment, new Error());
         }
 
         public ServiceResponse ModifyIPDMaster(Shipment shipment)
@@ -124,35 +192,95 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
             string master = shipment?.MasterTrackingNumber?.TrackingNbr;
             lock (sync)
             {
-                if (master == null || !shipments.ContainsKey(master)) return new ServiceResponse(Fail(SeErrorCode.NO_RECORDS_FOUND, master));
-                shipments[master] = shipment;
+                if (master == null || !ipdMasters.ContainsKey(master)) return new ServiceResponse(Fail(SeErrorCode.NO_RECORDS_FOUND, master));
+                ipdMasters[master] = shipment;
             }
             return new ServiceResponse();
         }
 
         public ServiceResponse DeleteIPDMaster(Shipment shipment)
         {
-            return DeleteShipment(shipment?.Account?.AccountNumber, shipment?.Account?.MeterNumber, shipment?.MasterTrackingNumber?.TrackingNbr);
+            string master = shipment?.MasterTrackingNumber?.TrackingNbr;
+            lock (sync)
+            {
+                if (master == null || !ipdMasters.Remove(master)) return new ServiceResponse(Fail(SeErrorCode.NO_RECORDS_FOUND, master));
+                shipments.Remove(master);
+            }
+            return new ServiceResponse();
         }
 
         public ShipmentLabelResponse ModifyCRN(Shipment shipment) { return Ship(shipment); }
 
+        /// <summary>
+        /// Confirms a consolidated master: it is shipped with its consignments' packages, the doc tab asked for is added to
+        /// its labels and, when the shipment asks for it, a pre-alert document shipment in the packaging given follows it.
+        /// </summary>
         public ShipmentLabelResponse ConfirmIPDMaster(IPDMasterShipmentRequest request)
         {
-            if (request == null || string.IsNullOrEmpty(request.MasterAwb)) return new ShipmentLabelResponse(Missing("Master airway bill"));
-            request.Shipment.MasterTrackingNumber = new TrackingNumber { TrackingNbr = request.MasterAwb };
-            return Ship(request.Shipment);
+            Shipment master = request?.Shipment;
+            if (master == null) return new ShipmentLabelResponse(Missing("Shipment"));
+            string mawb = master.MasterTrackingNumber?.TrackingNbr;
+            lock (sync)
+            {
+                if (mawb == null || !ipdMasters.ContainsKey(mawb)) return new ShipmentLabelResponse(Fail(SeErrorCode.NO_RECORDS_FOUND, mawb));
+            }
+            ShipmentLabelResponse response = Ship(master);
+            if (!response.IsOperationOk) return response;
+            DocTab docTab = request.DocTabOptions;
+            if (docTab != null && docTab.PrintDocTab)
+                foreach (CLSLabel cls in response.ShipmentLabelList[0].CLSLabelList) cls.LabelBuffer += "^XA^FO20,20^FD" + string.Join(" ", docTab.Elements) + "^FS^XZ\n";
+            if (master.SupplementalData != null && master.SupplementalData.printPreAlertLabel)
+            {
+                if (string.IsNullOrWhiteSpace(request.PreAlertPackaging)) return new ShipmentLabelResponse(Missing("Pre-alert packaging"));
+                Shipment alert = new Shipment
+                {
+                    Account = master.Account, Sender = master.Sender, Recipient = master.Recipient, Carrier = master.Carrier,
+                    ServiceCode = master.ServiceCode, PkgType = request.PreAlertPackaging.Trim(), IsDocument = true, CurrencyCode = master.CurrencyCode,
+                    WeightType = master.WeightType, ShipDateTime = master.ShipDateTime, LabelFormatID = master.LabelFormatID, InvoiceType = master.InvoiceType,
+                    Payment = master.Payment, DutyTax = master.DutyTax
+                };
+                alert.ListDocument.Add(new Document { Description = "Pre-alert documents of master " + mawb });
+                // The pre-alert carries paper only: the lightest billable weight in the master's unit.
+                alert.ListPackage.Add(new Package { ActualWeight = master.WeightType == WeightUnits.POUNDS ? 1 : 0.5, RefNum = new RefNum { RefNumber = mawb } });
+                ShipmentLabelResponse alertLabels = Ship(alert);
+                if (!alertLabels.IsOperationOk) return alertLabels;
+                response.ShipmentLabelList.AddRange(alertLabels.ShipmentLabelList);
+            }
+            lock (sync) { ipdMasters[mawb] = master; }
+            return response;
         }
 
+        /// <summary>The master with every consignment shipped under it: their packages, goods, documents, values and weights.</summary>
         public ShipmentResponse ConsolidateIPDShipments(string accountNumber, string meterNumber, string masterAwb)
         {
-            return GetShipmentInformation(accountNumber, meterNumber, masterAwb);
+            Shipment master;
+            List<Shipment> consignments;
+            lock (sync)
+            {
+                ipdMasters.TryGetValue((masterAwb ?? "").Trim(), out master);
+                if (master == null || master.Account.AccountNumber != accountNumber) return new ShipmentResponse(Fail(SeErrorCode.NO_RECORDS_FOUND, masterAwb));
+                consignments = shipments.Where(s => s.Key != master.MAWBNbr && s.Value.MAWBNbr == master.MAWBNbr).Select(s => s.Value).ToList();
+            }
+            if (consignments.Count == 0) return new ShipmentResponse(master, Fail(SeErrorCode.NO_RECORDS_FOUND, "No consignment is shipped under master " + masterAwb));
+            Shipment consolidated = master.Copy();
+            consolidated.ListPackage = consignments.SelectMany(s => s.ListPackage).ToList();
+            consolidated.ListCommodity = consignments.SelectMany(s => s.ListCommodity).ToList();
+            consolidated.ListDocument = consignments.SelectMany(s => s.ListDocument).ToList();
+            consolidated.MAWBCommodityDescriptions = consolidated.ListCommodity.Select(c => c.Desc).Where(d => !string.IsNullOrEmpty(d)).Distinct().ToList();
+            consolidated.TotalCustomsValue = consignments.Sum(s => s.TotalCustomsValue);
+            consolidated.CarriageValue = consignments.Sum(s => s.CarriageValue);
+            consolidated.ShipmentNetWeight = consolidated.ListPackage.Sum(p => p.ActualWeight);
+            consolidated.NumPieces = consolidated.ListPackage.Count;
+            return new ShipmentResponse(consolidated, new Error());
         }
 
         public IPDIORResponse ValidateIPDIOR(IPDIORRequest request)
         {
-            if (request?.IpdIor == null) return new IPDIORResponse(null, Missing("Importer of record"));
-            return new IPDIORResponse(request.IpdIor, CheckAddress(request.IpdIor.PriraVikClearanceFacilityAddress, "Clearance facility"));
+            IpdIor ior = request?.IpdIor;
+            if (ior == null) return new IPDIORResponse(null, Missing("Importer of record"));
+            Error error = CheckAddress(ior.Address, "Importer of record");
+            if (error.IsNone) error = CheckAddress(ior.PriraVikClearanceFacilityAddress, "Clearance facility");
+            return new IPDIORResponse(ior, error);
         }
         #endregion
 

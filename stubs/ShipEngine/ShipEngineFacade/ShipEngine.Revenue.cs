@@ -44,7 +44,11 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
                         string master = shipment.MasterTrackingNumber.TrackingNbr;
                         uploaded.Add(master);
                         RevenueServiceResponse.UploadInfo info = new RevenueServiceResponse.UploadInfo { ETDUploadStatus = (int)ETD_UploadStatus.Uploaded, ETDUploadMesg = "Uploaded" };
-                        info.PackageUploadStatus.AddRange(shipment.ListPackage.Select(p => new RevenueServiceResponse.PackageUploadInfo { PacakgeTrackingNumber = p.TrackingNumber, PackageUploadStatus = closeCycle ? 1 : 2 }));
+                        info.PackageUploadStatus.AddRange(shipment.ListPackage.Select(p => new RevenueServiceResponse.PackageUploadInfo
+                        {
+                            PacakgeTrackingNumber = p.TrackingNumber?.TrackingNbr,
+                            PackageUploadStatus = (int)(closeCycle ? Package.UploadStatus.CloseAndUpload_SUCCESS : Package.UploadStatus.UploadOnly_SUCCESS)
+                        }));
                         response.TrackingNbrAndStatusTable[master] = info;
                     }
                     response.RevStatusList.Add(new RevenueServiceResponse.RevAccountMeterStatus

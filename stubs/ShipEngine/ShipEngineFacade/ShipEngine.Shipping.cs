@@ -180,8 +180,14 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
             Svc svc = ServiceOf(shipment);
             bool intl = IsInternational(shipment);
             string currency = !string.IsNullOrEmpty(shipment.CurrencyCode) ? shipment.CurrencyCode : shipment.Account.RatingCurrency ?? CurrencyOf(shipment.Account.Address?.CountryCode);
-            foreach (Package package in shipment.ListPackage)
-                package.Rate = new PackageRate { CurrencyCode = currency, TotalCharge = RatePackage(svc, Math.Max(package.ActualWeight, package.DimWeight), intl) };
+            // Each package gets its own piece's rate; the first, as the shipment's master package, carries the shipment's totals.
+            List<PackageRate> pieces = shipment.ListPackage.Select(p => RatePiece(svc, p, shipment.WeightType, intl, currency)).ToList();
+            for (int i = 1; i < pieces.Count; i++)
+            {
+                TotalRate(pieces[i]);
+                shipment.ListPackage[i].Rate = pieces[i];
+            }
+            shipment.ListPackage[0].Rate = RateShipment(shipment, pieces, currency);
             shipment.ShipmentNetWeight = shipment.ListPackage.Sum(p => p.ActualWeight);
             shipment.CurrencyCode = currency;
             return new ShipmentResponse(shipment, new Error());
@@ -193,7 +199,7 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
             if (!rated.IsOperationOk) return new TransitTimeAndRateResponse { Error = rated.Error };
             Svc svc = ServiceOf(request.Shipment);
             int days = (svc.ServiceCategory == "freight" ? 3 : 1) + (IsInternational(request.Shipment) ? 2 : 0) + (svc.MediumDesc.Contains("Economy") ? 2 : 0);
-            return new TransitTimeAndRateResponse { TransitDays = days, TotalCharge = request.Shipment.ListPackage.Sum(p => p.Rate.TotalCharge) };
+            return new TransitTimeAndRateResponse { TransitDays = days, TotalCharge = request.Shipment.ListPackage[0].Rate.NetChargeAmt };
         }
 
         public TransitTimeAndRateResponse GetCompleteRateAndTransitTime(TransitTimeAndRateRequest request) { return GetRateAndTransitTime(request); }

@@ -80,13 +80,62 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
 
         private static string CurrencyOf(string countryCode) { return ReferenceData.FindCountry(countryCode)?.Currency ?? "USD"; }
 
-        /// <summary>Rate of one package: a base charge by service, plus a charge per kilogram, doubled for international.</summary>
-        private static double RatePackage(Svc svc, double weight, bool international)
+        /// <summary>
+        /// Rate of one piece: billed weight is the greater of actual and dimensional weight, up to the next half unit; the base
+        /// charge is a charge by service plus a charge per kilogram, doubled abroad; fuel is charged at 12.5% of the base.
+        /// </summary>
+        private static PackageRate RatePiece(Svc svc, Package package, WeightUnits unit, bool international, string currency)
         {
-            double baseCharge = svc.ServiceCategory == "freight" ? 80 : 12;
-            double perKg = svc.ServiceCategory == "freight" ? 1.5 : 3.2;
-            double charge = baseCharge + perKg * Math.Ceiling(Math.Max(weight, 0.5));
-            return Math.Round(international ? charge * 2 : charge, 2);
+            bool freight = svc.ServiceCategory == "freight";
+            double billed = Math.Max(Math.Ceiling(Math.Max(package.ActualWeight, package.DimWeight) * 2) / 2, 0.5);
+            double kilos = unit == WeightUnits.POUNDS ? billed * 0.45359237 : billed;
+            double charge = (freight ? 80 : 12) + (freight ? 1.5 : 3.2) * kilos;
+            PackageRate rate = new PackageRate
+            {
+                CurrencyCode = currency, BilledWeight = billed, DimUsed = package.DimWeight > package.ActualWeight,
+                BaseChargeAmt = Math.Round(international ? charge * 2 : charge, 2)
+            };
+            rate.Surcharges.Add(new Surcharge { Code = "FUEL", Description = "Fuel surcharge", Amount = Math.Round(rate.BaseChargeAmt * 0.125, 2) });
+            return rate;
+        }
+
+        /// <summary>Totals of a rate: surcharges, the charge before discounts and the net charge after them.</summary>
+        private static void TotalRate(PackageRate rate)
+        {
+            rate.TotalSurchargeAmt = Math.Round(rate.Surcharges.Sum(s => s.Amount), 2);
+            rate.TotalCharge = Math.Round(rate.BaseChargeAmt + rate.TotalSurchargeAmt, 2);
+            rate.NetChargeAmt = Math.Round(rate.TotalCharge - rate.DiscountAmt - rate.EarnedDiscountAmt - rate.BonusDiscountAmt, 2);
+        }
+
+        /// <summary>
+        /// Rate of a whole shipment: every piece's charges, the surcharges of the special services the shipment asks for,
+        /// and the discounts it earns (5% of the base from 50 kg or 110 lb billed, 3% for shipper-paid account customers,
+        /// 2% from five pieces).
+        /// </summary>
+        private static PackageRate RateShipment(Shipment shipment, List<PackageRate> pieces, string currency)
+        {
+            PackageRate total = new PackageRate
+            {
+                CurrencyCode = currency, BilledWeight = pieces.Sum(r => r.BilledWeight), DimUsed = pieces.Any(r => r.DimUsed),
+                BaseChargeAmt = Math.Round(pieces.Sum(r => r.BaseChargeAmt), 2)
+            };
+            total.Surcharges.Add(new Surcharge { Code = "FUEL", Description = "Fuel surcharge", Amount = Math.Round(pieces.Sum(r => r.Surcharges.Sum(s => s.Amount)), 2) });
+            SplSvcOptions options = shipment.SplSvcOptions ?? new SplSvcOptions();
+            if (options.HasDryIce) total.Surcharges.Add(new Surcharge { Code = "DRY_ICE", Description = "Dry ice", Amount = 25 });
+            if (options.HasNonstandardContainer) total.Surcharges.Add(new Surcharge { Code = "NON_STANDARD_CONTAINER", Description = "Non-standard container", Amount = 20 });
+            if (options.HasCOD)
+                total.Surcharges.Add(new Surcharge { Code = "COD", Description = "Cash on delivery", Amount = Math.Round(Math.Max(8, 0.02 * (options.CodInfo?.Amount ?? 0)), 2) });
+            if (options.HasDIA) total.Surcharges.Add(new Surcharge { Code = "DIA", Description = "Delivery and return", Amount = 6 });
+            if (!string.IsNullOrEmpty(options.SignatureService) && options.SignatureService != "0" && options.SignatureService != ReferenceData.SignatureOptions[0])
+                total.Surcharges.Add(new Surcharge { Code = "SIGNATURE", Description = "Signature on delivery", Amount = 3.5 });
+            if (shipment.Recipient != null && shipment.Recipient.Residential)
+                total.Surcharges.Add(new Surcharge { Code = "RESIDENTIAL", Description = "Residential delivery", Amount = 4.5 });
+            if (total.BilledWeight >= (shipment.WeightType == WeightUnits.POUNDS ? 110 : 50)) total.DiscountAmt = Math.Round(total.BaseChargeAmt * 0.05, 2);
+            if ((shipment.Payment == null || shipment.Payment.Type == Payment.PaymentType.SENDER) && shipment.Account != null && !shipment.Account.IsCashOnly)
+                total.EarnedDiscountAmt = Math.Round(total.BaseChargeAmt * 0.03, 2);
+            if (shipment.ListPackage.Count >= 5) total.BonusDiscountAmt = Math.Round(total.BaseChargeAmt * 0.02, 2);
+            TotalRate(total);
+            return total;
         }
 
         private void Publish(string text)

@@ -7,6 +7,7 @@ using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Shared;
 using PriraVik.Solbeno.Lorbevel.ServiceInterfaces.Report.IP;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.ReportDataSetTableAdapters;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.ShippingDataSetTableAdapters;
+using ShipmentTableAdapter = PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.ReportDataSetTableAdapters.ShipmentTableAdapter;
 using static PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.ReportDataSet;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Address;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.DBTransaction;

@@ -16,7 +16,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Report.IPD
     /// </summary>
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.PerCall)]
 
-    public class IPDReportFacade : BusinessComponent, IIPDReport
+    public partial class IPDReportFacade : BusinessComponent, IIPDReport
     {
         #region "Constructor"
 

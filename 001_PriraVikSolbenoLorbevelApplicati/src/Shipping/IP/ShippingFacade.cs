@@ -48,6 +48,9 @@ using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.DBTransaction;
 using Shipment = PriraVik.Solbeno.ShipEngine.Entities.Shipment;
 using PolicyRequest = PriraVik.Solbeno.ShipEngine.Entities.PolicyRequest;
 using ShipmentResponse = PriraVik.Solbeno.ShipEngine.Entities.ShipmentResponse;
+using DocTab = PriraVik.Solbeno.ShipEngine.Entities.DocTab;
+using ShipmentTableAdapter = PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.ShippingDataSetTableAdapters.ShipmentTableAdapter;
+using TradeDocument = PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic.TradeDocument;
 
 
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipping.IP

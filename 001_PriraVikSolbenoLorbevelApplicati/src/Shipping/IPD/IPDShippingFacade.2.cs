@@ -16,6 +16,7 @@ using System.Collections.Generic;
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipping.IPD
 {
     using Utils = PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic.Utils;
+    using Commodity = PriraVik.Solbeno.ShipEngine.Entities.Commodity;
 
     public partial class IPDShippingFacade : BusinessComponent, IIPDShippingU, IIPDShippingC
     {

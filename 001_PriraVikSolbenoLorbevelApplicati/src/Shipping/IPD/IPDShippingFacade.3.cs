@@ -196,7 +196,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipping.IPD
                                                   // master holds one.
                                                   if (!shippingDataSet.IPDMaster[0].IsOPENSHIPINDEXNull())
                                                   {
-                                                      OpenShipIndexTableAdapter.DeleteQuery((int?)shippingDataSet.IPDMaster[0].OPENSHIPINDEX);
+                                                      OpenShipIndexTableAdapter.DeleteQuery(shippingDataSet.IPDMaster[0].OPENSHIPINDEX);
                                                   }
                                                   IPDMasterTableAdapter.DeleteQuery(shippingDataSet.IPDMaster[0].MAWB_ID);
 
@@ -620,7 +620,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipping.IPD
 
                             if (!shippingDataSet.IPDMaster[0].IsOPENSHIPINDEXNull())
                             {
-                                OpenShipIndexTableAdapter.DeleteQuery((int?)shippingDataSet.IPDMaster[0].OPENSHIPINDEX);
+                                OpenShipIndexTableAdapter.DeleteQuery(shippingDataSet.IPDMaster[0].OPENSHIPINDEX);
                             }
 
                             transaction.Commit();

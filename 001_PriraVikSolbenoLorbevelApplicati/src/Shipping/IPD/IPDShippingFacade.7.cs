@@ -8,7 +8,6 @@ using SCL = PriraVik.Solbeno.Lorbevel.ServiceInterfaces.Shipping;
 
 using AddressBLL = PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Address;
 using BLL = PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business;
-using CommonLogic = PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic;
 using DataAccess = PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess;
 using DataSets = PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
 using DA = PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.ShippingDataSetTableAdapters;
@@ -20,6 +19,7 @@ using WCFDC = PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces.WcfD
 
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipping.IPD
 {
+    using CommonLogic = PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic;
     /// <summary>
     /// This Facade contains actual implementation of methods.
     /// </summary>

@@ -12,6 +12,14 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic
         IPDOnly,
         InternationalOnly,
         DomesticFreight,
-        ExcludeDomesticFreight
+        ExcludeDomesticFreight,
+        By_All,
+        By_Domestic,
+        By_International_Air,
+        By_Distribution,
+        By_International,
+        By_International_Priority,
+        By_International_Express,
+        By_Domestic_Freight
     }
 }

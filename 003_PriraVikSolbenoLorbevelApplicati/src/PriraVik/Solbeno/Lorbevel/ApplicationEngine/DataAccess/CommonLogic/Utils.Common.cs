@@ -123,9 +123,14 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic
         /// <summary>
         /// Stored passwords are kept encrypted by the original product with a key that is not part
         /// of this code base; they cannot be decoded here. Callers pass the password explicitly.
+        /// No stored text (null or empty) stays as it is.
         /// </summary>
         public static string DecryptTextWithTripleDES(string encryptedText)
         {
+            if (string.IsNullOrEmpty(encryptedText))
+            {
+                return encryptedText;
+            }
             throw new NotSupportedException("The stored encrypted password cannot be decoded on this installation; enter the password explicitly.");
         }
     }

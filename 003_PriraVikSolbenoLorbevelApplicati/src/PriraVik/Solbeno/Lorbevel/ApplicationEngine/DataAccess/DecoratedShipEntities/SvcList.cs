@@ -13,7 +13,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DecoratedShipEn
     /// </summary>
     [DataContract]
     [Serializable]
-    public class SvcList
+    public class SvcList : PriraVik.Solbeno.ShipEngine.Entities.SvcList
     {
         private const string OwnPackagingCode = "01";
         private const string OtherPackagingCode = "OTH";
@@ -35,9 +35,6 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DecoratedShipEn
             this.OwnPackagingDescription = ownPackagingDescription;
             this.OtherPackagingDescription = otherPackagingDescription;
         }
-
-        [DataMember]
-        public List<Svc> SvcArray { get; set; }
 
         [DataMember]
         public string CultureName { get; set; }
