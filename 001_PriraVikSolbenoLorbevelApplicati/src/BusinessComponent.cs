@@ -107,7 +107,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business
         /// True when the connection is missing, closed or broken, so a cached adapter holding it
         /// is to be created again.
         /// </summary>
-        public static bool IsConnectionClosed(OleDbConnection connection)
+        public static bool IsConnectionClosed(System.Data.Common.DbConnection connection)
         {
             return connection == null
                 || connection.State == ConnectionState.Closed

@@ -39,5 +39,4 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.CommonLogic { }
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.CICreation { }
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.CacheManagerLogic { }
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.UserManagement { }
-namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.PickupLogic { }
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Shared.Resources { }

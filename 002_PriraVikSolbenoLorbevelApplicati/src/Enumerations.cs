@@ -102,7 +102,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core
         ETDPSDUShipmentSelection,//73
         TNTInstalledApps,//74
         HelpCNiClearLink,//75
-        UserPrompts
+        UserPrompts,
+        AppReports,
+        GraphicalReport
     }
 
     public enum CommandSource
@@ -280,6 +282,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core
         ERROR = -1,
         DELETE = -2,
         PSDU_RETRY = -3,
-        PSDU_PRINT = -4
+        PSDU_PRINT = -4,
+        PopupPsduCommMsgRetryConnection = 7,
+        CancelTransaction,
+        PopupPsduMsgMessageContinue,
+        ModifyMailBox
     }
 }

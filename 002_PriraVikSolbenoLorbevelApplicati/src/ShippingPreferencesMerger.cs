@@ -428,7 +428,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core
             {
                 // Reads result.Package[0], so the result needs at least one package before it can
                 // grow.
-                string id = result.Package[0].SHIPMEN_ID;
+                string id = result.Package[0].SHIPMEN_ID.ToString();
                 for (int i = result.Package.Count; i < carried.Package.Count; i++)
                 {
                     // Each added package gets its own new shipment row with a temporary number,

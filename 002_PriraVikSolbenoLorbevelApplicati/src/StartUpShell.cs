@@ -20,6 +20,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core
     using AdminInstallInfo = ShipEngine.Entities.AdminInstallInfo;
     using ServiceResponse = ShipEngine.Entities.ServiceResponse;
     using SoftwareNotification = ShipEngine.Entities.SoftwareNotification;
+    using AssemblyInfo = Shared.VersionInfo.AssemblyInfo;
 
     public class StartUpShell
     {
@@ -1112,7 +1113,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core
 
                     // The reboot choice is written onto the row before the background download is
                     // started so the staged install keeps it.
-                    installRow.REBOOT_OPTION = Convert.ToInt16(rebootOption);
+                    installRow.REBOOT_OPTION = Convert.ToInt16(rebootOption).ToString();
                     //Invoke background thread - it will marge a thread and return, while thread is running it will perform error reporting and web services call
                     controller.EndOfDayAdapter.LaunchDownloadDeltaBackground(executionDelay, response);
                     break;
@@ -1177,7 +1178,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core
                     {
                         closeApplication = true;//Agreed to install - so quit application
                     }
-                    installRow.REBOOT_OPTION = Convert.ToInt16(rebootOption);
+                    installRow.REBOOT_OPTION = Convert.ToInt16(rebootOption).ToString();
                     EodUpgradeResponse response = //Passing empty error buy needed to create DTO
                         new EodUpgradeResponse(eodResult, installRow.INSTALL_ID,
                             installRow.VERSION, installRow.SOURCE_SYSTEM, installRow.TYPE,

@@ -5,6 +5,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core {
   using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.CustomMessageBox;
   using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic;
   using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
+  using PrintLocation = PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.PrintLocation;
   using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces;
   using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Shared;
   using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ShipEngineEntities;
@@ -28,7 +29,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core {
   using Entities = PriraVik.Solbeno.ShipEngine.Entities;
   using ShippingDataSet = PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.ShippingDataSet;
 
-  public static class Utils {
+  public static partial class Utils {
   #region Public enum
 
     public enum CommStartMessage {

@@ -50,6 +50,47 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
 			copy.IsGroupShipping = this.IsGroupShipping;
 			return copy;
 		}
+		public partial class PackageDataTable {
+			/// <summary>
+			/// The sum of the package weights; empty weights count for nothing, and so do deleted
+			/// rows when <paramref name="skipDeleted"/> is set.
+			/// </summary>
+			public decimal TotalWeight(bool skipDeleted) {
+				decimal total = decimal.Zero;
+				foreach (PackageRow row in this.Rows) {
+					DataRowVersion version = DataRowVersion.Default;
+					if (row.RowState == DataRowState.Deleted) {
+						if (skipDeleted) {
+							continue;
+						}
+						version = DataRowVersion.Original;
+					}
+					object weight = row[this.WEIGHTColumn, version];
+					if (!(weight is DBNull)) {
+						total += (decimal)weight;
+					}
+				}
+				return total;
+			}
+		}
+		public partial class PackageCommodityDataTable {
+			/// <summary>
+			/// The sum of the commodities' total weights (TOT_WEIGHT); deleted rows and empty values
+			/// count for nothing.
+			/// </summary>
+			public decimal TotalWeight {
+				get {
+					decimal total = decimal.Zero;
+					foreach (PackageCommodityRow row in this.Rows) {
+						if (row.RowState == DataRowState.Deleted || row.IsTOT_WEIGHTNull()) {
+							continue;
+						}
+						total += row.TOT_WEIGHT;
+					}
+					return total;
+				}
+			}
+		}
 		public partial class PackageRow {
 			public long PACKAGE_NBR {
 				get {

@@ -51,6 +51,21 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
 
         public static event ConnectEventHandler ConnectEvent;
 
+        /// <summary>
+        /// Raised when the server tells that the user preferences were changed.
+        /// </summary>
+        public static event EventHandler UserPrefEvent;
+
+        /// <summary>
+        /// Raised when the server tells that the import/export templates were changed.
+        /// </summary>
+        public static event EventHandler ImportExportTemplateEvent;
+
+        /// <summary>
+        /// Raised when the server tells that the return shipment preferences must be read again.
+        /// </summary>
+        public static event EventHandler ReloadReturnPreferencesEvent;
+
         #endregion
 
         #region Instance
@@ -348,9 +363,49 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
             return text ?? Properties.Resources.ETD_ERR_DEFAULT;
         }
 
+        /// <summary>
+        /// The text shown while a slow server call runs.
+        /// </summary>
+        protected string waitingText
+        {
+            get { return Properties.Resources.WAITING_TEXT; }
+        }
+
+        /// <summary>
+        /// The level of the shipping engine's environment: "PR" in production, "L1" to "L6" or
+        /// "LP" in the test levels.
+        /// </summary>
+        protected string GetProdTestLevel()
+        {
+            return ApplicationShipEngineAdapter.GetProdTestLevel();
+        }
+
+        public static void PropagateUserPrefEvent()
+        {
+            raise(UserPrefEvent);
+        }
+
+        public static void PropagateImportExportTemplateEvent()
+        {
+            raise(ImportExportTemplateEvent);
+        }
+
+        public static void PropagateReloadReturnPreferences()
+        {
+            raise(ReloadReturnPreferencesEvent);
+        }
+
         #endregion
 
         #region Helpers
+
+        private static void raise(EventHandler handler)
+        {
+            if (handler != null)
+            {
+                handler(baseInstance, EventArgs.Empty);
+            }
+        }
 
         private static bool IsLocalAddress(string host)
         {

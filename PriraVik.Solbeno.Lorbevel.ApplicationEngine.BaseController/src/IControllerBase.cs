@@ -12,6 +12,21 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
     {
         UserContext User { get; }
 
+        /// <summary>
+        /// True in the client program once a user has connected.
+        /// </summary>
+        bool ClientInstance { get; }
+
+        /// <summary>
+        /// True when the server runs on this machine.
+        /// </summary>
+        bool ServerInstance { get; }
+
+        /// <summary>
+        /// Makes the server refuse log-ons for the reason given.
+        /// </summary>
+        void DisableLogon(LoginRejectReason rejectReason);
+
         ICommonLabel CommonLabelInterface { get; }
 
         ICommonReport CommonReportInterface { get; }

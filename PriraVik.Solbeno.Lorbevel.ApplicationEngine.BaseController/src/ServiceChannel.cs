@@ -7,6 +7,7 @@ using IMessage = System.Runtime.Remoting.Messaging.IMessage;
 using System.Runtime.Remoting.Proxies;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
+using System.ServiceModel.Description;
 using System.Xml;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces;
@@ -14,9 +15,10 @@ using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces;
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
 {
     /// <summary>
-    /// WCF client channels to the server's services. The service of contract T is reached at
-    /// "&lt;ServerAddress&gt;/&lt;T's name&gt;" over BasicHttpBinding; ServerAddress comes from the
-    /// client's appSettings.
+    /// WCF client channels to the server's services. A client interface IX is served by the
+    /// contract IXU where the service interfaces declare one, else by IX itself; the service is
+    /// reached at "&lt;ServerAddress&gt;/&lt;contract's name&gt;" over BasicHttpBinding. ServerAddress
+    /// comes from the client's appSettings.
     /// </summary>
     public static class ServiceChannel
     {
@@ -54,27 +56,71 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
         }
 
         /// <summary>
-        /// An adapter for the contract T: every call goes through a channel to the server, a new
-        /// channel taking the place of a faulted one. Events and the members that take a delegate
-        /// (subscriptions) stay on this side, as a delegate cannot cross the wire.
+        /// An adapter for the client interface T: every call goes through a channel of T's service
+        /// contract, a new channel taking the place of a faulted one. A member of T that is an
+        /// operation of the contract is called as it is; another member by the contract's operation
+        /// of the same name that takes its parameters and a UserContext, to which the logged-on
+        /// user's context is given. Events and the members that take a delegate (subscriptions)
+        /// stay on this side, as a delegate cannot cross the wire.
         /// </summary>
         public static T Create<T>() where T : class
         {
-            return (T)new AdapterProxy<T>(GetFactory<T>()).GetTransparentProxy();
+            return (T)new AdapterProxy<T>(RemoteContract.For(typeof(T))).GetTransparentProxy();
         }
 
-        private static ChannelFactory<T> GetFactory<T>() where T : class
+        /// <summary>
+        /// The address of the service of a contract.
+        /// </summary>
+        public static string AddressOf(Type contractType)
+        {
+            return ServerAddress + "/" + contractType.Name;
+        }
+
+        private static ChannelFactory GetFactory(Type contractType)
         {
             lock (factories)
             {
                 ChannelFactory factory;
-                if (!factories.TryGetValue(typeof(T), out factory) || factory.State == CommunicationState.Faulted)
+                if (!factories.TryGetValue(contractType, out factory) || factory.State == CommunicationState.Faulted
+                    || factory.State == CommunicationState.Closed)
                 {
-                    EndpointAddress address = new EndpointAddress(ServerAddress + "/" + typeof(T).Name);
-                    factory = new ChannelFactory<T>(CreateBinding(), address);
-                    factories[typeof(T)] = factory;
+                    // The binding carries no calls from the server back: a contract that names a
+                    // callback contract is used from this side only.
+                    ContractDescription contract = ContractDescription.GetContract(contractType);
+                    contract.CallbackContractType = null;
+                    ServiceEndpoint endpoint = new ServiceEndpoint(contract, CreateBinding(), new EndpointAddress(AddressOf(contractType)));
+                    factory = (ChannelFactory)Activator.CreateInstance(typeof(ChannelFactory<>).MakeGenericType(contractType), endpoint);
+                    factories[contractType] = factory;
                 }
-                return (ChannelFactory<T>)factory;
+                return factory;
+            }
+        }
+
+        /// <summary>
+        /// A new channel of the contract, from its factory.
+        /// </summary>
+        private static object CreateChannel(Type contractType)
+        {
+            ChannelFactory factory = GetFactory(contractType);
+            try
+            {
+                return factory.GetType().GetMethod("CreateChannel", Type.EmptyTypes).Invoke(factory, null);
+            }
+            catch (TargetInvocationException ex)
+            {
+                throw ex.InnerException ?? ex;
+            }
+        }
+
+        /// <summary>
+        /// The context of the logged-on user, which the operations that take one are given.
+        /// </summary>
+        private static UserContext CurrentUser
+        {
+            get
+            {
+                ControllerBase controller = ControllerBase.GetInstance();
+                return controller == null ? null : controller.User;
             }
         }
 
@@ -159,14 +205,14 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
         /// </summary>
         private class AdapterProxy<T> : RealProxy where T : class
         {
-            private readonly ChannelFactory<T> factory;
+            private readonly RemoteContract contract;
             private readonly Dictionary<string, Delegate> localHandlers = new Dictionary<string, Delegate>();
-            private T channel;
+            private object channel;
 
-            public AdapterProxy(ChannelFactory<T> factory)
+            public AdapterProxy(RemoteContract contract)
                 : base(typeof(T))
             {
-                this.factory = factory;
+                this.contract = contract;
             }
 
             public override IMessage Invoke(IMessage message)
@@ -186,16 +232,24 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
                     {
                         result = method.Invoke(this, args);
                     }
-                    else if (IsLocal(method))
-                    {
-                        result = InvokeLocal(method, args);
-                    }
                     else
                     {
-                        result = InvokeRemote(method, args);
+                        RemoteOperation operation = contract.Bind(method);
+                        if (operation != null)
+                        {
+                            result = InvokeRemote(operation, args);
+                        }
+                        else if (IsLocal(method))
+                        {
+                            result = InvokeLocal(method, args);
+                        }
+                        else
+                        {
+                            throw new NotSupportedException(string.Format("{0}.{1} has no operation in the service contract {2}.",
+                                typeof(T).FullName, method.Name, contract.ContractType.FullName));
+                        }
                     }
-                    object[] outArgs = OutArguments(method, args);
-                    return new ReturnMessage(result, outArgs, outArgs.Length, call.LogicalCallContext, call);
+                    return new ReturnMessage(result, args, args.Length, call.LogicalCallContext, call);
                 }
                 catch (Exception ex)
                 {
@@ -260,12 +314,12 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
                 return method.ReturnType == typeof(bool) ? (object)true : null;
             }
 
-            private object InvokeRemote(MethodInfo method, object[] args)
+            private object InvokeRemote(RemoteOperation operation, object[] args)
             {
-                T target = GetChannel();
+                object target = GetChannel();
                 try
                 {
-                    return method.Invoke(target, args);
+                    return operation.Invoke(target, args, operation.UserIndex < 0 ? null : CurrentUser);
                 }
                 catch (TargetInvocationException ex)
                 {
@@ -278,14 +332,14 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
                 }
             }
 
-            private T GetChannel()
+            private object GetChannel()
             {
                 lock (this)
                 {
                     if (channel == null || ((ICommunicationObject)channel).State == CommunicationState.Faulted
                         || ((ICommunicationObject)channel).State == CommunicationState.Closed)
                     {
-                        channel = factory.State == CommunicationState.Faulted ? GetFactory<T>().CreateChannel() : factory.CreateChannel();
+                        channel = CreateChannel(contract.ContractType);
                     }
                     return channel;
                 }
@@ -316,20 +370,6 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
                         channel = null;
                     }
                 }
-            }
-
-            private static object[] OutArguments(MethodInfo method, object[] args)
-            {
-                List<object> outArgs = new List<object>();
-                ParameterInfo[] parameters = method.GetParameters();
-                for (int i = 0; i < parameters.Length; i++)
-                {
-                    if (parameters[i].ParameterType.IsByRef)
-                    {
-                        outArgs.Add(args[i]);
-                    }
-                }
-                return outArgs.ToArray();
             }
         }
     }

@@ -190,6 +190,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Address
                         // The reloaded row is imported into a fresh table and its changes
                         // accepted, so the caller receives it with no pending changes.
                         ReloadRow(rowChanged, brokerDetails[0], this);
+                        Preferences.PreferencesFacade.RaiseAddressSetChanged(DBTransactionContext, rowChanged.GUID, rowChanged.COMP_ID);
 
                         var resultTable = new ErrorDataSet.BrokerDataTable();
                         resultTable.ImportRow(rowChanged);

@@ -136,6 +136,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Address
                         // with changes accepted, so the caller gets no pending edits.
                         transactionContext.Commit();
                         ReloadRow(updatedRow, importerDataTable[0], this);
+                        Preferences.PreferencesFacade.RaiseAddressSetChanged(DBTransactionContext, updatedRow.GUID, updatedRow.COMP_ID);
                         returnValue = new ShippingDataSet.ImporterDataTable();
                         returnValue.ImportRow(updatedRow);
                         returnValue.AcceptChanges();

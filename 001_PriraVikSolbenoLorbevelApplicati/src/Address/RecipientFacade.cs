@@ -238,6 +238,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Address
             // The row is reloaded and then read again by RECIPIENT_ID, because the update can
             // return a different row than the one passed in.
             ReloadRow<ShippingDataSet.RecipientRow, RecipientFacade>(returnRow, recipientInfo[0], this);
+            Preferences.PreferencesFacade.RaiseAddressSetChanged(DBTransactionContext, returnRow.GUID, returnRow.COMP_ID);
 
             rtnVal = new ShippingDataSet.RecipientDataTable();
             using (ShippingDataSet.RecipientDataTable dt = RecipientDetail(returnRow.RECIPIENT_ID))

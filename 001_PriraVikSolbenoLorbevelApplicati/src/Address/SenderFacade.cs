@@ -480,6 +480,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Address
                             // Refreshes the row from storage so the returned copy matches what was
                             // saved.
                             this.ReloadRow(senderRow, senderInfo[0], this);
+                            Preferences.PreferencesFacade.RaiseAddressSetChanged(DBTransactionContext, senderRow.GUID, senderRow.COMP_ID);
                             senderDataTable = new DataAccess.DataSets.ShippingDataSet.SenderDataTable();
                             // The row is imported into a new table and changes are accepted, so
                             // the caller receives a clean, unmodified row state.

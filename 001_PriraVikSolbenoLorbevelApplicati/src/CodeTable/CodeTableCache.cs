@@ -7,7 +7,7 @@ using PriraVik.Solbeno.ShipEngine.Entities;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.ApplicationShipEngine;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Utility;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic;
-using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic.TradeDocument;
+using static PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic.TradeDocument;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
 using SharedUtils = PriraVik.Solbeno.Lorbevel.ApplicationEngine.Shared.Utils;
 

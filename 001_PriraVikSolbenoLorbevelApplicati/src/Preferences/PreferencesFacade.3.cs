@@ -261,7 +261,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Preferences
                     // the checked value is zero, and domestic shipments always get Gift.
                     if (userPreferences.ExistValue("PURPOSE_SHIPMENT", "SHIPPING"))
                     {
-                        ds.Shipment[0].PURPOSE_SHIP = userPreferences.GetValue<uint>("PURPOSE_SHIPMENT", "SHIPPING");
+                        ds.Shipment[0].PURPOSE_SHIP = (int)userPreferences.GetValue<uint>("PURPOSE_SHIPMENT", "SHIPPING");
                     }
                     else if (ds.Shipment[0].INTNL_FLAG)
                     {

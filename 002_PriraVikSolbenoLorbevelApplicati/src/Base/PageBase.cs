@@ -14,7 +14,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Base
   /// Base class for all SOLBENO pages
   /// </summary>
   [ToolboxItem(false)]
-  public class PageBase : UserControl, IPageBase, IShowMessage
+  public partial class PageBase : UserControl, IPageBase, IShowMessage
   {
     /// <summary>
     /// Controller object for this class.  Allows the class to execute code that

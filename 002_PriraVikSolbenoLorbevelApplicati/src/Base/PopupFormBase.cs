@@ -17,7 +17,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Base
     /// cancel-prompt, glossary, max-length, border and tooltip behaviour applied in OnLoad.
     /// </summary>
     [ToolboxItem(false)]
-    public class PopupFormBase : Form, IShowMessage, IPageBase
+    public partial class PopupFormBase : Form, IShowMessage, IPageBase
     {
         private IController controller;
         /// <summary>

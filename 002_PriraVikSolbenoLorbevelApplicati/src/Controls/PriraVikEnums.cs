@@ -45,7 +45,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Controls
         exportDocumentsButton,
         preferencesButton,
         reportsButton,
-        messageButton
+        messageButton,
+        Reports
     }/*End Enum TabMenuItems*/
 
     /// <summary>

@@ -38,7 +38,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Forms
         /// <param name="clientAutoUpgrade">if set to <c>true</c> [client auto upgrade].</param>
         /// <param name="isInfoMsg">if set to <c>true</c> [is info MSG].</param>
         /// <returns></returns>
-        public DialogResult ShowPopUpInstall(IWin32Window owner, int remainingDays, bool clientAutoUpgrade,bool isInfoMsg)
+        public DialogResult ShowPopUpInstall(IWin32Window owner, int remainingDays, bool clientAutoUpgrade,bool isInfoMsg = false)
         {
             // Each branch decides which of Remind and Cancel is visible. Remind is shown only
             // while days remain, so a required update offers no postponement.

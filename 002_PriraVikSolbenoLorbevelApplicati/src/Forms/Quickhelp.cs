@@ -11,6 +11,7 @@ using System.Threading;
 using System.Windows.Forms;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces;
 using System.Resources;
+using DataSets = PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
 
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Forms
 {

@@ -140,7 +140,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.SharedUtils
         /// </summary>
         public bool WhenNewCountrySelected(UtilityDataSet.MessageLanguageRow countryRow)
         {
-            string countryCode = countryRow == null || countryRow.IsCodeIDNull() ? string.Empty : countryRow.CodeID;
+            string countryCode = countryRow == null ? string.Empty : countryRow.CodeID;
             if (string.Equals(countryCode, listCountry, StringComparison.OrdinalIgnoreCase))
                 return false;
 

@@ -129,7 +129,8 @@ internal class BrowserSettings : IBrowserSettings
 		}
 		finally
 		{
-			Marshal.FinalReleaseComObject(autoProxy);
+			if (Marshal.IsComObject(autoProxy))
+				Marshal.FinalReleaseComObject(autoProxy);
 			// Set in finally so a failed detection is also cached.
 			detected = true;
 		}

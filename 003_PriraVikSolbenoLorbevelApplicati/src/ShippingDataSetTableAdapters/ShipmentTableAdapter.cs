@@ -104,7 +104,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.Shippi
             this._connection.ConnectionString = global::PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.Properties.Settings.Default.ConnectionString;
         }
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.OleDb.OleDbCommand[33];
+            this._commandCollection = new global::System.Data.OleDb.OleDbCommand[35];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = @"SELECT " + SelectColumns + @"
@@ -246,77 +246,92 @@ WHERE PICK = ?";
             this._commandCollection[23].Parameters.Add(new OleDbParameter("PICK", OleDbType.Guid, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
             this._commandCollection[24] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[24].Connection = this.Connection;
-            this._commandCollection[24].CommandText = @"UPDATE DBA.SHIPMEN
-SET    HISTORY_FLAG = TRUE
-WHERE (SHIP_STAT = 'C') AND (HISTORY_FLAG = 0) AND (CATEGORY <> 3) AND (DATEDIFF(dd, SHIP_DATE, GETDATE()) >= 0)";
+            this._commandCollection[24].CommandText = @"SELECT " + SelectColumns + @"
+FROM DBA.SHIPMEN
+WHERE SHIP_STAT = ?
+ORDER BY SHIP_DATE";
             this._commandCollection[24].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[24].Parameters.Add(new OleDbParameter("SHIP_STAT", OleDbType.VarChar, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
             this._commandCollection[25] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[25].Connection = this.Connection;
-            this._commandCollection[25].CommandText = @"UPDATE DBA.SHIPMEN
-SET    SHIP_STAT = 'D', LAST_MODIF = CURRENT_TIMESTAMP
-WHERE (MASTER_NBR = ?) AND (CATEGORY = 3)";
+            this._commandCollection[25].CommandText = @"SELECT " + SelectColumns + @"
+FROM DBA.SHIPMEN
+WHERE (RECIPIENT_ID = ?) AND (SHIP_STAT = 'O')";
             this._commandCollection[25].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[25].Parameters.Add(new OleDbParameter("MASTER_NBR", OleDbType.VarChar, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
+            this._commandCollection[25].Parameters.Add(new OleDbParameter("RECIPIENT_ID", OleDbType.Guid, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
             this._commandCollection[26] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[26].Connection = this.Connection;
             this._commandCollection[26].CommandText = @"UPDATE DBA.SHIPMEN
-SET    SHIP_STAT = 'C'
-WHERE (MASTER_NBR = ?)";
+SET    HISTORY_FLAG = TRUE
+WHERE (SHIP_STAT = 'C') AND (HISTORY_FLAG = 0) AND (CATEGORY <> 3) AND (DATEDIFF(dd, SHIP_DATE, GETDATE()) >= 0)";
             this._commandCollection[26].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[26].Parameters.Add(new OleDbParameter("Original_MASTER_NBR", OleDbType.VarChar, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
             this._commandCollection[27] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[27].Connection = this.Connection;
             this._commandCollection[27].CommandText = @"UPDATE DBA.SHIPMEN
-SET    ETD_STATUS = ?
-WHERE (MASTER_NBR = ?)";
+SET    SHIP_STAT = 'D', LAST_MODIF = CURRENT_TIMESTAMP
+WHERE (MASTER_NBR = ?) AND (CATEGORY = 3)";
             this._commandCollection[27].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[27].Parameters.Add(new OleDbParameter("ETD_STATUS", OleDbType.SmallInt, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
-            this._commandCollection[27].Parameters.Add(new OleDbParameter("Original_MASTER_NBR", OleDbType.VarChar, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
+            this._commandCollection[27].Parameters.Add(new OleDbParameter("MASTER_NBR", OleDbType.VarChar, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
             this._commandCollection[28] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[28].Connection = this.Connection;
             this._commandCollection[28].CommandText = @"UPDATE DBA.SHIPMEN
-SET    ETD_STATUS = ?, ETD_SHIP_ERROR = ?
+SET    SHIP_STAT = 'C'
 WHERE (MASTER_NBR = ?)";
             this._commandCollection[28].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[28].Parameters.Add(new OleDbParameter("ETD_STATUS", OleDbType.SmallInt, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
-            this._commandCollection[28].Parameters.Add(new OleDbParameter("ETD_SHIP_ERROR", OleDbType.VarChar, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
             this._commandCollection[28].Parameters.Add(new OleDbParameter("Original_MASTER_NBR", OleDbType.VarChar, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
             this._commandCollection[29] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[29].Connection = this.Connection;
             this._commandCollection[29].CommandText = @"UPDATE DBA.SHIPMEN
-SET    BROKER_ID = ?
-WHERE (BROKER_ID = ?) AND (SHIP_STAT = ?)";
+SET    ETD_STATUS = ?
+WHERE (MASTER_NBR = ?)";
             this._commandCollection[29].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[29].Parameters.Add(new OleDbParameter("BROKER_ID", OleDbType.Guid, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
-            this._commandCollection[29].Parameters.Add(new OleDbParameter("Original_BROKER_ID", OleDbType.Guid, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
-            this._commandCollection[29].Parameters.Add(new OleDbParameter("Original_SHIP_STAT", OleDbType.VarChar, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
+            this._commandCollection[29].Parameters.Add(new OleDbParameter("ETD_STATUS", OleDbType.SmallInt, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
+            this._commandCollection[29].Parameters.Add(new OleDbParameter("Original_MASTER_NBR", OleDbType.VarChar, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
             this._commandCollection[30] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[30].Connection = this.Connection;
             this._commandCollection[30].CommandText = @"UPDATE DBA.SHIPMEN
-SET    IMPORTER_ID = ?
-WHERE (IMPORTER_ID = ?) AND (SHIP_STAT = ?)";
+SET    ETD_STATUS = ?, ETD_SHIP_ERROR = ?
+WHERE (MASTER_NBR = ?)";
             this._commandCollection[30].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[30].Parameters.Add(new OleDbParameter("IMPORTER_ID", OleDbType.Guid, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
-            this._commandCollection[30].Parameters.Add(new OleDbParameter("Original_IMPORTER_ID", OleDbType.Guid, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
-            this._commandCollection[30].Parameters.Add(new OleDbParameter("Original_SHIP_STAT", OleDbType.VarChar, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
+            this._commandCollection[30].Parameters.Add(new OleDbParameter("ETD_STATUS", OleDbType.SmallInt, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
+            this._commandCollection[30].Parameters.Add(new OleDbParameter("ETD_SHIP_ERROR", OleDbType.VarChar, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
+            this._commandCollection[30].Parameters.Add(new OleDbParameter("Original_MASTER_NBR", OleDbType.VarChar, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
             this._commandCollection[31] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[31].Connection = this.Connection;
             this._commandCollection[31].CommandText = @"UPDATE DBA.SHIPMEN
-SET    RECIPIENT_ID = ?
-WHERE (RECIPIENT_ID = ?) AND (SHIP_STAT = ?)";
+SET    BROKER_ID = ?
+WHERE (BROKER_ID = ?) AND (SHIP_STAT = ?)";
             this._commandCollection[31].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[31].Parameters.Add(new OleDbParameter("RECIPIENT_ID", OleDbType.Guid, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
-            this._commandCollection[31].Parameters.Add(new OleDbParameter("Original_RECIPIENT_ID", OleDbType.Guid, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
+            this._commandCollection[31].Parameters.Add(new OleDbParameter("BROKER_ID", OleDbType.Guid, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
+            this._commandCollection[31].Parameters.Add(new OleDbParameter("Original_BROKER_ID", OleDbType.Guid, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
             this._commandCollection[31].Parameters.Add(new OleDbParameter("Original_SHIP_STAT", OleDbType.VarChar, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
             this._commandCollection[32] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[32].Connection = this.Connection;
             this._commandCollection[32].CommandText = @"UPDATE DBA.SHIPMEN
+SET    IMPORTER_ID = ?
+WHERE (IMPORTER_ID = ?) AND (SHIP_STAT = ?)";
+            this._commandCollection[32].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[32].Parameters.Add(new OleDbParameter("IMPORTER_ID", OleDbType.Guid, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
+            this._commandCollection[32].Parameters.Add(new OleDbParameter("Original_IMPORTER_ID", OleDbType.Guid, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
+            this._commandCollection[32].Parameters.Add(new OleDbParameter("Original_SHIP_STAT", OleDbType.VarChar, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
+            this._commandCollection[33] = new global::System.Data.OleDb.OleDbCommand();
+            this._commandCollection[33].Connection = this.Connection;
+            this._commandCollection[33].CommandText = @"UPDATE DBA.SHIPMEN
+SET    RECIPIENT_ID = ?
+WHERE (RECIPIENT_ID = ?) AND (SHIP_STAT = ?)";
+            this._commandCollection[33].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[33].Parameters.Add(new OleDbParameter("RECIPIENT_ID", OleDbType.Guid, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
+            this._commandCollection[33].Parameters.Add(new OleDbParameter("Original_RECIPIENT_ID", OleDbType.Guid, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
+            this._commandCollection[33].Parameters.Add(new OleDbParameter("Original_SHIP_STAT", OleDbType.VarChar, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
+            this._commandCollection[34] = new global::System.Data.OleDb.OleDbCommand();
+            this._commandCollection[34].Connection = this.Connection;
+            this._commandCollection[34].CommandText = @"UPDATE DBA.SHIPMEN
 SET    SENDER_ID = ?
 WHERE (SENDER_ID = ?) AND (SHIP_STAT = ?)";
-            this._commandCollection[32].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[32].Parameters.Add(new OleDbParameter("SENDER_ID", OleDbType.Guid, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
-            this._commandCollection[32].Parameters.Add(new OleDbParameter("Original_SENDER_ID", OleDbType.Guid, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
-            this._commandCollection[32].Parameters.Add(new OleDbParameter("Original_SHIP_STAT", OleDbType.VarChar, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
+            this._commandCollection[34].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[34].Parameters.Add(new OleDbParameter("SENDER_ID", OleDbType.Guid, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
+            this._commandCollection[34].Parameters.Add(new OleDbParameter("Original_SENDER_ID", OleDbType.Guid, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
+            this._commandCollection[34].Parameters.Add(new OleDbParameter("Original_SHIP_STAT", OleDbType.VarChar, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
         }
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
         public virtual ShippingDataSet.ShipmentDataTable ListAll() {
@@ -828,9 +843,25 @@ WHERE (SENDER_ID = ?) AND (SHIP_STAT = ?)";
             this.Adapter.Fill(dataTable);
             return dataTable;
         }
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
+        public virtual ShippingDataSet.ShipmentDataTable ListByStatus(string SHIP_STAT) {
+            this.Adapter.SelectCommand = this.CommandCollection[24];
+            this.Adapter.SelectCommand.Parameters[0].Value = (SHIP_STAT == null) ? (object)global::System.DBNull.Value : SHIP_STAT;
+            ShippingDataSet.ShipmentDataTable dataTable = new ShippingDataSet.ShipmentDataTable();
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
+        public virtual ShippingDataSet.ShipmentDataTable ListOpenByRecipient(System.Guid RECIPIENT_ID) {
+            this.Adapter.SelectCommand = this.CommandCollection[25];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((System.Guid)(RECIPIENT_ID));
+            ShippingDataSet.ShipmentDataTable dataTable = new ShippingDataSet.ShipmentDataTable();
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, false)]
         public virtual System.Nullable<int> MoveClosedShipmentsToHistory() {
-            global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[24];
+            global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[26];
             global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
             if (((command.Connection.State & global::System.Data.ConnectionState.Open) 
                         != global::System.Data.ConnectionState.Open)) {
@@ -849,7 +880,7 @@ WHERE (SENDER_ID = ?) AND (SHIP_STAT = ?)";
         }
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, false)]
         public virtual int SetExpressTagDeleted(string MASTER_NBR) {
-            global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[25];
+            global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[27];
             if ((MASTER_NBR == null)) {
                 throw new global::System.ArgumentNullException("MASTER_NBR");
             }
@@ -872,7 +903,7 @@ WHERE (SENDER_ID = ?) AND (SHIP_STAT = ?)";
         }
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, false)]
         public virtual int SetUploadedStatus(string Original_MASTER_NBR) {
-            global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[26];
+            global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[28];
             if ((Original_MASTER_NBR == null)) {
                 throw new global::System.ArgumentNullException("Original_MASTER_NBR");
             }
@@ -895,7 +926,7 @@ WHERE (SENDER_ID = ?) AND (SHIP_STAT = ?)";
         }
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, false)]
         public virtual int SetUploadETDStatus(short ETD_STATUS, string Original_MASTER_NBR) {
-            global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[27];
+            global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[29];
             command.Parameters[0].Value = ((short)(ETD_STATUS));
             if ((Original_MASTER_NBR == null)) {
                 throw new global::System.ArgumentNullException("Original_MASTER_NBR");
@@ -919,7 +950,7 @@ WHERE (SENDER_ID = ?) AND (SHIP_STAT = ?)";
         }
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, false)]
         public virtual int SetUploadETDStatusAndError(short ETD_STATUS, string ETD_SHIP_ERROR, string Original_MASTER_NBR) {
-            global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[28];
+            global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[30];
             command.Parameters[0].Value = ((short)(ETD_STATUS));
             command.Parameters[1].Value = (ETD_SHIP_ERROR == null) ? (object)global::System.DBNull.Value : ETD_SHIP_ERROR;
             if ((Original_MASTER_NBR == null)) {
@@ -944,7 +975,7 @@ WHERE (SENDER_ID = ?) AND (SHIP_STAT = ?)";
         }
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, false)]
         public virtual int UpdateBrokerID(System.Nullable<System.Guid> BROKER_ID, System.Nullable<System.Guid> Original_BROKER_ID, string Original_SHIP_STAT) {
-            global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[29];
+            global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[31];
             command.Parameters[0].Value = BROKER_ID.HasValue ? (object)BROKER_ID.Value : global::System.DBNull.Value;
             command.Parameters[1].Value = Original_BROKER_ID.HasValue ? (object)Original_BROKER_ID.Value : global::System.DBNull.Value;
             if ((Original_SHIP_STAT == null)) {
@@ -969,7 +1000,7 @@ WHERE (SENDER_ID = ?) AND (SHIP_STAT = ?)";
         }
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, false)]
         public virtual int UpdateImporterID(System.Nullable<System.Guid> IMPORTER_ID, System.Nullable<System.Guid> Original_IMPORTER_ID, string Original_SHIP_STAT) {
-            global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[30];
+            global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[32];
             command.Parameters[0].Value = IMPORTER_ID.HasValue ? (object)IMPORTER_ID.Value : global::System.DBNull.Value;
             command.Parameters[1].Value = Original_IMPORTER_ID.HasValue ? (object)Original_IMPORTER_ID.Value : global::System.DBNull.Value;
             if ((Original_SHIP_STAT == null)) {
@@ -994,7 +1025,7 @@ WHERE (SENDER_ID = ?) AND (SHIP_STAT = ?)";
         }
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, false)]
         public virtual int UpdateRecipientID(System.Nullable<System.Guid> RECIPIENT_ID, System.Nullable<System.Guid> Original_RECIPIENT_ID, string Original_SHIP_STAT) {
-            global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[31];
+            global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[33];
             command.Parameters[0].Value = RECIPIENT_ID.HasValue ? (object)RECIPIENT_ID.Value : global::System.DBNull.Value;
             command.Parameters[1].Value = Original_RECIPIENT_ID.HasValue ? (object)Original_RECIPIENT_ID.Value : global::System.DBNull.Value;
             if ((Original_SHIP_STAT == null)) {
@@ -1019,7 +1050,7 @@ WHERE (SENDER_ID = ?) AND (SHIP_STAT = ?)";
         }
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, false)]
         public virtual int UpdateSenderID(System.Nullable<System.Guid> SENDER_ID, System.Nullable<System.Guid> Original_SENDER_ID, string Original_SHIP_STAT) {
-            global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[32];
+            global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[34];
             command.Parameters[0].Value = SENDER_ID.HasValue ? (object)SENDER_ID.Value : global::System.DBNull.Value;
             command.Parameters[1].Value = Original_SENDER_ID.HasValue ? (object)Original_SENDER_ID.Value : global::System.DBNull.Value;
             if ((Original_SHIP_STAT == null)) {

@@ -58,5 +58,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController.Properties 
                 return ResourceManager.GetString("ErrorMsg_OpenShipindexAlreadyAllocatedForAShipment", resourceCulture);
             }
         }
+
+        public static string WAITING_TEXT {
+            get {
+                return ResourceManager.GetString("WAITING_TEXT", resourceCulture);
+            }
+        }
     }
 }

@@ -33,6 +33,29 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.ShipEngineEntityMapping
                 URSALocID = Columns.Text(row, "LOC_ID")
             };
         }
+
+        /// <summary>
+        /// The part of an address-book row that an address lookup searches by: the address lines,
+        /// city, state or province, postal code and country.
+        /// </summary>
+        public static Entities.Address ShareLookupAddress(IAddress address)
+        {
+            if (address == null)
+            {
+                return null;
+            }
+            DataRow row = address as DataRow;
+            return new Entities.Address
+            {
+                Addr1 = Columns.Text(row, "ADR1"),
+                Addr2 = Columns.Text(row, "ADR2"),
+                Addr3 = Columns.Text(row, "ADR3"),
+                City = Columns.Text(row, "CITY"),
+                StateProvince = Columns.Text(row, "ST_CODE"),
+                PostalCode = Columns.Text(row, "POST_CODE"),
+                CountryCode = Columns.Text(row, "CNTY_CODE")
+            };
+        }
     }
 
     /// <summary>
@@ -62,6 +85,12 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.ShipEngineEntityMapping
     /// </summary>
     public static class Recipient
     {
+        /// <summary>No recipient (a group shipment has no single one).</summary>
+        public static Entities.Recipient Empty
+        {
+            get { return new Entities.Recipient { Address = new Entities.Address() }; }
+        }
+
         public static Entities.Recipient FromDataRow(IAddress recipientRow)
         {
             if (recipientRow == null)
@@ -79,9 +108,24 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.ShipEngineEntityMapping
             };
         }
 
-        public static Entities.Recipient IPDRecipientFromDataRow(IAddress ipdRecipientRow)
+        /// <summary>
+        /// The importer of record of an IPD shipment from an IPD recipient row.
+        /// </summary>
+        public static Entities.IpdIor IPDRecipientFromDataRow(IAddress ipdRecipientRow)
         {
-            return FromDataRow(ipdRecipientRow);
+            if (ipdRecipientRow == null)
+            {
+                return null;
+            }
+            DataRow row = ipdRecipientRow as DataRow;
+            return new Entities.IpdIor
+            {
+                AccountNumber = Columns.Text(row, "ACCT"),
+                LocationId = Columns.Text(row, "LOC_ID"),
+                RecipientCode = Columns.Text(row, "COMP_ID"),
+                Residential = Columns.Flag(row, "RESIDENTIAL") || Columns.Flag(row, "RES_FLAG"),
+                Address = Address.FromDataRow(ipdRecipientRow)
+            };
         }
     }
 

@@ -66,21 +66,58 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.ShipEngineEntityMapping
     /// </summary>
     public static class PackageRate
     {
+        /// <summary>
+        /// The shipment's charges, one package rate row per surcharge and the billed and
+        /// dimensional weights, from <paramref name="package"/>: the shipment's first package,
+        /// whose rate the engine gives as the shipment's totals.
+        /// </summary>
         public static RatesDataSet FromShipEntityPackage(Guid shipmentId, Entities.Package package)
         {
             RatesDataSet rates = new RatesDataSet();
+            Entities.PackageRate rate = package == null ? null : package.Rate;
             RatesDataSet.SHIPMENRow row = rates.SHIPMEN.NewSHIPMENRow();
             row.SHIPMEN_ID = shipmentId;
-            Entities.PackageRate rate = package == null ? null : package.Rate;
-            decimal total = rate == null ? 0m : Convert.ToDecimal(rate.TotalCharge);
-            row.RATE_BASE = total;
-            row.RATE_QUOTE = total;
-            row.RATE_SURCHARGE = 0m;
-            row.RATE_DISCOUNT = 0m;
-            row.RATE_EARNED_DISCOUNT = 0m;
-            row.RATE_BONUS_DISCOUNT = 0m;
-            row.RATE_CUR = rate == null ? null : rate.CurrencyCode;
+            row.RATE_BASE = rate == null ? 0m : Convert.ToDecimal(rate.BaseChargeAmt);
+            row.RATE_SURCHARGE = rate == null ? 0m : Convert.ToDecimal(rate.TotalSurchargeAmt);
+            row.RATE_DISCOUNT = rate == null ? 0m : Convert.ToDecimal(rate.DiscountAmt);
+            row.RATE_EARNED_DISCOUNT = rate == null ? 0m : Convert.ToDecimal(rate.EarnedDiscountAmt);
+            row.RATE_BONUS_DISCOUNT = rate == null ? 0m : Convert.ToDecimal(rate.BonusDiscountAmt);
+            row.RATE_QUOTE = rate == null ? 0m : Convert.ToDecimal(rate.NetChargeAmt);
+            if (rate != null && rate.CurrencyCode != null)
+            {
+                row.RATE_CUR = rate.CurrencyCode;
+            }
             rates.SHIPMEN.AddSHIPMENRow(row);
+
+            if (rate != null && rate.Surcharges != null)
+            {
+                foreach (Entities.Surcharge surcharge in rate.Surcharges)
+                {
+                    RatesDataSet.PackageRateRow packageRate = rates.PackageRate.NewPackageRateRow();
+                    packageRate.PACK_RATE_ID = Guid.NewGuid();
+                    packageRate.SHIPMEN_ID = shipmentId;
+                    packageRate.SURCHARGE_CODE = surcharge.Code;
+                    packageRate.SURCHARGE_DESCRIP = surcharge.Description;
+                    packageRate.SURCHARGE_AMOUNT = Convert.ToDecimal(surcharge.Amount);
+                    if (rate.CurrencyCode != null)
+                    {
+                        packageRate.RATE_CUR = rate.CurrencyCode;
+                    }
+                    rates.PackageRate.AddPackageRateRow(packageRate);
+                }
+            }
+
+            RatesDataSet.ShipmentWeightRow weight = rates.ShipmentWeight.NewShipmentWeightRow();
+            weight.SHIPMEN_ID = shipmentId;
+            if (rate != null)
+            {
+                weight.BILL_WEIGHT = Convert.ToDecimal(rate.BilledWeight);
+            }
+            if (package != null && package.DimWeight > 0)
+            {
+                weight.DIM_WEIGHT = Convert.ToDecimal(package.DimWeight);
+            }
+            rates.ShipmentWeight.AddShipmentWeightRow(weight);
             return rates;
         }
     }

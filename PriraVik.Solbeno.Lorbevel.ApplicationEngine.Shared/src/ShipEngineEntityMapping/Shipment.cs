@@ -5,6 +5,7 @@ using System.Linq;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces.WcfDataContract;
 using Entities = PriraVik.Solbeno.ShipEngine.Entities;
+using Engine = PriraVik.Solbeno.ShipEngine.ShipEngineFacade.ShipEngine;
 
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.ShipEngineEntityMapping
 {
@@ -50,7 +51,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.ShipEngineEntityMapping
                 entity.Recipient = Recipient.FromDataRow(shippingDataSet.Recipient[0]);
             }
             entity.ServiceCode = Columns.Text(shipment, "REAL_SERV_ID");
-            entity.ServiceInformation = Entities.ReferenceData.FindService(entity.ServiceCode);
+            entity.ServiceInformation = ServiceFor(entity.ServiceCode);
             entity.PkgType = Columns.Text(shipment, "PACKAGING");
             entity.IsIntl = Columns.Flag(shipment, "INTNL_FLAG");
             entity.IsDocument = Columns.Flag(shipment, "DOC_FLAG");
@@ -70,6 +71,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.ShipEngineEntityMapping
             entity.Payment = PaymentFrom(Columns.Text(shipment, "TRANS_PAY"), Columns.Text(shipment, "TRANS_ACCT"));
             entity.DutyTax = PaymentFrom(Columns.Text(shipment, "DT_PAY"), Columns.Text(shipment, "DT_ACCT"));
             entity.TermsOfSale = shippingDataSet.CommercialInvoice.Count > 0 ? Columns.Text(shippingDataSet.CommercialInvoice[0], "TERMS_SALE") : null;
+            entity.PurposeOfShipment = PurposeOfShipmentFrom(shipment);
+            entity.FreightOnValue = FreightOnValueFrom(Columns.Text(shipment, "FREIGHT_ON_VALUE"));
 
             if (withTrackingNumbers && Columns.Has(shipment, "MASTER_NBR"))
             {
@@ -92,7 +95,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.ShipEngineEntityMapping
                 };
                 if (withTrackingNumbers)
                 {
-                    entityPackage.TrackingNumber = Columns.Text(package, "CROSS_NBR");
+                    entityPackage.TrackingNumber = new Entities.TrackingNumber { TrackingNbr = Columns.Text(package, "CROSS_NBR") };
                 }
                 entity.ListPackage.Add(entityPackage);
             }
@@ -126,7 +129,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.ShipEngineEntityMapping
             {
                 entity.SplSvcOptions.CodInfo = CODRequest.CodInfo(shippingDataSet, null);
             }
-            entity.SplSvcOptions.SignatureService = SignatureService(shipment, supportedSpecialHandlingCodes);
+            entity.SplSvcOptions.SignatureService = SignatureService(shipment);
             return entity;
         }
 
@@ -174,7 +177,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.ShipEngineEntityMapping
             entity.Recipient = Recipient.IPDRecipientFromDataRow(ior);
             entity.IsIntl = true;
             entity.ServiceCode = Columns.Text(master, "REAL_SERV_ID");
-            entity.ServiceInformation = Entities.ReferenceData.FindService(entity.ServiceCode);
+            entity.ServiceInformation = ServiceFor(entity.ServiceCode);
             entity.PkgType = Columns.Text(master, "PACKAGING");
             entity.CurrencyCode = Columns.Text(master, "CUR");
             entity.CarriageValue = Columns.Number(master, "CARRIAGE");
@@ -186,6 +189,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.ShipEngineEntityMapping
             entity.Payment = PaymentFrom(Columns.Text(master, "TRANS_PAY"), Columns.Text(master, "TRANS_ACCT"));
             entity.DutyTax = PaymentFrom(Columns.Text(master, "DT_PAY"), Columns.Text(master, "DT_ACCT"));
             entity.MaskCustomsValue = parameters != null && !parameters.PrintCustomsValueOnLabels;
+            entity.SplSvcOptions.SignatureService = SignatureService(master);
             int pieces;
             entity.NumPieces = int.TryParse(Columns.Text(master, "TOT_PACKS"), out pieces) ? pieces : shippingDataSet.Package.Count;
             if (Columns.Has(master, "MAWB_NBR"))
@@ -330,15 +334,52 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.ShipEngineEntityMapping
             return payment;
         }
 
-        private static string SignatureService(DataRow shipment, List<Entities.SplSvc> supportedSpecialHandlingCodes)
+        /// <summary>
+        /// The stored signature option code (SIGNATURE_TYPE); none or an unknown code asks for
+        /// no signature.
+        /// </summary>
+        private static Entities.SplSvcOptions.SignatureServiceType SignatureService(DataRow shipment)
         {
-            string signatureType = Columns.Text(shipment, "SIGNATURE_TYPE");
-            if (string.IsNullOrEmpty(signatureType) || signatureType == "0")
+            int code = (int)Columns.Number(shipment, "SIGNATURE_TYPE");
+            return Enum.IsDefined(typeof(Entities.SplSvcOptions.SignatureServiceType), code)
+                ? (Entities.SplSvcOptions.SignatureServiceType)code : Entities.SplSvcOptions.SignatureServiceType.NO_SIGNATURE_REQUIRED;
+        }
+
+        /// <summary>
+        /// The purpose code stored in PURPOSE_SHIP (as <c>ShippingDataSet.MapPurposeOfShipment</c>
+        /// writes it); none or an unknown code leaves the engine's default.
+        /// </summary>
+        private static Entities.Shipment.PurposeOfShipmentCode PurposeOfShipmentFrom(DataRow shipment)
+        {
+            int code = (int)Columns.Number(shipment, "PURPOSE_SHIP");
+            return Enum.IsDefined(typeof(Entities.Shipment.PurposeOfShipmentCode), code)
+                ? (Entities.Shipment.PurposeOfShipmentCode)code : default(Entities.Shipment.PurposeOfShipmentCode);
+        }
+
+        /// <summary>
+        /// FREIGHT_ON_VALUE: C freight on the carriage value, O on the customs value.
+        /// </summary>
+        private static Entities.Shipment.FreightOnValueCode FreightOnValueFrom(string freightOnValue)
+        {
+            return string.Equals(freightOnValue, "O", StringComparison.OrdinalIgnoreCase)
+                ? Entities.Shipment.FreightOnValueCode.CustomsValue : Entities.Shipment.FreightOnValueCode.CarriageValue;
+        }
+
+        /// <summary>
+        /// The service's details from the engine's list of every service it offers.
+        /// </summary>
+        private static Entities.Svc ServiceFor(string serviceCode)
+        {
+            if (string.IsNullOrEmpty(serviceCode))
             {
                 return null;
             }
-            Entities.SplSvc known = supportedSpecialHandlingCodes == null ? null : supportedSpecialHandlingCodes.FirstOrDefault(s => s.HandlingCode == signatureType);
-            return known != null ? known.HandlingCode : signatureType;
+            Entities.SvcListResponse services = Engine.GetShipEngine().GetExpressServiceList(Entities.ExpressServiceType.All);
+            if (services == null || services.SvcList == null)
+            {
+                return null;
+            }
+            return services.SvcList.SvcArray.FirstOrDefault(s => s.ServiceCode == serviceCode.Trim());
         }
     }
 }

@@ -59,6 +59,7 @@ namespace PriraVik.Solbeno.ShipEngine.Entities
         [DataMember] public bool DELIVER_PTO_Initiative_Enabled { get; set; }
         [DataMember] public bool SECIIBATTERY__Initiative_Enabled { get; set; }
         [DataMember] public bool ETD_ENHANCE_POSTSHIP_UPLOAD_Initiative_Enabled { get; set; }
+        [DataMember] public bool ETD_ENHANCE_POSTSHIP_UPLOAD_ONLINE_Initiative_Enabled { get; set; }
         [DataMember] public bool GPR1_PRODUCT_BRAND_CTL_Initiative_Enabled { get; set; }
         [DataMember] public bool GPR1_CENTRAL_EDITS_EXCEPTIONS_Initiative_Enabled { get; set; }
         [DataMember] public bool GPR1_CLEARANCE_LOCATIONS_CTL_Initiative_Enabled { get; set; }

@@ -83,7 +83,7 @@ namespace PriraVik.Solbeno.ShipEngine.Entities
             new[] { "BRSAO", "BR", "Sao Paulo", "Terminal de Cargas 1", "", "SP", "07190-100", "01100000100", "", "N" },
         };
 
-        internal static readonly string[] SignatureOptions = { "NO_SIGNATURE_REQUIRED", "INDIRECT", "DIRECT", "ADULT" };
+        internal static readonly string[] SignatureOptions = Enum.GetNames(typeof(SplSvcOptions.SignatureServiceType));
 
         private static Svc NewSvc(string code, string abbr, string desc, string category, bool intl, string dist)
         {

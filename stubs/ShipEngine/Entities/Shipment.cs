@@ -175,13 +175,16 @@ namespace PriraVik.Solbeno.ShipEngine.Entities
     [DataContract]
     public class SplSvcOptions
     {
+        /// <summary>Signature on delivery; the values are the signature option codes stored with a shipment.</summary>
+        public enum SignatureServiceType { NO_SIGNATURE_REQUIRED = 0, INDIRECT = 1, DIRECT = 2, ADULT = 3 }
+
         [DataMember] public bool HasDryIce { get; set; }
         [DataMember] public bool HasNonstandardContainer { get; set; }
         [DataMember] public bool HasCOD { get; set; }
         [DataMember] public bool HasDIA { get; set; }
         [DataMember] public CodInfo CodInfo { get; set; }
         [DataMember] public Sender DIAInfo { get; set; }
-        [DataMember] public string SignatureService { get; set; }
+        [DataMember] public SignatureServiceType SignatureService { get; set; }
     }
 
     [DataContract]

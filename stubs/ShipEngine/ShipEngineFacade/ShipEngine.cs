@@ -122,14 +122,14 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
             total.Surcharges.Add(new Surcharge { Code = "FUEL", Description = "Fuel surcharge", Amount = Math.Round(pieces.Sum(r => r.Surcharges.Sum(s => s.Amount)), 2) });
             SplSvcOptions options = shipment.SplSvcOptions ?? new SplSvcOptions();
             if (options.HasDryIce) total.Surcharges.Add(new Surcharge { Code = "DRY_ICE", Description = "Dry ice", Amount = 25 });
-            if (options.HasNonstandardContainer) total.Surcharges.Add(new Surcharge { Code = "NON_STANDARD_CONTAINER", Description = "Non-standard container", Amount = 20 });
+            if (options.HasNonstandardContainer) total.Surcharges.Add(new Surcharge { Code = "NONSTD", Description = "Non-standard container", Amount = 20 });
             if (options.HasCOD)
                 total.Surcharges.Add(new Surcharge { Code = "COD", Description = "Cash on delivery", Amount = Math.Round(Math.Max(8, 0.02 * (options.CodInfo?.Amount ?? 0)), 2) });
             if (options.HasDIA) total.Surcharges.Add(new Surcharge { Code = "DIA", Description = "Delivery and return", Amount = 6 });
-            if (!string.IsNullOrEmpty(options.SignatureService) && options.SignatureService != "0" && options.SignatureService != ReferenceData.SignatureOptions[0])
+            if (options.SignatureService != SplSvcOptions.SignatureServiceType.NO_SIGNATURE_REQUIRED)
                 total.Surcharges.Add(new Surcharge { Code = "SIGNATURE", Description = "Signature on delivery", Amount = 3.5 });
             if (shipment.Recipient != null && shipment.Recipient.Residential)
-                total.Surcharges.Add(new Surcharge { Code = "RESIDENTIAL", Description = "Residential delivery", Amount = 4.5 });
+                total.Surcharges.Add(new Surcharge { Code = "RESI", Description = "Residential delivery", Amount = 4.5 });
             if (total.BilledWeight >= (shipment.WeightType == WeightUnits.POUNDS ? 110 : 50)) total.DiscountAmt = Math.Round(total.BaseChargeAmt * 0.05, 2);
             if ((shipment.Payment == null || shipment.Payment.Type == Payment.PaymentType.SENDER) && shipment.Account != null && !shipment.Account.IsCashOnly)
                 total.EarnedDiscountAmt = Math.Round(total.BaseChargeAmt * 0.03, 2);

@@ -243,5 +243,41 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipping.IPD
         }
 
         #endregion
+
+        #region Lists
+
+        /// <summary>
+        /// Every IPD master, newest first.
+        /// </summary>
+        public ShippingDataSet.IPDMasterDataTable ShipmentList()
+        {
+            return FacadeTryCatch<ShippingDataSet.IPDMasterDataTable>(() => IPDMasterTableAdapter.List());
+        }
+
+        /// <summary>
+        /// The master's consignments with their recipients, in the shape CRNListDelete and
+        /// CRNListCopy take.
+        /// </summary>
+        public ShippingUtilsDataSet.IPDCRNListDataTable CustCRNListByMAWBID(Guid mawbID)
+        {
+            return FacadeTryCatch<ShippingUtilsDataSet.IPDCRNListDataTable>(() => IPDCRNListTableAdapter.ListByMAWBID(mawbID));
+        }
+
+        /// <summary>
+        /// True when the pre-alert shipment of the master with that number was stored (it is
+        /// linked to the master by the master number).
+        /// </summary>
+        public bool PreAlertShipmentExistsByIPDMasterNumber(string masterNumber)
+        {
+            return FacadeTryCatch<bool>(() =>
+            {
+                using (ShippingDataSet.ShipmentDataTable shipments = ShipmentTableAdapter.GetShipmentByIPD_MAWB_NBR(masterNumber))
+                {
+                    return shipments.Count > 0;
+                }
+            });
+        }
+
+        #endregion
     }
 }

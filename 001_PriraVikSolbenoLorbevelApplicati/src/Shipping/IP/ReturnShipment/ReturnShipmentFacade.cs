@@ -40,7 +40,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipping.IP.Retur
     /// and are never shared between requests.
     /// </summary>
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.PerCall)]
-    public class ReturnShipmentFacade : BusinessComponent, IReturnShippingU, IReturnShippingC
+    public partial class ReturnShipmentFacade : BusinessComponent, IReturnShippingU, IReturnShippingC
     {
         #region Fields
         private ApplicationShipEngineFacade applicationShipEngineFacade;

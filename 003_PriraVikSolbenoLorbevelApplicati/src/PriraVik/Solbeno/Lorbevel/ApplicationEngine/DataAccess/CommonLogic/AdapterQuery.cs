@@ -59,6 +59,15 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic
         }
 
         /// <summary>
+        /// The value that the command selects, or null when it selects none.
+        /// </summary>
+        public static object Value(OleDbCommand command)
+        {
+            object value = Execute(command, c => c.ExecuteScalar());
+            return value is DBNull ? null : value;
+        }
+
+        /// <summary>
         /// Runs the command and gives the number of rows it changed.
         /// </summary>
         public static int NonQuery(OleDbCommand command)

@@ -15,15 +15,15 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic
         public enum LogLevel
         {
             Trace, DIAGNOSTIC, Verbose, VERBOSE, LogVerbose, Debug, DEBUG, Info, INFO, LogMessage, EventLogMsg,
-            RELEASE, Medium, Level, Warn, WARN, Warning, WARNING, Bug, Error, ERROR, ERR, LogError, MessageError,
-            Exception, Critical, CRITICAL, CriticalError, Fatal, FATAL
+            RELEASE, Medium, Level, High, Warn, WARN, Warning, WARNING, Bug, Error, ERROR, ERR, LogError, MessageError,
+            Exception, Level06Error, Critical, CRITICAL, CriticalError, Fatal, FATAL
         }
 
         public enum LogFolder
         {
             DEFAULT, General, Application, APPLICATION, ApplicationEngine, APPEGNINE, WPROAPPENGINE, ApplicationLog,
             ApplicationLogs, Business, ADMIN, DATAMGMT, EVENTS, EnterpriseLog, ExceptionLog, TraceLog, PrintStackTrace,
-            Settings, Shipping, Silent, Tools, Transmit, UploadClientNotification, UserInformation
+            Settings, Shipping, Silent, Tools, Transmit, UploadClientNotification, Usage, UserInformation
         }
 
         private static readonly object SyncRoot = new object();
@@ -89,7 +89,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic
         }
 
         /// <summary>
-        /// Severity of a level: 0 trace, 1 debug, 2 information, 3 warning, 4 error, 5 critical.
+        /// Severity of a level: 0 trace, 1 debug, 2 information (Medium), 3 warning (High), 4 error, 5 critical.
         /// </summary>
         private static int Rank(LogLevel level)
         {
@@ -104,6 +104,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic
                 case LogLevel.Debug:
                 case LogLevel.DEBUG:
                     return 1;
+                case LogLevel.High:
                 case LogLevel.Warn:
                 case LogLevel.WARN:
                 case LogLevel.Warning:
@@ -116,6 +117,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic
                 case LogLevel.LogError:
                 case LogLevel.MessageError:
                 case LogLevel.Exception:
+                case LogLevel.Level06Error:
                     return 4;
                 case LogLevel.Critical:
                 case LogLevel.CRITICAL:

@@ -37,6 +37,22 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic
         }
 
         /// <summary>
+        /// Folder where reports are saved: the given folder when it is set, else the Reports folder
+        /// of the application data path; the folder is created when missing. Ends with a directory
+        /// separator.
+        /// </summary>
+        public static string SetReportPath(string reportPath)
+        {
+            string path = string.IsNullOrEmpty(reportPath) ? Path.Combine(ApplicationDataPath, "Reports") : reportPath;
+            Directory.CreateDirectory(path);
+            if (!path.EndsWith(Path.DirectorySeparatorChar.ToString()) && !path.EndsWith("\\"))
+            {
+                path += Path.DirectorySeparatorChar;
+            }
+            return path;
+        }
+
+        /// <summary>
         /// A number that stands for a key not yet given: "T" followed by 14 digits, unique within
         /// the process and rising with time (15 characters, the width of the master number).
         /// </summary>
@@ -58,6 +74,14 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic
         public static T ParseEnum<T>(string value, bool ignoreCase) where T : struct
         {
             return (T)Enum.Parse(typeof(T), value, ignoreCase);
+        }
+
+        /// <summary>
+        /// The member of the enumeration whose number is the value.
+        /// </summary>
+        public static T ParseEnum<T>(ushort value) where T : struct
+        {
+            return (T)Enum.ToObject(typeof(T), value);
         }
 
         /// <summary>
