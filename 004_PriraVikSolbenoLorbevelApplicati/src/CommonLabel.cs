@@ -1038,7 +1038,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient
 
         private static bool isReturnShipment(Shipment shipment)
         {
-            return ((int)shipment.ReturnShipmentInd != 0);
+            return (Convert.ToInt32(shipment.ReturnShipmentInd) != 0);
         }
 
         private static int getShipmentCategory(Shipment shipment)

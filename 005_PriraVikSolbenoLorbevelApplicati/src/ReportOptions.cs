@@ -18,6 +18,7 @@ using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.ReportDataSetTableAdapters;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces.SetupParameters;
+using PrintLocation = PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.PrintLocation;
 using Controls = PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Controls;
 using Utils = PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Utils;
 

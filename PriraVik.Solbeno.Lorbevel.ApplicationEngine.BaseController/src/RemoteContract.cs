@@ -14,6 +14,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
     internal sealed class RemoteContract
     {
         private const string UserFormSuffix = "U";
+        private const string CultureParameterName = "cultureName";
 
         private static readonly Dictionary<Type, RemoteContract> contracts = new Dictionary<Type, RemoteContract>();
 
@@ -110,52 +111,81 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
 
         /// <summary>
         /// An operation of the contract is called as it is; another member by the operation of its
-        /// name that takes its parameters and one UserContext besides.
+        /// name that takes its parameters, and besides them at most one UserContext (given the
+        /// logged-on user's) and at most one string named cultureName (given the user's culture);
+        /// of several such operations, the one that takes the fewest besides.
         /// </summary>
         private RemoteOperation Find(MethodInfo method)
         {
             if (IsOperation(method) && contractInterfaces.Contains(method.DeclaringType))
             {
-                return new RemoteOperation(method, -1);
+                return new RemoteOperation(method, null);
             }
             ParameterInfo[] parameters = method.GetParameters();
+            RemoteOperation found = null;
             foreach (MethodInfo operation in operations)
             {
                 if (operation.Name != method.Name || !Returns(method, operation))
                 {
                     continue;
                 }
-                ParameterInfo[] operationParameters = operation.GetParameters();
-                if (operationParameters.Length != parameters.Length + 1)
+                int[] sources = Sources(parameters, operation.GetParameters());
+                if (sources != null && (found == null || sources.Length < found.Operation.GetParameters().Length))
                 {
-                    continue;
-                }
-                int userIndex = -1;
-                bool matches = true;
-                for (int i = 0, j = 0; i < operationParameters.Length && matches; i++)
-                {
-                    if (operationParameters[i].ParameterType == typeof(UserContext))
-                    {
-                        matches = userIndex < 0;
-                        userIndex = i;
-                    }
-                    else
-                    {
-                        matches = j < parameters.Length && operationParameters[i].ParameterType == parameters[j].ParameterType;
-                        j++;
-                    }
-                }
-                if (matches && userIndex >= 0)
-                {
-                    return new RemoteOperation(operation, userIndex);
+                    found = new RemoteOperation(operation, sources);
                 }
             }
-            return null;
+            return found;
         }
 
+        /// <summary>
+        /// For each parameter of the operation, the index of the member's argument that it takes,
+        /// or RemoteOperation.User or RemoteOperation.Culture; null when the operation does not
+        /// take the member's parameters so.
+        /// </summary>
+        private static int[] Sources(ParameterInfo[] parameters, ParameterInfo[] operationParameters)
+        {
+            int[] sources = new int[operationParameters.Length];
+            bool user = false;
+            bool culture = false;
+            int j = 0;
+            for (int i = 0; i < operationParameters.Length; i++)
+            {
+                ParameterInfo parameter = operationParameters[i];
+                bool besides = operationParameters.Length - i > parameters.Length - j;
+                if (besides && !user && parameter.ParameterType == typeof(UserContext))
+                {
+                    user = true;
+                    sources[i] = RemoteOperation.User;
+                }
+                else if (besides && !culture && parameter.ParameterType == typeof(string) && parameter.Name == CultureParameterName)
+                {
+                    culture = true;
+                    sources[i] = RemoteOperation.Culture;
+                }
+                else if (j < parameters.Length && parameter.ParameterType == parameters[j].ParameterType)
+                {
+                    sources[i] = j++;
+                }
+                else
+                {
+                    return null;
+                }
+            }
+            return j == parameters.Length ? sources : null;
+        }
+
+        /// <summary>
+        /// The operation gives what the member returns. A member that returns nothing and fills an
+        /// argument in place is not carried by an operation that hands the filled value back.
+        /// </summary>
         private static bool Returns(MethodInfo method, MethodInfo operation)
         {
-            return method.ReturnType == typeof(void) || method.ReturnType.IsAssignableFrom(operation.ReturnType);
+            if (method.ReturnType != typeof(void))
+            {
+                return method.ReturnType.IsAssignableFrom(operation.ReturnType);
+            }
+            return !Array.Exists(method.GetParameters(), parameter => parameter.ParameterType == operation.ReturnType);
         }
 
         private static bool IsOperation(MethodInfo method)
@@ -170,18 +200,25 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
     }
 
     /// <summary>
-    /// An operation that carries calls of a client member: with the UserContext put in at its
-    /// place when the member has none.
+    /// An operation that carries calls of a client member: with the logged-on user's UserContext
+    /// and culture put in at their places when the member has none.
     /// </summary>
     internal sealed class RemoteOperation
     {
-        private readonly MethodInfo operation;
-        private readonly int userIndex;
+        public const int User = -1;
+        public const int Culture = -2;
 
-        public RemoteOperation(MethodInfo operation, int userIndex)
+        private readonly MethodInfo operation;
+        private readonly int[] sources;
+
+        /// <summary>
+        /// sources: for each parameter of the operation, the index of the member's argument, User
+        /// or Culture; null when the operation takes the member's own parameters.
+        /// </summary>
+        public RemoteOperation(MethodInfo operation, int[] sources)
         {
             this.operation = operation;
-            this.userIndex = userIndex;
+            this.sources = sources;
         }
 
         public MethodInfo Operation
@@ -190,34 +227,45 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
         }
 
         /// <summary>
-        /// The place of the UserContext among the operation's parameters; -1 when the operation
-        /// takes the member's own parameters.
+        /// The place of the UserContext among the operation's parameters; -1 when it takes none
+        /// that the member lacks.
         /// </summary>
         public int UserIndex
         {
-            get { return userIndex; }
+            get { return sources == null ? -1 : Array.IndexOf(sources, User); }
         }
 
         /// <summary>
         /// Calls the operation on the channel; out and ref values come back into args.
         /// </summary>
-        public object Invoke(object channel, object[] args, UserContext user)
+        public object Invoke(object channel, object[] args)
         {
-            if (userIndex < 0)
+            if (sources == null)
             {
                 return operation.Invoke(channel, args);
             }
-            object[] operationArgs = new object[args.Length + 1];
-            for (int i = 0, j = 0; i < operationArgs.Length; i++)
+            object[] operationArgs = new object[sources.Length];
+            for (int i = 0; i < sources.Length; i++)
             {
-                operationArgs[i] = i == userIndex ? user : args[j++];
+                switch (sources[i])
+                {
+                    case User:
+                        operationArgs[i] = ServiceChannel.CurrentUser;
+                        break;
+                    case Culture:
+                        operationArgs[i] = ServiceChannel.CurrentCultureName;
+                        break;
+                    default:
+                        operationArgs[i] = args[sources[i]];
+                        break;
+                }
             }
             object result = operation.Invoke(channel, operationArgs);
-            for (int i = 0, j = 0; i < operationArgs.Length; i++)
+            for (int i = 0; i < sources.Length; i++)
             {
-                if (i != userIndex)
+                if (sources[i] >= 0)
                 {
-                    args[j++] = operationArgs[i];
+                    args[sources[i]] = operationArgs[i];
                 }
             }
             return result;

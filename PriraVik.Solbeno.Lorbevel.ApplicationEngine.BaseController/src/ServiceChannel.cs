@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Configuration;
+using System.Globalization;
 using System.Reflection;
 using System.Runtime.Remoting.Messaging;
 using IMessage = System.Runtime.Remoting.Messaging.IMessage;
@@ -57,11 +58,13 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
 
         /// <summary>
         /// An adapter for the client interface T: every call goes through a channel of T's service
-        /// contract, a new channel taking the place of a faulted one. A member of T that is an
-        /// operation of the contract is called as it is; another member by the contract's operation
-        /// of the same name that takes its parameters and a UserContext, to which the logged-on
-        /// user's context is given. Events and the members that take a delegate (subscriptions)
-        /// stay on this side, as a delegate cannot cross the wire.
+        /// contract, a new channel taking the place of a faulted one. A member of T that has a
+        /// client form (ClientForms) is computed by it from the contract's operations; a member
+        /// that is an operation of the contract is called as it is; another member by the
+        /// contract's operation of the same name that takes its parameters, and besides them a
+        /// UserContext or a cultureName, which are given the logged-on user's context and culture.
+        /// Events and the members that take a delegate (subscriptions) stay on this side, as a
+        /// delegate cannot cross the wire.
         /// </summary>
         public static T Create<T>() where T : class
         {
@@ -115,12 +118,24 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
         /// <summary>
         /// The context of the logged-on user, which the operations that take one are given.
         /// </summary>
-        private static UserContext CurrentUser
+        internal static UserContext CurrentUser
         {
             get
             {
                 ControllerBase controller = ControllerBase.GetInstance();
                 return controller == null ? null : controller.User;
+            }
+        }
+
+        /// <summary>
+        /// The logged-on user's culture; before a log-on, the culture of the user interface.
+        /// </summary>
+        internal static string CurrentCultureName
+        {
+            get
+            {
+                UserContext user = CurrentUser;
+                return user != null && !string.IsNullOrEmpty(user.CultureName) ? user.CultureName : CultureInfo.CurrentUICulture.Name;
             }
         }
 
@@ -206,6 +221,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
         private class AdapterProxy<T> : RealProxy where T : class
         {
             private readonly RemoteContract contract;
+            private readonly ClientFormState formState = new ClientFormState();
             private readonly Dictionary<string, Delegate> localHandlers = new Dictionary<string, Delegate>();
             private object channel;
 
@@ -234,8 +250,13 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
                     }
                     else
                     {
-                        RemoteOperation operation = contract.Bind(method);
-                        if (operation != null)
+                        ClientForm form = ClientForms.Find(method);
+                        RemoteOperation operation = form == null ? contract.Bind(method) : null;
+                        if (form != null)
+                        {
+                            result = InvokeClientForm(form, args);
+                        }
+                        else if (operation != null)
                         {
                             result = InvokeRemote(operation, args);
                         }
@@ -319,17 +340,42 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
                 object target = GetChannel();
                 try
                 {
-                    return operation.Invoke(target, args, operation.UserIndex < 0 ? null : CurrentUser);
+                    return operation.Invoke(target, args);
                 }
                 catch (TargetInvocationException ex)
                 {
-                    Exception inner = ex.InnerException ?? ex;
-                    if (((ICommunicationObject)target).State == CommunicationState.Faulted)
-                    {
-                        CloseChannel();
-                    }
-                    throw TranslateException(inner);
+                    throw Failure(target, ex.InnerException ?? ex);
                 }
+            }
+
+            /// <summary>
+            /// Runs the client form of a member with the channel of the contract; its calls of the
+            /// channel fail as the remote calls do.
+            /// </summary>
+            private object InvokeClientForm(ClientForm form, object[] args)
+            {
+                object target = GetChannel();
+                try
+                {
+                    return form(target, new ClientCall(args, formState));
+                }
+                catch (Exception ex)
+                {
+                    throw Failure(target, ex);
+                }
+            }
+
+            /// <summary>
+            /// The application's exception for a failed call; a channel that the failure left
+            /// faulted is given up.
+            /// </summary>
+            private Exception Failure(object target, Exception exception)
+            {
+                if (((ICommunicationObject)target).State == CommunicationState.Faulted)
+                {
+                    CloseChannel();
+                }
+                return TranslateException(exception);
             }
 
             private object GetChannel()

@@ -63,6 +63,17 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Address
     }
 
     /// <summary>
+    /// Lists the permanent recipients valid now whose company name matches the pattern.
+    /// </summary>
+    public ShippingDataSet.RecipientDataTable RecipientListByLikeCompanyName(string companyName)
+    {
+      return FacadeTryCatch(delegate()
+      {
+        return RecipientTableAdapter.ListByLikeCompanyName(Constants.SybaseMaxDate, companyName);
+      });
+    }
+
+    /// <summary>
     /// Lists the permanent recipients valid now whose city was corrected.
     /// </summary>
     public ShippingDataSet.RecipientDataTable RecipientListWrongCity()

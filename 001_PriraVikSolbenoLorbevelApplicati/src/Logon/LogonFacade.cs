@@ -38,6 +38,12 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Logon
         /// </summary>
         private static LoginRejectReason loginRejectReason = LoginRejectReason.None;
 
+        /// <summary>
+        /// Set when the server shuts down: from then on every log-on is refused (reason Shutdown),
+        /// whatever StopLoginProcess and AllowLoginProcess say.
+        /// </summary>
+        public static volatile bool systemRefusesLoginAttempts;
+
         #region Constructors
 
         public LogonFacade() : this(new DBTransactionContext()) { }
@@ -192,7 +198,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Logon
         }
 
         /// <summary>
-        /// None while log-ons are allowed, else the reason they were stopped for.
+        /// None while log-ons are allowed, else the reason they were stopped for (Shutdown while
+        /// the server shuts down).
         /// </summary>
         public LoginRejectReason RejectReason
         {
@@ -200,6 +207,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Logon
             {
                 lock (rejectReasonLock)
                 {
+                    if (loginRejectReason == LoginRejectReason.None && systemRefusesLoginAttempts)
+                    {
+                        return LoginRejectReason.Shutdown;
+                    }
                     return loginRejectReason;
                 }
             }

@@ -16,6 +16,7 @@ using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces.WcfDataContr
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core;
 using System.ServiceModel;
+using Utils = PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic.Utils;
 
 
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Setup

@@ -1181,6 +1181,12 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Properties {
             }
         }
 
+        public static string RPT_COMMOD {
+            get {
+                return ResourceManager.GetString("RPT_COMMOD", resourceCulture);
+            }
+        }
+
         public static string RPT_SDCOURIE {
             get {
                 return ResourceManager.GetString("RPT_SDCOURIE", resourceCulture);

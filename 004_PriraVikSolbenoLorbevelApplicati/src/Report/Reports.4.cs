@@ -447,7 +447,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient.Report
                                     var serviceList = this.controller.ApplicationShipEngineAdapter.GetServicePackaging(null, null, ServiceFilter.None, false);
                                     if (serviceList != null && serviceList.SvcArray?.Count > 0)
                                     {
-                                        if (serviceList?.SvcArray[0].PkgingList.Find(iter => iter.PkgCode == sValue) != null)
+                                        if (serviceList?.SvcArray[0].PkgingList.Find(iter => iter.PackagingCode == sValue) != null)
                                         {
                                             retValue = true;
                                         }

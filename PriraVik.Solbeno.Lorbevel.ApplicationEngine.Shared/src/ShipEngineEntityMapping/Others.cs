@@ -165,5 +165,28 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.ShipEngineEntityMapping
             }
             return codInfo;
         }
+
+        /// <summary>
+        /// The cash-on-delivery question for a shipment: the shipment with its COD amount paid to
+        /// the sender at the remittor's address (the first row of <paramref name="remittor"/>, when
+        /// given); the remittor also receives a delivery-on-invoice-acceptance shipment's invoice.
+        /// </summary>
+        public static Entities.CODRequest FromShippingDataSet(ShippingDataSet shippingDataSet, List<Entities.SplSvc> supportedSpecialHandlingCodes, string cultureName, ShippingDataSet.RecipientDataTable remittor, AcccountSystemParametersResponse parameters)
+        {
+            Entities.Shipment shipment = Shipment.FromDataSet(parameters, shippingDataSet, supportedSpecialHandlingCodes, cultureName, true);
+            IAddress remittorRow = remittor != null && remittor.Count > 0 ? remittor[0] : null;
+            if (shipment != null)
+            {
+                if (shipment.SplSvcOptions.HasCOD)
+                {
+                    shipment.SplSvcOptions.CodInfo = CodInfo(shippingDataSet, remittorRow);
+                }
+                if (shipment.SplSvcOptions.HasDIA && remittorRow != null)
+                {
+                    shipment.SplSvcOptions.DIAInfo = Sender.FromDataRow(remittorRow);
+                }
+            }
+            return new Entities.CODRequest { Shipment = shipment };
+        }
     }
 }

@@ -153,6 +153,55 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.ShipEngineEntityMapping
         }
 
         /// <summary>
+        /// A return shipment from what the transfer object carries alone (its shipment details,
+        /// else the return data set's), with no account system parameters read: the account
+        /// options that the parameters give stay off. The transfer object is left as it came.
+        /// </summary>
+        public static Entities.Shipment FromCachedDataset(ReturnDatasetWcfTransferObject returnShippingDTO, List<Entities.SplSvc> supportedSpecialHandlingCodes, string cultureName)
+        {
+            if (returnShippingDTO == null)
+            {
+                return null;
+            }
+            ShippingDataSet shipmentDetails = returnShippingDTO.ShipmentDetails;
+            if (shipmentDetails == null && returnShippingDTO.ReturnDataset != null)
+            {
+                shipmentDetails = returnShippingDTO.ReturnDataset.ShipmentDetails;
+            }
+            Entities.Shipment entity = FromDataSet(null, shipmentDetails, supportedSpecialHandlingCodes, cultureName, false);
+            if (entity != null)
+            {
+                entity.ReturnShipmentInd = true;
+            }
+            return entity;
+        }
+
+        /// <summary>
+        /// The B13A filing option of a shipment row. B13A_INFO holds the filing's details; when
+        /// they begin with an option (its name or number, as in the B13A filing option list)
+        /// that option is taken, other details name an electronic filing (their proof of
+        /// report), and no details leave the filing not required.
+        /// </summary>
+        public static Entities.Shipment.B13aFilingOption B13aFilingFromShipmentRow(ShippingDataSet.ShipmentRow shipmentRow)
+        {
+            string info = Columns.Text(shipmentRow, "B13A_INFO");
+            if (string.IsNullOrEmpty(info))
+            {
+                return Entities.Shipment.B13aFilingOption.NotRequired;
+            }
+            string first = info.Split(new char[] { ' ', '\t', '|', ';', ':', ',', '-' }, 2)[0];
+            foreach (Entities.Shipment.B13aFilingOption option in Enum.GetValues(typeof(Entities.Shipment.B13aFilingOption)))
+            {
+                if (string.Equals(first, option.ToString(), StringComparison.OrdinalIgnoreCase)
+                    || first == ((int)option).ToString(System.Globalization.CultureInfo.InvariantCulture))
+                {
+                    return option;
+                }
+            }
+            return Entities.Shipment.B13aFilingOption.FiledElectronically;
+        }
+
+        /// <summary>
         /// An IPD master (the consolidation airway bill): the master row's service, weight and
         /// values, the master's sender and its IPD recipient (importer of record).
         /// </summary>

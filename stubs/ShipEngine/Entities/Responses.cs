@@ -180,7 +180,21 @@ namespace PriraVik.Solbeno.ShipEngine.Entities
     public class CurrencyListResponse : ServiceResponse
     {
         [DataMember] public List<string> CurrencyList { get; set; } = new List<string>();
-        [DataMember] public DataTable CurrencyDataList { get; set; }
+        [DataMember] public List<CurrencyData> CurrencyDataList { get; set; } = new List<CurrencyData>();
+    }
+
+    [DataContract]
+    public class CurrencyData
+    {
+        [DataMember] public string CurrencyCode { get; set; }
+        [DataMember] public List<CurrencyDescription> Descriptions { get; set; } = new List<CurrencyDescription>();
+    }
+
+    [DataContract]
+    public class CurrencyDescription
+    {
+        [DataMember] public string Language { get; set; }
+        [DataMember] public string Description { get; set; }
     }
 
     [DataContract]

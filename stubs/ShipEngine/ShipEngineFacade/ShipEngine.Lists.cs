@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using PriraVik.Solbeno.ShipEngine.Entities;
 using PriraVik.Solbeno.ShipEngine.Errors;
@@ -53,11 +54,13 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
         {
             CurrencyListResponse response = new CurrencyListResponse();
             response.CurrencyList.AddRange(ReferenceData.Countries.Select(c => c.Currency).Distinct().OrderBy(c => c));
-            DataTable table = new DataTable("Currency");
-            table.Columns.Add("CurrencyCode", typeof(string));
-            table.Columns.Add("CountryCode", typeof(string));
-            foreach (ReferenceData.CountryRow row in ReferenceData.Countries) table.Rows.Add(row.Currency, row.Code);
-            response.CurrencyDataList = table;
+            // The English name of a currency is the one the runtime's region data gives for a country that uses it.
+            foreach (IGrouping<string, ReferenceData.CountryRow> currency in ReferenceData.Countries.GroupBy(c => c.Currency).OrderBy(g => g.Key))
+            {
+                CurrencyData entry = new CurrencyData { CurrencyCode = currency.Key };
+                entry.Descriptions.Add(new CurrencyDescription { Language = "en", Description = new RegionInfo(currency.First().Code).CurrencyEnglishName });
+                response.CurrencyDataList.Add(entry);
+            }
             return response;
         }
 
