@@ -1,0 +1,71 @@
+using System;
+using System.Linq;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Preferences;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Setup;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
+using Xunit;
+
+namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Business
+{
+    /// <summary>
+    /// System parameters and user defaults through the facades that the services host.
+    /// </summary>
+    public class SetupAndPreferencesTests
+    {
+        [Fact]
+        public void ParameterIsWrittenAndReadBack()
+        {
+            SetupFacade facade = new SetupFacade();
+            SetupDataSet.ParameterDataTable table = facade.ParameterDetail("TRANSACTIONLOGGING");
+            Assert.Single(table);
+
+            table[0].FLD_VAL1 = "45";
+            Assert.Equal(1, facade.ParameterUpdateMany(table));
+
+            Assert.Equal("45", new SetupFacade().ParameterDetail("TRANSACTIONLOGGING")[0].FLD_VAL1);
+        }
+
+        [Fact]
+        public void ParameterUpdateStopsAtUnknownRowAndCommitsNothing()
+        {
+            SetupFacade facade = new SetupFacade();
+            SetupDataSet.ParameterDataTable table = facade.ParameterDetail("ENABLE_OPTIONS");
+            string before = table[0].FLD_VAL1;
+            table[0].FLD_VAL1 = before == "T" ? "F" : "T";
+            SetupDataSet.ParameterRow unknown = table.NewParameterRow();
+            unknown.FLD_NAME = "NO_SUCH_PARAMETER";
+            unknown.FLD_VAL1 = "X";
+            table.AddParameterRow(unknown);
+            unknown.AcceptChanges();
+            unknown.FLD_VAL1 = "Y";
+
+            Assert.Equal(0, facade.ParameterUpdateMany(table));
+
+            Assert.Equal(before, new SetupFacade().ParameterDetail("ENABLE_OPTIONS")[0].FLD_VAL1);
+        }
+
+        [Fact]
+        public void UserDefaultsAreInsertedUpdatedAndListedForTheUser()
+        {
+            string name = "TEST_PREF_" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            PreferencesFacade facade = new PreferencesFacade();
+            PreferencesDataSet.UserDefaultsDataTable table = new PreferencesDataSet.UserDefaultsDataTable();
+            PreferencesDataSet.UserDefaultsRow row = table.NewUserDefaultsRow();
+            row.USER_ID = "ADMIN";
+            row.PREF_GROUP = "SHIPPING";
+            row.PREF_NAME = name;
+            row.PREF_VAL = "first";
+            table.AddUserDefaultsRow(row);
+
+            Assert.Equal(1, facade.UserDefaultsInsertRows(table));
+
+            PreferencesDataSet.UserDefaultsDataTable stored = facade.UserDefaultsListByUserById("ADMIN");
+            PreferencesDataSet.UserDefaultsRow storedRow = stored.Single(r => r.PREF_NAME == name);
+            Assert.Equal("first", storedRow.PREF_VAL);
+
+            storedRow.PREF_VAL = "second";
+            Assert.Equal(1, facade.UserDefaultsUpdate(stored));
+            Assert.Equal("second", new PreferencesFacade().UserDefaultsListByUserById("ADMIN").Single(r => r.PREF_NAME == name).PREF_VAL);
+        }
+    }
+}
