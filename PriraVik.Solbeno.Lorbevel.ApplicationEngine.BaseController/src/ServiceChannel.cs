@@ -251,7 +251,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
                     else
                     {
                         ClientForm form = ClientForms.Find(method);
-                        RemoteOperation operation = form == null ? contract.Bind(method) : null;
+                        RemoteOperation operation = form == null && !IsLocal(method) ? contract.Bind(method) : null;
                         if (form != null)
                         {
                             result = InvokeClientForm(form, args);

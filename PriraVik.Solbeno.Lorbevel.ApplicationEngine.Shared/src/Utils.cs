@@ -299,10 +299,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Shared
         /// The folder of the shipping engine's business process logs (appSettings key
         /// "LogFolderBP"), or an empty string when none is configured.
         /// </summary>
-        public static string GetLogFolderBP(out bool exists)
+        public static string GetLogFolderBP(out bool isRelative)
         {
             string folder = ConfigurationManager.AppSettings["LogFolderBP"] ?? string.Empty;
-            exists = folder.Length > 0 && Directory.Exists(folder);
+            isRelative = !Path.IsPathRooted(folder);
             return folder;
         }
 
@@ -311,14 +311,14 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Shared
         /// after which its files are removed (key "LogFolderTLAge", 45 by default), or an empty
         /// string when no folder is configured.
         /// </summary>
-        public static string GetLogFolderTL(out int ageToRemove, out bool exists)
+        public static string GetLogFolderTL(out int ageToRemove, out bool isRelative)
         {
             string folder = ConfigurationManager.AppSettings["LogFolderTL"] ?? string.Empty;
             if (!int.TryParse(ConfigurationManager.AppSettings["LogFolderTLAge"], NumberStyles.Integer, CultureInfo.InvariantCulture, out ageToRemove) || ageToRemove <= 0)
             {
                 ageToRemove = 45;
             }
-            exists = folder.Length > 0 && Directory.Exists(folder);
+            isRelative = !Path.IsPathRooted(folder);
             return folder;
         }
 
