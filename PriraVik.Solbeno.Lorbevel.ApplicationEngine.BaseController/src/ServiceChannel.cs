@@ -236,6 +236,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
                 IMethodCallMessage call = (IMethodCallMessage)message;
                 MethodInfo method = (MethodInfo)call.MethodBase;
                 object[] args = call.Args;
+                // Mono's channels end a call through the calling thread's synchronization context,
+                // which on a window's thread (blocked in the call) never runs it: calls go without.
+                System.Threading.SynchronizationContext callerContext = System.Threading.SynchronizationContext.Current;
+                System.Threading.SynchronizationContext.SetSynchronizationContext(null);
                 try
                 {
                     object result;
@@ -275,6 +279,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
                 catch (Exception ex)
                 {
                     return new ReturnMessage(ex, call);
+                }
+                finally
+                {
+                    System.Threading.SynchronizationContext.SetSynchronizationContext(callerContext);
                 }
             }
 

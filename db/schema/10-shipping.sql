@@ -273,6 +273,8 @@ CREATE TABLE SHIPMEN (
     DISTRIBUTION_FLAG boolean,
     HISTORY_FLAG boolean,
     HIDE_SENDER_INFO_UK_DOMESTIC boolean,
+    HOLD_FLAG boolean,
+    SPECD_FLAG boolean,
     PRIMARY KEY (SHIPMEN_ID)
 );
 

@@ -1,6 +1,6 @@
 // Stand-in for System.Data.OleDb (OleDbCommand): runs its SQL through an ODBC command on the
 // stand-in connection, with the SQL Anywhere forms that PostgreSQL lacks translated first (see
-// OleDbSqlDialect) and the parameters handed on by position.
+// OleDbSqlDialect and OleDbUnionTypes) and the parameters handed on by position.
 using System.ComponentModel;
 using System.Data;
 using System.Data.Common;
@@ -196,7 +196,7 @@ namespace System.Data.OleDb
             }
             else
             {
-                command.CommandText = OleDbSqlDialect.Translate(_commandText);
+                command.CommandText = OleDbUnionTypes.Apply(OleDbSqlDialect.Translate(_commandText), _connection.ConnectionString, _connection.Inner, command.Transaction);
             }
             foreach (OleDbParameter parameter in _parameters)
             {

@@ -1,7 +1,9 @@
 // Stand-in for System.Data.OleDb (SQL of the original server): the adapters' SQL was written for
 // SQL Anywhere. It passes to PostgreSQL as written, except for the forms PostgreSQL's grammar
 // cannot take as functions, which are rewritten here: CONVERT(type, expr[, style]),
-// DATEDIFF(unit, a, b) with a bare or quoted unit, ROWID(table), STRING(...) and SELECT FIRST/TOP n.
+// DATEDIFF(unit, a, b) with a bare or quoted unit, ROWID(table), STRING(...) and SELECT FIRST/TOP n;
+// quoted function names, database.DBA.table names and a table named twice in one FROM clause are
+// written as PostgreSQL takes them.
 // Plain functions of the original server (ISNULL, GETDATE, TODAY, LIST, STR, DATETIME, DATEDIFF)
 // are defined in the database schema (db/schema/00-core.sql).
 using System.Collections.Concurrent;
@@ -14,6 +16,14 @@ namespace System.Data.OleDb
     internal static class OleDbSqlDialect
     {
         private static readonly ConcurrentDictionary<string, string> Translated = new ConcurrentDictionary<string, string>();
+
+        private static readonly Regex QuotedFunctionName = new Regex(@"^""[A-Za-z_][A-Za-z0-9_]*""$");
+
+        private static readonly Regex BareTable = new Regex(@"^(?:[A-Za-z_][A-Za-z0-9_]*\.)*([A-Za-z_][A-Za-z0-9_]*)$");
+
+        private static readonly Regex JoinedTable = new Regex(
+            @"(?:^|\bJOIN\s+|\boj\s+)(?:[A-Za-z_][A-Za-z0-9_]*\.)*([A-Za-z_][A-Za-z0-9_]*)(?=\s*(?:$|\}|\b(?:ON|LEFT|RIGHT|INNER|FULL|CROSS|JOIN|NATURAL|KEY)\b))",
+            RegexOptions.IgnoreCase);
 
         private static readonly Regex LeadingFirst = new Regex(@"^(\s*SELECT\s+)(?:FIRST|TOP\s+(\d+))\s+", RegexOptions.IgnoreCase);
 
@@ -28,7 +38,7 @@ namespace System.Data.OleDb
 
         private static string TranslateText(string sql)
         {
-            string text = RewriteCalls(sql);
+            string text = MergeDuplicateTables(RewriteCalls(sql));
             Match first = LeadingFirst.Match(text);
             if (first.Success)
             {
@@ -52,7 +62,14 @@ namespace System.Data.OleDb
                 if (c == '\'' || c == '"')
                 {
                     int end = SkipQuoted(sql, i);
-                    result.Append(sql, i, end - i);
+                    if (c == '"' && QuotedFunctionName.IsMatch(sql.Substring(i, end - i)) && NextIsParenthesis(sql, end))
+                    {
+                        result.Append(sql, i + 1, end - i - 2);
+                    }
+                    else
+                    {
+                        result.Append(sql, i, end - i);
+                    }
                     i = end;
                     continue;
                 }
@@ -64,6 +81,11 @@ namespace System.Data.OleDb
                         end++;
                     }
                     string word = sql.Substring(i, end - i);
+                    if ((i == 0 || sql[i - 1] != '.') && OwnerAfter(sql, end))
+                    {
+                        i = end + 1;
+                        continue;
+                    }
                     int open = end;
                     while (open < sql.Length && char.IsWhiteSpace(sql[open]))
                     {
@@ -101,6 +123,165 @@ namespace System.Data.OleDb
             return result.ToString();
         }
 
+        /// <summary>
+        /// The original server takes a table named twice in one FROM clause without a correlation
+        /// name for one instance of it (FROM A, A LEFT JOIN B ON ...). Such a table standing alone
+        /// between commas is dropped when the clause names it again, in a join or alone.
+        /// </summary>
+        private static string MergeDuplicateTables(string sql)
+        {
+            List<int[]> removals = new List<int[]>();
+            int i = 0;
+            while (i < sql.Length)
+            {
+                char c = sql[i];
+                if (c == '\'' || c == '"')
+                {
+                    i = SkipQuoted(sql, i);
+                    continue;
+                }
+                if (IsWordStart(c) && (i == 0 || !IsWordPart(sql[i - 1])))
+                {
+                    int end = i;
+                    while (end < sql.Length && IsWordPart(sql[end]))
+                    {
+                        end++;
+                    }
+                    if (end - i == 4 && string.Compare(sql, i, "FROM", 0, 4, StringComparison.OrdinalIgnoreCase) == 0)
+                    {
+                        FindDuplicateTables(sql, end, removals);
+                    }
+                    i = end;
+                    continue;
+                }
+                i++;
+            }
+            if (removals.Count == 0)
+            {
+                return sql;
+            }
+            removals.Sort((a, b) => b[0].CompareTo(a[0]));
+            StringBuilder result = new StringBuilder(sql);
+            foreach (int[] removal in removals)
+            {
+                result.Remove(removal[0], removal[1] - removal[0]);
+            }
+            return result.ToString();
+        }
+
+        /// <summary>
+        /// Adds the places (start, end) of the lone table items to drop from the FROM clause that
+        /// starts at start.
+        /// </summary>
+        private static void FindDuplicateTables(string sql, int start, List<int[]> removals)
+        {
+            List<int> itemStarts = new List<int>();
+            List<int> itemEnds = new List<int>();
+            StringBuilder masked = new StringBuilder();
+            List<string> maskedItems = new List<string>();
+            int depth = 0;
+            int itemStart = start;
+            int i = start;
+            while (true)
+            {
+                bool atEnd = i >= sql.Length;
+                if (!atEnd && (sql[i] == '\'' || sql[i] == '"'))
+                {
+                    int end = SkipQuoted(sql, i);
+                    masked.Append(depth > 0 ? new string(' ', end - i) : sql.Substring(i, end - i));
+                    i = end;
+                    continue;
+                }
+                if (!atEnd && depth == 0 && IsWordStart(sql[i]) && (i == 0 || !IsWordPart(sql[i - 1])))
+                {
+                    int end = i;
+                    while (end < sql.Length && IsWordPart(sql[end]))
+                    {
+                        end++;
+                    }
+                    string word = sql.Substring(i, end - i).ToUpperInvariant();
+                    atEnd = word == "WHERE" || word == "GROUP" || word == "ORDER" || word == "HAVING" || word == "UNION" || word == "LIMIT" || word == "FOR";
+                    if (!atEnd)
+                    {
+                        masked.Append(sql, i, end - i);
+                        i = end;
+                        continue;
+                    }
+                }
+                if (atEnd || (depth == 0 && (sql[i] == ',' || sql[i] == ')')))
+                {
+                    itemStarts.Add(itemStart);
+                    itemEnds.Add(i);
+                    maskedItems.Add(masked.ToString());
+                    masked.Length = 0;
+                    if (atEnd || sql[i] == ')')
+                    {
+                        break;
+                    }
+                    itemStart = i + 1;
+                    i++;
+                    continue;
+                }
+                char c = sql[i];
+                if (c == '(')
+                {
+                    depth++;
+                }
+                else if (c == ')' && depth > 0)
+                {
+                    depth--;
+                }
+                masked.Append(depth > 0 ? ' ' : c);
+                i++;
+            }
+            HashSet<string> joined = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            HashSet<string> alone = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            List<string> names = new List<string>();
+            for (int k = 0; k < maskedItems.Count; k++)
+            {
+                string item = maskedItems[k].Trim();
+                Match bare = BareTable.Match(item);
+                names.Add(bare.Success ? bare.Groups[1].Value : null);
+                if (!bare.Success)
+                {
+                    foreach (Match match in JoinedTable.Matches(item.Trim('{', '}', ' ', '\t', '\r', '\n')))
+                    {
+                        joined.Add(match.Groups[1].Value);
+                    }
+                }
+            }
+            for (int k = 0; k < names.Count; k++)
+            {
+                if (names[k] == null || names.Count < 2)
+                {
+                    continue;
+                }
+                if (joined.Contains(names[k]) || !alone.Add(names[k]))
+                {
+                    removals.Add(k > 0 ? new int[] { itemStarts[k] - 1, itemEnds[k] } : new int[] { itemStarts[k], itemEnds[k] + 1 });
+                }
+            }
+        }
+
+        /// <summary>
+        /// Whether the name ending at end is followed by ".DBA." and a name: the name is the
+        /// database of a database.owner.table reference, which the original server ignores.
+        /// </summary>
+        private static bool OwnerAfter(string sql, int end)
+        {
+            return end + 5 < sql.Length && string.Compare(sql, end, ".DBA.", 0, 5, StringComparison.OrdinalIgnoreCase) == 0
+                && IsWordStart(sql[end + 5]);
+        }
+
+        private static bool NextIsParenthesis(string sql, int i)
+        {
+            while (i < sql.Length && char.IsWhiteSpace(sql[i]))
+            {
+                i++;
+            }
+            return i < sql.Length && sql[i] == '(';
+        }
+
         private static string Rewrite(string name, List<string> arguments)
         {
             switch (name)
@@ -123,7 +304,8 @@ namespace System.Data.OleDb
 
         /// <summary>
         /// CONVERT(type, expr) becomes a CAST; with a date style, CONVERT(CHAR(n), expr, style)
-        /// becomes to_char with that style's pattern.
+        /// becomes to_char with that style's pattern, except for a text expression, which the
+        /// original server converts without the style.
         /// </summary>
         private static string RewriteConvert(List<string> arguments)
         {
@@ -135,11 +317,12 @@ namespace System.Data.OleDb
                 string pattern = StylePattern(arguments[2].Trim());
                 if (pattern != null)
                 {
-                    if (expression == "?")
+                    if (expression.IndexOf('?') >= 0)
                     {
-                        expression = "CAST(? AS timestamp)";
+                        return "to_char(" + (expression == "?" ? "CAST(? AS timestamp)" : expression) + ", '" + pattern + "')";
                     }
-                    return "to_char(" + expression + ", '" + pattern + "')";
+                    return "CASE WHEN pg_typeof(" + expression + ") IN ('text'::regtype, 'character varying'::regtype, 'character'::regtype) THEN CAST("
+                        + expression + " AS " + TargetType(type) + ") ELSE to_char(CAST(" + expression + " AS timestamp), '" + pattern + "') END";
                 }
             }
             return "CAST(" + expression + " AS " + TargetType(type) + ")";

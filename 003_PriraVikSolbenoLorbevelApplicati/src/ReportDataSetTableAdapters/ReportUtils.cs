@@ -23,7 +23,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess
         /// <param name="statusFlag">whether the status condition is wanted at all</param>
         /// <param name="currentShipments">only shipments not yet closed</param>
         /// <param name="isHistRpt">only closed (history) shipments</param>
-        /// <param name="isLastPart">the sort order is appended</param>
+        /// <param name="isLastPart">the sort order is appended (at the end of the command only: the part
+        /// before UNION ALL takes none)</param>
         public static string formatFilterString(bool isFirstPart, bool filterStatus, bool statusFlag, bool currentShipments, bool isHistRpt, bool isLastPart,
             string numOfDays, string todayDate, string fromStr, string toStr, string criteriaStr, string sortStr, string commandText)
         {
@@ -67,7 +68,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess
             {
                 filter.AppendFormat(" AND ({0})", ReplaceColumns(criteriaStr, part, commandText));
             }
-            if (isLastPart && !string.IsNullOrEmpty(sortStr))
+            if (isLastPart && !string.IsNullOrEmpty(sortStr) && !(isFirstPart && IsUnion(commandText)))
             {
                 filter.AppendFormat(" ORDER BY {0}", IsUnion(commandText) ? ConvertFieldNameToOridinal(sortStr, commandText) : sortStr);
             }

@@ -1,0 +1,324 @@
+namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
+{
+    using System;
+    using System.Drawing;
+    using System.Globalization;
+    using System.IO;
+    using System.Windows.Forms;
+    using PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController;
+    using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core;
+    using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Base;
+    using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Controls;
+    using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.PackageInterfaces;
+    using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
+    using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Support;
+    using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces;
+    using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces.WcfDataContract;
+    using CoreUtils = PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Utils;
+
+    public class SupportPackage : ISupportPackage
+    {
+        private const string EulaParameter = "EULA_ACCEPTANCE";
+
+        IController controller;
+
+        public SupportPackage(IController contr)
+        {
+            controller = contr;
+        }
+
+        private string softwareVersion
+        {
+            get { return controller.SettingsAdapter.AssemblyInfo.FileVersion; }
+        }
+
+        #region Licence
+
+        public void ShowLicenseInfo(IWin32Window owner)
+        {
+            SetupDataSet.ParameterDataTable eula = controller.SetupAdapter.ParameterDetail(EulaParameter);
+            string accepted = eula.Count == 0 || eula[0].IsFLD_VAL3Null() || eula[0].FLD_VAL3.Length == 0
+                ? "No licence agreement has been accepted."
+                : string.Format("Licence agreement {0} accepted on {1}.", eula[0].FLD_VAL3, eula[0].IsFLD_VAL1Null() ? string.Empty : eula[0].FLD_VAL1);
+            CoreUtils.ShowMessage(owner, controller.SettingsAdapter.AssemblyInfo.ProductName + " " + softwareVersion + Environment.NewLine + accepted,
+                MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        /// <summary>
+        /// The licence dialog: the agreement's text, read now because the caller releases the
+        /// stream straight after.
+        /// </summary>
+        public Form CreateEulaInfo(EulaInformation eulaInfo)
+        {
+            string text = string.Empty;
+            if (eulaInfo.EulaFileStream != null)
+            {
+                eulaInfo.EulaFileStream.Position = 0;
+                StreamReader reader = new StreamReader(eulaInfo.EulaFileStream);
+                text = reader.ReadToEnd();
+            }
+            return new EulaForm(controller, text, eulaInfo.EulaVersion, eulaInfo.GsmwVersion);
+        }
+
+        /// <summary>
+        /// True only when the user accepts the agreement; the acceptance is recorded for the
+        /// notice to the carrier.
+        /// </summary>
+        public bool ShowEulaInfo(IWin32Window owner, Form popup)
+        {
+            EulaForm eulaForm = popup as EulaForm;
+            if (eulaForm == null || eulaForm.ShowDialog(owner) != DialogResult.OK)
+            {
+                return false;
+            }
+            SetupDataSet.ParameterDataTable eula = controller.SetupAdapter.ParameterDetail(EulaParameter);
+            if (eula.Count == 0)
+            {
+                eula.AddParameterRow(eula.NewParameterRow());
+                eula[0].FLD_NAME = EulaParameter;
+            }
+            SetupDataSet.ParameterRow row = eula[0];
+            row.FLD_VAL1 = DateTime.Today.ToString("yyyyMMdd", CultureInfo.InvariantCulture);
+            row.FLD_VAL2 = eulaForm.Consent ? "Y" : "N";
+            row.FLD_VAL3 = eulaForm.EulaVersion ?? string.Empty;
+            row.FLD_VAL4 = eulaForm.SoftwareVersion ?? softwareVersion;
+            row.FLD_VAL5 = "N";
+            controller.SetupAdapter.ParameterUpdateMany(eula);
+            return true;
+        }
+
+        public void ShowPendingEulaPopUp(IWin32Window owner)
+        {
+            EulaInformation eulaInfo = controller.UtilityAdapter.ReadLicenseFile(softwareVersion);
+            if (!eulaInfo.Required)
+            {
+                return;
+            }
+            Form popup = CreateEulaInfo(eulaInfo);
+            eulaInfo.DisposeStream(controller.UtilityAdapter);
+            using (popup)
+            {
+                if (!ShowEulaInfo(owner, popup))
+                {
+                    CoreUtils.ShowMessage(owner, "The licence agreement must be accepted before the new version is used.", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
+            }
+        }
+
+        private sealed class EulaForm : PopupFormBase
+        {
+            private readonly PriraVikCheckBox consent;
+
+            public EulaForm(IController controller, string text, string eulaVersion, string softwareVersion)
+                : base(controller)
+            {
+                EulaVersion = eulaVersion;
+                SoftwareVersion = softwareVersion;
+                Text = "Licence agreement " + eulaVersion;
+                Size = new Size(640, 520);
+                RichTextBox agreement = new RichTextBox { Dock = DockStyle.Fill, ReadOnly = true, Text = text };
+                consent = new PriraVikCheckBox { Dock = DockStyle.Bottom, Text = "I agree that my shipping data may be used as the agreement describes", Height = 28 };
+                FlowLayoutPanel buttonPanel = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 36, FlowDirection = FlowDirection.RightToLeft };
+                PriraVikButton decline = new PriraVikButton { Text = "Decline", DialogResult = DialogResult.Cancel };
+                PriraVikButton accept = new PriraVikButton { Text = "Accept", DialogResult = DialogResult.OK };
+                buttonPanel.Controls.Add(decline);
+                buttonPanel.Controls.Add(accept);
+                Controls.Add(agreement);
+                Controls.Add(consent);
+                Controls.Add(buttonPanel);
+                CancelButton = decline;
+            }
+
+            public string EulaVersion { get; private set; }
+
+            public string SoftwareVersion { get; private set; }
+
+            public bool Consent
+            {
+                get { return consent.Checked; }
+            }
+        }
+
+        #endregion
+
+        #region Logs, uploads and templates
+
+        public void ShowBackgroundLog(ApplicationCommand applicationCommand)
+        {
+            controller.PushPage(new SetupGridPage(controller, "Background tasks", () => controller.UtilityAdapter.BackgroundLogList(), null, true), true, applicationCommand);
+        }
+
+        /// <summary>
+        /// Sends the shipments waiting for upload to the carrier.
+        /// </summary>
+        public void ShowUploadFromFile(ApplicationCommand applicationCommand)
+        {
+            upload(applicationCommand, false);
+        }
+
+        /// <summary>
+        /// Uploads the waiting shipments and closes them.
+        /// </summary>
+        public void ShowUploadToFile(ApplicationCommand applicationCommand)
+        {
+            upload(applicationCommand, true);
+        }
+
+        private void upload(ApplicationCommand applicationCommand, bool closeAfterUpload)
+        {
+            SetupFormPage page = new SetupFormPage(controller, closeAfterUpload ? "Upload and close shipments" : "Upload shipments");
+            PriraVikComboBox type = page.AddField("TYPE", "Upload type", new PriraVikComboBox { DropDownStyle = ComboBoxStyle.DropDownList, DisplayMember = "DESCRIPTION" });
+            UtilityDataSet.MessageLanguageDataTable types = controller.UtilityAdapter.UploadTypeList;
+            foreach (System.Data.DataRow row in types.Rows)
+            {
+                type.Items.Add(Convert.ToString(row[0]));
+            }
+            if (type.Items.Count > 0)
+            {
+                type.SelectedIndex = 0;
+            }
+            page.AddButton("Upload", delegate
+            {
+                string uploadType = (string)type.SelectedItem;
+                int printed = controller.EndOfDayAdapter.CountShipmentsByStatus(uploadType, "P");
+                EodUploadResponse response = controller.EndOfDayAdapter.UploadShipments(uploadType, false, closeAfterUpload);
+                controller.EndOfDayAdapter.UpdateUploadedShipments(response, false);
+                CoreUtils.ShowMessage(page, string.Format("{0} printed shipments were handed to the upload.", printed), MessageBoxButtons.OK, MessageBoxIcon.Information);
+            });
+            page.AddCloseButton();
+            controller.PushPage(page, true, applicationCommand);
+        }
+
+        public PackageDialogResult ShowFileDownloadWhenEOD(IController controller, int printedShipments)
+        {
+            string message = printedShipments > 0
+                ? string.Format("{0} printed shipments are not closed yet. Download the carrier's files now?", printedShipments)
+                : "Download the carrier's files now?";
+            if (CoreUtils.ShowMessage(controller.ShellForm, message, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+            {
+                return PackageDialogResult.Cancel;
+            }
+            EodResponse response = controller.EndOfDayAdapter.DownloadDLLComponents(false);
+            return response != null && response.Error != null && !response.Error.IsNone ? PackageDialogResult.Abort : PackageDialogResult.OK;
+        }
+
+        public void ShowImportExportTemplateList(ApplicationCommand applicationCommand)
+        {
+            showTemplates("Import and export templates", applicationCommand, false);
+        }
+
+        public void ShowExportToWifmTemplateList(ApplicationCommand applicationCommand)
+        {
+            showTemplates("Export templates", applicationCommand, true);
+        }
+
+        private void showTemplates(string title, ApplicationCommand applicationCommand, bool wifm)
+        {
+            IImportExport importExport = ServiceChannel.Create<IImportExport>();
+            SetupGridPage page = new SetupGridPage(controller, title, () => wifm ? importExport.GetWifmTemplateList() : importExport.GetTemplateList(), null, true);
+            page.AddButton("Delete", delegate
+            {
+                ImportExportDataSet.IMP_EXP_TEMPLATERow row = page.CurrentRow as ImportExportDataSet.IMP_EXP_TEMPLATERow;
+                if (row != null && CoreUtils.ShowMessage(page, "Delete template " + row.TEMPLATE_NAME + "?", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                {
+                    importExport.DeleteTemplate(row.IMP_EXP_TEMPLATE_ID);
+                    ControllerBase.PropagateImportExportTemplateEvent();
+                    page.Reload();
+                }
+            });
+            controller.PushPage(page, true, applicationCommand);
+        }
+
+        public void ShowRequiredFields(ApplicationCommand applicationCommand)
+        {
+            controller.PushPage(new SetupGridPage(controller, "Required fields", () => controller.SetupAdapter.ParameterDetail("VALIDATE_ACCT"),
+                t => controller.SetupAdapter.ParameterUpdateMany((SetupDataSet.ParameterDataTable)t), false), true, applicationCommand);
+        }
+
+        #endregion
+
+        #region Database
+
+        public void ShowDatabaseBackup(ApplicationCommand applicationCommand)
+        {
+            SetupFormPage page = new SetupFormPage(controller, "Database backup");
+            page.AddText("PATH", "Backup folder", controller.SystemParametersAdapter.SetupParams_GetAll().DatabaseBackupPath);
+            page.AddButton("Back up", delegate { backup(page, page.Value("PATH")); });
+            page.AddCloseButton();
+            controller.PushPage(page, true, applicationCommand);
+        }
+
+        private bool backup(IWin32Window owner, string path)
+        {
+            PerformDBBackupResponse response = controller.ApplicationShipEngineAdapter.PerformDBBackup(path);
+            bool done = response.Result == DBBackupRestoreConstants.DBBackupRestoreResult.Success;
+            if (done)
+            {
+                controller.SystemParametersAdapter.SetupParams_SetDatabaseBackupPath(path);
+                controller.SystemParametersAdapter.SetupParams_SetLastDbBackupDate();
+            }
+            CoreUtils.ShowMessage(owner, done ? "The database is backed up to " + path + "." : "The backup failed: " + response.Result,
+                MessageBoxButtons.OK, done ? MessageBoxIcon.Information : MessageBoxIcon.Error);
+            return done;
+        }
+
+        public void ShowDatabaseRestore(ApplicationCommand applicationCommand)
+        {
+            SetupFormPage page = new SetupFormPage(controller, "Database restore");
+            page.AddText("PATH", "Backup folder", controller.SystemParametersAdapter.SetupParams_GetAll().DatabaseBackupPath);
+            page.AddButton("Restore", delegate { restore(page, page.Value("PATH")); });
+            page.AddCloseButton();
+            controller.PushPage(page, true, applicationCommand);
+        }
+
+        public void ShowDBRestoreMainSetup(IWin32Window owner)
+        {
+            using (FolderBrowserDialog dialog = new FolderBrowserDialog { Description = "Folder of the backup to restore" })
+            {
+                if (dialog.ShowDialog(owner) == DialogResult.OK)
+                {
+                    restore(owner, dialog.SelectedPath);
+                }
+            }
+        }
+
+        private void restore(IWin32Window owner, string path)
+        {
+            if (CoreUtils.ShowMessage(owner, "Restoring replaces all data with the backup in " + path + ". Continue?", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) != DialogResult.Yes)
+            {
+                return;
+            }
+            controller.restoreBusy = true;
+            try
+            {
+                PerformDBRestoreResponse response = controller.ApplicationShipEngineAdapter.PerformDBRestore(path, controller.ClientInstance, softwareVersion, null, null, null);
+                bool done = response.Result == DBBackupRestoreConstants.DBBackupRestoreResult.Success;
+                CoreUtils.ShowMessage(owner, done ? "The database is restored; log on again." : "The restore failed: " + response.Result,
+                    MessageBoxButtons.OK, done ? MessageBoxIcon.Information : MessageBoxIcon.Error);
+            }
+            finally
+            {
+                controller.restoreBusy = false;
+            }
+        }
+
+        public void ShowDBBackupProgressEOD()
+        {
+            if (controller.ApplicationShipEngineAdapter.isDBBackupNeeded())
+            {
+                controller.SetStatusMessage("Backing up the database...");
+                backup(controller.ShellForm, controller.SystemParametersAdapter.SetupParams_GetAll().DatabaseBackupPath);
+                controller.SetStatusMessage(string.Empty);
+            }
+        }
+
+        #endregion
+
+        public void ShowHelpAbout(object pageData)
+        {
+            AssemblyInfo info = controller.SettingsAdapter.AssemblyInfo;
+            CoreUtils.ShowMessage(controller.ShellForm, string.Format("{0}{1}Version {2}{1}{3}", info.ProductName, Environment.NewLine, info.FileVersion, info.Copyright),
+                MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+    }
+}
