@@ -3,8 +3,13 @@ using System.Collections.Generic;
 using System.Reflection;
 using System.ServiceModel;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces.WcfDataContract;
+using PriraVik.Solbeno.Lorbevel.ServiceInterfaces.Shipping.IP;
+using PriraVik.Solbeno.Lorbevel.ServiceInterfaces.Shipping.IPD;
+using PriraVik.Solbeno.Lorbevel.ServiceInterfaces.Shipping.Utils;
+using PriraVik.Solbeno.ShipEngine.Entities;
 using MessageLanguageDataTable = PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.UtilityDataSet.MessageLanguageDataTable;
 
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
@@ -80,6 +85,42 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
                     }
                     return true;
                 });
+            // The meter is registered at the server, whichever instance asks.
+            Add<IApplicationShipEngine, IApplicationShipEngineU>("RegisterNewMeter", new[] { typeof(AutoConfigRequest).MakeByRefType(), typeof(bool), typeof(int).MakeByRefType() },
+                (engine, call) =>
+                {
+                    RegisterNewMeterResponse response = engine.RegisterNewMeter((AutoConfigRequest)call.Args[0], (int)call.Args[2]);
+                    call.Args[0] = response.AccountConfig;
+                    call.Args[2] = response.RevenueError;
+                    return response.ServiceResponse;
+                });
+
+            #endregion
+
+            #region IShipping and IIPDShipping
+
+            // skipProgressBar and showPopup stay on this side: they tell whether the adapter's
+            // OnSlowOperation handlers are told of the call. The labels' terms and conditions are
+            // in the user's language.
+            Add<IShipping, IShippingU>("ShipmentShip", new[] { typeof(ShippingDataSet), typeof(List<int>), typeof(bool), typeof(bool) },
+                (shipping, call) => call.Slow(!(bool)call.Args[3],
+                    () => shipping.ShipmentShip((ShippingDataSet)call.Args[0], (List<int>)call.Args[1], (bool)call.Args[2], call.User)));
+            Add<IIPDShipping, IIPDShippingU>("IPDMasterCreate", new[] { typeof(ShippingDataSet) },
+                (shipping, call) => shipping.IPDMasterCreate(call.User, (ShippingDataSet)call.Args[0], new List<int>()));
+            Add<IIPDShipping, IIPDShippingU>("IPDMasterConfirm", new[] { typeof(ShippingDataSet), typeof(bool) },
+                (shipping, call) => shipping.IPDMasterConfirm((ShippingDataSet)call.Args[0], call.User.ClsLanguageCode, (bool)call.Args[1]));
+            Add<IIPDShipping, IIPDShippingU>("CRNCreate", new[] { typeof(ShippingDataSet), typeof(bool), typeof(List<int>), typeof(bool), typeof(bool) },
+                (shipping, call) => call.Slow((bool)call.Args[3],
+                    () => shipping.CRNCreate((ShippingDataSet)call.Args[0], (bool)call.Args[1], call.User.ClsLanguageCode, (List<int>)call.Args[2], (bool)call.Args[4], call.CultureName)));
+
+            #endregion
+
+            #region IShippingUtils
+
+            Add<IShippingUtils, IShippingUtilsU>("ShipmentInProgressList", Type.EmptyTypes,
+                (utils, call) => utils.ShipmentOverviewList(false, call.User));
+            Add<IShippingUtils, IShippingUtilsU>("ShipmentHistory", Type.EmptyTypes,
+                (utils, call) => utils.ShipmentOverviewList(true, call.User));
 
             #endregion
 
@@ -111,7 +152,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
             AddCodeTable("get_ReturnInstructionsLanguageList", "LANG");
             AddCodeTable("get_ReturnReasonTypeListInBound", "IRR");
             AddCodeTable("get_ReturnReasonTypeListOutBound", "ORR");
+            AddCodeTable("get_TermsOfSaleList", "TOS");
             AddCodeTable("get_UnitOfMeasureList", "UOM");
+            AddCodeTable("get_UploadTypeList", "UPLOAD_TYPE");
             AddCodeTable("get_VisibilityList", "VIS");
             Add<IUtility, IUtilityU>("get_CountryListEn", Type.EmptyTypes,
                 (utility, call) => call.State.CodeTable(utility, EnglishCultureName, "CTY"));
@@ -179,11 +222,13 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
     {
         private readonly object[] args;
         private readonly ClientFormState state;
+        private readonly Action<bool> slowOperation;
 
-        public ClientCall(object[] args, ClientFormState state)
+        public ClientCall(object[] args, ClientFormState state, Action<bool> slowOperation)
         {
             this.args = args;
             this.state = state;
+            this.slowOperation = slowOperation;
         }
 
         public object[] Args
@@ -204,6 +249,27 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
         public string CultureName
         {
             get { return ServiceChannel.CurrentCultureName; }
+        }
+
+        /// <summary>
+        /// Makes a slow call; with show, the adapter's OnSlowOperation handlers are told before it
+        /// (true) and after it (false).
+        /// </summary>
+        public T Slow<T>(bool show, Func<T> call)
+        {
+            if (!show)
+            {
+                return call();
+            }
+            slowOperation(true);
+            try
+            {
+                return call();
+            }
+            finally
+            {
+                slowOperation(false);
+            }
         }
     }
 

@@ -6,12 +6,14 @@ using System.Reflection;
 using System.Runtime.Remoting.Messaging;
 using IMessage = System.Runtime.Remoting.Messaging.IMessage;
 using System.Runtime.Remoting.Proxies;
+using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
 using System.Xml;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces;
+using PriraVik.Solbeno.Lorbevel.ServiceInterfaces.Shipping.IP;
 
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
 {
@@ -91,6 +93,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
                     // callback contract is used from this side only.
                     ContractDescription contract = ContractDescription.GetContract(contractType);
                     contract.CallbackContractType = null;
+                    foreach (OperationDescription operation in contract.Operations)
+                    {
+                        KnownTypesSerializerBehavior.Replace(operation);
+                    }
                     ServiceEndpoint endpoint = new ServiceEndpoint(contract, CreateBinding(), new EndpointAddress(AddressOf(contractType)));
                     factory = (ChannelFactory)Activator.CreateInstance(typeof(ChannelFactory<>).MakeGenericType(contractType), endpoint);
                     factories[contractType] = factory;
@@ -216,10 +222,52 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
         }
 
         /// <summary>
+        /// The serializer of an operation's messages, given the known types of the operation
+        /// (ServiceKnownType of its contract), which Mono's formatter of a synchronous operation
+        /// leaves out.
+        /// </summary>
+        private sealed class KnownTypesSerializerBehavior : DataContractSerializerOperationBehavior
+        {
+            private readonly OperationDescription operation;
+
+            private KnownTypesSerializerBehavior(OperationDescription operation)
+                : base(operation)
+            {
+                this.operation = operation;
+            }
+
+            public static void Replace(OperationDescription operation)
+            {
+                DataContractSerializerOperationBehavior current = operation.Behaviors.Find<DataContractSerializerOperationBehavior>();
+                if (current != null && operation.KnownTypes.Count > 0)
+                {
+                    operation.Behaviors.Remove(current);
+                    operation.Behaviors.Add(new KnownTypesSerializerBehavior(operation));
+                }
+            }
+
+            public override XmlObjectSerializer CreateSerializer(Type type, string name, string ns, IList<Type> knownTypes)
+            {
+                List<Type> types = new List<Type>(knownTypes ?? Type.EmptyTypes);
+                types.AddRange(operation.KnownTypes);
+                return base.CreateSerializer(type, name, ns, types);
+            }
+
+            public override XmlObjectSerializer CreateSerializer(Type type, XmlDictionaryString name, XmlDictionaryString ns, IList<Type> knownTypes)
+            {
+                List<Type> types = new List<Type>(knownTypes ?? Type.EmptyTypes);
+                types.AddRange(operation.KnownTypes);
+                return base.CreateSerializer(type, name, ns, types);
+            }
+        }
+
+        /// <summary>
         /// The transparent proxy behind an adapter.
         /// </summary>
         private class AdapterProxy<T> : RealProxy where T : class
         {
+            private const string SlowOperationEvent = "OnSlowOperation";
+
             private readonly RemoteContract contract;
             private readonly ClientFormState formState = new ClientFormState();
             private readonly Dictionary<string, Delegate> localHandlers = new Dictionary<string, Delegate>();
@@ -274,7 +322,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
                                 typeof(T).FullName, method.Name, contract.ContractType.FullName));
                         }
                     }
-                    return new ReturnMessage(result, args, args.Length, call.LogicalCallContext, call);
+                    return new ReturnMessage(method.ReturnType == typeof(void) ? null : result, args, args.Length, call.LogicalCallContext, call);
                 }
                 catch (Exception ex)
                 {
@@ -343,6 +391,24 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
                 return method.ReturnType == typeof(bool) ? (object)true : null;
             }
 
+            /// <summary>
+            /// Tells the OnSlowOperation handlers, on the calling thread, that a slow call begins
+            /// (true) or has ended (false).
+            /// </summary>
+            private void RaiseSlowOperation(bool show)
+            {
+                Delegate handler;
+                lock (localHandlers)
+                {
+                    localHandlers.TryGetValue(SlowOperationEvent, out handler);
+                }
+                SlowOperation slowOperation = handler as SlowOperation;
+                if (slowOperation != null)
+                {
+                    slowOperation(show);
+                }
+            }
+
             private object InvokeRemote(RemoteOperation operation, object[] args)
             {
                 object target = GetChannel();
@@ -365,7 +431,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
                 object target = GetChannel();
                 try
                 {
-                    return form(target, new ClientCall(args, formState));
+                    return form(target, new ClientCall(args, formState, RaiseSlowOperation));
                 }
                 catch (Exception ex)
                 {

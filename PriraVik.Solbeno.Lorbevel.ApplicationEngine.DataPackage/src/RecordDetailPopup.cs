@@ -33,6 +33,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Data
         private readonly List<string> fixedColumns;
         private readonly List<string> hiddenColumns;
         private BindingSource bindingSource;
+        private readonly List<PriraVikComboBox> comboBoxes = new List<PriraVikComboBox>();
         private PriraVikCheckBox keepCheckBox;
         private PriraVikButton okButton;
         private PriraVikButton cancelButton;
@@ -72,6 +73,32 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Data
         }
 
         #region Event Handlers
+
+        /// <summary>
+        /// The lists of the combo boxes are filled once they are created: each shows the value
+        /// of its column then, or nothing when the column is empty.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            foreach (PriraVikComboBox comboBox in this.comboBoxes)
+            {
+                Binding binding = comboBox.DataBindings[0];
+                object value = this.table.Rows[0][binding.BindingMemberInfo.BindingField];
+                if (value == DBNull.Value)
+                {
+                    comboBox.SelectedIndex = -1;
+                }
+                else
+                {
+                    comboBox.SelectedValue = value;
+                    if (!value.Equals(comboBox.SelectedValue))
+                    {
+                        comboBox.SelectedIndex = -1;
+                    }
+                }
+            }
+        }
 
         private void okButton_Click(object sender, EventArgs e)
         {
@@ -134,6 +161,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Data
                 comboBox.DisplayMember = "Description";
                 comboBox.ValueMember = "CodeID";
                 comboBox.DataSource = new DataView(column.ColumnName == "VISIBILITY" ? Controller.UtilityAdapter.VisibilityList : Controller.UtilityAdapter.CountryList);
+                this.comboBoxes.Add(comboBox);
                 field = comboBox;
                 property = "SelectedValue";
                 nullValue = null;

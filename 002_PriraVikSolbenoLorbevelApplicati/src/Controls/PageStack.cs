@@ -206,7 +206,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Controls
         {
             // Only pages still hosted here cause a Pop. Pop removes the top page, whichever page
             // was disposed.
-            if (Controls.Contains(sender as Control))
+            if (!Disposing && Controls.Contains(sender as Control))
             {
                 Pop();
             }
