@@ -239,9 +239,12 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
             public static void Replace(OperationDescription operation)
             {
                 DataContractSerializerOperationBehavior current = operation.Behaviors.Find<DataContractSerializerOperationBehavior>();
-                if (current != null && operation.KnownTypes.Count > 0)
+                if (!(current is KnownTypesSerializerBehavior) && operation.KnownTypes.Count > 0)
                 {
-                    operation.Behaviors.Remove(current);
+                    if (current != null)
+                    {
+                        operation.Behaviors.Remove(current);
+                    }
                     operation.Behaviors.Add(new KnownTypesSerializerBehavior(operation));
                 }
             }

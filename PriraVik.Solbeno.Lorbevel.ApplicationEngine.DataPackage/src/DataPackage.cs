@@ -263,7 +263,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
             }
             if (verified.Count > 0)
             {
-                controller.RecipientAdapter.RecipientUpdateMany(verified);
+                EntryKind.SaveRecipients(controller, verified);
                 controller.PropagateAddressBookUpdateEvent();
             }
 
@@ -339,7 +339,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
                         target[0][column] = chosen[column];
                     }
                     target[0].VERIFIED = true;
-                    controller.RecipientAdapter.RecipientUpdateMany(target);
+                    EntryKind.SaveRecipients(controller, target);
                     controller.PropagateAddressBookUpdateEvent();
                 }
             }

@@ -148,13 +148,18 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Data
                 List = () => c.RecipientAdapter.RecipientListByVisibility(),
                 Detail = row => c.RecipientAdapter.RecipientDetail((Guid)row["RECIPIENT_ID"]),
                 NewTable = () => new ShippingDataSet.RecipientDataTable(),
-                Save = t =>
-                {
-                    c.RecipientAdapter.RecipientUpdateMany((ShippingDataSet.RecipientDataTable)t);
-                    return t.Rows.Count;
-                },
+                Save = t => SaveRecipients(c, (ShippingDataSet.RecipientDataTable)t),
                 Delete = row => c.RecipientAdapter.RecipientDelete((Guid)row["RECIPIENT_ID"])
             };
+        }
+
+        /// <summary>
+        /// Writes the added and modified recipients of the table through the service contract,
+        /// whose operation gives the number of rows written.
+        /// </summary>
+        public static int SaveRecipients(IController c, ShippingDataSet.RecipientDataTable table)
+        {
+            return ServiceChannel.Create<IRecipientU>().RecipientUpdateMany(c.User, table);
         }
 
         public static EntryKind Broker(IController c)

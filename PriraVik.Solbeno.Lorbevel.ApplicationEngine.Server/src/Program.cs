@@ -4,6 +4,7 @@ using System.Reflection;
 using System.ServiceModel.Configuration;
 using System.Threading;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.ApplicationShipEngine;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic;
 
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Server
@@ -17,13 +18,29 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Server
         private static readonly ManualResetEvent stopRequested = new ManualResetEvent(false);
 
         /// <summary>
-        /// Starts the communication services and runs until Enter is pressed or Ctrl+C; when the
-        /// program has no input (started in the background), until Ctrl+C or its end.
+        /// Each service keeps a pool thread waiting for its requests; the pool has these at hand
+        /// from the start rather than adding them one by one.
+        /// </summary>
+        private const int MinimumPoolThreads = 150;
+
+        /// <summary>
+        /// Starts the communication services, then the application's initialization (the client
+        /// waits for it through CheckInitializationStatus), and runs until Enter is pressed or
+        /// Ctrl+C; when the program has no input (started in the background), until Ctrl+C or its
+        /// end.
         /// </summary>
         private static int Main(string[] args)
         {
+            int workerThreads, completionPortThreads;
+            ThreadPool.GetMinThreads(out workerThreads, out completionPortThreads);
+            ThreadPool.SetMinThreads(Math.Max(workerThreads, MinimumPoolThreads), Math.Max(completionPortThreads, MinimumPoolThreads));
+
             FSMServerCommunicationService communicationService = new FSMServerCommunicationService();
             communicationService.Start();
+
+            Thread initialization = new Thread(delegate() { ApplicationShipEngineFacade.GetInstance().PerformInitializations(); });
+            initialization.IsBackground = true;
+            initialization.Start();
 
             ServicesSection services = ConfigurationManager.GetSection("system.serviceModel/services") as ServicesSection;
             string started = string.Format("ApplicationEngine server started; {0} services configured.", services == null ? 0 : services.Services.Count);
