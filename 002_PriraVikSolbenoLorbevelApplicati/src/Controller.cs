@@ -1395,8 +1395,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core
             if (shellForm != null)
             {
                 // EndInvoke waits until the UI thread has shown or hidden the progress bar, so the
-                // slow operation starts only after the indicator has changed.
-                shellForm.EndInvoke(shellForm.BeginInvoke((Shared.Action<string, bool>)shellForm.ShowProgressBar, waitingText, show));
+                // slow operation starts only after the indicator has changed. On the UI thread itself
+                // the bar is changed directly.
+                if (!shellForm.InvokeRequired) shellForm.ShowProgressBar(waitingText, show);
+                else shellForm.EndInvoke(shellForm.BeginInvoke((Shared.Action<string, bool>)shellForm.ShowProgressBar, waitingText, show));
             }
         }
 

@@ -196,7 +196,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
             string type = detail.FaultType ?? string.Empty;
             if (type == typeof(PriraVikUnknownKeyException).ToString() && args.Length >= 2)
             {
-                return new PriraVikUnknownKeyException(Convert.ToString(args[0]), Convert.ToString(args[1]), detail.Message, fault);
+                // The exception's own text when the server's was the default one.
+                PriraVikUnknownKeyException unknownKey = new PriraVikUnknownKeyException(Convert.ToString(args[0]), Convert.ToString(args[1]), null, fault);
+                return unknownKey.Message == detail.Message ? unknownKey
+                    : new PriraVikUnknownKeyException(unknownKey.TableName, unknownKey.Value, detail.Message, fault);
             }
             if (type == typeof(PriraVikPrimaryKeyException).ToString() && args.Length >= 1)
             {

@@ -172,6 +172,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Data
             //
             // RecordListPopup
             //
+            this.pnlContent.AutoScroll = false;
             this.pnlContent.Controls.Add(this.list);
             this.pnlContent.Controls.Add(this.messageLabel);
             this.pnlButtons.Controls.Add(buttons);

@@ -177,7 +177,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Pickup
 
         private void NewPickup()
         {
-            this.pickupTable = new PickupDataSet.PickupInfoDataTable();
+            this.pickupTable.Clear();
             PickupDataSet.PickupInfoRow pickup = this.pickupTable.NewPickupInfoRow();
             pickup.PICK_ID = Guid.NewGuid();
             pickup.PU_DATE = DateTime.Today;
@@ -210,7 +210,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Pickup
                 }
             }
             this.pickupTable.AddPickupInfoRow(pickup);
-            this.pickupSource.DataSource = this.pickupTable;
+            this.pickupSource.ResetBindings(false);
+            this.pickupSource.Position = 0;
         }
 
         private void LoadPackages()
@@ -280,6 +281,13 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Pickup
                     return;
                 }
                 pickup.RES_NBR = ReservationNumber(response.ConfirmationNumber);
+                foreach (DataColumn column in this.pickupTable.Columns)
+                {
+                    if (column.DataType == typeof(string) && pickup.IsNull(column))
+                    {
+                        pickup[column] = string.Empty;
+                    }
+                }
                 this.pickupService.InsertPickup(this.pickupTable);
                 foreach (Guid shipment in shipments)
                 {
@@ -319,7 +327,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Pickup
 
         private void InitializeComponent()
         {
+            this.pickupTable = new PickupDataSet.PickupInfoDataTable();
             this.pickupSource = new BindingSource();
+            this.pickupSource.DataSource = this.pickupTable;
             this.packageSource = new BindingSource();
             this.packageGrid = PickupFields.CreateGrid(PickupFields.PackageColumns);
             this.packageGrid.MultiSelect = true;
@@ -334,7 +344,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Pickup
             pickupGroup.Dock = DockStyle.Left;
             pickupGroup.Width = 380;
             Control fields = PickupFields.Create(this.pickupSource, false, "RES_NBR", "PICK_STAT");
-            fields.Dock = DockStyle.Fill;
+            fields.Dock = DockStyle.Top;
             pickupGroup.Controls.Add(fields);
 
             PriraVikGroupBox packageGroup = new PriraVikGroupBox();
@@ -543,7 +553,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Pickup
             BindingSource pickupSource = new BindingSource();
             pickupSource.DataSource = this.pickupTable;
             Control fields = PickupFields.Create(pickupSource, true);
-            fields.Dock = DockStyle.Left;
+            fields.Dock = DockStyle.Top;
+            Panel fieldPanel = new Panel();
+            fieldPanel.Dock = DockStyle.Left;
+            fieldPanel.Width = 360;
+            fieldPanel.Controls.Add(fields);
 
             PriraVikDataGridView grid = PickupFields.CreateGrid(PickupFields.PackageColumns);
             grid.DataSource = this.dataView;
@@ -555,7 +569,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Pickup
             buttons.Controls.Add(closeButton);
 
             this.pnlContent.Controls.Add(grid);
-            this.pnlContent.Controls.Add(fields);
+            this.pnlContent.Controls.Add(fieldPanel);
             this.pnlButtons.Controls.Add(buttons);
             this.CancelButton = closeButton;
             this.Text = "Scheduled pickup";

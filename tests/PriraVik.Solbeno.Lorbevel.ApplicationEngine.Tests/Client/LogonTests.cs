@@ -1,3 +1,10 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Resources;
+using System.Windows.Forms;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
@@ -26,11 +33,34 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
             Assert.Contains(senders, s => s.COMP_ID == "MAIN");
         }
 
+        /// <summary>
+        /// The client's log-on dialog refuses a wrong password with its message and stays open
+        /// with the password cleared.
+        /// </summary>
         [Fact]
-        public void WrongPasswordIsRefused()
+        public void WrongPasswordIsRefusedByTheLogonDialogWithItsMessage()
         {
-            LoginRejectReason reason;
-            Assert.Equal(LoginResult.CredentialsIncorrect, Controller.GetInstance().Logon("ADMIN", "wrong", out reason));
+            Assembly client = Assembly.LoadFrom(Path.Combine(Path.GetDirectoryName(Path.GetDirectoryName(typeof(LogonTests).Assembly.Location)),
+                "PriraVik.Solbeno.Lorbevel.ApplicationEngine.Client.exe"));
+            string expected = new ResourceManager("PriraVik.Solbeno.Lorbevel.ApplicationEngine.Client.Properties.Resources", client)
+                .GetString("LOGON_CREDENTIALS_INCORRECT");
+
+            Ui.Run(delegate(List<string> dialogs)
+            {
+                Form login = (Form)Activator.CreateInstance(client.GetType("PriraVik.Solbeno.Lorbevel.ApplicationEngine.Client.LoginForm", true),
+                    BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { Controller.GetInstance() }, null);
+                login.Show();
+                Control password = Ui.Descendants(login).Single(c => c.Name == "passwordTextBox");
+                Ui.Descendants(login).Single(c => c.Name == "userTextBox").Text = "ADMIN";
+                password.Text = "wrong";
+
+                ((Button)Ui.Descendants(login).Single(c => c.Name == "logonButton")).PerformClick();
+
+                Assert.Equal(new[] { expected }, dialogs);
+                Assert.True(login.Visible);
+                Assert.Equal(string.Empty, password.Text);
+                login.Close();
+            });
         }
     }
 }

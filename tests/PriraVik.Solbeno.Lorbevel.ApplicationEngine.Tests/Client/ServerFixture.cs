@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Threading;
 using Xunit;
 
@@ -9,7 +10,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
 {
     /// <summary>
     /// Starts the server program (bin/PriraVik.Solbeno.Lorbevel.ApplicationEngine.Server.exe) for
-    /// the tests of the "Server" collection and stops it with Enter afterwards.
+    /// the tests of the "Server" collection and stops it with Enter afterwards. The client's
+    /// packages, which Controller loads by name, are found in bin/ as the client program finds them.
     /// </summary>
     public sealed class ServerFixture : IDisposable
     {
@@ -18,6 +20,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
         public ServerFixture()
         {
             string bin = Path.GetDirectoryName(Path.GetDirectoryName(typeof(ServerFixture).Assembly.Location));
+            AppDomain.CurrentDomain.AssemblyResolve += delegate(object sender, ResolveEventArgs args)
+            {
+                string file = Path.Combine(bin, new AssemblyName(args.Name).Name + ".dll");
+                return File.Exists(file) ? Assembly.LoadFrom(file) : null;
+            };
             ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.Combine(bin, "PriraVik.Solbeno.Lorbevel.ApplicationEngine.Server.exe") + "\"");
             start.UseShellExecute = false;
             start.RedirectStandardInput = true;

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Data.OleDb;
 using System.Reflection;
+using System.Threading;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.Interface;
 
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.DBTransaction
@@ -12,7 +13,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.DBTransaction
     /// Owns the database connection of a business component and the transaction running on it.
     /// Transactions nest: the first holder begins the database transaction, holders started while
     /// it runs join it, and only the first holder's commit reaches the database. A rollback of any
-    /// holder rolls the whole transaction back.
+    /// holder rolls the whole transaction back. Each thread that works through the context has a
+    /// connection and transaction of its own, as one connection serves one caller at a time.
     /// </summary>
     public class DBTransactionContext : IDisposable
     {
@@ -39,46 +41,60 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.DBTransaction
             Connected
         }
 
-        private OleDbConnection _connection;
-        private OleDbTransaction _transaction;
-
         /// <summary>
-        /// Holders still open, in the order they were started; the first one is the root.
+        /// The connection and transaction of one thread.
         /// </summary>
-        private readonly List<Guid> _holders = new List<Guid>();
-        private bool _rollbackOnly;
-        private bool _openedByHolder;
+        private sealed class ThreadState
+        {
+            internal OleDbConnection Connection;
+            internal OleDbTransaction Transaction;
+
+            /// <summary>
+            /// Holders still open, in the order they were started; the first one is the root.
+            /// </summary>
+            internal readonly List<Guid> Holders = new List<Guid>();
+            internal bool RollbackOnly;
+            internal bool OpenedByHolder;
+        }
+
+        private readonly ThreadLocal<ThreadState> _threadStates = new ThreadLocal<ThreadState>(() => new ThreadState(), true);
 
         public DBTransactionContext()
         {
         }
 
+        private ThreadState State
+        {
+            get { return _threadStates.Value; }
+        }
+
         /// <summary>
-        /// The connection of this context, built from the settings on first use.
+        /// The calling thread's connection of this context, built from the settings on first use.
         /// </summary>
         public OleDbConnection Connection
         {
             get
             {
-                if (_connection == null)
+                ThreadState state = State;
+                if (state.Connection == null)
                 {
-                    _connection = new OleDbConnection(DataAccess.Properties.Settings.Default.ConnectionString);
+                    state.Connection = new OleDbConnection(DataAccess.Properties.Settings.Default.ConnectionString);
                 }
-                return _connection;
+                return state.Connection;
             }
         }
 
         /// <summary>
-        /// The running database transaction, or null.
+        /// The calling thread's running database transaction, or null.
         /// </summary>
         public OleDbTransaction Transaction
         {
-            get { return _transaction; }
+            get { return State.Transaction; }
         }
 
         public bool InTransaction
         {
-            get { return _transaction != null; }
+            get { return State.Transaction != null; }
         }
 
         /// <summary>
@@ -86,26 +102,27 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.DBTransaction
         /// </summary>
         public DBTransactionHolder BeginTransaction(TransactionType type)
         {
+            ThreadState state = State;
             DBTransactionHolder holder = new DBTransactionHolder(this);
-            if (_holders.Count == 0)
+            if (state.Holders.Count == 0)
             {
-                _rollbackOnly = false;
-                _openedByHolder = false;
+                state.RollbackOnly = false;
+                state.OpenedByHolder = false;
                 if (Connection.State != ConnectionState.Open)
                 {
                     Connection.Open();
-                    _openedByHolder = true;
+                    state.OpenedByHolder = true;
                 }
                 if (type != TransactionType.AutoCommit && type != TransactionType.Connected)
                 {
-                    _transaction = Connection.BeginTransaction(IsolationLevel.ReadCommitted);
+                    state.Transaction = Connection.BeginTransaction(IsolationLevel.ReadCommitted);
                 }
             }
-            else if (_transaction == null && type != TransactionType.AutoCommit && type != TransactionType.Connected)
+            else if (state.Transaction == null && type != TransactionType.AutoCommit && type != TransactionType.Connected)
             {
-                _transaction = Connection.BeginTransaction(IsolationLevel.ReadCommitted);
+                state.Transaction = Connection.BeginTransaction(IsolationLevel.ReadCommitted);
             }
-            _holders.Add(holder.Id);
+            state.Holders.Add(holder.Id);
             return holder;
         }
 
@@ -115,11 +132,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.DBTransaction
         }
 
         /// <summary>
-        /// Gives a table adapter this context's connection and, while one runs, its transaction.
-        /// The adapter either implements <see cref="IDataComponent"/> or has public Connection and
-        /// Transaction properties as the generated adapters do. The adapters' Transaction setters
-        /// take the connection from the transaction and do not accept null, so outside a
-        /// transaction only the connection is set.
+        /// Gives a table adapter the calling thread's connection and, while one runs, its
+        /// transaction. The adapter either implements <see cref="IDataComponent"/> or has public
+        /// Connection and Transaction properties as the generated adapters do. The adapters'
+        /// Transaction setters take the connection from the transaction and do not accept null, so
+        /// outside a transaction only the connection is set.
         /// </summary>
         public void Attach(object tableAdapter)
         {
@@ -127,12 +144,13 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.DBTransaction
             {
                 throw new ArgumentNullException("tableAdapter");
             }
+            OleDbTransaction current = State.Transaction;
             IDataComponent component = tableAdapter as IDataComponent;
             if (component != null)
             {
-                if (_transaction != null)
+                if (current != null)
                 {
-                    component.Transaction = _transaction;
+                    component.Transaction = current;
                 }
                 else if (!object.ReferenceEquals(component.Connection, Connection))
                 {
@@ -142,9 +160,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.DBTransaction
             }
             Type type = tableAdapter.GetType();
             PropertyInfo transaction = type.GetProperty("Transaction", BindingFlags.Instance | BindingFlags.Public);
-            if (_transaction != null && transaction != null && transaction.CanWrite)
+            if (current != null && transaction != null && transaction.CanWrite)
             {
-                transaction.SetValue(tableAdapter, _transaction, null);
+                transaction.SetValue(tableAdapter, current, null);
                 return;
             }
             PropertyInfo connection = type.GetProperty("Connection", BindingFlags.Instance | BindingFlags.Public);
@@ -167,35 +185,37 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.DBTransaction
 
         /// <summary>
         /// Commits on behalf of the holder with this id. A joined holder's commit only ends its
-        /// part; the root's commit commits the database transaction.
+        /// part; the root's commit commits the database transaction. A holder that has ended
+        /// already (committed before) has nothing left to commit.
         /// </summary>
         internal void Commit(Guid id)
         {
-            int index = _holders.IndexOf(id);
+            ThreadState state = State;
+            int index = state.Holders.IndexOf(id);
             if (index < 0)
             {
-                throw new InvalidOperationException("The transaction holder has already ended.");
+                return;
             }
             if (index > 0)
             {
-                _holders.RemoveAt(index);
+                state.Holders.RemoveAt(index);
                 return;
             }
             try
             {
-                if (_transaction != null)
+                if (state.Transaction != null)
                 {
-                    if (_rollbackOnly)
+                    if (state.RollbackOnly)
                     {
-                        _transaction.Rollback();
+                        state.Transaction.Rollback();
                         throw new InvalidOperationException("The transaction was rolled back by a nested transaction holder.");
                     }
-                    _transaction.Commit();
+                    state.Transaction.Commit();
                 }
             }
             finally
             {
-                EndRoot();
+                EndRoot(state);
             }
         }
 
@@ -205,58 +225,62 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.DBTransaction
         /// </summary>
         internal void Rollback(Guid id)
         {
-            int index = _holders.IndexOf(id);
+            ThreadState state = State;
+            int index = state.Holders.IndexOf(id);
             if (index < 0)
             {
                 return;
             }
             if (index > 0)
             {
-                _holders.RemoveAt(index);
-                _rollbackOnly = true;
+                state.Holders.RemoveAt(index);
+                state.RollbackOnly = true;
                 return;
             }
             try
             {
-                if (_transaction != null && _transaction.Connection != null)
+                if (state.Transaction != null && state.Transaction.Connection != null)
                 {
-                    _transaction.Rollback();
+                    state.Transaction.Rollback();
                 }
             }
             finally
             {
-                EndRoot();
+                EndRoot(state);
             }
         }
 
-        private void EndRoot()
+        private static void EndRoot(ThreadState state)
         {
-            _holders.Clear();
-            _rollbackOnly = false;
-            if (_transaction != null)
+            state.Holders.Clear();
+            state.RollbackOnly = false;
+            if (state.Transaction != null)
             {
-                _transaction.Dispose();
-                _transaction = null;
+                state.Transaction.Dispose();
+                state.Transaction = null;
             }
-            if (_openedByHolder && _connection != null)
+            if (state.OpenedByHolder && state.Connection != null)
             {
-                _connection.Close();
+                state.Connection.Close();
             }
-            _openedByHolder = false;
+            state.OpenedByHolder = false;
         }
 
         public void Dispose()
         {
-            if (_transaction != null && _transaction.Connection != null)
+            foreach (ThreadState state in _threadStates.Values)
             {
-                _transaction.Rollback();
-            }
-            _transaction = null;
-            _holders.Clear();
-            if (_connection != null)
-            {
-                _connection.Dispose();
-                _connection = null;
+                if (state.Transaction != null && state.Transaction.Connection != null)
+                {
+                    state.Transaction.Rollback();
+                }
+                state.Transaction = null;
+                state.Holders.Clear();
+                if (state.Connection != null)
+                {
+                    state.Connection.Dispose();
+                    state.Connection = null;
+                }
             }
         }
     }

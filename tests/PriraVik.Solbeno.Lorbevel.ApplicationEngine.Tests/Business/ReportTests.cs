@@ -1,0 +1,62 @@
+using System;
+using System.Linq;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Report.IP;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
+using Xunit;
+
+namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Business
+{
+    /// <summary>
+    /// The stored report definitions and the report data that the print client asks the report
+    /// facade for.
+    /// </summary>
+    public class ReportTests
+    {
+        /// <summary>
+        /// The built-in shipment report: its definition and fields as stored, and its data, the
+        /// shipment details of the saved shipments with their sender and recipient, selected by a
+        /// criterion on a report column and sorted by the definition's sort order as the print
+        /// client words them.
+        /// </summary>
+        [Fact]
+        public void ShipmentReportDefinitionFillsTheShipmentDetailsOfSavedShipments()
+        {
+            ReportFacade facade = new ReportFacade();
+            ReportDataSet.ReportRow report = facade.ReportDetail("SHIPMENT", "ADMIN").Single();
+            Assert.Equal("ADSHIPD", report.BASE_TAB);
+            Assert.Equal("Shipment details", report.DESCRIP);
+            string[] labels = facade.ReportDetListByRepNameAndSelect("SHIPMENT", "ADMIN").Select(f => f.DESCRIP_LABEL).ToArray();
+            Assert.Equal(new[] { "SHL_MASTER_NBR", "SHL_SHIP_DATE", "SHL_SHIP_REF", "RCL_COMP_NAME", "RCL_CNTY_CODE", "SHL_TOT_PACKS", "SHL_TOT_WEIGHT" }, labels);
+            string sort = string.Join(", ", facade.ReportDetListSortOrder("SHIPMENT", "ADMIN").Select(f => f.FLD_ORDER > 0 ? f.DESCRIP_LABEL : f.DESCRIP_LABEL + " DESC"));
+            Assert.Equal("SHL_SHIP_DATE", sort);
+
+            string reference = Shipments.Unique("REF");
+            ShippingDataSet.RecipientRow recipient = Shipments.SavedRecipient("Report Test Ltd");
+            ShippingDataSet first = Shipments.SavedShipment(recipient, "O", reference, 1.5m, 2m);
+            Shipments.SavedShipment(recipient, "O", reference, 1m);
+
+            ReportDataSet.ADShipDDataTable table = facade.GetADShipDDataTable(true, "30", string.Empty, string.Empty, "SHL_SHIP_REF = '" + reference + "'", sort, false);
+
+            Assert.Equal(2, table.Count);
+            Assert.All(labels, label => Assert.True(table.Columns.Contains(label), label));
+            ReportDataSet.ADShipDRow row = table.Single(r => r.SHL_MASTER_NBR == first.Shipment[0].MASTER_NBR);
+            Assert.Equal("Report Test Ltd", row["RCL_COMP_NAME"]);
+            Assert.Equal("Example Shipping Company", row["SNL_COMP_NAME"]);
+            Assert.Equal(3.5m, Convert.ToDecimal(row["SHL_TOT_WEIGHT"]));
+        }
+
+        [Fact]
+        public void CurrentReportLeavesOutClosedShipmentsAndHistoryReportTakesOnlyThem()
+        {
+            string reference = Shipments.Unique("REF");
+            ShippingDataSet.RecipientRow recipient = Shipments.SavedRecipient("Report History Ltd");
+            string open = Shipments.SavedShipment(recipient, "O", reference, 1m).Shipment[0].MASTER_NBR;
+            string closed = Shipments.SavedShipment(recipient, "C", reference, 1m).Shipment[0].MASTER_NBR;
+            string criteria = "SHL_SHIP_REF = '" + reference + "'";
+
+            ReportFacade facade = new ReportFacade();
+            Assert.Equal(new[] { open }, facade.GetADShipDDataTable(true, string.Empty, string.Empty, string.Empty, criteria, string.Empty, false).Select(r => r.SHL_MASTER_NBR));
+            Assert.Equal(new[] { closed }, facade.GetADShipDDataTable(true, string.Empty, string.Empty, string.Empty, criteria, string.Empty, true).Select(r => r.SHL_MASTER_NBR));
+        }
+    }
+}

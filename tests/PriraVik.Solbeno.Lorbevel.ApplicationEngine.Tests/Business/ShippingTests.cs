@@ -1,0 +1,108 @@
+using System;
+using System.Linq;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Address;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipping.IP;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.RecipientGroupDataSetTableAdapters;
+using Xunit;
+
+namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Business
+{
+    /// <summary>
+    /// Shipments with their packages, and the recipients they ship to, through the shipping and
+    /// recipient facades that the services host.
+    /// </summary>
+    public class ShippingTests
+    {
+        [Fact]
+        public void ShipmentWithPackagesIsSavedAndReadBack()
+        {
+            ShippingDataSet.RecipientRow recipient = Shipments.SavedRecipient("Northern Parts Ltd");
+            string reference = Shipments.Unique("REF");
+            ShippingDataSet saved = Shipments.SavedShipment(recipient, "O", reference, 2.5m, 4m);
+
+            ShippingDataSet read = new ShippingFacade().ShipmentDetail(saved.Shipment[0].SHIPMEN_ID);
+
+            Assert.Equal(reference, read.Shipment[0].SHIP_REF);
+            Assert.Equal(saved.Shipment[0].MASTER_NBR, read.Shipment[0].MASTER_NBR);
+            Assert.Equal(6.5m, read.Shipment[0].TOT_WEIGHT);
+            Assert.Equal("MAIN", read.Sender[0].COMP_ID);
+            Assert.Equal("Northern Parts Ltd", read.Recipient[0].COMP_NAME);
+            Assert.Equal(new[] { 2.5m, 4m }, read.Package.OrderBy(p => p.SEQ_NBR).Select(p => p.WEIGHT));
+            Assert.All(read.Package, p => Assert.Equal(saved.Shipment[0].SHIPMEN_ID, p.SHIPMEN_ID));
+        }
+
+        [Fact]
+        public void ResavedShipmentDropsThePackageTakenOut()
+        {
+            ShippingDataSet shippingDataSet = Shipments.SavedShipment(Shipments.SavedRecipient("Harbour Supplies"), "O", Shipments.Unique("REF"), 1m, 2m, 3m);
+            Guid shipmentId = shippingDataSet.Shipment[0].SHIPMEN_ID;
+
+            ShippingDataSet edited = new ShippingFacade().ShipmentDetail(shipmentId);
+            edited.Package.RemovePackageRow(edited.Package.Single(p => p.WEIGHT == 2m));
+            edited.Shipment[0].TOT_WEIGHT = 4m;
+            Assert.True(new ShippingFacade().ShipmentSave(edited));
+
+            ShippingDataSet read = new ShippingFacade().ShipmentDetail(shipmentId);
+            Assert.Equal(new[] { 1m, 3m }, read.Package.OrderBy(p => p.SEQ_NBR).Select(p => p.WEIGHT));
+            Assert.Equal(4m, read.Shipment[0].TOT_WEIGHT);
+        }
+
+        [Fact]
+        public void SaveOfAStaleShipmentIsRefusedWithItsPackages()
+        {
+            ShippingDataSet shippingDataSet = Shipments.SavedShipment(Shipments.SavedRecipient("Valley Tools"), "O", Shipments.Unique("REF"), 5m);
+            Guid shipmentId = shippingDataSet.Shipment[0].SHIPMEN_ID;
+            ShippingDataSet first = new ShippingFacade().ShipmentDetail(shipmentId);
+            ShippingDataSet second = new ShippingFacade().ShipmentDetail(shipmentId);
+
+            first.Shipment[0].DESCRIP = "Saved first";
+            Assert.True(new ShippingFacade().ShipmentSave(first));
+
+            second.Shipment[0].DESCRIP = "Saved from an old copy";
+            second.Package[0].WEIGHT = 9m;
+            Assert.False(new ShippingFacade().ShipmentSave(second));
+
+            ShippingDataSet read = new ShippingFacade().ShipmentDetail(shipmentId);
+            Assert.Equal("Saved first", read.Shipment[0].DESCRIP);
+            Assert.Equal(5m, read.Package[0].WEIGHT);
+        }
+
+        /// <summary>
+        /// A recipient that shipments refer to is not changed in place: the stored entry expires
+        /// and stays with the shipments that can no longer change, and the changes become a new
+        /// entry that the open shipments and the group memberships move to.
+        /// </summary>
+        [Fact]
+        public void RecipientUsedByShipmentsIsReplacedNotChangedInPlace()
+        {
+            ShippingDataSet.RecipientRow recipient = Shipments.SavedRecipient("Old Name Trading");
+            Guid oldId = recipient.RECIPIENT_ID;
+            Guid closedId = Shipments.SavedShipment(recipient, "C", Shipments.Unique("REF"), 1m).Shipment[0].SHIPMEN_ID;
+            Guid openId = Shipments.SavedShipment(recipient, "O", Shipments.Unique("REF"), 1m).Shipment[0].SHIPMEN_ID;
+            RecipientGroupDataSet groups = new RecipientGroupDataSet();
+            RecipientGroupDataSet.RecipientGroupRecipientRow membership = groups.RecipientGroupRecipient.NewRecipientGroupRecipientRow();
+            membership.RECIPIENTGROUPRECIPIENT_ID = Guid.NewGuid();
+            membership.RECIPIENTGROUP_ID = Guid.NewGuid();
+            membership.RECIPIENT_ID = oldId;
+            groups.RecipientGroupRecipient.AddRecipientGroupRecipientRow(membership);
+            new RecipientGroupRecipientTableAdapter().Update(groups.RecipientGroupRecipient);
+
+            RecipientFacade facade = new RecipientFacade();
+            ShippingDataSet.RecipientDataTable edited = facade.RecipientDetail(oldId);
+            edited[0].COMP_NAME = "New Name Trading";
+            ShippingDataSet.RecipientDataTable saved = facade.RecipientUpdate(edited);
+
+            Guid newId = saved[0].RECIPIENT_ID;
+            Assert.NotEqual(oldId, newId);
+            Assert.Equal("New Name Trading", saved[0].COMP_NAME);
+            Assert.Equal("Old Name Trading", new RecipientFacade().RecipientDetail(oldId)[0].COMP_NAME);
+            Assert.Empty(new RecipientFacade().RecipientDetailByVisibility(oldId, new UserContext { UserID = "ADMIN", GroupId = 1, GroupLevel = 1 }));
+            Assert.Equal(oldId, new ShippingFacade().ShipmentDetail(closedId).Shipment[0].RECIPIENT_ID);
+            Assert.Equal(newId, new ShippingFacade().ShipmentDetail(openId).Shipment[0].RECIPIENT_ID);
+            Assert.Empty(new RecipientGroupRecipientTableAdapter().ListByRecipientID(oldId));
+            Assert.Single(new RecipientGroupRecipientTableAdapter().ListByRecipientID(newId));
+        }
+    }
+}

@@ -1,0 +1,52 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Controls;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Forms;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces;
+using Xunit;
+using CoreResources = PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Properties.Resources;
+
+namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
+{
+    /// <summary>
+    /// The client's start: log-on, then the shell, whose Load runs StartUpShell.ProcessShell
+    /// against the server, as the client program does.
+    /// </summary>
+    [Collection("Server")]
+    public class StartUpShellTests
+    {
+        [Fact]
+        public void ShellLoadSendsTheUnregisteredSeededStationToMainSetupInTheMainWindow()
+        {
+            Controller controller = Controller.GetInstance();
+            LoginRejectReason reason;
+            Assert.Equal(LoginResult.Ok, controller.Logon("ADMIN", "admin", out reason));
+
+            Ui.Run(delegate(System.Collections.Generic.List<string> dialogs)
+            {
+                SplashForm splash = new SplashForm();
+                splash.Show();
+                ShellForm shell = new ShellForm(ApplicationCommand.Ship, controller, splash);
+                shell.Show();
+
+                ApplicationCommand startUpCommand = (ApplicationCommand)typeof(ShellForm)
+                    .GetField("startUpShellApplicationCommand", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(shell);
+                // The seeded station has no location id yet: its meter is still to be registered.
+                Assert.Equal(ApplicationCommand.MainSetup, startUpCommand);
+                Assert.Contains(CoreResources.LOGIN_SUPERUSER, dialogs);
+                Assert.True(shell.Visible);
+                PageStack pages = Ui.Descendants(shell).OfType<PageStack>().Single();
+                Assert.Equal("SetupFormPage", pages.ActivePage.GetType().Name);
+
+                MenuStrip menu = Ui.Descendants(shell).OfType<MenuStrip>().Single();
+                Assert.Contains(menu.Items.Cast<ToolStripItem>(), item => item.Available);
+                Assert.True(splash.IsDisposed);
+                shell.Close();
+            });
+        }
+    }
+}
