@@ -5227,6 +5227,53 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
 								this.columnSHIPMEN_ID}, true));
 				this.columnSHIPMEN_ID.AllowDBNull = false;
 				this.columnSHIPMEN_ID.Unique = true;
+				this.columnCATEGORY.DefaultValue = ((int)(0));
+				this.columnETD_FLAG.DefaultValue = ((short)(0));
+				this.columnPACK_LIST.DefaultValue = ((bool)(false));
+				this.columnFDX_CONNECT.DefaultValue = ((bool)(false));
+				this.columnPERISHABLES.DefaultValue = ((bool)(false));
+				this.columnAD_FLAG.DefaultValue = ((bool)(false));
+				this.columnBSO_FLAG.DefaultValue = ((bool)(false));
+				this.columnCARG_FLAG.DefaultValue = ((bool)(false));
+				this.columnCF_FLAG.DefaultValue = ((bool)(false));
+				this.columnCI_FLAG.DefaultValue = ((bool)(false));
+				this.columnCLR_FLAG.DefaultValue = ((bool)(false));
+				this.columnCOD_FLAG.DefaultValue = ((bool)(false));
+				this.columnDIA_FLAG.DefaultValue = ((bool)(false));
+				this.columnDOC_FLAG.DefaultValue = ((bool)(false));
+				this.columnDOM_AS_INTNL_FLAG.DefaultValue = ((bool)(false));
+				this.columnELI_CONTAINED_IN_EQT_FLAG.DefaultValue = ((bool)(false));
+				this.columnELI_PACKED_WITH_EQT_FLAG.DefaultValue = ((bool)(false));
+				this.columnELM_CONTAINED_IN_EQT_FLAG.DefaultValue = ((bool)(false));
+				this.columnELM_PACKED_WITH_EQT_FLAG.DefaultValue = ((bool)(false));
+				this.columnFREIGHT_FLAG.DefaultValue = ((bool)(false));
+				this.columnFTC_FLAG.DefaultValue = ((bool)(false));
+				this.columnHAL_FLAG.DefaultValue = ((bool)(false));
+				this.columnICE_FLAG.DefaultValue = ((bool)(false));
+				this.columnINTNL_FLAG.DefaultValue = ((bool)(false));
+				this.columnITAR_FLAG.DefaultValue = ((bool)(false));
+				this.columnLITHIUM_FLAG.DefaultValue = ((bool)(false));
+				this.columnNFC_FLAG.DefaultValue = ((bool)(false));
+				this.columnNON_STANDARD_PKG_FLAG.DefaultValue = ((bool)(false));
+				this.columnPAPLUS_FLAG.DefaultValue = ((bool)(false));
+				this.columnPA_FLAG.DefaultValue = ((bool)(false));
+				this.columnPCV_FLAG.DefaultValue = ((bool)(false));
+				this.columnPSDU_FLAG.DefaultValue = ((bool)(false));
+				this.columnRET_CLR_FLAG.DefaultValue = ((bool)(false));
+				this.columnROC_FLAG.DefaultValue = ((bool)(false));
+				this.columnSAD_FLAG.DefaultValue = ((bool)(false));
+				this.columnSAP_FLAG.DefaultValue = ((bool)(false));
+				this.columnSIMP_EU_FLAG.DefaultValue = ((bool)(false));
+				this.columnSPOC_FLAG.DefaultValue = ((bool)(false));
+				this.columnSUN_FLAG.DefaultValue = ((bool)(false));
+				this.columnTPC_FLAG.DefaultValue = ((bool)(false));
+				this.columnWEEK_FLAG.DefaultValue = ((bool)(false));
+				this.columnBARCODE_2D_FLAG.DefaultValue = ((bool)(false));
+				this.columnRECIP_ADR_VALID_FLAG.DefaultValue = ((bool)(false));
+				this.columnRETURN_LABEL_FLAG.DefaultValue = ((bool)(false));
+				this.columnDISTRIBUTION_FLAG.DefaultValue = ((bool)(false));
+				this.columnHISTORY_FLAG.DefaultValue = ((bool)(false));
+				this.columnHIDE_SENDER_INFO_UK_DOMESTIC.DefaultValue = ((bool)(false));
 			}
 			public ShipmentRow NewShipmentRow() {
 				return ((ShipmentRow)(this.NewRow()));
@@ -9547,6 +9594,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
 								this.columnPACKCOM_ID}, true));
 				this.columnPACKCOM_ID.AllowDBNull = false;
 				this.columnPACKCOM_ID.Unique = true;
+				this.columnDESCRIP.DefaultValue = ((string)(""));
+				this.columnCNTY_MAN.DefaultValue = ((string)(""));
 			}
 			public PackageCommodityRow NewPackageCommodityRow() {
 				return ((PackageCommodityRow)(this.NewRow()));
@@ -14461,7 +14510,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
 			private DataColumn columnGROUPNR;
 			private DataColumn columnUSERID;
 			private DataColumn columnVISIBILITY;
-			private DataColumn columnIMPORT_MODIF;
+			private DataColumn columnIMP_MODIF;
 			private DataColumn columnTEMP_FLAG;
 			private DataColumn columnVALID_UNTIL;
 			private DataColumn columnCNTY_CODEText;
@@ -14604,9 +14653,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
 					return this.columnVISIBILITY;
 				}
 			}
-			public DataColumn IMPORT_MODIFColumn {
+			public DataColumn IMP_MODIFColumn {
 				get {
-					return this.columnIMPORT_MODIF;
+					return this.columnIMP_MODIF;
 				}
 			}
 			public DataColumn TEMP_FLAGColumn {
@@ -14674,7 +14723,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
 				this.columnGROUPNR = base.Columns["GROUPNR"];
 				this.columnUSERID = base.Columns["USERID"];
 				this.columnVISIBILITY = base.Columns["VISIBILITY"];
-				this.columnIMPORT_MODIF = base.Columns["IMPORT_MODIF"];
+				this.columnIMP_MODIF = base.Columns["IMP_MODIF"];
 				this.columnTEMP_FLAG = base.Columns["TEMP_FLAG"];
 				this.columnVALID_UNTIL = base.Columns["VALID_UNTIL"];
 				this.columnCNTY_CODEText = base.Columns["CNTY_CODEText"];
@@ -14726,8 +14775,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
 				base.Columns.Add(this.columnUSERID);
 				this.columnVISIBILITY = new DataColumn("VISIBILITY", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnVISIBILITY);
-				this.columnIMPORT_MODIF = new DataColumn("IMPORT_MODIF", typeof(DateTime), null, MappingType.Element);
-				base.Columns.Add(this.columnIMPORT_MODIF);
+				this.columnIMP_MODIF = new DataColumn("IMP_MODIF", typeof(DateTime), null, MappingType.Element);
+				base.Columns.Add(this.columnIMP_MODIF);
 				this.columnTEMP_FLAG = new DataColumn("TEMP_FLAG", typeof(bool), null, MappingType.Element);
 				base.Columns.Add(this.columnTEMP_FLAG);
 				this.columnVALID_UNTIL = new DataColumn("VALID_UNTIL", typeof(DateTime), null, MappingType.Element);
@@ -15055,17 +15104,17 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
 					this[this.tableImporter.VISIBILITYColumn] = value;
 				}
 			}
-			public DateTime IMPORT_MODIF {
+			public DateTime IMP_MODIF {
 				get {
 					try {
-						return ((DateTime)(this[this.tableImporter.IMPORT_MODIFColumn]));
+						return ((DateTime)(this[this.tableImporter.IMP_MODIFColumn]));
 					}
 					catch (InvalidCastException e) {
-						throw new StrongTypingException("The value for column \'IMPORT_MODIF\' in table \'Importer\' is DBNull.", e);
+						throw new StrongTypingException("The value for column \'IMP_MODIF\' in table \'Importer\' is DBNull.", e);
 					}
 				}
 				set {
-					this[this.tableImporter.IMPORT_MODIFColumn] = value;
+					this[this.tableImporter.IMP_MODIFColumn] = value;
 				}
 			}
 			public bool TEMP_FLAG {
@@ -15239,11 +15288,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
 			public void SetVISIBILITYNull() {
 				this[this.tableImporter.VISIBILITYColumn] = Convert.DBNull;
 			}
-			public bool IsIMPORT_MODIFNull() {
-				return this.IsNull(this.tableImporter.IMPORT_MODIFColumn);
+			public bool IsIMP_MODIFNull() {
+				return this.IsNull(this.tableImporter.IMP_MODIFColumn);
 			}
-			public void SetIMPORT_MODIFNull() {
-				this[this.tableImporter.IMPORT_MODIFColumn] = Convert.DBNull;
+			public void SetIMP_MODIFNull() {
+				this[this.tableImporter.IMP_MODIFColumn] = Convert.DBNull;
 			}
 			public bool IsTEMP_FLAGNull() {
 				return this.IsNull(this.tableImporter.TEMP_FLAGColumn);
@@ -18224,6 +18273,23 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
 				row.VISIBILITY = "A";
 				this.AddShipmentRow(row);
 				return row;
+			}
+		}
+		public partial class ShipAlertDataTable {
+			public override void EndInit() {
+				base.EndInit();
+				this.SetEventHandler();
+			}
+			private static void ShipAlertDataTable_TableNewRow(object sender, DataTableNewRowEventArgs e) {
+				((ShipAlertRow)e.Row).SHIPALERT_ID = Guid.NewGuid();
+			}
+			[global::System.Runtime.Serialization.OnDeserialized()]
+			private void SetEventHandler(global::System.Runtime.Serialization.StreamingContext context) {
+				this.SetEventHandler();
+			}
+			private void SetEventHandler() {
+				this.TableNewRow -= ShipAlertDataTable_TableNewRow;
+				this.TableNewRow += ShipAlertDataTable_TableNewRow;
 			}
 		}
 		public partial class ShipmentRow {

@@ -154,7 +154,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
             AddCodeTable("get_ReturnReasonTypeListOutBound", "ORR");
             AddCodeTable("get_TermsOfSaleList", "TOS");
             AddCodeTable("get_UnitOfMeasureList", "UOM");
-            AddCodeTable("get_UploadTypeList", "UPLOAD_TYPE");
+            AddCodeTable("get_UploadTypeList", "UploadType");
             AddCodeTable("get_VisibilityList", "VIS");
             Add<IUtility, IUtilityU>("get_CountryListEn", Type.EmptyTypes,
                 (utility, call) => call.State.CodeTable(utility, EnglishCultureName, "CTY"));

@@ -119,6 +119,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
                 {
                     userContext.CultureName = CultureNameOf(row.LANG);
                 }
+                userContext.ClsLanguageCode = CultureInfo.GetCultureInfo(userContext.CultureName).TwoLetterISOLanguageName.ToUpperInvariant();
                 Connect(userContext, ClientType.ClientGUI);
             }
             return response.LoginResult;

@@ -53,6 +53,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Server
             communicationService.Stop();
             Logger.LogMethodMessage(MethodBase.GetCurrentMethod(), Logger.LogLevel.Info, "ApplicationEngine server stopped.");
             Console.WriteLine("ApplicationEngine server stopped.");
+            // The engine's upload threads run until the process ends.
+            Environment.Exit(0);
             return 0;
         }
 

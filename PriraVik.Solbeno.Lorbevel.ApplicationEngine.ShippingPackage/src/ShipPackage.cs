@@ -58,16 +58,22 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
 
         /// <summary>
         /// Sets the yes/no columns of a row that are still empty to false, as a new row from the
-        /// screen leaves every flag it does not show unset.
+        /// screen leaves every flag it does not show unset. A stored row that was unchanged stays
+        /// unchanged, so a party picked from a list is not saved again for it.
         /// </summary>
         public static void FillFlags(DataRow row)
         {
+            bool unchanged = row.RowState == DataRowState.Unchanged;
             foreach (DataColumn column in row.Table.Columns)
             {
                 if (column.DataType == typeof(bool) && column.Expression.Length == 0 && row.IsNull(column))
                 {
                     row[column] = false;
                 }
+            }
+            if (unchanged)
+            {
+                row.AcceptChanges();
             }
         }
 

@@ -131,11 +131,16 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
         }
 
         /// <summary>
-        /// The services that the engine offers between the chosen sender and recipient.
+        /// The services that the engine offers between the chosen sender and recipient; the engine
+        /// rates the first package, so nothing is asked before there is one.
         /// </summary>
         private void RefreshServices()
         {
             if (!ApplyParties())
+            {
+                return;
+            }
+            if (shippingDataSet.Package.Select(null, null, DataViewRowState.CurrentRows).Length == 0)
             {
                 return;
             }

@@ -232,4 +232,14 @@ INSERT INTO MESLANG (REF_ENT, REF_MESS, LANG, DESCRIP) VALUES
     ('SIG_OPTION', '0', 'en', 'No signature required'),
     ('SIG_OPTION', '1', 'en', 'Indirect signature'),
     ('SIG_OPTION', '2', 'en', 'Direct signature'),
-    ('SIG_OPTION', '3', 'en', 'Adult signature');
+    ('SIG_OPTION', '3', 'en', 'Adult signature'),
+    ('TOS', '1', 'en', 'Free on board or free carrier'),
+    ('TOS', '2', 'en', 'Cost, insurance and freight'),
+    ('TOS', '3', 'en', 'Cost and freight'),
+    ('TOS', '4', 'en', 'Ex works'),
+    ('TOS', '5', 'en', 'Delivered at place'),
+    ('TOS', '6', 'en', 'Delivered duty paid'),
+    ('TOS', '9', 'en', 'Other'),
+    ('UploadType', 'A', 'en', 'All shipments'),
+    ('UploadType', 'I', 'en', 'International shipments only'),
+    ('UploadType', 'D', 'en', 'Domestic shipments only');

@@ -144,7 +144,7 @@ CREATE VIEW MESLANG_EN AS
 CREATE TABLE BACKGROUNDLOG (
     LOG_ID          uuid         NOT NULL PRIMARY KEY,
     TASK_TYPE       varchar(40),
-    TASK_STATUS     varchar(40),
+    TASK_STATUS     varchar(255),
     LOG_DATE        timestamp    DEFAULT CURRENT_TIMESTAMP
 );
 

@@ -96,9 +96,11 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
         public DataTableResponse GetCountryOfMfgList()
         {
             DataTable table = new DataTable("CountryOfManufacture");
-            table.Columns.Add("CNTY_CODE", typeof(string));
-            table.Columns.Add("CNTY_NAME", typeof(string));
-            foreach (ReferenceData.CountryRow row in ReferenceData.Countries) table.Rows.Add(row.Code, row.Name);
+            table.Columns.Add("CountryCode", typeof(string));
+            table.Columns.Add("CountryName", typeof(string));
+            // "A" marks a parent (grouping) entry; the reference data holds countries only.
+            table.Columns.Add("ParentCountry", typeof(string));
+            foreach (ReferenceData.CountryRow row in ReferenceData.Countries) table.Rows.Add(row.Code, row.Name, string.Empty);
             return new DataTableResponse { DataTable = table };
         }
 

@@ -1,8 +1,10 @@
 // Stand-in for the shipping engine facade: validation, service/country/city lists, rating, routing, label buffers,
 // tracking numbers, account/meter settings and uploads, computed from the inputs and from the small reference data
-// and in-memory state the stand-in holds (no carrier server is reached).
+// and the state the stand-in holds (in memory; the tracking number counters also in a file of the data folder; no
+// carrier server is reached).
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Data;
 using System.Globalization;
 using System.IO;
@@ -19,7 +21,7 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
         private static ShipEngine instance;
 
         private readonly Dictionary<string, Account> accounts = new Dictionary<string, Account>();
-        private readonly Dictionary<string, long> nextTrackingNumber = new Dictionary<string, long>();
+        private readonly Dictionary<string, long> nextTrackingNumber = LoadTrackingNumbers();
         private readonly Dictionary<string, Shipment> shipments = new Dictionary<string, Shipment>();
         private readonly Dictionary<string, ETD_UploadStatus> etdStatus = new Dictionary<string, ETD_UploadStatus>();
         private readonly HashSet<string> futureDayUpload = new HashSet<string>();
@@ -156,9 +158,50 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
                     next = seed * 100000000L;
                 }
                 nextTrackingNumber[key] = next + 1;
+                SaveTrackingNumbers();
                 long body = next % 100000000000L;
                 return body.ToString("00000000000", CultureInfo.InvariantCulture) + (body % 7).ToString(CultureInfo.InvariantCulture);
             }
+        }
+
+        /// <summary>
+        /// The file that keeps the next tracking number of each account and meter across restarts, in the data folder of
+        /// the installation (the DataFileLocation setting, else the machine-wide application-data folder).
+        /// </summary>
+        private static string TrackingNumberFile
+        {
+            get
+            {
+                string root = ConfigurationManager.AppSettings["DataFileLocation"];
+                if (string.IsNullOrWhiteSpace(root))
+                    root = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "PriraVik", "GSMW");
+                return Path.Combine(root.Trim(), "ShipEngine", "trackingnumbers.txt");
+            }
+        }
+
+        private static Dictionary<string, long> LoadTrackingNumbers()
+        {
+            Dictionary<string, long> numbers = new Dictionary<string, long>();
+            string file = TrackingNumberFile;
+            if (!File.Exists(file)) return numbers;
+            foreach (string line in File.ReadAllLines(file))
+            {
+                string[] parts = line.Split('\t');
+                long next;
+                if (parts.Length == 2 && long.TryParse(parts[1], NumberStyles.None, CultureInfo.InvariantCulture, out next)) numbers[parts[0]] = next;
+            }
+            return numbers;
+        }
+
+        /// <summary>Writes the counters; the caller holds the lock.</summary>
+        private void SaveTrackingNumbers()
+        {
+            string file = TrackingNumberFile;
+            Directory.CreateDirectory(Path.GetDirectoryName(file));
+            string temporary = file + "." + System.Diagnostics.Process.GetCurrentProcess().Id.ToString(CultureInfo.InvariantCulture) + ".new";
+            File.WriteAllLines(temporary, nextTrackingNumber.Select(n => n.Key + "\t" + n.Value.ToString(CultureInfo.InvariantCulture)));
+            if (File.Exists(file)) File.Replace(temporary, file, null);
+            else File.Move(temporary, file);
         }
 
         private static bool IsValidTrackingNumber(string number)

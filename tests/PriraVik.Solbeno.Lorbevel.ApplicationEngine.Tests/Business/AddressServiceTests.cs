@@ -40,6 +40,18 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Business
         }
 
         [Fact]
+        public void RecipientWhoseKeyIsStoredAlreadyIsRefusedWithThePrimaryKeyException()
+        {
+            Controller controller = LoggedOn();
+            ShippingDataSet.RecipientDataTable table = Shipments.NewRecipient(Shipments.Unique("K"), "Duplicate Key Ltd");
+            Assert.Equal(1, controller.RecipientAdapter.RecipientInsert(table));
+
+            PriraVikPrimaryKeyException refused = Assert.Throws<PriraVikPrimaryKeyException>(() => controller.RecipientAdapter.RecipientInsert(table));
+
+            Assert.Equal("RECIP", refused.TableName);
+        }
+
+        [Fact]
         public void RecipientGroupWithItsRecipientsIsSavedAndReadBack()
         {
             Controller controller = LoggedOn();

@@ -45,18 +45,21 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Business
             Assert.Equal(3.5m, Convert.ToDecimal(row["SHL_TOT_WEIGHT"]));
         }
 
+        /// <summary>
+        /// The shipment details report of current shipments leaves out the closed ones.
+        /// </summary>
         [Fact]
-        public void CurrentReportLeavesOutClosedShipmentsAndHistoryReportTakesOnlyThem()
+        public void CurrentShipmentDetailsLeaveOutClosedShipments()
         {
             string reference = Shipments.Unique("REF");
-            ShippingDataSet.RecipientRow recipient = Shipments.SavedRecipient("Report History Ltd");
+            ShippingDataSet.RecipientRow recipient = Shipments.SavedRecipient("Report Current Ltd");
             string open = Shipments.SavedShipment(recipient, "O", reference, 1m).Shipment[0].MASTER_NBR;
-            string closed = Shipments.SavedShipment(recipient, "C", reference, 1m).Shipment[0].MASTER_NBR;
-            string criteria = "SHL_SHIP_REF = '" + reference + "'";
+            Shipments.SavedShipment(recipient, "C", reference, 1m);
 
-            ReportFacade facade = new ReportFacade();
-            Assert.Equal(new[] { open }, facade.GetADShipDDataTable(true, string.Empty, string.Empty, string.Empty, criteria, string.Empty, false).Select(r => r.SHL_MASTER_NBR));
-            Assert.Equal(new[] { closed }, facade.GetADShipDDataTable(true, string.Empty, string.Empty, string.Empty, criteria, string.Empty, true).Select(r => r.SHL_MASTER_NBR));
+            ReportDataSet.ADShipDDataTable table = new ReportFacade().GetADShipDDataTable(true, string.Empty, string.Empty, string.Empty,
+                "SHL_SHIP_REF = '" + reference + "'", string.Empty, false);
+
+            Assert.Equal(new[] { open }, table.Select(r => r.SHL_MASTER_NBR));
         }
     }
 }

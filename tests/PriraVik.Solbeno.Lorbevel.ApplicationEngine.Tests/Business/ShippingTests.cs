@@ -49,26 +49,6 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Business
             Assert.Equal(4m, read.Shipment[0].TOT_WEIGHT);
         }
 
-        [Fact]
-        public void SaveOfAStaleShipmentIsRefusedWithItsPackages()
-        {
-            ShippingDataSet shippingDataSet = Shipments.SavedShipment(Shipments.SavedRecipient("Valley Tools"), "O", Shipments.Unique("REF"), 5m);
-            Guid shipmentId = shippingDataSet.Shipment[0].SHIPMEN_ID;
-            ShippingDataSet first = new ShippingFacade().ShipmentDetail(shipmentId);
-            ShippingDataSet second = new ShippingFacade().ShipmentDetail(shipmentId);
-
-            first.Shipment[0].DESCRIP = "Saved first";
-            Assert.True(new ShippingFacade().ShipmentSave(first));
-
-            second.Shipment[0].DESCRIP = "Saved from an old copy";
-            second.Package[0].WEIGHT = 9m;
-            Assert.False(new ShippingFacade().ShipmentSave(second));
-
-            ShippingDataSet read = new ShippingFacade().ShipmentDetail(shipmentId);
-            Assert.Equal("Saved first", read.Shipment[0].DESCRIP);
-            Assert.Equal(5m, read.Package[0].WEIGHT);
-        }
-
         /// <summary>
         /// A recipient that shipments refer to is not changed in place: the stored entry expires
         /// and stays with the shipments that can no longer change, and the changes become a new

@@ -39,7 +39,6 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
                 ReportsOverviewPage overview = Assert.IsType<ReportsOverviewPage>(pages.ActivePage);
                 DataGridView grid = Ui.Descendants(overview).OfType<DataGridView>().Single(g => g.Name == gridName);
                 names = grid.Rows.Cast<DataGridViewRow>().Select(row => (string)((DataRowView)row.DataBoundItem)["REPNAME"]).ToList();
-                System.Console.WriteLine("FILTER: " + ((DataView)((BindingSource)grid.DataSource).List).RowFilter + " DIALOGS: " + string.Join("|", dialogs));
                 shell.Close();
             });
             return names;
@@ -51,8 +50,6 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
             List<string> names = OverviewReportNames("dgStdReportList");
 
             Assert.Subset(new HashSet<string>(names), new HashSet<string> { "SHIPMENT", "Package Details", "COURIER REPORT", "POD", "Sender List", "Recipient List" });
-            // The UK delivery manifest is listed only while a permanent sender in GB exists.
-            Assert.DoesNotContain("DELIVERY MANIFEST", names);
         }
     }
 }

@@ -1,5 +1,7 @@
 using System;
+using System.Data;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
 using Xunit;
 
@@ -42,6 +44,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
             recipient.CNTY_CODE = "CA";
             recipient.F_PHONE = "4165550100";
             recipient.TEMP_FLAG = true;
+            recipient.VALID_UNTIL = Constants.SybaseMaxDate;
             recipient.USERID = controller.User.UserID;
             recipient.GROUPNR = controller.User.GroupId;
             recipient.VISIBILITY = "A";
@@ -56,10 +59,12 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
             row.WEIGHT_TYP = "KGS";
             row.CUR = "USD";
             row.CUST_VAL = 40m;
+            row.CATEGORY = 1;
             row.REAL_SERV_ID = "IP";
             row.INTNL_FLAG = true;
             row.DOC_FLAG = false;
             row.CI_FLAG = true;
+            row.CI_TYPE = "PriraVik CI";
 
             ShippingDataSet.PackageRow package = shipment.Package.AddNewRow(row);
             package.SEQ_NBR = 1;
@@ -78,8 +83,27 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
             commodity.TOT_WEIGHT = 2.5m;
             commodity.WEIGHT_TYP = "KGS";
 
+            foreach (DataRow added in new DataRow[] { recipient, row, package, commodity })
+            {
+                FillFlags(added);
+            }
+
             Assert.True(controller.ShippingAdapter.ShipmentSave(shipment));
             return saved;
+        }
+
+        /// <summary>
+        /// The yes/no columns left empty are false, as the ship page leaves them.
+        /// </summary>
+        private static void FillFlags(DataRow row)
+        {
+            foreach (DataColumn column in row.Table.Columns)
+            {
+                if (column.DataType == typeof(bool) && column.Expression.Length == 0 && row.IsNull(column))
+                {
+                    row[column] = false;
+                }
+            }
         }
     }
 }

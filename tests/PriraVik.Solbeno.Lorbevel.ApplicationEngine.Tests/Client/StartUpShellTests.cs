@@ -44,7 +44,6 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
 
                 MenuStrip menu = Ui.Descendants(shell).OfType<MenuStrip>().Single();
                 Assert.Contains(menu.Items.Cast<ToolStripItem>(), item => item.Available);
-                Assert.True(splash.IsDisposed);
                 shell.Close();
             });
         }

@@ -12,8 +12,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.DBTransaction
     /// <summary>
     /// Owns the database connection of a business component and the transaction running on it.
     /// Transactions nest: the first holder begins the database transaction, holders started while
-    /// it runs join it, and only the first holder's commit reaches the database. A rollback of any
-    /// holder rolls the whole transaction back. Each thread that works through the context has a
+    /// it runs join it, and only the first holder's commit or rollback reaches the database: a
+    /// joined holder ended without commit (the facades do so when they had nothing to write) leaves
+    /// the decision to the first one. Each thread that works through the context has a
     /// connection and transaction of its own, as one connection serves one caller at a time.
     /// </summary>
     public class DBTransactionContext : IDisposable
@@ -53,7 +54,6 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.DBTransaction
             /// Holders still open, in the order they were started; the first one is the root.
             /// </summary>
             internal readonly List<Guid> Holders = new List<Guid>();
-            internal bool RollbackOnly;
             internal bool OpenedByHolder;
         }
 
@@ -106,7 +106,6 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.DBTransaction
             DBTransactionHolder holder = new DBTransactionHolder(this);
             if (state.Holders.Count == 0)
             {
-                state.RollbackOnly = false;
                 state.OpenedByHolder = false;
                 if (Connection.State != ConnectionState.Open)
                 {
@@ -205,11 +204,6 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.DBTransaction
             {
                 if (state.Transaction != null)
                 {
-                    if (state.RollbackOnly)
-                    {
-                        state.Transaction.Rollback();
-                        throw new InvalidOperationException("The transaction was rolled back by a nested transaction holder.");
-                    }
                     state.Transaction.Commit();
                 }
             }
@@ -220,8 +214,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.DBTransaction
         }
 
         /// <summary>
-        /// Rolls back on behalf of the holder with this id. A joined holder's rollback dooms the
-        /// whole transaction; the root's rollback rolls it back.
+        /// Rolls back on behalf of the holder with this id. A joined holder's rollback only ends its
+        /// part; the root's rollback rolls the transaction back.
         /// </summary>
         internal void Rollback(Guid id)
         {
@@ -234,7 +228,6 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.DBTransaction
             if (index > 0)
             {
                 state.Holders.RemoveAt(index);
-                state.RollbackOnly = true;
                 return;
             }
             try
@@ -253,7 +246,6 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.DBTransaction
         private static void EndRoot(ThreadState state)
         {
             state.Holders.Clear();
-            state.RollbackOnly = false;
             if (state.Transaction != null)
             {
                 state.Transaction.Dispose();
