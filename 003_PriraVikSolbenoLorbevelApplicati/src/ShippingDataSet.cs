@@ -13673,7 +13673,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
 			private DataColumn columnGROUPNR;
 			private DataColumn columnUSERID;
 			private DataColumn columnVISIBILITY;
-			private DataColumn columnBROKER_MODIF;
+			private DataColumn columnBRK_MODIF;
 			private DataColumn columnTEMP_FLAG;
 			private DataColumn columnVALID_UNTIL;
 			private DataColumn columnCNTY_CODEText;
@@ -13816,9 +13816,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
 					return this.columnVISIBILITY;
 				}
 			}
-			public DataColumn BROKER_MODIFColumn {
+			public DataColumn BRK_MODIFColumn {
 				get {
-					return this.columnBROKER_MODIF;
+					return this.columnBRK_MODIF;
 				}
 			}
 			public DataColumn TEMP_FLAGColumn {
@@ -13886,7 +13886,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
 				this.columnGROUPNR = base.Columns["GROUPNR"];
 				this.columnUSERID = base.Columns["USERID"];
 				this.columnVISIBILITY = base.Columns["VISIBILITY"];
-				this.columnBROKER_MODIF = base.Columns["BROKER_MODIF"];
+				this.columnBRK_MODIF = base.Columns["BRK_MODIF"];
 				this.columnTEMP_FLAG = base.Columns["TEMP_FLAG"];
 				this.columnVALID_UNTIL = base.Columns["VALID_UNTIL"];
 				this.columnCNTY_CODEText = base.Columns["CNTY_CODEText"];
@@ -13938,8 +13938,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
 				base.Columns.Add(this.columnUSERID);
 				this.columnVISIBILITY = new DataColumn("VISIBILITY", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnVISIBILITY);
-				this.columnBROKER_MODIF = new DataColumn("BROKER_MODIF", typeof(DateTime), null, MappingType.Element);
-				base.Columns.Add(this.columnBROKER_MODIF);
+				this.columnBRK_MODIF = new DataColumn("BRK_MODIF", typeof(DateTime), null, MappingType.Element);
+				base.Columns.Add(this.columnBRK_MODIF);
 				this.columnTEMP_FLAG = new DataColumn("TEMP_FLAG", typeof(bool), null, MappingType.Element);
 				base.Columns.Add(this.columnTEMP_FLAG);
 				this.columnVALID_UNTIL = new DataColumn("VALID_UNTIL", typeof(DateTime), null, MappingType.Element);
@@ -14267,17 +14267,17 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
 					this[this.tableBroker.VISIBILITYColumn] = value;
 				}
 			}
-			public DateTime BROKER_MODIF {
+			public DateTime BRK_MODIF {
 				get {
 					try {
-						return ((DateTime)(this[this.tableBroker.BROKER_MODIFColumn]));
+						return ((DateTime)(this[this.tableBroker.BRK_MODIFColumn]));
 					}
 					catch (InvalidCastException e) {
-						throw new StrongTypingException("The value for column \'BROKER_MODIF\' in table \'Broker\' is DBNull.", e);
+						throw new StrongTypingException("The value for column \'BRK_MODIF\' in table \'Broker\' is DBNull.", e);
 					}
 				}
 				set {
-					this[this.tableBroker.BROKER_MODIFColumn] = value;
+					this[this.tableBroker.BRK_MODIFColumn] = value;
 				}
 			}
 			public bool TEMP_FLAG {
@@ -14451,11 +14451,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
 			public void SetVISIBILITYNull() {
 				this[this.tableBroker.VISIBILITYColumn] = Convert.DBNull;
 			}
-			public bool IsBROKER_MODIFNull() {
-				return this.IsNull(this.tableBroker.BROKER_MODIFColumn);
+			public bool IsBRK_MODIFNull() {
+				return this.IsNull(this.tableBroker.BRK_MODIFColumn);
 			}
-			public void SetBROKER_MODIFNull() {
-				this[this.tableBroker.BROKER_MODIFColumn] = Convert.DBNull;
+			public void SetBRK_MODIFNull() {
+				this[this.tableBroker.BRK_MODIFColumn] = Convert.DBNull;
 			}
 			public bool IsTEMP_FLAGNull() {
 				return this.IsNull(this.tableBroker.TEMP_FLAGColumn);

@@ -508,7 +508,7 @@ CREATE TABLE BROKER (
     GROUPNR numeric(18,4),
     USERID varchar(255),
     VISIBILITY varchar(255),
-    BROKER_MODIF timestamp(3),
+    BRK_MODIF timestamp(3),
     TEMP_FLAG boolean,
     VALID_UNTIL timestamp,
     PRIMARY KEY (BROKER_ID)

@@ -255,6 +255,12 @@ namespace System.Data.OleDb
             switch (kind)
             {
                 case TypeKind.Numeric:
+                    Match flag = Regex.Match(expression, @"^CAST\(([+-]?\d+) AS boolean\)$", RegexOptions.IgnoreCase);
+                    if (flag.Success)
+                    {
+                        return "CAST(" + flag.Groups[1].Value + " AS " + typeName + ")";
+                    }
+                    return isNull || isEmptyText ? "CAST(NULL AS " + typeName + ")" : null;
                 case TypeKind.Date:
                 case TypeKind.Uuid:
                     return isNull || isEmptyText ? "CAST(NULL AS " + typeName + ")" : null;

@@ -20,9 +20,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.Shippi
         private global::System.Data.OleDb.OleDbConnection _connection;
         private global::System.Data.OleDb.OleDbCommand[] _commandCollection;
         private bool _clearBeforeFill;
-        private const string SelectColumns = @"BROKER_ID, COMP_ID, COMP_NAME, CONT_NAME, ACCT, T_ACCT, ADR1, ADR2, CITY, ST_CODE, POST_CODE, CNTY_CODE, F_PHONE, S_PHONE, FAX, PHONE_EXT, IRS_EIN_NBR, TRADE_NBR, BNK_ACCT, EMAIL, GROUPNR, USERID, VISIBILITY, BROKER_MODIF, TEMP_FLAG, VALID_UNTIL";
+        private const string SelectColumns = @"BROKER_ID, COMP_ID, COMP_NAME, CONT_NAME, ACCT, T_ACCT, ADR1, ADR2, CITY, ST_CODE, POST_CODE, CNTY_CODE, F_PHONE, S_PHONE, FAX, PHONE_EXT, IRS_EIN_NBR, TRADE_NBR, BNK_ACCT, EMAIL, GROUPNR, USERID, VISIBILITY, BRK_MODIF, TEMP_FLAG, VALID_UNTIL";
         private static readonly string[] SaveColumns = new string[] {
-            "BROKER_ID", "COMP_ID", "COMP_NAME", "CONT_NAME", "ACCT", "T_ACCT", "ADR1", "ADR2", "CITY", "ST_CODE", "POST_CODE", "CNTY_CODE", "F_PHONE", "S_PHONE", "FAX", "PHONE_EXT", "IRS_EIN_NBR", "TRADE_NBR", "BNK_ACCT", "EMAIL", "GROUPNR", "USERID", "VISIBILITY", "BROKER_MODIF", "TEMP_FLAG", "VALID_UNTIL"};
+            "BROKER_ID", "COMP_ID", "COMP_NAME", "CONT_NAME", "ACCT", "T_ACCT", "ADR1", "ADR2", "CITY", "ST_CODE", "POST_CODE", "CNTY_CODE", "F_PHONE", "S_PHONE", "FAX", "PHONE_EXT", "IRS_EIN_NBR", "TRADE_NBR", "BNK_ACCT", "EMAIL", "GROUPNR", "USERID", "VISIBILITY", "BRK_MODIF", "TEMP_FLAG", "VALID_UNTIL"};
         private static readonly OleDbType[] SaveTypes = new OleDbType[] {
             OleDbType.Guid, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.VarChar, OleDbType.Numeric, OleDbType.VarChar, OleDbType.VarChar, OleDbType.DBTimeStamp, OleDbType.Boolean, OleDbType.DBTimeStamp};
         public BrokerTableAdapter() {
@@ -120,7 +120,7 @@ WHERE (TEMP_FLAG = 0) AND (VALID_UNTIL = ?)";
             this._commandCollection[2] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[2].Connection = this.Connection;
             this._commandCollection[2].CommandText = @"INSERT INTO DBA.BROKER
-       (BROKER_ID, COMP_ID, COMP_NAME, CONT_NAME, ACCT, T_ACCT, ADR1, ADR2, CITY, ST_CODE, POST_CODE, CNTY_CODE, F_PHONE, S_PHONE, FAX, PHONE_EXT, IRS_EIN_NBR, TRADE_NBR, BNK_ACCT, EMAIL, GROUPNR, USERID, VISIBILITY, BROKER_MODIF, TEMP_FLAG, VALID_UNTIL)
+       (BROKER_ID, COMP_ID, COMP_NAME, CONT_NAME, ACCT, T_ACCT, ADR1, ADR2, CITY, ST_CODE, POST_CODE, CNTY_CODE, F_PHONE, S_PHONE, FAX, PHONE_EXT, IRS_EIN_NBR, TRADE_NBR, BNK_ACCT, EMAIL, GROUPNR, USERID, VISIBILITY, BRK_MODIF, TEMP_FLAG, VALID_UNTIL)
 VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
             this._commandCollection[2].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[2].Parameters.Add(new OleDbParameter("BROKER_ID", OleDbType.Guid, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
@@ -146,7 +146,7 @@ VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, 
             this._commandCollection[2].Parameters.Add(new OleDbParameter("GROUPNR", OleDbType.Numeric, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
             this._commandCollection[2].Parameters.Add(new OleDbParameter("USERID", OleDbType.VarChar, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
             this._commandCollection[2].Parameters.Add(new OleDbParameter("VISIBILITY", OleDbType.VarChar, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
-            this._commandCollection[2].Parameters.Add(new OleDbParameter("BROKER_MODIF", OleDbType.DBTimeStamp, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
+            this._commandCollection[2].Parameters.Add(new OleDbParameter("BRK_MODIF", OleDbType.DBTimeStamp, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
             this._commandCollection[2].Parameters.Add(new OleDbParameter("TEMP_FLAG", OleDbType.Boolean, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
             this._commandCollection[2].Parameters.Add(new OleDbParameter("VALID_UNTIL", OleDbType.DBTimeStamp, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
             this._commandCollection[3] = new global::System.Data.OleDb.OleDbCommand();
@@ -161,8 +161,8 @@ WHERE (TEMP_FLAG = 0) AND (VALID_UNTIL = ?) AND ((VISIBILITY = 'A') OR ((VISIBIL
             this._commandCollection[4] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[4].Connection = this.Connection;
             this._commandCollection[4].CommandText = @"UPDATE DBA.BROKER
-SET    COMP_ID = ?, COMP_NAME = ?, CONT_NAME = ?, ACCT = ?, T_ACCT = ?, ADR1 = ?, ADR2 = ?, CITY = ?, ST_CODE = ?, POST_CODE = ?, CNTY_CODE = ?, F_PHONE = ?, S_PHONE = ?, FAX = ?, PHONE_EXT = ?, IRS_EIN_NBR = ?, TRADE_NBR = ?, BNK_ACCT = ?, EMAIL = ?, GROUPNR = ?, USERID = ?, VISIBILITY = ?, TEMP_FLAG = ?, VALID_UNTIL = ?, BROKER_MODIF = CURRENT_TIMESTAMP
-WHERE (BROKER_ID = ?) AND (BROKER_MODIF = ?)";
+SET    COMP_ID = ?, COMP_NAME = ?, CONT_NAME = ?, ACCT = ?, T_ACCT = ?, ADR1 = ?, ADR2 = ?, CITY = ?, ST_CODE = ?, POST_CODE = ?, CNTY_CODE = ?, F_PHONE = ?, S_PHONE = ?, FAX = ?, PHONE_EXT = ?, IRS_EIN_NBR = ?, TRADE_NBR = ?, BNK_ACCT = ?, EMAIL = ?, GROUPNR = ?, USERID = ?, VISIBILITY = ?, TEMP_FLAG = ?, VALID_UNTIL = ?, BRK_MODIF = CURRENT_TIMESTAMP
+WHERE (BROKER_ID = ?) AND (BRK_MODIF = ?)";
             this._commandCollection[4].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[4].Parameters.Add(new OleDbParameter("COMP_ID", OleDbType.VarChar, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
             this._commandCollection[4].Parameters.Add(new OleDbParameter("COMP_NAME", OleDbType.VarChar, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
@@ -189,17 +189,17 @@ WHERE (BROKER_ID = ?) AND (BROKER_MODIF = ?)";
             this._commandCollection[4].Parameters.Add(new OleDbParameter("TEMP_FLAG", OleDbType.Boolean, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
             this._commandCollection[4].Parameters.Add(new OleDbParameter("VALID_UNTIL", OleDbType.DBTimeStamp, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
             this._commandCollection[4].Parameters.Add(new OleDbParameter("Original_BROKER_ID", OleDbType.Guid, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
-            this._commandCollection[4].Parameters.Add(new OleDbParameter("Original_BROKER_MODIF", OleDbType.DBTimeStamp, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
+            this._commandCollection[4].Parameters.Add(new OleDbParameter("Original_BRK_MODIF", OleDbType.DBTimeStamp, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
             this._commandCollection[5] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[5].Connection = this.Connection;
             this._commandCollection[5].CommandText = @"UPDATE DBA.BROKER
-SET    TEMP_FLAG = ?, VALID_UNTIL = ?, BROKER_MODIF = CURRENT_TIMESTAMP
-WHERE (BROKER_ID = ?) AND (BROKER_MODIF = ?)";
+SET    TEMP_FLAG = ?, VALID_UNTIL = ?, BRK_MODIF = CURRENT_TIMESTAMP
+WHERE (BROKER_ID = ?) AND (BRK_MODIF = ?)";
             this._commandCollection[5].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[5].Parameters.Add(new OleDbParameter("TEMP_FLAG", OleDbType.Boolean, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
             this._commandCollection[5].Parameters.Add(new OleDbParameter("VALID_UNTIL", OleDbType.DBTimeStamp, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
             this._commandCollection[5].Parameters.Add(new OleDbParameter("Original_BROKER_ID", OleDbType.Guid, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
-            this._commandCollection[5].Parameters.Add(new OleDbParameter("Original_BROKER_MODIF", OleDbType.DBTimeStamp, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
+            this._commandCollection[5].Parameters.Add(new OleDbParameter("Original_BRK_MODIF", OleDbType.DBTimeStamp, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
         }
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
         public virtual ShippingDataSet.BrokerDataTable List(System.DateTime VALID_UNTIL) {
@@ -230,7 +230,7 @@ WHERE (BROKER_ID = ?) AND (BROKER_MODIF = ?)";
             return returnValue;
         }
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Insert, false)]
-        public virtual int InsertQuery(System.Guid BROKER_ID, string COMP_ID, string COMP_NAME, string CONT_NAME, string ACCT, string T_ACCT, string ADR1, string ADR2, string CITY, string ST_CODE, string POST_CODE, string CNTY_CODE, string F_PHONE, string S_PHONE, string FAX, string PHONE_EXT, string IRS_EIN_NBR, string TRADE_NBR, string BNK_ACCT, string EMAIL, System.Nullable<decimal> GROUPNR, string USERID, string VISIBILITY, System.Nullable<System.DateTime> BROKER_MODIF, System.Nullable<bool> TEMP_FLAG, System.Nullable<System.DateTime> VALID_UNTIL) {
+        public virtual int InsertQuery(System.Guid BROKER_ID, string COMP_ID, string COMP_NAME, string CONT_NAME, string ACCT, string T_ACCT, string ADR1, string ADR2, string CITY, string ST_CODE, string POST_CODE, string CNTY_CODE, string F_PHONE, string S_PHONE, string FAX, string PHONE_EXT, string IRS_EIN_NBR, string TRADE_NBR, string BNK_ACCT, string EMAIL, System.Nullable<decimal> GROUPNR, string USERID, string VISIBILITY, System.Nullable<System.DateTime> BRK_MODIF, System.Nullable<bool> TEMP_FLAG, System.Nullable<System.DateTime> VALID_UNTIL) {
             global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[2];
             command.Parameters[0].Value = ((System.Guid)(BROKER_ID));
             command.Parameters[1].Value = (COMP_ID == null) ? (object)global::System.DBNull.Value : COMP_ID;
@@ -255,7 +255,7 @@ WHERE (BROKER_ID = ?) AND (BROKER_MODIF = ?)";
             command.Parameters[20].Value = GROUPNR.HasValue ? (object)GROUPNR.Value : global::System.DBNull.Value;
             command.Parameters[21].Value = (USERID == null) ? (object)global::System.DBNull.Value : USERID;
             command.Parameters[22].Value = (VISIBILITY == null) ? (object)global::System.DBNull.Value : VISIBILITY;
-            command.Parameters[23].Value = BROKER_MODIF.HasValue ? (object)BROKER_MODIF.Value : global::System.DBNull.Value;
+            command.Parameters[23].Value = BRK_MODIF.HasValue ? (object)BRK_MODIF.Value : global::System.DBNull.Value;
             command.Parameters[24].Value = TEMP_FLAG.HasValue ? (object)TEMP_FLAG.Value : global::System.DBNull.Value;
             command.Parameters[25].Value = VALID_UNTIL.HasValue ? (object)VALID_UNTIL.Value : global::System.DBNull.Value;
             global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
@@ -285,7 +285,7 @@ WHERE (BROKER_ID = ?) AND (BROKER_MODIF = ?)";
             return dataTable;
         }
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, false)]
-        public virtual int UpdateQuery(string COMP_ID, string COMP_NAME, string CONT_NAME, string ACCT, string T_ACCT, string ADR1, string ADR2, string CITY, string ST_CODE, string POST_CODE, string CNTY_CODE, string F_PHONE, string S_PHONE, string FAX, string PHONE_EXT, string IRS_EIN_NBR, string TRADE_NBR, string BNK_ACCT, string EMAIL, System.Nullable<decimal> GROUPNR, string USERID, string VISIBILITY, System.Nullable<bool> TEMP_FLAG, System.Nullable<System.DateTime> VALID_UNTIL, System.Guid Original_BROKER_ID, System.Nullable<System.DateTime> Original_BROKER_MODIF) {
+        public virtual int UpdateQuery(string COMP_ID, string COMP_NAME, string CONT_NAME, string ACCT, string T_ACCT, string ADR1, string ADR2, string CITY, string ST_CODE, string POST_CODE, string CNTY_CODE, string F_PHONE, string S_PHONE, string FAX, string PHONE_EXT, string IRS_EIN_NBR, string TRADE_NBR, string BNK_ACCT, string EMAIL, System.Nullable<decimal> GROUPNR, string USERID, string VISIBILITY, System.Nullable<bool> TEMP_FLAG, System.Nullable<System.DateTime> VALID_UNTIL, System.Guid Original_BROKER_ID, System.Nullable<System.DateTime> Original_BRK_MODIF) {
             global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[4];
             command.Parameters[0].Value = (COMP_ID == null) ? (object)global::System.DBNull.Value : COMP_ID;
             command.Parameters[1].Value = (COMP_NAME == null) ? (object)global::System.DBNull.Value : COMP_NAME;
@@ -312,7 +312,7 @@ WHERE (BROKER_ID = ?) AND (BROKER_MODIF = ?)";
             command.Parameters[22].Value = TEMP_FLAG.HasValue ? (object)TEMP_FLAG.Value : global::System.DBNull.Value;
             command.Parameters[23].Value = VALID_UNTIL.HasValue ? (object)VALID_UNTIL.Value : global::System.DBNull.Value;
             command.Parameters[24].Value = ((System.Guid)(Original_BROKER_ID));
-            command.Parameters[25].Value = Original_BROKER_MODIF.HasValue ? (object)Original_BROKER_MODIF.Value : global::System.DBNull.Value;
+            command.Parameters[25].Value = Original_BRK_MODIF.HasValue ? (object)Original_BRK_MODIF.Value : global::System.DBNull.Value;
             global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
             if (((command.Connection.State & global::System.Data.ConnectionState.Open) 
                         != global::System.Data.ConnectionState.Open)) {
@@ -330,12 +330,12 @@ WHERE (BROKER_ID = ?) AND (BROKER_MODIF = ?)";
             return returnValue;
         }
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, false)]
-        public virtual int UpdateTempAndValid(System.Nullable<bool> TEMP_FLAG, System.Nullable<System.DateTime> VALID_UNTIL, System.Guid Original_BROKER_ID, System.Nullable<System.DateTime> Original_BROKER_MODIF) {
+        public virtual int UpdateTempAndValid(System.Nullable<bool> TEMP_FLAG, System.Nullable<System.DateTime> VALID_UNTIL, System.Guid Original_BROKER_ID, System.Nullable<System.DateTime> Original_BRK_MODIF) {
             global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[5];
             command.Parameters[0].Value = TEMP_FLAG.HasValue ? (object)TEMP_FLAG.Value : global::System.DBNull.Value;
             command.Parameters[1].Value = VALID_UNTIL.HasValue ? (object)VALID_UNTIL.Value : global::System.DBNull.Value;
             command.Parameters[2].Value = ((System.Guid)(Original_BROKER_ID));
-            command.Parameters[3].Value = Original_BROKER_MODIF.HasValue ? (object)Original_BROKER_MODIF.Value : global::System.DBNull.Value;
+            command.Parameters[3].Value = Original_BRK_MODIF.HasValue ? (object)Original_BRK_MODIF.Value : global::System.DBNull.Value;
             global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
             if (((command.Connection.State & global::System.Data.ConnectionState.Open) 
                         != global::System.Data.ConnectionState.Open)) {
@@ -366,20 +366,20 @@ WHERE (BROKER_ID = ?) AND (BROKER_MODIF = ?)";
             return this.Adapter.Update(dataRows);
         }
         public int Insert(ShippingDataSet.BrokerRow newEntry) {
-            newEntry.BROKER_MODIF = DateTime.Now;
+            newEntry.BRK_MODIF = DateTime.Now;
             if (newEntry.VALID_UNTIL.CompareTo(DateTime.Now.AddDays(2)) > 0) {
                 newEntry.VALID_UNTIL = Constants.SybaseMaxDate;
             }
             else {
-                newEntry.VALID_UNTIL = newEntry.BROKER_MODIF;
+                newEntry.VALID_UNTIL = newEntry.BRK_MODIF;
             }
-            return this.InsertQuery(newEntry.BROKER_ID, newEntry.IsCOMP_IDNull() ? null : newEntry.COMP_ID, newEntry.IsCOMP_NAMENull() ? null : newEntry.COMP_NAME, newEntry.IsCONT_NAMENull() ? null : newEntry.CONT_NAME, newEntry.IsACCTNull() ? null : newEntry.ACCT, newEntry.IsT_ACCTNull() ? null : newEntry.T_ACCT, newEntry.IsADR1Null() ? null : newEntry.ADR1, newEntry.IsADR2Null() ? null : newEntry.ADR2, newEntry.IsCITYNull() ? null : newEntry.CITY, newEntry.IsST_CODENull() ? null : newEntry.ST_CODE, newEntry.IsPOST_CODENull() ? null : newEntry.POST_CODE, newEntry.IsCNTY_CODENull() ? null : newEntry.CNTY_CODE, newEntry.IsF_PHONENull() ? null : newEntry.F_PHONE, newEntry.IsS_PHONENull() ? null : newEntry.S_PHONE, newEntry.IsFAXNull() ? null : newEntry.FAX, newEntry.IsPHONE_EXTNull() ? null : newEntry.PHONE_EXT, newEntry.IsIRS_EIN_NBRNull() ? null : newEntry.IRS_EIN_NBR, newEntry.IsTRADE_NBRNull() ? null : newEntry.TRADE_NBR, newEntry.IsBNK_ACCTNull() ? null : newEntry.BNK_ACCT, newEntry.IsEMAILNull() ? null : newEntry.EMAIL, newEntry.IsGROUPNRNull() ? null : (decimal?)newEntry.GROUPNR, newEntry.IsUSERIDNull() ? null : newEntry.USERID, newEntry.IsVISIBILITYNull() ? null : newEntry.VISIBILITY, newEntry.IsBROKER_MODIFNull() ? null : (System.DateTime?)newEntry.BROKER_MODIF, newEntry.IsTEMP_FLAGNull() ? null : (bool?)newEntry.TEMP_FLAG, newEntry.IsVALID_UNTILNull() ? null : (System.DateTime?)newEntry.VALID_UNTIL);
+            return this.InsertQuery(newEntry.BROKER_ID, newEntry.IsCOMP_IDNull() ? null : newEntry.COMP_ID, newEntry.IsCOMP_NAMENull() ? null : newEntry.COMP_NAME, newEntry.IsCONT_NAMENull() ? null : newEntry.CONT_NAME, newEntry.IsACCTNull() ? null : newEntry.ACCT, newEntry.IsT_ACCTNull() ? null : newEntry.T_ACCT, newEntry.IsADR1Null() ? null : newEntry.ADR1, newEntry.IsADR2Null() ? null : newEntry.ADR2, newEntry.IsCITYNull() ? null : newEntry.CITY, newEntry.IsST_CODENull() ? null : newEntry.ST_CODE, newEntry.IsPOST_CODENull() ? null : newEntry.POST_CODE, newEntry.IsCNTY_CODENull() ? null : newEntry.CNTY_CODE, newEntry.IsF_PHONENull() ? null : newEntry.F_PHONE, newEntry.IsS_PHONENull() ? null : newEntry.S_PHONE, newEntry.IsFAXNull() ? null : newEntry.FAX, newEntry.IsPHONE_EXTNull() ? null : newEntry.PHONE_EXT, newEntry.IsIRS_EIN_NBRNull() ? null : newEntry.IRS_EIN_NBR, newEntry.IsTRADE_NBRNull() ? null : newEntry.TRADE_NBR, newEntry.IsBNK_ACCTNull() ? null : newEntry.BNK_ACCT, newEntry.IsEMAILNull() ? null : newEntry.EMAIL, newEntry.IsGROUPNRNull() ? null : (decimal?)newEntry.GROUPNR, newEntry.IsUSERIDNull() ? null : newEntry.USERID, newEntry.IsVISIBILITYNull() ? null : newEntry.VISIBILITY, newEntry.IsBRK_MODIFNull() ? null : (System.DateTime?)newEntry.BRK_MODIF, newEntry.IsTEMP_FLAGNull() ? null : (bool?)newEntry.TEMP_FLAG, newEntry.IsVALID_UNTILNull() ? null : (System.DateTime?)newEntry.VALID_UNTIL);
         }
         public int UpdateRow(ShippingDataSet.BrokerRow updatedRow) {
-            return this.UpdateQuery(updatedRow.IsCOMP_IDNull() ? null : updatedRow.COMP_ID, updatedRow.IsCOMP_NAMENull() ? null : updatedRow.COMP_NAME, updatedRow.IsCONT_NAMENull() ? null : updatedRow.CONT_NAME, updatedRow.IsACCTNull() ? null : updatedRow.ACCT, updatedRow.IsT_ACCTNull() ? null : updatedRow.T_ACCT, updatedRow.IsADR1Null() ? null : updatedRow.ADR1, updatedRow.IsADR2Null() ? null : updatedRow.ADR2, updatedRow.IsCITYNull() ? null : updatedRow.CITY, updatedRow.IsST_CODENull() ? null : updatedRow.ST_CODE, updatedRow.IsPOST_CODENull() ? null : updatedRow.POST_CODE, updatedRow.IsCNTY_CODENull() ? null : updatedRow.CNTY_CODE, updatedRow.IsF_PHONENull() ? null : updatedRow.F_PHONE, updatedRow.IsS_PHONENull() ? null : updatedRow.S_PHONE, updatedRow.IsFAXNull() ? null : updatedRow.FAX, updatedRow.IsPHONE_EXTNull() ? null : updatedRow.PHONE_EXT, updatedRow.IsIRS_EIN_NBRNull() ? null : updatedRow.IRS_EIN_NBR, updatedRow.IsTRADE_NBRNull() ? null : updatedRow.TRADE_NBR, updatedRow.IsBNK_ACCTNull() ? null : updatedRow.BNK_ACCT, updatedRow.IsEMAILNull() ? null : updatedRow.EMAIL, updatedRow.IsGROUPNRNull() ? null : (decimal?)updatedRow.GROUPNR, updatedRow.IsUSERIDNull() ? null : updatedRow.USERID, updatedRow.IsVISIBILITYNull() ? null : updatedRow.VISIBILITY, updatedRow.IsTEMP_FLAGNull() ? null : (bool?)updatedRow.TEMP_FLAG, updatedRow.IsVALID_UNTILNull() ? null : (System.DateTime?)updatedRow.VALID_UNTIL, updatedRow.BROKER_ID, updatedRow.IsBROKER_MODIFNull() ? null : (System.DateTime?)updatedRow.BROKER_MODIF);
+            return this.UpdateQuery(updatedRow.IsCOMP_IDNull() ? null : updatedRow.COMP_ID, updatedRow.IsCOMP_NAMENull() ? null : updatedRow.COMP_NAME, updatedRow.IsCONT_NAMENull() ? null : updatedRow.CONT_NAME, updatedRow.IsACCTNull() ? null : updatedRow.ACCT, updatedRow.IsT_ACCTNull() ? null : updatedRow.T_ACCT, updatedRow.IsADR1Null() ? null : updatedRow.ADR1, updatedRow.IsADR2Null() ? null : updatedRow.ADR2, updatedRow.IsCITYNull() ? null : updatedRow.CITY, updatedRow.IsST_CODENull() ? null : updatedRow.ST_CODE, updatedRow.IsPOST_CODENull() ? null : updatedRow.POST_CODE, updatedRow.IsCNTY_CODENull() ? null : updatedRow.CNTY_CODE, updatedRow.IsF_PHONENull() ? null : updatedRow.F_PHONE, updatedRow.IsS_PHONENull() ? null : updatedRow.S_PHONE, updatedRow.IsFAXNull() ? null : updatedRow.FAX, updatedRow.IsPHONE_EXTNull() ? null : updatedRow.PHONE_EXT, updatedRow.IsIRS_EIN_NBRNull() ? null : updatedRow.IRS_EIN_NBR, updatedRow.IsTRADE_NBRNull() ? null : updatedRow.TRADE_NBR, updatedRow.IsBNK_ACCTNull() ? null : updatedRow.BNK_ACCT, updatedRow.IsEMAILNull() ? null : updatedRow.EMAIL, updatedRow.IsGROUPNRNull() ? null : (decimal?)updatedRow.GROUPNR, updatedRow.IsUSERIDNull() ? null : updatedRow.USERID, updatedRow.IsVISIBILITYNull() ? null : updatedRow.VISIBILITY, updatedRow.IsTEMP_FLAGNull() ? null : (bool?)updatedRow.TEMP_FLAG, updatedRow.IsVALID_UNTILNull() ? null : (System.DateTime?)updatedRow.VALID_UNTIL, updatedRow.BROKER_ID, updatedRow.IsBRK_MODIFNull() ? null : (System.DateTime?)updatedRow.BRK_MODIF);
         }
         public int UpdateRowTempAndValid(ShippingDataSet.BrokerRow updatedRow) {
-            return this.UpdateTempAndValid(updatedRow.IsTEMP_FLAGNull() ? null : (bool?)updatedRow.TEMP_FLAG, updatedRow.IsVALID_UNTILNull() ? null : (System.DateTime?)updatedRow.VALID_UNTIL, updatedRow.BROKER_ID, updatedRow.IsBROKER_MODIFNull() ? null : (System.DateTime?)updatedRow.BROKER_MODIF);
+            return this.UpdateTempAndValid(updatedRow.IsTEMP_FLAGNull() ? null : (bool?)updatedRow.TEMP_FLAG, updatedRow.IsVALID_UNTILNull() ? null : (System.DateTime?)updatedRow.VALID_UNTIL, updatedRow.BROKER_ID, updatedRow.IsBRK_MODIFNull() ? null : (System.DateTime?)updatedRow.BRK_MODIF);
         }
     }
 }

@@ -259,7 +259,7 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
             {
                 string key = range.FormID ?? "";
                 nextTrackingNumber[key] = long.Parse(range.TrackingNbr.Substring(0, Math.Min(11, range.TrackingNbr.Length)), CultureInfo.InvariantCulture);
-                SaveTrackingNumbers();
+                SaveTrackingNumbers(key);
             }
             return new ServiceResponse();
         }

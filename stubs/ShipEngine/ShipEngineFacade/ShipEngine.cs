@@ -157,6 +157,8 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
                     long seed = Math.Abs((long)(meter ?? "0").Aggregate(17, (h, c) => h * 31 + c)) % 9000 + 1000;
                     next = seed * 100000000L;
                 }
+                long stored;
+                if (LoadTrackingNumbers().TryGetValue(key, out stored) && stored > next) next = stored;
                 nextTrackingNumber[key] = next + 1;
                 SaveTrackingNumbers();
                 long body = next % 100000000000L;
@@ -193,13 +195,22 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
             return numbers;
         }
 
-        /// <summary>Writes the counters; the caller holds the lock.</summary>
-        private void SaveTrackingNumbers()
+        /// <summary>
+        /// Writes the counters, each the higher of this engine's and the file's, as another program on the machine may
+        /// draw numbers too, except the one of a range just set, which is written as it is; the caller holds the lock.
+        /// </summary>
+        private void SaveTrackingNumbers(string rangeSet = null)
         {
             string file = TrackingNumberFile;
             Directory.CreateDirectory(Path.GetDirectoryName(file));
+            Dictionary<string, long> numbers = LoadTrackingNumbers();
+            foreach (KeyValuePair<string, long> number in nextTrackingNumber)
+            {
+                long stored;
+                if (!numbers.TryGetValue(number.Key, out stored) || stored < number.Value || number.Key == rangeSet) numbers[number.Key] = number.Value;
+            }
             string temporary = file + "." + System.Diagnostics.Process.GetCurrentProcess().Id.ToString(CultureInfo.InvariantCulture) + ".new";
-            File.WriteAllLines(temporary, nextTrackingNumber.Select(n => n.Key + "\t" + n.Value.ToString(CultureInfo.InvariantCulture)));
+            File.WriteAllLines(temporary, numbers.Select(n => n.Key + "\t" + n.Value.ToString(CultureInfo.InvariantCulture)));
             if (File.Exists(file)) File.Replace(temporary, file, null);
             else File.Move(temporary, file);
         }
