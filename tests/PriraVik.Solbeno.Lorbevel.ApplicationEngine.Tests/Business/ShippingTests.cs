@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Address;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipping.IP;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipping.Utils;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.RecipientGroupDataSetTableAdapters;
@@ -31,6 +32,17 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Business
             Assert.Equal("Northern Parts Ltd", read.Recipient[0].COMP_NAME);
             Assert.Equal(new[] { 2.5m, 4m }, read.Package.OrderBy(p => p.SEQ_NBR).Select(p => p.WEIGHT));
             Assert.All(read.Package, p => Assert.Equal(saved.Shipment[0].SHIPMEN_ID, p.SHIPMEN_ID));
+        }
+
+        [Fact]
+        public void OpenShipmentIsListedInProgressAndNotInHistory()
+        {
+            ShippingDataSet saved = Shipments.SavedShipment(Shipments.SavedRecipient("Quay Stores"), "O", Shipments.Unique("REF"), 1m);
+            Guid shipmentId = saved.Shipment[0].SHIPMEN_ID;
+            UserContext admin = new UserContext { UserID = "ADMIN", GroupId = 1, GroupLevel = 1 };
+
+            Assert.Contains(new ShippingUtilsFacade().ShipmentOverviewList(false, admin), r => r.SHIPMEN_ID == shipmentId);
+            Assert.DoesNotContain(new ShippingUtilsFacade().ShipmentOverviewList(true, admin), r => r.SHIPMEN_ID == shipmentId);
         }
 
         [Fact]
