@@ -175,7 +175,7 @@ CREATE TABLE SHIPMEN (
     OPENSHIPINDEX varchar(255),
     EXPECTED_PACKS varchar(255),
     SIGNATURE_TYPE numeric(18,4),
-    LAST_MODIF timestamp,
+    LAST_MODIF timestamp(3),
     CATEGORY integer,
     ETD_FLAG smallint,
     ETD_STATUS smallint,

@@ -104,7 +104,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.Shippi
             this._connection.ConnectionString = global::PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.Properties.Settings.Default.ConnectionString;
         }
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.OleDb.OleDbCommand[35];
+            this._commandCollection = new global::System.Data.OleDb.OleDbCommand[36];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = @"SELECT " + SelectColumns + @"
@@ -332,6 +332,20 @@ WHERE (SENDER_ID = ?) AND (SHIP_STAT = ?)";
             this._commandCollection[34].Parameters.Add(new OleDbParameter("SENDER_ID", OleDbType.Guid, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
             this._commandCollection[34].Parameters.Add(new OleDbParameter("Original_SENDER_ID", OleDbType.Guid, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
             this._commandCollection[34].Parameters.Add(new OleDbParameter("Original_SHIP_STAT", OleDbType.VarChar, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null));
+            this._commandCollection[35] = new global::System.Data.OleDb.OleDbCommand();
+            this._commandCollection[35].Connection = this.Connection;
+            this._commandCollection[35].CommandText = "UPDATE DBA.SHIPMEN SET " + string.Join(" = ?, ", global::System.Linq.Enumerable.ToArray(global::System.Linq.Enumerable.Where(SaveColumns, c => c != "LAST_MODIF"))) + @" = ?, LAST_MODIF = CURRENT_TIMESTAMP
+WHERE (SHIPMEN_ID = ?) AND ((? = 1 AND LAST_MODIF IS NULL) OR (LAST_MODIF = ?))
+RETURNING LAST_MODIF";
+            this._commandCollection[35].CommandType = global::System.Data.CommandType.Text;
+            for (int i = 0; (i < SaveColumns.Length); i = (i + 1)) {
+                if ((SaveColumns[i] != "LAST_MODIF")) {
+                    this._commandCollection[35].Parameters.Add(new OleDbParameter(SaveColumns[i], SaveTypes[i], 0, ParameterDirection.Input, 0, 0, SaveColumns[i], DataRowVersion.Current, false, null));
+                }
+            }
+            this._commandCollection[35].Parameters.Add(new OleDbParameter("Original_SHIPMEN_ID", OleDbType.Guid, 0, ParameterDirection.Input, 0, 0, "SHIPMEN_ID", DataRowVersion.Original, false, null));
+            this._commandCollection[35].Parameters.Add(new OleDbParameter("IsNull_LAST_MODIF", OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, "LAST_MODIF", DataRowVersion.Original, true, null));
+            this._commandCollection[35].Parameters.Add(new OleDbParameter("Original_LAST_MODIF", OleDbType.DBTimeStamp, 0, ParameterDirection.Input, 0, 0, "LAST_MODIF", DataRowVersion.Original, false, null));
         }
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
         public virtual ShippingDataSet.ShipmentDataTable ListAll() {
@@ -1090,7 +1104,39 @@ WHERE (SENDER_ID = ?) AND (SHIP_STAT = ?)";
             return this.Update(dataTable);
         }
         public int UpdateShipmentRow(ShippingDataSet.ShipmentRow row) {
-            return this.Update(row);
+            if ((row.RowState != global::System.Data.DataRowState.Modified)) {
+                return this.Update(row);
+            }
+            // Optimistic concurrency: the row is written only while the stored LAST_MODIF still
+            // equals the one read; otherwise nothing matches and 0 is returned.
+            global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[35];
+            foreach (OleDbParameter parameter in command.Parameters) {
+                object value = row[parameter.SourceColumn, parameter.SourceVersion];
+                if (parameter.SourceColumnNullMapping) {
+                    value = ((value == global::System.DBNull.Value) ? 1 : 0);
+                }
+                parameter.Value = value;
+            }
+            global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
+            if (((command.Connection.State & global::System.Data.ConnectionState.Open) 
+                        != global::System.Data.ConnectionState.Open)) {
+                command.Connection.Open();
+            }
+            object lastModif;
+            try {
+                lastModif = command.ExecuteScalar();
+            }
+            finally {
+                if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
+                    command.Connection.Close();
+                }
+            }
+            if (((lastModif == null) || (lastModif == global::System.DBNull.Value))) {
+                return 0;
+            }
+            row.LAST_MODIF = ((global::System.DateTime)(lastModif));
+            row.AcceptChanges();
+            return 1;
         }
         public int UpdateDataSet(ShippingDataSet dataSet) {
             return this.Update(dataSet);

@@ -62,6 +62,28 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Business
         }
 
         /// <summary>
+        /// A shipment changed in the database since it was read is not saved over: the save is
+        /// refused and the stored row keeps the change made first.
+        /// </summary>
+        [Fact]
+        public void StaleShipmentSaveIsRefused()
+        {
+            Guid shipmentId = Shipments.SavedShipment(Shipments.SavedRecipient("Dockside Traders"), "O", Shipments.Unique("REF"), 1m).Shipment[0].SHIPMEN_ID;
+            ShippingDataSet first = new ShippingFacade().ShipmentDetail(shipmentId);
+            ShippingDataSet second = new ShippingFacade().ShipmentDetail(shipmentId);
+            string firstReference = Shipments.Unique("FIRST");
+
+            first.Shipment[0].SHIP_REF = firstReference;
+            Assert.True(new ShippingFacade().ShipmentSave(first));
+            second.Shipment[0].SHIP_REF = Shipments.Unique("SECOND");
+            Assert.False(new ShippingFacade().ShipmentSave(second));
+
+            Assert.Equal(firstReference, new ShippingFacade().ShipmentDetail(shipmentId).Shipment[0].SHIP_REF);
+            first.Shipment[0].DESCRIP = "Spare parts and manuals";
+            Assert.True(new ShippingFacade().ShipmentSave(first));
+        }
+
+        /// <summary>
         /// A recipient that shipments refer to is not changed in place: the stored entry expires
         /// and stays with the shipments that can no longer change, and the changes become a new
         /// entry that the open shipments and the group memberships move to.

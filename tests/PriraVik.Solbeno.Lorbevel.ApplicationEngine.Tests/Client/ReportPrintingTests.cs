@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Text;
 using Microsoft.Reporting.WinForms;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core;
@@ -7,17 +8,38 @@ using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces;
 using Xunit;
+using CommonUtils = PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic.Utils;
 
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
 {
     /// <summary>
-    /// The print client (004) builds commercial invoices of shipments saved over the server,
-    /// through the entry point that the export-document package calls, with the logged-on
-    /// controller as its IControllerBase.
+    /// The print client (004) prints reports and builds commercial invoices of shipments saved
+    /// over the server, through the entry points that the client's pages call, with the logged-on
+    /// controller as their IControllerBase.
     /// </summary>
     [Collection("Server")]
     public class ReportPrintingTests
     {
+        [Fact]
+        public void PackageDetailsReportOfSavedShipmentsIsSavedAsFileWithTheirRows()
+        {
+            Controller controller = Controller.GetInstance();
+            LoginRejectReason reason;
+            Assert.Equal(LoginResult.Ok, controller.Logon("ADMIN", "admin", out reason));
+            SavedShipment first = SavedShipment.Save(controller);
+            SavedShipment second = SavedShipment.Save(controller);
+
+            ReportDataSet.ReportDataTable report = controller.ReportAdapter.ReportDetail("Package Details", "ADMIN");
+            string file = Path.Combine(CommonUtils.ApplicationDataPath, "Reports", "ADMIN_Package Details.pdf");
+            File.Delete(file);
+
+            Assert.True(new CommonReport(controller).SaveAsPDF(report[0], false));
+
+            string content = File.ReadAllText(file);
+            Assert.Contains(first.MasterNbr, content);
+            Assert.Contains(second.MasterNbr, content);
+        }
+
         [Fact]
         public void CommercialInvoiceOfSavedShipmentIsRenderedWithItsRows()
         {
