@@ -3,8 +3,8 @@
 
 -- One meter account, the default one, and a permanent sender on it, visible to everybody and
 -- owned by the administrator that db/data/30-setup.sql seeds.
-INSERT INTO METER (ACCT, METER, DEF_FLAG, HIDDEN_FLAG, RatingCurrency) VALUES
-    ('123456789', '1000001', TRUE, FALSE, 'USD');
+INSERT INTO METER (ACCT, METER, DEF_FLAG, HIDDEN_FLAG, RatingCurrency, CNTY_CODE, SOFT_VERSION) VALUES
+    ('123456789', '1000001', TRUE, FALSE, 'USD', 'US', 'GSMW1350');
 
 INSERT INTO SENDER (SENDER_ID, COMP_ID, COMP_NAME, CONT_NAME, ACCT, ADR1, CITY, ST_CODE, POST_CODE,
         CNTY_CODE, LOC_ID, F_PHONE, EMAIL, GROUPNR, USERID, VISIBILITY, SEND_MODIF, TEMP_FLAG, VALID_UNTIL,
