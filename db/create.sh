@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # Creates the application database from scratch: drops and creates database appenginedb owned by
 # the application role, with schema dba on its search path, then runs db/schema/*.sql and
-# db/data/*.sql in name order (psql, ON_ERROR_STOP).
+# db/data/*.sql in name order (psql, ON_ERROR_STOP), and lays down the data folder of data/datafolder.
 # Connection: PGHOST (127.0.0.1), PGPORT (5432), PGADMIN (postgres, the administrator role),
 # APPENGINE_DB (appenginedb), APPENGINE_USER / APPENGINE_PASSWORD (appengine / appengine, the role
 # of the connection string in DataAccess Properties/Settings.cs). As root, psql runs as the
@@ -41,3 +41,16 @@ for f in schema/*.sql data/*.sql; do
   echo "create.sh: $f"
   apppsql -f "$f"
 done
+
+# The data folder of the seeded installation (DATA_FILE_LOCATION, as the program's DataFileLocation
+# setting; else Mono's machine-wide application-data folder): what the shipping engine and the admin
+# service keep for the seeded meter, its routing file, tracking number range and policy grids, from
+# data/datafolder. Files already there are kept; the engine's tracking number counters only gain the
+# seeded meter's when they lack it.
+datafolder=${DATA_FILE_LOCATION:-/usr/share/PriraVik/GSMW}
+mkdir -p "$datafolder"
+cp -rn data/datafolder/. "$datafolder"/
+while IFS=$'\t' read -r key next; do
+  grep -qs "^$key	" "$datafolder/ShipEngine/trackingnumbers.txt" ||
+    printf '%s\t%s\n' "$key" "$next" >> "$datafolder/ShipEngine/trackingnumbers.txt"
+done < data/datafolder/ShipEngine/trackingnumbers.txt

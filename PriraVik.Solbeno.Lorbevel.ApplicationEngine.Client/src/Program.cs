@@ -55,8 +55,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Client
                     break;
                 }
 
-                // The shell closes the splash once it shows itself.
+                // The shell closes the splash once it shows itself; where the shell's Load finds
+                // itself visible already (Mono) the splash closes when the shell has been shown.
                 ShellForm shellForm = new ShellForm(startUpCommand, controller, splashForm);
+                shellForm.FormLoaded += delegate { if (!splashForm.IsDisposed) splashForm.Close(); };
                 Application.ThreadException += shellForm.HandleApplicationUIException;
                 try
                 {

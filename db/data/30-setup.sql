@@ -27,7 +27,7 @@ INSERT INTO PARAM (FLD_NAME, FLD_VAL1, FLD_VAL2, FLD_VAL3, FLD_VAL4, FLD_VAL5) V
     ('SHIP_REPORTS', 'T', NULL, NULL, NULL, NULL),
     ('UPLOAD_FILE', 'F', '', NULL, NULL, NULL),
     ('ADVANCED_OPTIONS', 'F', 'F', 'F', 'F', '0'),
-    ('DELTAS', 'F', NULL, 'F', '', NULL),
+    ('DELTAS', 'F', NULL, 'F', 'ursa.dat', NULL),
     ('VALIDATE_ACCT', 'F', NULL, NULL, NULL, NULL),
     ('ETD_OPTIONS', NULL, 'F', NULL, '', NULL),
     ('FTL_OPTIONS', 'F', NULL, NULL, NULL, NULL),

@@ -174,27 +174,33 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
             return new ServiceResponse();
         }
 
-        private static string DataDirectory { get { return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ShipEngineData"); } }
+        /// <summary>The engine's data folder, the one that keeps its tracking number counters.</summary>
+        private static string DataDirectory { get { return Path.GetDirectoryName(TrackingNumberFile); } }
 
-        public ServiceResponse GetURSAFileInformation(out string fileName, out string version, out string effectiveDate, out string expiryDate, out string size, out string checksum, out string path)
+        public ServiceResponse GetURSAFileInformation(out string lastUpdatedDate, out string expirationDate, out string recordCount, out string fileVersion, out string fileStatus, out string fileDetails, out string postalCountries)
         {
-            string extra;
-            return GetURSAFileInformation(out fileName, out version, out effectiveDate, out expiryDate, out size, out checksum, out path, out extra);
+            string fileName;
+            return GetURSAFileInformation(out lastUpdatedDate, out expirationDate, out recordCount, out fileVersion, out fileStatus, out fileDetails, out postalCountries, out fileName);
         }
 
-        public ServiceResponse GetURSAFileInformation(out string fileName, out string version, out string effectiveDate, out string expiryDate, out string size, out string checksum, out string path, out string countryCount)
+        /// <summary>
+        /// The routing (URSA) file ursa.dat of the data folder, as downloaded: its first line lists the countries routed by
+        /// postal code (two letters each, a space between), each further line is one location record. It is valid (status
+        /// "0") for a year from when it was written, then expired (status "1").
+        /// </summary>
+        public ServiceResponse GetURSAFileInformation(out string lastUpdatedDate, out string expirationDate, out string recordCount, out string fileVersion, out string fileStatus, out string fileDetails, out string postalCountries, out string fileName)
         {
-            path = DataDirectory;
             fileName = "ursa.dat";
-            string full = Path.Combine(path, fileName);
-            FileInfo info = new FileInfo(full);
-            version = typeof(ShipEngine).Assembly.GetName().Version.ToString();
-            effectiveDate = info.Exists ? info.LastWriteTime.ToString("yyyy-MM-dd") : string.Empty;
-            expiryDate = info.Exists ? info.LastWriteTime.AddYears(1).ToString("yyyy-MM-dd") : string.Empty;
-            size = info.Exists ? info.Length.ToString() : "0";
-            checksum = info.Exists ? File.ReadAllBytes(full).Aggregate(0, (h, b) => h * 31 + b).ToString("X8") : string.Empty;
-            countryCount = ReferenceData.Countries.Length.ToString();
-            return info.Exists ? new ServiceResponse() : new ServiceResponse(Fail(SeErrorCode.NO_RECORDS_FOUND, full));
+            fileDetails = Path.Combine(DataDirectory, fileName);
+            FileInfo info = new FileInfo(fileDetails);
+            string[] lines = info.Exists ? File.ReadAllLines(fileDetails) : new string[0];
+            fileVersion = typeof(ShipEngine).Assembly.GetName().Version.ToString();
+            lastUpdatedDate = info.Exists ? info.LastWriteTime.ToString("yyyy-MM-dd") : string.Empty;
+            expirationDate = info.Exists ? info.LastWriteTime.AddYears(1).ToString("yyyy-MM-dd") : string.Empty;
+            recordCount = Math.Max(lines.Length - 1, 0).ToString();
+            fileStatus = info.Exists && DateTime.Now < info.LastWriteTime.AddYears(1) ? "0" : "1";
+            postalCountries = lines.Length > 0 ? lines[0].Trim() : string.Empty;
+            return info.Exists ? new ServiceResponse() : new ServiceResponse(Fail(SeErrorCode.NO_RECORDS_FOUND, fileDetails));
         }
 
         public int ArchiveOnlineShipments(string accountNumber, string meterNumber)

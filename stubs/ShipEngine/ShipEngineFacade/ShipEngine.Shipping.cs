@@ -241,7 +241,7 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
             };
         }
 
-        public TrackingNumberResponse RetrieveTrackingNumberRange(string meterNumber, string accountNumber, Shipment.CarrierType carrier, bool includeUsed)
+        public TrackingNumberResponse RetrieveTrackingNumberRange(string accountNumber, string meterNumber, Shipment.CarrierType carrier, bool includeUsed)
         {
             lock (sync)
             {

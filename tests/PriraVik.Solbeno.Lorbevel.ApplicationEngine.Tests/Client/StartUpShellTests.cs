@@ -20,7 +20,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
     public class StartUpShellTests
     {
         [Fact]
-        public void ShellLoadSendsTheUnregisteredSeededStationToMainSetupInTheMainWindow()
+        public void SeededStationPassesTheStartUpChecksAndTheMainWindowOpensOnTheShippingScreen()
         {
             Controller controller = Controller.GetInstance();
             LoginRejectReason reason;
@@ -35,12 +35,13 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
 
                 ApplicationCommand startUpCommand = (ApplicationCommand)typeof(ShellForm)
                     .GetField("startUpShellApplicationCommand", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(shell);
-                // The seeded station has no location id yet: its meter is still to be registered.
-                Assert.Equal(ApplicationCommand.MainSetup, startUpCommand);
+                // The seeded station is configured: its meter, routing file, tracking number range
+                // and policy grids are in place, so start-up has no command of its own.
+                Assert.Equal(ApplicationCommand.Empty, startUpCommand);
                 Assert.Contains(CoreResources.LOGIN_SUPERUSER, dialogs);
                 Assert.True(shell.Visible);
                 PageStack pages = Ui.Descendants(shell).OfType<PageStack>().Single();
-                Assert.Equal("SetupFormPage", pages.ActivePage.GetType().Name);
+                Assert.Equal("ShipmentPage", pages.ActivePage.GetType().Name);
 
                 MenuStrip menu = Ui.Descendants(shell).OfType<MenuStrip>().Single();
                 Assert.Contains(menu.Items.Cast<ToolStripItem>(), item => item.Available);
