@@ -1,5 +1,5 @@
 // Stand-in for the shipping engine facade: day close, upload cycles, download/restart requests and engine services,
-// kept as in-memory state of the stand-in (no carrier server is reached).
+// kept as in-memory state of the stand-in (no carrier server is reached); the routing file is read from the data folder.
 using System;
 using System.Collections.Generic;
 using System.IO;
