@@ -61,7 +61,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient
                                                   "  <MarginBottom>{3}in</MarginBottom>\r\n" +
                                                   "</DeviceInfo>";
 
-        internal static void Print(string reportName, LocalReport localReport, string printerName, int copies, bool returnFlag, bool? isPortrait = null)
+        internal static void Print(string reportName, LocalReport localReport, string printerName, int copies, bool returnFlag, bool? isPortrait)
         {
             PrintDocument printDocument = new PrintDocument();
             try

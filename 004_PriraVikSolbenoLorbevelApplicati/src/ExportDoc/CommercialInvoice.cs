@@ -213,7 +213,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient.ExportDoc
                     copies = 1;
 
                 // The report name is built from "CI" and the master number of the first row.
-                PrintReport.Print(PrintReport.ReportName("CI", shipmentDetailTable[0].MASTER_NBR), report, printerName, copies, shipmentDetailTable[0].ReturnFlag);
+                PrintReport.Print(PrintReport.ReportName("CI", shipmentDetailTable[0].MASTER_NBR), report, printerName, copies, shipmentDetailTable[0].ReturnFlag, true);
                 return 0;
             }
             catch (Exception e)

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Text;
 using Microsoft.Reporting.WinForms;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController.Utils;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient;
@@ -41,22 +42,20 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
         }
 
         [Fact]
-        public void CommercialInvoiceOfSavedShipmentIsRenderedWithItsRows()
+        public void CommercialInvoiceOfSavedShipmentIsPrintedToFileWithItsRows()
         {
             Controller controller = Controller.GetInstance();
             LoginRejectReason reason;
             Assert.Equal(LoginResult.Ok, controller.Logon("ADMIN", "admin", out reason));
             SavedShipment shipment = SavedShipment.Save(controller);
-            IEnumerable<ReportParameter> parameters;
-            LocalReport invoice = new CommonExportDocService(controller).GetCommercialInvoice(shipment.ShipmentId, out parameters);
-            Assert.NotNull(invoice);
+            string file = Path.Combine(controller.SettingsAdapter.GetSettingValue<string>(SettingName.AWBPNGFileSavePath), "CI_" + shipment.MasterNbr + ".pdf");
 
-            // Rendered as the export-document preview renders it.
-            string mimeType, encoding, extension;
-            string[] streams;
-            Warning[] warnings;
-            string content = Encoding.UTF8.GetString(invoice.Render("PDF", null, out mimeType, out encoding, out extension, out streams, out warnings));
+            // The export-document printer "<CREATE_PDF>" saves the invoice as a file in the
+            // outbound label folder.
+            Assert.Equal(0, new CommonExportDocService(controller).PrintCommercialInvoice(shipment.ShipmentId, 1, "<CREATE_PDF>"));
 
+            string content = File.ReadAllText(file);
+            File.Delete(file);
             Assert.Contains(shipment.MasterNbr, content);
             Assert.Contains(shipment.RecipientName, content);
             Assert.Contains(shipment.CommodityDescription, content);
