@@ -18,6 +18,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
     public class ExportDocPackage : IExportDocPackage
     {
         private const string CommercialInvoiceReport = "CommercialInvoice";
+        private const string CommercialInvoiceDocName = "COMMERCIAL_INVOICE";
         private const string PrintedStatus = "P";
 
         IController controller;
@@ -45,7 +46,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
             System.Data.DataRow row = page.CurrentRow;
             if (row != null && row.Table.Columns.Contains("MASTER_NBR") && !row.IsNull("MASTER_NBR"))
             {
-                InitCIPreview(CommercialInvoiceReport, (string)row["MASTER_NBR"], null, 1, printType);
+                // The invoice goes to the export-document printer of the shipment's category
+                // (outbound or return).
+                ICommonExportDocService service = new CommonExportDocService(controller);
+                string printerName = service.GetExportDocPrinter(CommercialInvoiceDocName, service.GetShipmentCategory((Guid)row["SHIPMEN_ID"]));
+                InitCIPreview(CommercialInvoiceReport, (string)row["MASTER_NBR"], printerName, 1, printType);
             }
         }
 
