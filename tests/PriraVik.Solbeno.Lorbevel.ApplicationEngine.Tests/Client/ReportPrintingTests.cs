@@ -1,8 +1,5 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
-using System.Text;
-using Microsoft.Reporting.WinForms;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController.Utils;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
