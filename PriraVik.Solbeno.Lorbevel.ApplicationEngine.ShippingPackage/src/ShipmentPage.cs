@@ -93,7 +93,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
                     recipientCombo.SelectedValue = shipment.RECIPIENT_ID;
                 }
 
-                weightUnitCombo.Text = shipment.IsWEIGHT_TYPNull() ? "KG" : shipment.WEIGHT_TYP;
+                weightUnitCombo.Text = shipment.IsWEIGHT_TYPNull() ? "K" : shipment.WEIGHT_TYP;
                 dimUnitCombo.Text = shipment.IsUNIT_MEASNull() ? "CM" : shipment.UNIT_MEAS;
                 referenceText.Text = shipment.IsSHIP_REFNull() ? string.Empty : shipment.SHIP_REF;
                 descriptionText.Text = shipment.IsDESCRIPNull() ? string.Empty : shipment.DESCRIP;
@@ -323,7 +323,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
             recipientCombo.SelectionChangeCommitted += delegate { Controller.TryHandleException(RefreshServices); };
             serviceCombo = AddCombo(pnlContent, "Service", 70, 520);
             weightUnitCombo = AddCombo(pnlContent, "Weight unit", 100, 80);
-            weightUnitCombo.Items.AddRange(new object[] { "KG", "LB" });
+            weightUnitCombo.Items.AddRange(new object[] { "K", "L" });
             dimUnitCombo = AddCombo(pnlContent, "Dimension unit", 130, 80);
             dimUnitCombo.Items.AddRange(new object[] { "CM", "IN" });
             referenceText = AddTextBox(pnlContent, "Reference", 160);

@@ -62,7 +62,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.ShipEngineEntityMapping
             entity.CarriageValue = Columns.Number(shipment, "CARRIAGE");
             entity.TotalCustomsValue = Columns.Number(shipment, "CUST_VAL");
             entity.ShipmentNetWeight = Columns.Number(shipment, "TOT_WEIGHT");
-            entity.WeightType = string.Equals(Columns.Text(shipment, "WEIGHT_TYP"), "LBS", StringComparison.OrdinalIgnoreCase) ? Entities.WeightUnits.POUNDS : Entities.WeightUnits.KILOS;
+            entity.WeightType = string.Equals(Columns.Text(shipment, "WEIGHT_TYP"), "L", StringComparison.OrdinalIgnoreCase) ? Entities.WeightUnits.POUNDS : Entities.WeightUnits.KILOS;
             entity.ShipDateTime = Columns.Date(shipment, "SHIP_DATE", DateTime.Now);
             entity.ReturnShipmentInd = !Columns.Key(shipment, "RETURN_SHIPMEN_ID").Equals(Guid.Empty);
             entity.MaskCustomsValue = parameters != null && !parameters.PrintCustomsValueOnLabels;

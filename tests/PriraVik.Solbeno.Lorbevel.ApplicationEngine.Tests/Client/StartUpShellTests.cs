@@ -42,6 +42,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
                 Assert.True(shell.Visible);
                 PageStack pages = Ui.Descendants(shell).OfType<PageStack>().Single();
                 Assert.Equal("ShipmentPage", pages.ActivePage.GetType().Name);
+                // The new shipment has the user's default sender (the seeded one) and weight unit.
+                string[] boxes = Ui.Descendants(pages.ActivePage).OfType<ComboBox>().Select(combo => combo.Text).ToArray();
+                Assert.Equal(new[] { "Example Shipping Company - Shipping Desk, Memphis (US)", "K" }, new[] { boxes[0], boxes[3] });
 
                 MenuStrip menu = Ui.Descendants(shell).OfType<MenuStrip>().Single();
                 Assert.Contains(menu.Items.Cast<ToolStripItem>(), item => item.Available);
