@@ -61,9 +61,13 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
                     return null;
                 });
             // The server keeps no registration whose callback has failed, so the channel is
-            // requested for a registration made for it.
+            // requested for a registration made for it; the status messages go to the requester.
             Add<IApplicationShipEngine, IApplicationShipEngineU>("RequestMessageStatusChannel", new[] { typeof(IAECallable) },
-                (engine, call) => engine.RequestMessageStatusChannel(call.State.Register(engine)));
+                (engine, call) =>
+                {
+                    call.State.StatusRequester = (IAECallable)call.Args[0];
+                    return engine.RequestMessageStatusChannel(call.State.Register(engine));
+                });
             Add<IApplicationShipEngine, IApplicationShipEngineU>("UnregisterFromMessageStatusChannel", Type.EmptyTypes,
                 (engine, call) => engine.UnregisterFromMessageStatusChannel(call.State.Registration(engine)));
             Add<IApplicationShipEngine, IApplicationShipEngineU>("PerformLogout", Type.EmptyTypes,
@@ -281,6 +285,12 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
     {
         private readonly Dictionary<string, MessageLanguageDataTable> codeTables = new Dictionary<string, MessageLanguageDataTable>();
         private Guid? registration;
+
+        /// <summary>
+        /// The window that requested the message status channel last, which the engine's status
+        /// messages are shown in.
+        /// </summary>
+        public IAECallable StatusRequester { get; set; }
 
         /// <summary>
         /// The client's registration at the engine, made on first use.

@@ -14,19 +14,23 @@ using System.Xml;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces;
 using PriraVik.Solbeno.Lorbevel.ServiceInterfaces.Shipping.IP;
+using PriraVik.Solbeno.ShipEngine.Entities;
 
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
 {
     /// <summary>
     /// WCF client channels to the server's services. A client interface IX is served by the
     /// contract IXU where the service interfaces declare one, else by IX itself; the service is
-    /// reached at "&lt;ServerAddress&gt;/&lt;contract's name&gt;" over BasicHttpBinding. ServerAddress
-    /// comes from the client's appSettings.
+    /// reached at "&lt;ServerAddress&gt;/&lt;contract's name&gt;" over BasicHttpBinding; a contract that
+    /// names a callback contract (duplex) over NetTcpBinding at the server's host and the port
+    /// DuplexServerPort. ServerAddress and DuplexServerPort come from the client's appSettings.
     /// </summary>
     public static class ServiceChannel
     {
         public const string ServerAddressSetting = "ServerAddress";
         public const string DefaultServerAddress = "http://127.0.0.1:8731/ApplicationEngine";
+        public const string DuplexServerPortSetting = "DuplexServerPort";
+        public const int DefaultDuplexServerPort = 8732;
 
         private static readonly Dictionary<Type, ChannelFactory> factories = new Dictionary<Type, ChannelFactory>();
 
@@ -59,6 +63,24 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
         }
 
         /// <summary>
+        /// The binding of a duplex contract's channel, which carries the server's calls back to the
+        /// client: TCP without security, with the limits of CreateBinding; the session, and with it
+        /// the callback, stays open while the client is idle.
+        /// </summary>
+        public static Binding CreateDuplexBinding()
+        {
+            NetTcpBinding binding = new NetTcpBinding(SecurityMode.None);
+            binding.MaxReceivedMessageSize = int.MaxValue;
+            binding.MaxBufferSize = int.MaxValue;
+            binding.MaxBufferPoolSize = int.MaxValue;
+            binding.ReaderQuotas = XmlDictionaryReaderQuotas.Max;
+            binding.OpenTimeout = TimeSpan.FromMinutes(1);
+            binding.SendTimeout = TimeSpan.FromMinutes(10);
+            binding.ReceiveTimeout = TimeSpan.FromDays(24);
+            return binding;
+        }
+
+        /// <summary>
         /// An adapter for the client interface T: every call goes through a channel of T's service
         /// contract, a new channel taking the place of a faulted one. A member of T that has a
         /// client form (ClientForms) is computed by it from the contract's operations; a member
@@ -78,7 +100,15 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
         /// </summary>
         public static string AddressOf(Type contractType)
         {
-            return ServerAddress + "/" + contractType.Name;
+            if (ContractDescription.GetContract(contractType).CallbackContractType == null)
+            {
+                return ServerAddress + "/" + contractType.Name;
+            }
+            string port = ConfigurationManager.AppSettings[DuplexServerPortSetting];
+            UriBuilder duplex = new UriBuilder(ServerAddress + "/" + contractType.Name);
+            duplex.Scheme = Uri.UriSchemeNetTcp;
+            duplex.Port = string.IsNullOrEmpty(port) ? DefaultDuplexServerPort : int.Parse(port, CultureInfo.InvariantCulture);
+            return duplex.Uri.ToString();
         }
 
         private static ChannelFactory GetFactory(Type contractType)
@@ -89,16 +119,17 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
                 if (!factories.TryGetValue(contractType, out factory) || factory.State == CommunicationState.Faulted
                     || factory.State == CommunicationState.Closed)
                 {
-                    // The binding carries no calls from the server back: a contract that names a
-                    // callback contract is used from this side only.
+                    // A contract that names a callback contract gets a duplex channel, whose
+                    // channels each take the callback object of their adapter.
                     ContractDescription contract = ContractDescription.GetContract(contractType);
-                    contract.CallbackContractType = null;
+                    bool duplex = contract.CallbackContractType != null;
                     foreach (OperationDescription operation in contract.Operations)
                     {
                         KnownTypesSerializerBehavior.Replace(operation);
                     }
-                    ServiceEndpoint endpoint = new ServiceEndpoint(contract, CreateBinding(), new EndpointAddress(AddressOf(contractType)));
-                    factory = (ChannelFactory)Activator.CreateInstance(typeof(ChannelFactory<>).MakeGenericType(contractType), endpoint);
+                    ServiceEndpoint endpoint = new ServiceEndpoint(contract, duplex ? CreateDuplexBinding() : CreateBinding(), new EndpointAddress(AddressOf(contractType)));
+                    factory = duplex ? (ChannelFactory)Activator.CreateInstance(typeof(DuplexChannelFactory<>).MakeGenericType(contractType), typeof(ClientCallback), endpoint)
+                        : (ChannelFactory)Activator.CreateInstance(typeof(ChannelFactory<>).MakeGenericType(contractType), endpoint);
                     factories[contractType] = factory;
                 }
                 return factory;
@@ -106,13 +137,18 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
         }
 
         /// <summary>
-        /// A new channel of the contract, from its factory.
+        /// A new channel of the contract, from its factory; a duplex one calls back the callback
+        /// object.
         /// </summary>
-        private static object CreateChannel(Type contractType)
+        private static object CreateChannel(Type contractType, ClientCallback callback)
         {
             ChannelFactory factory = GetFactory(contractType);
             try
             {
+                if (factory.Endpoint.Contract.CallbackContractType != null)
+                {
+                    return factory.GetType().GetMethod("CreateChannel", new[] { typeof(InstanceContext) }).Invoke(factory, new object[] { new InstanceContext(callback) });
+                }
                 return factory.GetType().GetMethod("CreateChannel", Type.EmptyTypes).Invoke(factory, null);
             }
             catch (TargetInvocationException ex)
@@ -268,6 +304,63 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
         }
 
         /// <summary>
+        /// The client's callback object of a duplex channel: the server's status and change notices
+        /// go to the handlers that the adapter keeps on this side (SetServerNotificationDelegate,
+        /// Subscribe…ChangedEvent) and to the status dialog that requested the message status
+        /// channel. They run on the channel's thread; the handlers pass them on to their windows.
+        /// </summary>
+        [CallbackBehavior(UseSynchronizationContext = false, ConcurrencyMode = ConcurrencyMode.Multiple)]
+        private sealed class ClientCallback : IClientCallback
+        {
+            private readonly Func<string, Delegate> handlers;
+            private readonly ClientFormState formState;
+
+            public ClientCallback(Func<string, Delegate> handlers, ClientFormState formState)
+            {
+                this.handlers = handlers;
+                this.formState = formState;
+            }
+
+            public void SetStatusMessage(string message)
+            {
+                IAECallable requester = formState.StatusRequester;
+                if (requester != null)
+                {
+                    requester.SetStatusMessage(message);
+                }
+            }
+
+            public void ServerIsNotifying(string message)
+            {
+                Raise("SetServerNotificationDelegate", message);
+            }
+
+            public void HandleSystemParametersChanged(List<SysParamChangedItem> itemList)
+            {
+                Raise("SubscribeSystemParametersChangedEvent", itemList);
+            }
+
+            public void HandleUrsaChanged()
+            {
+                Raise("SubscribeUrsaChangedEvent", this, EventArgs.Empty);
+            }
+
+            public void HandleAvailableServicesChanged()
+            {
+                Raise("SubscribeAvailableServicesChangedEvent", this, EventArgs.Empty);
+            }
+
+            private void Raise(string key, params object[] args)
+            {
+                Delegate handler = handlers(key);
+                if (handler != null)
+                {
+                    handler.DynamicInvoke(args);
+                }
+            }
+        }
+
+        /// <summary>
         /// The transparent proxy behind an adapter.
         /// </summary>
         private class AdapterProxy<T> : RealProxy where T : class
@@ -398,6 +491,19 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
             }
 
             /// <summary>
+            /// The handlers kept on this side under the member's name (or the event's), or null.
+            /// </summary>
+            private Delegate Handler(string key)
+            {
+                Delegate handler;
+                lock (localHandlers)
+                {
+                    localHandlers.TryGetValue(key, out handler);
+                }
+                return handler;
+            }
+
+            /// <summary>
             /// Tells the OnSlowOperation handlers, on the calling thread, that a slow call begins
             /// (true) or has ended (false).
             /// </summary>
@@ -465,7 +571,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
                     if (channel == null || ((ICommunicationObject)channel).State == CommunicationState.Faulted
                         || ((ICommunicationObject)channel).State == CommunicationState.Closed)
                     {
-                        channel = CreateChannel(contract.ContractType);
+                        channel = CreateChannel(contract.ContractType, new ClientCallback(Handler, formState));
                     }
                     return channel;
                 }
@@ -480,7 +586,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
                         ICommunicationObject communicationObject = (ICommunicationObject)channel;
                         try
                         {
-                            if (communicationObject.State == CommunicationState.Faulted)
+                            // Mono's duplex (TCP) channel waits out its close timeout for an end of
+                            // the session that does not come: it is aborted, which ends the session.
+                            if (communicationObject.State == CommunicationState.Faulted || channel is IDuplexContextChannel)
                             {
                                 communicationObject.Abort();
                             }
