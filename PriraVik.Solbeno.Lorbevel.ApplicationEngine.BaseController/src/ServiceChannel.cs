@@ -116,8 +116,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
             lock (factories)
             {
                 ChannelFactory factory;
+                // Under Mono a channel closes or aborts its factory with it: a duplex channel, which
+                // is aborted (CloseChannel), has a factory of its own.
                 if (!factories.TryGetValue(contractType, out factory) || factory.State == CommunicationState.Faulted
-                    || factory.State == CommunicationState.Closed)
+                    || factory.State == CommunicationState.Closed || factory.Endpoint.Contract.CallbackContractType != null)
                 {
                     // A contract that names a callback contract gets a duplex channel, whose
                     // channels each take the callback object of their adapter.
