@@ -18293,9 +18293,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
 			}
 		}
 		public partial class ShipmentRow {
+			// Trade documents (ETD) go with international shipments only.
 			public bool isEdoc {
 				get {
-					return !this.IsETD_FLAGNull() && this.ETD_FLAG != 0;
+					return !this.IsETD_FLAGNull() && this.ETD_FLAG != 0 && !this.IsINTNL_FLAGNull() && this.INTNL_FLAG;
 				}
 			}
 			public void SetPurposeOfShipment(Enum purpose) {

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Address;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipping.IP;
@@ -6,6 +7,8 @@ using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipping.Utils;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.RecipientGroupDataSetTableAdapters;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.ShippingDataSetTableAdapters;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Shipping;
 using Xunit;
 
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Business
@@ -59,6 +62,33 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Business
             ShippingDataSet read = new ShippingFacade().ShipmentDetail(shipmentId);
             Assert.Equal(new[] { 1m, 3m }, read.Package.OrderBy(p => p.SEQ_NBR).Select(p => p.WEIGHT));
             Assert.Equal(4m, read.Shipment[0].TOT_WEIGHT);
+        }
+
+        /// <summary>
+        /// Trade document (ETD) handling codes go with international shipments only: a stored
+        /// domestic shipment whose ETD flag says "not available" ships without code 83.
+        /// </summary>
+        [Fact]
+        public void StoredDomesticShipmentWithEtdFlagShipsWithoutEtdHandlingCode()
+        {
+            ShippingDataSet.RecipientDataTable recipient = Shipments.NewRecipient(Shipments.Unique("R"), "Riverside Depot");
+            recipient[0].CITY = "Memphis";
+            recipient[0].ST_CODE = "TN";
+            recipient[0].POST_CODE = "38116";
+            recipient[0].CNTY_CODE = "US";
+            Assert.Equal(1, new RecipientFacade().RecipientInsert(recipient));
+            ShippingDataSet shipment = Shipments.NewShipment(new RecipientFacade().RecipientDetail(recipient[0].RECIPIENT_ID)[0], "O", Shipments.Unique("REF"), 1m);
+            shipment.Shipment[0].ETD_FLAG = 2;
+            Assert.False(shipment.Shipment[0].INTNL_FLAG);
+            Assert.True(new ShippingFacade().ShipmentSave(shipment));
+            Guid shipmentId = shipment.Shipment[0].SHIPMEN_ID;
+
+            ShipResult result = new ShippingFacade().ShipmentShip(new ShippingFacade().ShipmentDetail(shipmentId), new List<int>(), false,
+                new UserContext { UserID = "ADMIN", GroupId = 1, GroupLevel = 1, CultureName = "en-US" });
+
+            Assert.False(result.ShipmentLabelResponse.HasError);
+            Assert.Equal("P", new ShippingFacade().ShipmentDetail(shipmentId).Shipment[0].SHIP_STAT);
+            Assert.DoesNotContain(new ServiceOptionsShipTableAdapter().ListAllSvcOptionsByShipmentId(shipmentId), o => o.HANDLING_CODE == "83");
         }
 
         /// <summary>
