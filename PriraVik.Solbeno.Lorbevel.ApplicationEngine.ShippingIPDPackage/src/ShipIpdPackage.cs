@@ -85,7 +85,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
             }
             shipment.SHIP_DATE = masterRow.SHIP_DATE;
             shipment.CUR = masterRow.IsCURNull() ? null : masterRow.CUR;
-            shipment.WEIGHT_TYP = masterRow.IsWEIGHT_TYPNull() ? "KG" : masterRow.WEIGHT_TYP;
+            shipment.WEIGHT_TYP = masterRow.IsWEIGHT_TYPNull() ? "K" : masterRow.WEIGHT_TYP;
             shipment.UNIT_MEAS = masterRow.IsUNIT_MEASNull() ? "CM" : masterRow.UNIT_MEAS;
             shipment.INTNL_FLAG = true;
             crn.Shipment.AddShipmentRow(shipment);

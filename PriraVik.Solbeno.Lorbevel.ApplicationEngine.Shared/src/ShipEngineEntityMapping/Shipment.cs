@@ -232,7 +232,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.ShipEngineEntityMapping
             entity.CarriageValue = Columns.Number(master, "CARRIAGE");
             entity.TotalCustomsValue = Columns.Number(master, "CUST_VAL");
             entity.ShipmentNetWeight = Columns.Number(master, "TOT_WEIGHT");
-            entity.WeightType = string.Equals(Columns.Text(master, "WEIGHT_TYP"), "LBS", StringComparison.OrdinalIgnoreCase) ? Entities.WeightUnits.POUNDS : Entities.WeightUnits.KILOS;
+            entity.WeightType = string.Equals(Columns.Text(master, "WEIGHT_TYP"), "L", StringComparison.OrdinalIgnoreCase) ? Entities.WeightUnits.POUNDS : Entities.WeightUnits.KILOS;
             entity.ShipDateTime = Columns.Date(master, "SHIP_DATE", DateTime.Now);
             entity.MAWBNbr = Columns.Text(master, "MAWB_NBR");
             entity.Payment = PaymentFrom(Columns.Text(master, "TRANS_PAY"), Columns.Text(master, "TRANS_ACCT"));

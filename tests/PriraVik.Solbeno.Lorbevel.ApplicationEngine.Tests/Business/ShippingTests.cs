@@ -65,11 +65,12 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Business
         }
 
         /// <summary>
-        /// Trade document (ETD) handling codes go with international shipments only: a stored
-        /// domestic shipment whose ETD flag says "not available" ships without code 83.
+        /// Trade document (ETD) handling codes go with international shipments only: a domestic
+        /// shipment saved with the ETD flag that the shipping preferences give new shipments (9)
+        /// ships without code 83.
         /// </summary>
         [Fact]
-        public void StoredDomesticShipmentWithEtdFlagShipsWithoutEtdHandlingCode()
+        public void DomesticShipmentWithPreferredEtdFlagShipsWithoutEtdHandlingCode()
         {
             ShippingDataSet.RecipientDataTable recipient = Shipments.NewRecipient(Shipments.Unique("R"), "Riverside Depot");
             recipient[0].CITY = "Memphis";
@@ -78,7 +79,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Business
             recipient[0].CNTY_CODE = "US";
             Assert.Equal(1, new RecipientFacade().RecipientInsert(recipient));
             ShippingDataSet shipment = Shipments.NewShipment(new RecipientFacade().RecipientDetail(recipient[0].RECIPIENT_ID)[0], "O", Shipments.Unique("REF"), 1m);
-            shipment.Shipment[0].ETD_FLAG = 2;
+            shipment.Shipment[0].ETD_FLAG = 9;
             Assert.False(shipment.Shipment[0].INTNL_FLAG);
             Assert.True(new ShippingFacade().ShipmentSave(shipment));
             Guid shipmentId = shipment.Shipment[0].SHIPMEN_ID;

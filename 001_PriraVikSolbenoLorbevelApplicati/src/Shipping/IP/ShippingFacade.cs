@@ -2476,9 +2476,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipping.IP
                             svcOptionAdapter.DeleteHandlingCode(shippingDataSet.Shipment[0].SHIPMEN_ID, "83");
                             svcOptionAdapter.DeleteHandlingCode(shippingDataSet.Shipment[0].SHIPMEN_ID, "28");
                             //Insert special handling codes of eTD and restricted articles
-                            // (only for an e-doc shipment: a domestic one keeps no ETD code, whatever
-                            // flag it has stored)
-                            switch (shippingDataSet.Shipment[0].isEdoc ? shippingDataSet.Shipment[0].ETD_FLAG : (short)0)
+                            switch (shippingDataSet.Shipment[0].ETD_FLAG)
                             {
                                 case 1:
                                     svcOptionAdapter.InsertAdditionalCode(shippingDataSet.Shipment[0].SHIPMEN_ID, shippingDataSet.Shipment[0].MASTER_NBR, "54", false);
