@@ -56,7 +56,7 @@ namespace PriraVik.Solbeno.ShipEngine.Entities
         [DataMember] public List<ETDocument> EtDocuments { get; set; } = new List<ETDocument>();
         [DataMember] public SplSvcOptions SplSvcOptions { get; set; } = new SplSvcOptions();
         [DataMember] public Route Route { get; set; }
-        [DataMember] public string ETDAvailable_Grid_Response { get; set; }
+        [DataMember] public ETD_AVAILABILITY_Options ETDAvailable_Grid_Response { get; set; }
         [DataMember] public int IPFSPallet { get; set; }
         [DataMember] public SupplementalData SupplementalData { get; set; }
         [DataMember] public string IEFSOption { get; set; }

@@ -50,6 +50,10 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
             // Documents of an international shipment go up after shipping when the account takes part in post-ship upload.
             shipment.PostShipDocUploadInd = shipment.IsIntl && !shipment.IsDocument && shipment.Account.ETDEnabled
                 && shipment.Account.ETD_ENHANCE_POSTSHIP_UPLOAD_Initiative_Enabled;
+            // Trade documents can go electronically when the account takes part and the origin-destination pair allows it.
+            shipment.ETDAvailable_Grid_Response = shipment.IsIntl && shipment.Account.ETDEnabled
+                && GetETDInformationForOD(shipment.Sender?.Address?.CountryCode, shipment.Recipient?.Address?.CountryCode).ETDAvailabilityData?.ETDallowed == true
+                ? ETD_AVAILABILITY_Options.AVAILABLE : ETD_AVAILABILITY_Options.NOT_AVAILABLE;
             ShipmentCLSLabel labels = new ShipmentCLSLabel { Shipment = shipment };
             for (int i = 0; i < shipment.ListPackage.Count; i++)
                 labels.CLSLabelList.Add(new CLSLabel { TrackingNumber = shipment.ListPackage[i].TrackingNumber.TrackingNbr, MasterTrackingNumber = master, LabelBuffer = LabelBuffer(shipment, shipment.ListPackage[i], i) });
