@@ -113,6 +113,22 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
             : base(controller)
         {
             this.InitializeComponent();
+            // Mono's DataGridView raises no RowsAdded or RowsRemoved for the rows of its bound list,
+            // so the row count handlers also follow the changes of the bound lists.
+            this.dbTemplateBindingSource.ListChanged += delegate(object sender, System.ComponentModel.ListChangedEventArgs e)
+            {
+                if (e.ListChangedType != System.ComponentModel.ListChangedType.ItemChanged)
+                {
+                    this.dgvTemplate_RowsCountChanged();
+                }
+            };
+            this.displayOrderBindingSource.ListChanged += delegate(object sender, System.ComponentModel.ListChangedEventArgs e)
+            {
+                if (e.ListChangedType != System.ComponentModel.ListChangedType.ItemChanged)
+                {
+                    this.dgvDisplayOrder_RowsAdded(sender, null);
+                }
+            };
         }
 
         public override void Show(IWin32Window owner, object pageData)
@@ -320,12 +336,13 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
 
         /// <summary>
         /// Ignored in modify mode, where the base is fixed. The SelectedValue assignment in
-        /// ShowModify also raises this event.
+        /// ShowModify also raises this event, and so does the binding of the base list in ShowAdd,
+        /// which is ignored while the grid indices are not yet set.
         /// </summary>
         private void cbRepBasedOn_SelectedIndexChanged(object sender, EventArgs e)
         {
             string selectedValue = this.cbRepBasedOn.SelectedValue as string;
-            if (selectedValue != null)
+            if (selectedValue != null && this.InitIdx)
             {
                 if (!ModifyMode)
                 {
@@ -475,7 +492,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
                         setTotalIndicationBtnAndFFcheckboxVisibility(ref cell, cellff, false);
                     }
                     // The replacement cell built by setTotalIndicationBtnAndFFcheckboxVisibility
-                    // has to be put back into the row.
+                    // has to be put back into the row. Mono's cell indexer inserts rather than
+                    // replaces, so the old cell is taken out first.
+                    this.dgvDisplayOrder.Rows[e.RowIndex].Cells.RemoveAt(this.TotalIndIdx);
                     this.dgvDisplayOrder.Rows[e.RowIndex].Cells[this.TotalIndIdx] = cell;
                     this.dgvDisplayOrder.Invalidate();
                 }
@@ -1198,6 +1217,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
                     }
                     // This cast requires TOTAL to hold a bool. A null value would throw here.
                     cellGT.Enabled = cellST.Enabled = (bool)cellTotal.Value;
+                    // Mono's cell indexer inserts rather than replaces.
+                    row.Cells.RemoveAt(this.TotalIndIdx);
                     row.Cells[this.TotalIndIdx] = cell;
 
                     this.dgvDisplayOrder.Invalidate();

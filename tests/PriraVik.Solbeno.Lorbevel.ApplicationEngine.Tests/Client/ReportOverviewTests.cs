@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
@@ -5,7 +6,9 @@ using System.Windows.Forms;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Controls;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Forms;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Base;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report;
 using Xunit;
@@ -50,6 +53,136 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
             List<string> names = OverviewReportNames("dgStdReportList");
 
             Assert.Subset(new HashSet<string>(names), new HashSet<string> { "SHIPMENT", "Package Details", "COURIER REPORT", "POD", "Sender List", "Recipient List" });
+        }
+
+        private static T Find<T>(Control parent, string name) where T : Control
+        {
+            return Ui.Descendants(parent).OfType<T>().Single(c => c.Name == name);
+        }
+
+        /// <summary>
+        /// A custom report is made with the overview's Add: its layout (base and fields), a
+        /// criterion, a header and a footer, then saved. It is listed among the custom reports,
+        /// and running it shows the preview with the title, header, footer and the rows that pass
+        /// the criterion.
+        /// </summary>
+        [Fact]
+        public void CustomReportMadeWithAddIsListedAndPreviewedWithWhatWasSet()
+        {
+            Controller controller = Controller.GetInstance();
+            LoginRejectReason reason;
+            Assert.Equal(LoginResult.Ok, controller.Logon("ADMIN", "admin", out reason));
+            SavedShipment shipment = SavedShipment.Save(controller);
+            SavedShipment other = SavedShipment.Save(controller);
+            string name = "Custom " + DateTime.Now.Ticks % 1000000;
+            string[] fields = { "SHL_MASTER_NBR", "SHL_SHIP_REF", "RCL_COMP_NAME" };
+            List<string> names = null;
+            string preview = null;
+
+            // What the user does in each dialog, in the order the dialogs come up.
+            Queue<KeyValuePair<Type, Action<Form>>> steps = new Queue<KeyValuePair<Type, Action<Form>>>();
+            Action<Type, Action<Form>> step = (type, act) => steps.Enqueue(new KeyValuePair<Type, Action<Form>>(type, act));
+            step(typeof(ReportLayout), form =>
+            {
+                Find<TextBox>(form, "txtReportName").Text = name;
+                try { Find<ComboBox>(form, "cbRepBasedOn").SelectedValue = "ADSHIPD"; } catch (Exception) { DataGridView d = Find<DataGridView>(form, "dgvDisplayOrder"); foreach (DataGridViewColumn c in d.Columns) Console.Error.WriteLine("DBG col " + c.Index + " " + c.Name + " " + c.GetType().Name + " " + c.DataPropertyName + " " + (d.Rows.Count > 0 ? d.Rows[0].Cells[c.Index].GetType().Name : "")); throw; }
+                Console.Error.WriteLine("DBG A add " + Find<Button>(form, "btnAdd").Enabled + " rall " + Find<Button>(form, "btnRemoveAll").Enabled + " tmpl " + Find<DataGridView>(form, "dgvTemplate").Rows.Count + " disp " + Find<DataGridView>(form, "dgvDisplayOrder").Rows.Count);
+                Find<Button>(form, "btnRemoveAll").PerformClick();
+                Console.Error.WriteLine("DBG B add " + Find<Button>(form, "btnAdd").Enabled + " rall " + Find<Button>(form, "btnRemoveAll").Enabled + " tmpl " + Find<DataGridView>(form, "dgvTemplate").Rows.Count + " disp " + Find<DataGridView>(form, "dgvDisplayOrder").Rows.Count);
+                DataGridView template = Find<DataGridView>(form, "dgvTemplate");
+                template.ClearSelection();
+                foreach (DataGridViewRow row in template.Rows)
+                {
+                    row.Selected = fields.Contains(((ReportDataSet.ReportDetRow)row.DataBoundItem).DESCRIP_LABEL);
+                }
+                Button add = Find<Button>(form, "btnAdd"); Console.Error.WriteLine("DBG add " + add.Enabled + add.Visible + add.CanSelect + " tmpl " + template.Rows.Count + " sel " + template.SelectedRows.Count + " disp " + Find<DataGridView>(form, "dgvDisplayOrder").Rows.Count + " next " + Find<Button>(form, "btnNext").Enabled + " " + Find<ComboBox>(form, "cbRepBasedOn").SelectedValue);
+                add.PerformClick();
+                Console.Error.WriteLine("DBG disp " + Find<DataGridView>(form, "dgvDisplayOrder").Rows.Count + " next " + Find<Button>(form, "btnNext").Enabled);
+                Find<Button>(form, "btnNext").PerformClick();
+                Console.Error.WriteLine("DBG next done");
+            });
+            step(typeof(ReportOptions), form =>
+            {
+                Find<TextBox>(form, "txtReportTitle").Text = "Title of " + name;
+                Find<ListBox>(form, "lbOutputFormat").SelectedIndex = 1;
+                Find<CheckBox>(form, "chkUseHeader").Checked = true;
+                Find<Button>(form, "btnHeader").PerformClick();
+            });
+            step(typeof(HeaderEdit), form =>
+            {
+                Find<TextBox>(form, "txtHeader").Text = "Header of " + name;
+                Find<Button>(form, "btnOK").PerformClick();
+            });
+            step(typeof(ReportOptions), form =>
+            {
+                Find<CheckBox>(form, "chkUseFooter").Checked = true;
+                Find<Button>(form, "btnFooter").PerformClick();
+            });
+            step(typeof(FooterEdit), form =>
+            {
+                Find<TextBox>(form, "txtFooter").Text = "Footer of " + name;
+                Find<Button>(form, "btnOK").PerformClick();
+            });
+            step(typeof(ReportOptions), form => Find<Button>(form, "btnCfgRptFilter").PerformClick());
+            step(typeof(ReportDataCriteria), form =>
+            {
+                Find<Button>(form, "btnNew").PerformClick();
+                DataGridView rules = Find<DataGridView>(form, "dgvRule");
+                DataGridViewRow rule = rules.Rows[rules.Rows.Count - 1];
+                rule.Cells["dgvcRuleCategory"].Value = "IPDMASTER";
+                rule.Cells["dgvcRuleField"].Value = "MAWB_NBR.IPDMASTER";
+                rule.Cells["dgvcRuleCriteria"].Value = "=" + shipment.MasterNbr;
+                rule.Cells["dgvcRuleStatus"].Value = true;
+                Find<Button>(form, "btnOK").PerformClick();
+            });
+            step(typeof(ReportOptions), form => Find<Button>(form, "btnSave").PerformClick());
+            Func<Form, bool> script = form =>
+            {
+                Console.Error.WriteLine("DBG form " + form.GetType().Name + " " + form.Text);
+                if (!(form is PopupFormBase) || form != Application.OpenForms.Cast<Form>().Last(f => f.Modal && f.Visible))
+                {
+                    return form is PopupFormBase;
+                }
+                if (form is ReportPreview)
+                {
+                    preview = Ui.Descendants(Ui.Descendants(form).OfType<Microsoft.Reporting.WinForms.ReportViewer>().Single()).OfType<TextBox>().Single().Text;
+                    form.Close();
+                }
+                else if (steps.Count > 0 && steps.Peek().Key == form.GetType())
+                {
+                    Action<Form> act = steps.Dequeue().Value;
+                    Console.Error.WriteLine("DBG step " + form.GetType().Name + " left " + steps.Count);
+                    form.BeginInvoke((Action)delegate { try { act(form); } catch (Exception ex) { Console.Error.WriteLine("DBG " + ex); } });
+                }
+                return true;
+            };
+
+            Ui.Run(delegate(List<string> dialogs)
+            {
+                ShellForm shell = new ShellForm(ApplicationCommand.Empty, controller, null);
+                shell.Show();
+                controller.HandleCommand(ApplicationCommand.ReportsList);
+                ReportsOverviewPage overview = Assert.IsType<ReportsOverviewPage>(Ui.Descendants(shell).OfType<PageStack>().Single().ActivePage);
+                Find<TabControl>(overview, "tcReports").SelectTab("tpAdvanced");
+
+                Find<Button>(overview, "btnAdd").PerformClick();
+
+                DataGridView grid = Find<DataGridView>(overview, "dgAdvReportList");
+                names = grid.Rows.Cast<DataGridViewRow>().Select(row => (string)((DataRowView)row.DataBoundItem)["REPNAME"]).ToList();
+                DataGridViewRow listed = grid.Rows.Cast<DataGridViewRow>().First(row => (string)((DataRowView)row.DataBoundItem)["REPNAME"] == name);
+                grid.CurrentCell = listed.Cells[0];
+                Find<Button>(overview, "btnRunReport").PerformClick();
+                Assert.True(steps.Count == 0, "dialogs not reached; shown: " + string.Join(" | ", dialogs));
+                shell.Close();
+            }, script);
+
+            Assert.Contains(name, names);
+            Assert.NotNull(preview);
+            Assert.Contains("Title of " + name, preview);
+            Assert.Contains("Header of " + name, preview);
+            Assert.Contains("Footer of " + name, preview);
+            Assert.Contains(shipment.MasterNbr, preview);
+            Assert.DoesNotContain(other.MasterNbr, preview);
         }
     }
 }

@@ -12,11 +12,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
     /// <summary>
     /// Runs window code on a thread of its own, as the client's UI thread, and answers the modal
     /// dialogs that the code opens there (message boxes with OK, other dialogs with Cancel),
-    /// keeping their texts.
+    /// keeping their texts. A script, when given, is asked first and answers the dialogs it takes.
     /// </summary>
     internal static class Ui
     {
-        public static void Run(Action<List<string>> body)
+        public static void Run(Action<List<string>> body, Func<Form, bool> script = null)
         {
             Exception failure = null;
             List<string> dialogs = new List<string>();
@@ -25,7 +25,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
                 using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer())
                 {
                     timer.Interval = 200;
-                    timer.Tick += delegate { AnswerDialogs(dialogs); };
+                    timer.Tick += delegate { AnswerDialogs(dialogs, script); };
                     timer.Start();
                     try
                     {
@@ -55,11 +55,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
             }
         }
 
-        private static void AnswerDialogs(List<string> dialogs)
+        private static void AnswerDialogs(List<string> dialogs, Func<Form, bool> script)
         {
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
             {
-                if (!form.Modal || !form.Visible)
+                if (!form.Modal || !form.Visible || (script != null && script(form)))
                 {
                     continue;
                 }
