@@ -267,9 +267,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
       {
         return;
       }
-      // A null Value in the display column would throw. The early return avoids writing a value
+      // Mono gives a null Value for a DBNull column. The early return avoids writing a value
       // that has not changed.
-      if (cell2.Value.Equals(cell1.EditedFormattedValue))
+      if (Equals(cell2.Value, cell1.EditedFormattedValue))
       {
         return;
       }
@@ -522,6 +522,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
       ruleEntries.AcceptChanges();
 
       bsRule.DataSource = ruleEntries;
+      // Mono's grid binds its columns to the properties of its source only when the source is
+      // set, so it is set again for them to follow the rules' columns.
+      dgvRule.DataSource = null;
+      dgvRule.DataSource = bsRule;
 
       dgvRule_SortColumn(dgvcRuleCategory.Index);
 

@@ -129,6 +129,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
                 Find<Button>(form, "btnNew").PerformClick();
                 DataGridView rules = Find<DataGridView>(form, "dgvRule");
                 DataGridViewRow rule = rules.Rows[rules.Rows.Count - 1];
+                Console.Error.WriteLine("DBG rules " + rules.Rows.Count + " " + string.Join(",", rule.Cells.Cast<DataGridViewCell>().Select(c => c.OwningColumn.Name + "=" + (c.Value == null ? "null" : c.Value.GetType().Name + ":" + c.Value))) + " item " + (rule.DataBoundItem == null ? "null" : rule.DataBoundItem.GetType().Name));
                 rule.Cells["dgvcRuleCategory"].Value = "IPDMASTER";
                 rule.Cells["dgvcRuleField"].Value = "MAWB_NBR.IPDMASTER";
                 rule.Cells["dgvcRuleCriteria"].Value = "=" + shipment.MasterNbr;
