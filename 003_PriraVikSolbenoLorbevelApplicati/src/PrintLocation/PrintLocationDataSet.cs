@@ -311,6 +311,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.PrintL
         public partial class PrintersDataTable : global::System.Data.TypedTableBase<PrintersRow> {
             private global::System.Data.DataColumn columnPrinterName;
             private global::System.Data.DataColumn columnPrinterType;
+            private global::System.Data.DataColumn columnPrinterCode;
             private global::System.Data.DataColumn columnIsDefault;
             public PrintersDataTable() {
                 this.TableName = "Printers";
@@ -346,6 +347,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.PrintL
                     return this.columnPrinterType;
                 }
             }
+            public global::System.Data.DataColumn PrinterCodeColumn {
+                get {
+                    return this.columnPrinterCode;
+                }
+            }
             public global::System.Data.DataColumn IsDefaultColumn {
                 get {
                     return this.columnIsDefault;
@@ -376,6 +382,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.PrintL
             internal void InitVars() {
                 this.columnPrinterName = base.Columns["PrinterName"];
                 this.columnPrinterType = base.Columns["PrinterType"];
+                this.columnPrinterCode = base.Columns["PrinterCode"];
                 this.columnIsDefault = base.Columns["IsDefault"];
             }
             private void InitClass() {
@@ -383,6 +390,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.PrintL
                 base.Columns.Add(this.columnPrinterName);
                 this.columnPrinterType = new global::System.Data.DataColumn("PrinterType", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPrinterType);
+                this.columnPrinterCode = new global::System.Data.DataColumn("PrinterCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPrinterCode);
                 this.columnIsDefault = new global::System.Data.DataColumn("IsDefault", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsDefault);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
@@ -430,6 +439,19 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.PrintL
                 }
                 set {
                     this[this.tablePrinters.PrinterTypeColumn] = value;
+                }
+            }
+            public string PrinterCode {
+                get {
+                    try {
+                        return ((string)(this[this.tablePrinters.PrinterCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PrinterCode\' in table \'Printers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePrinters.PrinterCodeColumn] = value;
                 }
             }
             public bool IsDefault {

@@ -120,7 +120,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController.Utils
         }
 
         /// <summary>
-        /// The printers of this workstation: the installed ones, and the default printer.
+        /// The printers of this workstation: the installed ones, and the default printer as the
+        /// "&lt;WINDOWS_DEFAULT&gt;" entry that the report options select when no printer is set.
         /// </summary>
         public PrintLocation.PrintersDataTable GetPrinterListTable(bool installedPrinters, bool defaultPrinter)
         {
@@ -134,11 +135,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController.Utils
             }
             if (defaultPrinter)
             {
-                string printerName = new PrinterSettings().PrinterName;
-                if (!string.IsNullOrEmpty(printerName))
-                {
-                    AddPrinter(printers, printerName);
-                }
+                AddPrinter(printers, "<WINDOWS_DEFAULT>");
             }
             printers.AcceptChanges();
             return printers;
@@ -155,6 +152,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController.Utils
             }
             PrintLocation.PrintersRow printer = printers.NewPrintersRow();
             printer.PrinterName = printerName;
+            printer.PrinterCode = printerName;
             printers.AddPrintersRow(printer);
         }
 
