@@ -15,6 +15,14 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
         public partial class ReportRow {
         }
         
+        /// <summary>
+        /// The report layout's grids show lists of report detail rows, whose stored rows have null
+        /// columns; Mono's grid reads a cell through the typed property as well.
+        /// </summary>
+        [TypeDescriptionProvider(typeof(NullColumnTypeDescriptionProvider))]
+        public partial class ReportDetRow {
+        }
+        
         private sealed class NullColumnTypeDescriptionProvider : TypeDescriptionProvider {
             
             public NullColumnTypeDescriptionProvider()

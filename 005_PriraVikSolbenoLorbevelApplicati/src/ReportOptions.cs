@@ -947,13 +947,14 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
                         saveReportRow.SetDAYSNull();
                     }
 
-                    // "  /  /" is the text of an empty date mask. Any other text is parsed with
+                    // "  /  /" is the text of an empty date mask, and an empty text that of a date
+                    // input never shown (Mono sets no mask before). Any other text is parsed with
                     // the current culture.
-                    if (txtStartDate.Text != "  /  /")
+                    if (txtStartDate.Text != "  /  /" && txtStartDate.Text.Length > 0)
                     {
                         saveReportRow.FROM_D = DateTime.Parse(txtStartDate.Text);
                     }
-                    if (txtEndDate.Text != "  /  /")
+                    if (txtEndDate.Text != "  /  /" && txtEndDate.Text.Length > 0)
                     {
                         saveReportRow.TO_D = DateTime.Parse(txtEndDate.Text);
                     }

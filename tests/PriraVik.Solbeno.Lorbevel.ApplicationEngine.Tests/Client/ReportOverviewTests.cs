@@ -136,7 +136,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
                 rule.Cells["dgvcRuleStatus"].Value = true;
                 Find<Button>(form, "btnOK").PerformClick();
             });
-            step(typeof(ReportOptions), form => Find<Button>(form, "btnSave").PerformClick());
+            step(typeof(ReportOptions), form => { Console.Error.WriteLine("DBG start [" + Find<MaskedTextBox>(form, "txtStartDate").Text + "] " + Find<MaskedTextBox>(form, "txtStartDate").IsHandleCreated + " [" + Find<MaskedTextBox>(form, "txtStartDate").Mask + "]"); Find<Button>(form, "btnSave").PerformClick(); });
             Func<Form, bool> script = form =>
             {
                 Console.Error.WriteLine("DBG form " + form.GetType().Name + " " + form.Text);
