@@ -135,6 +135,14 @@ namespace Microsoft.Reporting.WinForms
             {
                 lines.Add(string.Format(CultureInfo.InvariantCulture, "  {0}: {1}", parameter.Name, string.Join(", ", parameter.Values.Cast<string>().ToArray())));
             }
+            // The fixed texts of the definition's text boxes: titles, headers, footers, labels.
+            foreach (XElement value in document.Descendants().Where(e => e.Name.LocalName == "Value" && e.Parent != null && e.Parent.Name.LocalName == "Textbox"))
+            {
+                if (value.Value.Length > 0 && !value.Value.StartsWith("=", StringComparison.Ordinal))
+                {
+                    lines.Add("Text: " + value.Value);
+                }
+            }
             WriteDataSources(lines, dataSources, string.Empty);
             WriteSubreports(lines, document, warnings, string.Empty, new List<string>());
             return lines;

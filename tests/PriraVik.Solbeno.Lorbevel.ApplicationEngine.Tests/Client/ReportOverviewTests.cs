@@ -78,6 +78,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
             string[] fields = { "SHL_MASTER_NBR", "SHL_SHIP_REF", "RCL_COMP_NAME" };
             List<string> names = null;
             string preview = null;
+            Exception failure = null;
 
             // What the user does in each dialog, in the order the dialogs come up.
             Queue<KeyValuePair<Type, Action<Form>>> steps = new Queue<KeyValuePair<Type, Action<Form>>>();
@@ -85,21 +86,16 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
             step(typeof(ReportLayout), form =>
             {
                 Find<TextBox>(form, "txtReportName").Text = name;
-                try { Find<ComboBox>(form, "cbRepBasedOn").SelectedValue = "ADSHIPD"; } catch (Exception) { DataGridView d = Find<DataGridView>(form, "dgvDisplayOrder"); foreach (DataGridViewColumn c in d.Columns) Console.Error.WriteLine("DBG col " + c.Index + " " + c.Name + " " + c.GetType().Name + " " + c.DataPropertyName + " " + (d.Rows.Count > 0 ? d.Rows[0].Cells[c.Index].GetType().Name : "")); throw; }
-                Console.Error.WriteLine("DBG A add " + Find<Button>(form, "btnAdd").Enabled + " rall " + Find<Button>(form, "btnRemoveAll").Enabled + " tmpl " + Find<DataGridView>(form, "dgvTemplate").Rows.Count + " disp " + Find<DataGridView>(form, "dgvDisplayOrder").Rows.Count);
+                Find<ComboBox>(form, "cbRepBasedOn").SelectedValue = "ADSHIPD";
                 Find<Button>(form, "btnRemoveAll").PerformClick();
-                Console.Error.WriteLine("DBG B add " + Find<Button>(form, "btnAdd").Enabled + " rall " + Find<Button>(form, "btnRemoveAll").Enabled + " tmpl " + Find<DataGridView>(form, "dgvTemplate").Rows.Count + " disp " + Find<DataGridView>(form, "dgvDisplayOrder").Rows.Count);
                 DataGridView template = Find<DataGridView>(form, "dgvTemplate");
                 template.ClearSelection();
                 foreach (DataGridViewRow row in template.Rows)
                 {
                     row.Selected = fields.Contains(((ReportDataSet.ReportDetRow)row.DataBoundItem).DESCRIP_LABEL);
                 }
-                Button add = Find<Button>(form, "btnAdd"); Console.Error.WriteLine("DBG add " + add.Enabled + add.Visible + add.CanSelect + " tmpl " + template.Rows.Count + " sel " + template.SelectedRows.Count + " disp " + Find<DataGridView>(form, "dgvDisplayOrder").Rows.Count + " next " + Find<Button>(form, "btnNext").Enabled + " " + Find<ComboBox>(form, "cbRepBasedOn").SelectedValue);
-                add.PerformClick();
-                Console.Error.WriteLine("DBG disp " + Find<DataGridView>(form, "dgvDisplayOrder").Rows.Count + " next " + Find<Button>(form, "btnNext").Enabled);
+                Find<Button>(form, "btnAdd").PerformClick();
                 Find<Button>(form, "btnNext").PerformClick();
-                Console.Error.WriteLine("DBG next done");
             });
             step(typeof(ReportOptions), form =>
             {
@@ -129,17 +125,15 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
                 Find<Button>(form, "btnNew").PerformClick();
                 DataGridView rules = Find<DataGridView>(form, "dgvRule");
                 DataGridViewRow rule = rules.Rows[rules.Rows.Count - 1];
-                Console.Error.WriteLine("DBG rules " + rules.Rows.Count + " " + string.Join(",", rule.Cells.Cast<DataGridViewCell>().Select(c => c.OwningColumn.Name + "=" + (c.Value == null ? "null" : c.Value.GetType().Name + ":" + c.Value))) + " item " + (rule.DataBoundItem == null ? "null" : rule.DataBoundItem.GetType().Name));
                 rule.Cells["dgvcRuleCategory"].Value = "IPDMASTER";
                 rule.Cells["dgvcRuleField"].Value = "MAWB_NBR.IPDMASTER";
                 rule.Cells["dgvcRuleCriteria"].Value = "=" + shipment.MasterNbr;
                 rule.Cells["dgvcRuleStatus"].Value = true;
                 Find<Button>(form, "btnOK").PerformClick();
             });
-            step(typeof(ReportOptions), form => { Console.Error.WriteLine("DBG start [" + Find<MaskedTextBox>(form, "txtStartDate").Text + "] " + Find<MaskedTextBox>(form, "txtStartDate").IsHandleCreated + " [" + Find<MaskedTextBox>(form, "txtStartDate").Mask + "]"); Find<Button>(form, "btnSave").PerformClick(); });
+            step(typeof(ReportOptions), form => Find<Button>(form, "btnSave").PerformClick());
             Func<Form, bool> script = form =>
             {
-                Console.Error.WriteLine("DBG form " + form.GetType().Name + " " + form.Text);
                 if (!(form is PopupFormBase) || form != Application.OpenForms.Cast<Form>().Last(f => f.Modal && f.Visible))
                 {
                     return form is PopupFormBase;
@@ -152,8 +146,18 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
                 else if (steps.Count > 0 && steps.Peek().Key == form.GetType())
                 {
                     Action<Form> act = steps.Dequeue().Value;
-                    Console.Error.WriteLine("DBG step " + form.GetType().Name + " left " + steps.Count);
-                    form.BeginInvoke((Action)delegate { try { act(form); } catch (Exception ex) { Console.Error.WriteLine("DBG " + ex); } });
+                    form.BeginInvoke((Action)delegate
+                    {
+                        try
+                        {
+                            act(form);
+                        }
+                        catch (Exception ex)
+                        {
+                            failure = ex;
+                            form.Close();
+                        }
+                    });
                 }
                 return true;
             };
@@ -173,7 +177,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
                 DataGridViewRow listed = grid.Rows.Cast<DataGridViewRow>().First(row => (string)((DataRowView)row.DataBoundItem)["REPNAME"] == name);
                 grid.CurrentCell = listed.Cells[0];
                 Find<Button>(overview, "btnRunReport").PerformClick();
-                Assert.True(steps.Count == 0, "dialogs not reached; shown: " + string.Join(" | ", dialogs));
+                Assert.True(failure == null && steps.Count == 0, failure + "; shown: " + string.Join(" | ", dialogs));
                 shell.Close();
             }, script);
 
