@@ -220,7 +220,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
             }
 
             // Binding to the filtered views, not the tables, makes the grids show only the rows
-            // that passed every filter above.
+            // that passed every filter above. Mono's BindingSource puts its own filter on a view it
+            // is given, so it is given the view's filter first.
+            reportDataTableBindingSource.Filter = stdReportList.DefaultView.RowFilter;
+            advReportDataBindingSource.Filter = advReportList.DefaultView.RowFilter;
             reportDataTableBindingSource.DataSource = stdReportList.DefaultView;
             advReportDataBindingSource.DataSource = advReportList.DefaultView;
 

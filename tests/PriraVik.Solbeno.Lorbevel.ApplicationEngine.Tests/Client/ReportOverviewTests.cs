@@ -182,6 +182,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
             }, script);
 
             Assert.Contains(name, names);
+            Assert.DoesNotContain("SHIPMENT", names);
             Assert.NotNull(preview);
             Assert.Contains("Title of " + name, preview);
             Assert.Contains("Header of " + name, preview);
