@@ -64,7 +64,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
         /// A custom report is made with the overview's Add: its layout (base and fields), a
         /// criterion, a header and a footer, then saved. It is listed among the custom reports,
         /// and running it shows the preview with the title, header, footer and the rows that pass
-        /// the criterion.
+        /// the criterion, headed by the fields' names.
         /// </summary>
         [Fact]
         public void CustomReportMadeWithAddIsListedAndPreviewedWithWhatWasSet()
@@ -189,6 +189,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
             Assert.Contains("Footer of " + name, preview);
             Assert.Contains(shipment.MasterNbr, preview);
             Assert.DoesNotContain(other.MasterNbr, preview);
+            // The column headings are the fields' names from the label resources, not their keys.
+            Assert.Contains("Text: Shipment: master number", preview);
+            Assert.Contains("Text: Shipment: shipment reference", preview);
         }
     }
 }
