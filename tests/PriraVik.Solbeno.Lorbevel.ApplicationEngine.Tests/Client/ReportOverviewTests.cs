@@ -125,8 +125,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
                 Find<Button>(form, "btnNew").PerformClick();
                 DataGridView rules = Find<DataGridView>(form, "dgvRule");
                 DataGridViewRow rule = rules.Rows[rules.Rows.Count - 1];
-                rule.Cells["dgvcRuleCategory"].Value = "IPDMASTER";
-                rule.Cells["dgvcRuleField"].Value = "MAWB_NBR.IPDMASTER";
+                rule.Cells["dgvcRuleCategory"].Value = "SHIPMEN";
+                rule.Cells["dgvcRuleField"].Value = "MASTER_NBR.SHIPMEN";
                 rule.Cells["dgvcRuleCriteria"].Value = "=" + shipment.MasterNbr;
                 rule.Cells["dgvcRuleStatus"].Value = true;
                 Find<Button>(form, "btnOK").PerformClick();
@@ -192,6 +192,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
             // The column headings are the fields' names from the label resources, not their keys.
             Assert.Contains("Text: Shipment: master number", preview);
             Assert.Contains("Text: Shipment: shipment reference", preview);
+            Assert.Contains("Text: Recipient: company name", preview);
         }
     }
 }
