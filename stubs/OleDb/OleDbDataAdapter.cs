@@ -1,8 +1,11 @@
 // Stand-in for System.Data.OleDb (OleDbDataAdapter): the framework's DbDataAdapter does the
-// filling and updating through the stand-in commands.
+// filling and updating through the stand-in commands. The original server keeps the case of a
+// column name as the SQL writes it, PostgreSQL folds unquoted names to lower case: a column that
+// the fill adds takes the case of its name in the command's SQL.
 using System.ComponentModel;
 using System.Data;
 using System.Data.Common;
+using System.Text.RegularExpressions;
 
 namespace System.Data.OleDb
 {
@@ -67,6 +70,25 @@ namespace System.Data.OleDb
         {
             get { return _deleteCommand; }
             set { _deleteCommand = (OleDbCommand)value; }
+        }
+
+        protected override int Fill(DataTable[] dataTables, int startRecord, int maxRecords, IDbCommand command, CommandBehavior behavior)
+        {
+            int[] known = Array.ConvertAll(dataTables, table => table.Columns.Count);
+            int count = base.Fill(dataTables, startRecord, maxRecords, command, behavior);
+            for (int t = 0; t < dataTables.Length; t++)
+            {
+                for (int c = known[t]; c < dataTables[t].Columns.Count; c++)
+                {
+                    DataColumn column = dataTables[t].Columns[c];
+                    Match written = Regex.Match(command.CommandText, @"\b" + Regex.Escape(column.ColumnName) + @"\b", RegexOptions.IgnoreCase);
+                    if (written.Success)
+                    {
+                        column.ColumnName = written.Value;
+                    }
+                }
+            }
+            return count;
         }
 
         object ICloneable.Clone()

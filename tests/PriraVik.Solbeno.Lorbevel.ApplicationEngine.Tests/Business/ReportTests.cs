@@ -39,6 +39,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Business
 
             Assert.Equal(2, table.Count);
             Assert.All(labels, label => Assert.True(table.Columns.Contains(label), label));
+            // The print client matches a custom report's columns by name as the SQL writes them,
+            // also those that only the SQL names.
+            Assert.Contains(table.Columns.Cast<System.Data.DataColumn>(), column => column.ColumnName == "SHL_INVOICE_NBR");
             ReportDataSet.ADShipDRow row = table.Single(r => r.SHL_MASTER_NBR == first.Shipment[0].MASTER_NBR);
             Assert.Equal("Report Test Ltd", row["RCL_COMP_NAME"]);
             Assert.Equal("Example Shipping Company", row["SNL_COMP_NAME"]);
