@@ -5,7 +5,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
     using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core;
     using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.PackageInterfaces;
     using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
-    using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.AdvancedSetup;
+    using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Base;
     using CoreUtils = PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Utils;
     using PrintLocation = PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.PrintLocation;
 

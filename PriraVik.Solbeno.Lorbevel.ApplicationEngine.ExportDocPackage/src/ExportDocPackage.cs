@@ -11,7 +11,6 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
     using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Base;
     using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Controls;
     using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.PackageInterfaces;
-    using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.ExportDoc;
     using PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient;
     using DataSets = PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
 

@@ -8,7 +8,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
     using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Controls;
     using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.PackageInterfaces;
     using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
-    using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Integration;
+    using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Base;
     using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces;
     using CoreUtils = PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Utils;
 

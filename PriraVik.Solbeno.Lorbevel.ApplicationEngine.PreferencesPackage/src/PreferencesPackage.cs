@@ -9,7 +9,6 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
     using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Controls;
     using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.PackageInterfaces;
     using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
-    using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Preferences;
 
     public class PreferencesPackage : IPreferencesPackage
     {

@@ -13,7 +13,6 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
     using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.PackageInterfaces;
     using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic;
     using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
-    using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Setup;
     using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces;
     using PriraVik.Solbeno.ShipEngine.Entities;
     using CoreUtils = PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Utils;

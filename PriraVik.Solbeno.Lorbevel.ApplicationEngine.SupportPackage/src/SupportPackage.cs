@@ -11,7 +11,6 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
     using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Controls;
     using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.PackageInterfaces;
     using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
-    using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Support;
     using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces;
     using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces.WcfDataContract;
     using CoreUtils = PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Utils;

@@ -4,10 +4,9 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core;
-using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Base;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Controls;
 
-namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Support
+namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Base
 {
     /// <summary>
     /// A page of one table: a title, the rows in a grid, and the buttons the owner adds; Close
