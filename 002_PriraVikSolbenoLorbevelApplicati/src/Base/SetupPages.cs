@@ -33,8 +33,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Base
         {
             SuspendLayout();
             lblTitle = new PriraVikLabel { Text = title, Dock = DockStyle.Top, Height = 28, Font = new Font(Font.FontFamily, 11f, FontStyle.Bold) };
-            grid = new PriraVikDataGridView { Dock = DockStyle.Fill, ReadOnly = readOnly, AllowUserToAddRows = !readOnly && save != null, AllowUserToDeleteRows = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells };
-            buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 36, FlowDirection = FlowDirection.RightToLeft };
+            grid = new PriraVikDataGridView { Dock = DockStyle.Fill, ReadOnly = readOnly, AllowUserToAddRows = !readOnly && save != null, AllowUserToDeleteRows = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None };
+            // The columns are sized to their cells once they are bound: Mono's grid sizing them
+            // while it binds columns one by one reads the new row's cells before they are made.
+            grid.DataBindingComplete += delegate { grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells); };
+            buttons = new FlowLayoutPanel { Dock = DockStyle.Fill, FlowDirection = FlowDirection.RightToLeft };
             AddButton("Close", delegate { Controller.HandleCommand(ApplicationCommand.Empty, CommandSource.NotSet); });
             if (save != null && !readOnly)
             {
@@ -43,7 +46,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Base
             pnlContent.Dock = DockStyle.Fill;
             pnlContent.Controls.Add(grid);
             pnlContent.Controls.Add(lblTitle);
-            pnlContent.Controls.Add(buttons);
+            pnlButtons.Controls.Add(buttons);
             Dock = DockStyle.Fill;
             ResumeLayout(false);
         }
@@ -100,8 +103,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Base
             {
                 return;
             }
-            save(changes);
-            Utils.ShowMessage(this, "The changes were saved.", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            Utils.ShowMessage(this, string.Format("Rows saved: {0}.", save(changes)), MessageBoxButtons.OK, MessageBoxIcon.Information);
             Reload();
         }
     }

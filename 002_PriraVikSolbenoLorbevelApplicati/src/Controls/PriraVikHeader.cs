@@ -119,7 +119,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Controls
             string prefix = mainMenuName + "_";
             foreach (string tab in Enum.GetNames(typeof(TabMenuItems)))
             {
-                if (tab.StartsWith(prefix, StringComparison.Ordinal))
+                // __none, the value of no tab, is no main tab's sub tab.
+                if (tab.StartsWith(prefix, StringComparison.Ordinal) && tab != TabMenuItems.__none.ToString())
                 {
                     this.subStrip.Items.Add(this.newButton(tab.Substring(prefix.Length), this.subButton_Click));
                 }
