@@ -33,15 +33,15 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Base
         {
             SuspendLayout();
             lblTitle = new PriraVikLabel { Text = title, Dock = DockStyle.Top, Height = 28, Font = new Font(Font.FontFamily, 11f, FontStyle.Bold) };
-            grid = new PriraVikDataGridView { Dock = DockStyle.Fill, ReadOnly = readOnly, AllowUserToAddRows = !readOnly && save != null, AllowUserToDeleteRows = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None };
-            // The columns are sized to their cells once they are bound: Mono's grid sizing them
-            // while it binds columns one by one reads the new row's cells before they are made.
-            grid.DataBindingComplete += delegate { grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells); };
+            grid = new PriraVikDataGridView { Dock = DockStyle.Fill, ReadOnly = readOnly, AllowUserToAddRows = false, AllowUserToDeleteRows = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells };
             buttons = new FlowLayoutPanel { Dock = DockStyle.Fill, FlowDirection = FlowDirection.RightToLeft };
             AddButton("Close", delegate { Controller.HandleCommand(ApplicationCommand.Empty, CommandSource.NotSet); });
             if (save != null && !readOnly)
             {
                 AddButton("Save", delegate { SaveChanges(); });
+                // Mono's grid fails on its own new row (binding, entering or leaving it), so Add
+                // puts a row into the bound list, where it is edited like the others.
+                AddButton("Add", delegate { grid.BindingContext[table].AddNew(); });
             }
             pnlContent.Dock = DockStyle.Fill;
             pnlContent.Controls.Add(grid);
@@ -98,6 +98,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Base
         private void SaveChanges()
         {
             grid.EndEdit();
+            grid.BindingContext[table].EndCurrentEdit();
             DataTable changes = table.GetChanges();
             if (changes == null)
             {
