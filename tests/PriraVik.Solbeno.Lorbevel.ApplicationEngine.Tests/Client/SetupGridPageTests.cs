@@ -1,0 +1,60 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Base;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Controls;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Forms;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces;
+using Xunit;
+
+namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
+{
+    /// <summary>
+    /// The editable grid pages of the setup packages, opened from the shell's menu.
+    /// </summary>
+    [Collection("Server")]
+    public class SetupGridPageTests
+    {
+        /// <summary>
+        /// Advanced setup, Users: a row added with the page's Add and stored with its Save is a
+        /// user who logs on with the password given.
+        /// </summary>
+        [Fact]
+        public void UserAddedOnTheUsersPageIsSavedAndLogsOn()
+        {
+            Controller controller = Controller.GetInstance();
+            LoginRejectReason reason;
+            Assert.Equal(LoginResult.Ok, controller.Logon("ADMIN", "admin", out reason));
+            string userId = "U" + DateTime.Now.Ticks % 1000000;
+            Ui.Run(delegate(List<string> dialogs)
+            {
+                ShellForm shell = new ShellForm(ApplicationCommand.Empty, controller, null);
+                shell.Show();
+                controller.HandleCommand(ApplicationCommand.UserMaintenance);
+
+                PageStack pages = Ui.Descendants(shell).OfType<PageStack>().Single();
+                PageBase page = pages.ActivePage;
+                Application.DoEvents();
+                Func<string, Button> button = text => Ui.Descendants(page).OfType<Button>().Single(b => b.Text == text && b.Visible);
+                button("Add").PerformClick();
+                DataGridViewRow row = Ui.Descendants(page).OfType<DataGridView>().Single().CurrentRow;
+                row.Cells["USERID"].Value = userId;
+                row.Cells["USER_NAME"].Value = "Clerk " + userId;
+                row.Cells["PASSWORD"].Value = "pw" + userId;
+                row.Cells["GROUPNR"].Value = 3;
+                row.Cells["LANG"].Value = "en";
+                row.Cells["ACTIVE_FLAG"].Value = true;
+                button("Save").PerformClick();
+
+                Assert.Contains("Rows saved: 1.", dialogs);
+                shell.Close();
+            });
+
+            Assert.Equal(LoginResult.Ok, controller.Logon(userId, "pw" + userId, out reason));
+            Assert.Equal(LoginResult.Ok, controller.Logon("ADMIN", "admin", out reason));
+        }
+    }
+}
