@@ -104,6 +104,13 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Controls
             }
         }
 
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            // Ctrl+V is pasted by OnKeyPress; the text box's own paste of the key is held back.
+            e.Handled = e.KeyData == (Keys.Control | Keys.V);
+            base.OnKeyDown(e);
+        }
+
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
             if (this.frozen)
