@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
@@ -40,8 +41,17 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Base
             {
                 AddButton("Save", delegate { SaveChanges(); });
                 // Mono's grid fails on its own new row (binding, entering or leaving it), so Add
-                // puts a row into the bound list, where it is edited like the others.
-                AddButton("Add", delegate { grid.BindingContext[table].AddNew(); });
+                // asks the new row's values in a dialog and puts the row into the table.
+                AddButton("Add", delegate
+                {
+                    using (RowEntryPopup popup = new RowEntryPopup(Controller, title, table))
+                    {
+                        if (popup.ShowDialog(this) == DialogResult.OK)
+                        {
+                            table.Rows.Add(popup.NewRow());
+                        }
+                    }
+                });
             }
             pnlContent.Dock = DockStyle.Fill;
             pnlContent.Controls.Add(grid);
@@ -98,7 +108,6 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Base
         private void SaveChanges()
         {
             grid.EndEdit();
-            grid.BindingContext[table].EndCurrentEdit();
             DataTable changes = table.GetChanges();
             if (changes == null)
             {
@@ -241,6 +250,49 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Base
             {
                 return Text;
             }
+        }
+    }
+
+    /// <summary>
+    /// A dialog with a text box for each column of a table; NewRow gives a row of the table made
+    /// of what was typed (an empty box is no value).
+    /// </summary>
+    public class RowEntryPopup : PopupFormBase
+    {
+        private readonly DataTable table;
+        private readonly TableLayoutPanel fields = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, AutoScroll = true, Padding = new Padding(8) };
+
+        public RowEntryPopup(IController controller, string title, DataTable table)
+            : base(controller)
+        {
+            this.table = table;
+            Text = title;
+            Size = new Size(460, Math.Min(600, 110 + 30 * table.Columns.Count));
+            foreach (DataColumn column in table.Columns)
+            {
+                fields.Controls.Add(new PriraVikLabel { Text = column.ColumnName, AutoSize = true, Anchor = AnchorStyles.Left });
+                fields.Controls.Add(new PriraVikTextBox { Name = column.ColumnName, Width = 260, Text = Convert.ToString(column.DefaultValue) });
+            }
+            FlowLayoutPanel buttonPanel = new FlowLayoutPanel { Dock = DockStyle.Fill, FlowDirection = FlowDirection.RightToLeft };
+            PriraVikButton cancel = new PriraVikButton { Text = "Cancel", DialogResult = DialogResult.Cancel };
+            PriraVikButton ok = new PriraVikButton { Text = "OK", DialogResult = DialogResult.OK };
+            buttonPanel.Controls.Add(cancel);
+            buttonPanel.Controls.Add(ok);
+            pnlContent.Controls.Add(fields);
+            pnlButtons.Controls.Add(buttonPanel);
+            AcceptButton = ok;
+            CancelButton = cancel;
+        }
+
+        public DataRow NewRow()
+        {
+            DataRow row = table.NewRow();
+            foreach (DataColumn column in table.Columns)
+            {
+                string text = fields.Controls[column.ColumnName].Text.Trim();
+                row[column] = text.Length == 0 ? (object)DBNull.Value : TypeDescriptor.GetConverter(column.DataType).ConvertFromString(text);
+            }
+            return row;
         }
     }
 }

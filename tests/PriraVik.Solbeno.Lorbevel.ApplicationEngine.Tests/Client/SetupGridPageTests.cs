@@ -40,17 +40,25 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
                 Application.DoEvents();
                 Func<string, Button> button = text => Ui.Descendants(page).OfType<Button>().Single(b => b.Text == text && b.Visible);
                 button("Add").PerformClick();
-                DataGridViewRow row = Ui.Descendants(page).OfType<DataGridView>().Single().CurrentRow;
-                row.Cells["USERID"].Value = userId;
-                row.Cells["USER_NAME"].Value = "Clerk " + userId;
-                row.Cells["PASSWORD"].Value = "pw" + userId;
-                row.Cells["GROUPNR"].Value = 3;
-                row.Cells["LANG"].Value = "en";
-                row.Cells["ACTIVE_FLAG"].Value = true;
                 button("Save").PerformClick();
 
                 Assert.Contains("Rows saved: 1.", dialogs);
                 shell.Close();
+            }, form =>
+            {
+                // The user types the new row's values into Add's dialog and clicks OK.
+                if (form.GetType().Name != "RowEntryPopup")
+                {
+                    return false;
+                }
+                string[] values = { userId, "Clerk " + userId, "pw" + userId, "3", "en", "True" };
+                string[] columns = { "USERID", "USER_NAME", "PASSWORD", "GROUPNR", "LANG", "ACTIVE_FLAG" };
+                for (int i = 0; i < columns.Length; i++)
+                {
+                    Ui.Descendants(form).OfType<TextBox>().Single(box => box.Name == columns[i]).Text = values[i];
+                }
+                Ui.Descendants(form).OfType<Button>().Single(b => b.Text == "OK").PerformClick();
+                return true;
             });
 
             Assert.Equal(LoginResult.Ok, controller.Logon(userId, "pw" + userId, out reason));
