@@ -392,17 +392,24 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
             type.SelectedItem = controller.ComSettingsAdapter.GetCommunicationType().ToString();
             ServiceInterfaces.WcfDataContract.ProxyModeResponse proxy = controller.ComSettingsAdapter.GetProxyInfo();
             PriraVikComboBox mode = page.AddField("MODE", "Proxy", new PriraVikComboBox { DropDownStyle = ComboBoxStyle.DropDownList });
-            mode.Items.AddRange(Enum.GetNames(typeof(ProxyMode)));
-            mode.SelectedItem = proxy.proxyMode.ToString();
-            page.AddText("NAME", "Proxy server", proxy.proxyName);
-            page.AddText("PORT", "Proxy port", null);
+            mode.Items.AddRange(Enum.GetValues(typeof(ProxyMode)).Cast<object>().Distinct().ToArray());
+            mode.SelectedItem = proxy.proxyMode;
+            // The proxy comes as "host:port".
+            string proxyName = proxy.proxyName ?? string.Empty;
+            int portAt = proxyName.LastIndexOf(':');
+            page.AddText("NAME", "Proxy server", portAt < 0 ? proxyName : proxyName.Substring(0, portAt));
+            page.AddText("PORT", "Proxy port", portAt < 0 ? null : proxyName.Substring(portAt + 1));
             page.AddText("USER", "Proxy user", controller.ComSettingsAdapter.GetProxyUser());
             page.AddButton("Save", delegate
             {
-                int port;
-                int.TryParse(page.Value("PORT"), out port);
+                int port = 0;
+                if (page.Value("PORT").Length > 0 && !int.TryParse(page.Value("PORT"), out port))
+                {
+                    CoreUtils.ShowMessage(page, "The proxy port must be a number.", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
                 controller.ComSettingsAdapter.SetCommunicationType((ConnectionType)Enum.Parse(typeof(ConnectionType), (string)type.SelectedItem));
-                controller.ComSettingsAdapter.SetProxyInfo((ProxyMode)Enum.Parse(typeof(ProxyMode), (string)mode.SelectedItem), page.Value("NAME"), port, false);
+                controller.ComSettingsAdapter.SetProxyInfo((ProxyMode)mode.SelectedItem, page.Value("NAME"), port, false);
                 controller.ComSettingsAdapter.SetProxyUser(page.Value("USER"));
                 CoreUtils.ShowMessage(page, "The communication settings are saved.", MessageBoxButtons.OK, MessageBoxIcon.Information);
             });

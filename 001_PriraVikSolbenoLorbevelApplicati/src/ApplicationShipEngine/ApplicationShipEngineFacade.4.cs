@@ -839,9 +839,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.ApplicationShipEn
             ServiceResponse serviceResponse = FacadeTryCatch<ServiceResponse>(() =>
             {
                 {
-                    // Only the first request's type drives the restart, so the list must hold at
-                    // least one request. Later requests are ignored.
-                    return this.shipEngine.RestartRateAndRouteServices("/", "", "", requestList[0].DownloadType, reconcile);
+                    // The requests are downloaded from the carrier first; only the first request's
+                    // type drives the restart that follows a complete download.
+                    ServiceResponse downloaded = ProcessDownloadRequests(requestList, reconcile);
+                    return downloaded.IsOperationOk ? this.shipEngine.RestartRateAndRouteServices("/", "", "", requestList[0].DownloadType, reconcile) : downloaded;
                 }
             });
 

@@ -74,21 +74,20 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Setup
                     // A missing or disabled task is rebuilt from the definition file when enabling
                     // is requested, discarding any earlier definition.
                     ReCreateTask();
-                    isTaskAvailable = true;
                 }               
                 //2.task does not exist
                 else if(!IsBkGrndReconcileTaskExists() & isEnabled)
                 {
                     DeleteTask();
                     CreateTask();                  
-                    isTaskAvailable = true;
                 }
                 else if (isRecreate)
                 {
                     ReCreateTask();
-                    isTaskAvailable = true;
                 }
-                else
+
+                // A task just created from the definition file gets the user configured time too.
+                if (IsBkGrndReconcileTaskExists())
                 {
                     //3. update the existing task trigger time
                     string prevScheduledTime = GetTaskScheduledTime();

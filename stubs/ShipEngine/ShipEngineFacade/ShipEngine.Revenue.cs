@@ -1,7 +1,8 @@
 // Stand-in for the shipping engine facade: day close, upload cycles, download/restart requests and engine services,
-// kept as in-memory state of the stand-in (no carrier server is reached); the routing file is read from the data folder.
+// kept as in-memory state of the stand-in (no carrier server is reached); the routing file and the downloads are read from the data folder.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -132,9 +133,45 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
             return RestartRateAndRouteServices(root, user, password, type, false);
         }
 
+        /// <summary>
+        /// Loads what the admin service has downloaded (ADMINSERVICE/DOWNLOADS/&lt;account&gt;_&lt;meter&gt;/&lt;type&gt; beside the
+        /// engine's data folder): for routing the newest Ursa download's ursa.dat when it is newer than the engine's, for an
+        /// account or meter each Meter download's air waybill range (awbrange.txt: account/meter, first and last number)
+        /// whose meter's counter lies outside it.
+        /// </summary>
         public ServiceResponse RestartRateAndRouteServices(string root, string user, string password, AdminDownloadRequest.RequestType type, bool reconcile)
         {
             Publish("Restarting rate and route services: " + type);
+            string downloads = Path.Combine(Path.GetDirectoryName(DataDirectory), "ADMINSERVICE", "DOWNLOADS");
+            if (!Directory.Exists(downloads)) return new ServiceResponse();
+            if (type == AdminDownloadRequest.RequestType.Ursa || type == AdminDownloadRequest.RequestType.RateAndRouteData || type == AdminDownloadRequest.RequestType.All)
+            {
+                FileInfo newest = Directory.GetDirectories(downloads).Select(d => new FileInfo(Path.Combine(d, "Ursa", "ursa.dat")))
+                    .Where(f => f.Exists).OrderByDescending(f => f.LastWriteTimeUtc).FirstOrDefault();
+                string ursa = Path.Combine(DataDirectory, "ursa.dat");
+                if (newest != null && (!File.Exists(ursa) || File.GetLastWriteTimeUtc(ursa) < newest.LastWriteTimeUtc))
+                {
+                    Directory.CreateDirectory(DataDirectory);
+                    File.Copy(newest.FullName, ursa, true);
+                    File.SetLastWriteTimeUtc(ursa, DateTime.UtcNow);
+                }
+            }
+            if (type == AdminDownloadRequest.RequestType.Account || type == AdminDownloadRequest.RequestType.Meter || type == AdminDownloadRequest.RequestType.All)
+            {
+                foreach (string file in Directory.GetDirectories(downloads).Select(d => Path.Combine(d, "Meter", "awbrange.txt")).Where(File.Exists))
+                {
+                    string[] range = File.ReadAllText(file).Trim().Split('\t');
+                    long first, last, next;
+                    if (range.Length != 3 || !long.TryParse(range[1], NumberStyles.None, CultureInfo.InvariantCulture, out first)
+                        || !long.TryParse(range[2], NumberStyles.None, CultureInfo.InvariantCulture, out last)) continue;
+                    lock (sync)
+                    {
+                        if (nextTrackingNumber.TryGetValue(range[0], out next) && next >= first && next <= last) continue;
+                        nextTrackingNumber[range[0]] = first;
+                        SaveTrackingNumbers(range[0]);
+                    }
+                }
+            }
             return new ServiceResponse();
         }
 

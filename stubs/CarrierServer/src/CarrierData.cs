@@ -1,0 +1,130 @@
+// Stand-in for the carrier's own servers: the data folder they keep. METERS holds one file per
+// registered meter (<account>_<meter>.xml, the registration as accepted), RANGES.txt the air
+// waybill range blocks given to the meters (account/meter, tab, block of 100,000,000 numbers),
+// DOWNLOADS/<download type> the data the carrier publishes for each download, INSTALLS/<install
+// id> the files of each install package, QUEUE the admin transactions handed in and EULA the EULA
+// notices received.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Runtime.Serialization;
+using PriraVik.Solbeno.ShipEngine.Entities;
+
+namespace PriraVik.Solbeno.CarrierServer
+{
+    internal sealed class CarrierData
+    {
+        internal const long RangeSize = 100000000L;
+
+        private readonly object sync = new object();
+
+        internal CarrierData(string root)
+        {
+            Root = root;
+        }
+
+        internal string Root { get; private set; }
+
+        internal string Folder(string name)
+        {
+            return Path.Combine(Root, name);
+        }
+
+        /// <summary>
+        /// Lays down the files of the seed folder that the data folder lacks.
+        /// </summary>
+        internal void Seed(string seedFolder)
+        {
+            Directory.CreateDirectory(Root);
+            if (!Directory.Exists(seedFolder))
+            {
+                return;
+            }
+            foreach (string file in Directory.GetFiles(seedFolder, "*", SearchOption.AllDirectories))
+            {
+                string target = Path.Combine(Root, file.Substring(seedFolder.Length).TrimStart(Path.DirectorySeparatorChar));
+                if (!File.Exists(target))
+                {
+                    Directory.CreateDirectory(Path.GetDirectoryName(target));
+                    File.Copy(file, target);
+                }
+            }
+        }
+
+        private string MeterFile(string account, string meter)
+        {
+            return Path.Combine(Folder("METERS"), Safe(account) + "_" + Safe(meter) + ".xml");
+        }
+
+        internal bool IsRegistered(Account account)
+        {
+            return account != null && !string.IsNullOrWhiteSpace(account.AccountNumber) && !string.IsNullOrWhiteSpace(account.MeterNumber)
+                && File.Exists(MeterFile(account.AccountNumber.Trim(), account.MeterNumber.Trim()));
+        }
+
+        /// <summary>
+        /// Gives the account a meter number one above the highest the carrier has given and keeps
+        /// the registration.
+        /// </summary>
+        internal void Register(AutoConfigRequest request)
+        {
+            lock (sync)
+            {
+                Directory.CreateDirectory(Folder("METERS"));
+                long highest = Directory.GetFiles(Folder("METERS"), "*_*.xml")
+                    .Select(f => Path.GetFileNameWithoutExtension(f))
+                    .Select(n => n.Substring(n.LastIndexOf('_') + 1))
+                    .Select(m => { long number; return long.TryParse(m, NumberStyles.None, CultureInfo.InvariantCulture, out number) ? number : 0; })
+                    .DefaultIfEmpty(1000000L).Max();
+                request.Account.AccountNumber = request.Account.AccountNumber.Trim();
+                request.Account.MeterNumber = (highest + 1).ToString(CultureInfo.InvariantCulture);
+                using (FileStream file = File.Create(MeterFile(request.Account.AccountNumber, request.Account.MeterNumber)))
+                {
+                    new DataContractSerializer(typeof(AutoConfigRequest)).WriteObject(file, request);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Gives the meter the block after the highest block given so far and gives the first
+        /// number of the block.
+        /// </summary>
+        internal long NewRange(Account account)
+        {
+            lock (sync)
+            {
+                string file = Path.Combine(Root, "RANGES.txt");
+                List<string> lines = File.Exists(file) ? File.ReadAllLines(file).ToList() : new List<string>();
+                long block = lines.Select(l => l.Split('\t'))
+                    .Select(f => { long number; return f.Length == 2 && long.TryParse(f[1], NumberStyles.None, CultureInfo.InvariantCulture, out number) ? number : 0; })
+                    .DefaultIfEmpty(0).Max() + 1;
+                lines.Add(account.AccountNumber.Trim() + "/" + account.MeterNumber.Trim() + "\t" + block.ToString(CultureInfo.InvariantCulture));
+                File.WriteAllLines(file, lines);
+                return block * RangeSize;
+            }
+        }
+
+        /// <summary>
+        /// Writes the message into the folder under a new name made of the time and the kind.
+        /// </summary>
+        internal string Store(string folder, string kind, object message)
+        {
+            Directory.CreateDirectory(Folder(folder));
+            string file = Path.Combine(Folder(folder), DateTime.Now.ToString("yyyyMMddHHmmssfff", CultureInfo.InvariantCulture) + "_" + Safe(kind) + "_" + Guid.NewGuid().ToString("N").Substring(0, 6) + ".xml");
+            using (FileStream stream = File.Create(file))
+            {
+                new DataContractSerializer(message.GetType()).WriteObject(stream, message);
+            }
+            return Path.GetFileName(file);
+        }
+
+        internal static string Safe(string name)
+        {
+            char[] invalid = Path.GetInvalidFileNameChars();
+            string safe = new string((name ?? string.Empty).Trim().Select(c => invalid.Contains(c) || c == '_' ? '-' : c).ToArray());
+            return safe.Length == 0 || safe == "." || safe == ".." ? "-" : safe;
+        }
+    }
+}
