@@ -108,6 +108,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Base
         private void SaveChanges()
         {
             grid.EndEdit();
+            // The row in edit keeps its new values proposed until its edit ends.
+            grid.BindingContext[table].EndCurrentEdit();
             DataTable changes = table.GetChanges();
             if (changes == null)
             {
@@ -271,7 +273,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Base
             foreach (DataColumn column in table.Columns)
             {
                 fields.Controls.Add(new PriraVikLabel { Text = column.ColumnName, AutoSize = true, Anchor = AnchorStyles.Left });
-                fields.Controls.Add(new PriraVikTextBox { Name = column.ColumnName, Width = 260, Text = Convert.ToString(column.DefaultValue) });
+                fields.Controls.Add(new PriraVikTextBox { Name = column.ColumnName, Width = 260, Anchor = AnchorStyles.Left, Text = Convert.ToString(column.DefaultValue) });
             }
             FlowLayoutPanel buttonPanel = new FlowLayoutPanel { Dock = DockStyle.Fill, FlowDirection = FlowDirection.RightToLeft };
             PriraVikButton cancel = new PriraVikButton { Text = "Cancel", DialogResult = DialogResult.Cancel };
