@@ -65,7 +65,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
             SetupGridPage page = new SetupGridPage(controller, title, () => controller.SettingsAdapter.GetPrintLabelList(category),
                 t =>
                 {
-                    controller.SettingsAdapter.SetPrintLabelList((PrintLocation.PrintLabelsDataTable)t, true, category);
+                    // The page hands over its changed rows; the list is stored whole.
+                    PrintLocation.PrintLabelsDataTable labels = controller.SettingsAdapter.GetPrintLabelList(category);
+                    labels.Merge(t);
+                    controller.SettingsAdapter.SetPrintLabelList(labels, true, category);
                     return t.Rows.Count;
                 }, false);
             if (category == OutboundCategory)

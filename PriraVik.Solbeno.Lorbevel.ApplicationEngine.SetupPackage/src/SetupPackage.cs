@@ -421,7 +421,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
             controller.PushPage(new SetupGridPage(controller, "Label printers", () => controller.SettingsAdapter.GetPrintLabelList(1),
                 t =>
                 {
-                    controller.SettingsAdapter.SetPrintLabelList((DataAccess.DataSets.PrintLocation.PrintLabelsDataTable)t, true, 1);
+                    // The page hands over its changed rows; the list is stored whole.
+                    DataAccess.DataSets.PrintLocation.PrintLabelsDataTable labels = controller.SettingsAdapter.GetPrintLabelList(1);
+                    labels.Merge(t);
+                    controller.SettingsAdapter.SetPrintLabelList(labels, true, 1);
                     return t.Rows.Count;
                 }, false), true, command);
         }

@@ -272,8 +272,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Base
             Size = new Size(460, Math.Min(600, 110 + 30 * table.Columns.Count));
             foreach (DataColumn column in table.Columns)
             {
+                // A Guid column without a default gets a new Guid, which no user would type.
+                object value = column.DataType == typeof(Guid) && column.DefaultValue == DBNull.Value ? Guid.NewGuid() : column.DefaultValue;
                 fields.Controls.Add(new PriraVikLabel { Text = column.ColumnName, AutoSize = true, Anchor = AnchorStyles.Left });
-                fields.Controls.Add(new PriraVikTextBox { Name = column.ColumnName, Width = 260, Anchor = AnchorStyles.Left, Text = Convert.ToString(column.DefaultValue) });
+                fields.Controls.Add(new PriraVikTextBox { Name = column.ColumnName, Width = 260, Anchor = AnchorStyles.Left, Text = Convert.ToString(value) });
             }
             FlowLayoutPanel buttonPanel = new FlowLayoutPanel { Dock = DockStyle.Fill, FlowDirection = FlowDirection.RightToLeft };
             PriraVikButton cancel = new PriraVikButton { Text = "Cancel", DialogResult = DialogResult.Cancel };
