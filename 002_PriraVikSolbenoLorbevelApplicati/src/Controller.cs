@@ -708,7 +708,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core
                         break;
 
                     case ApplicationCommand.AdvancedReportsList:
-                        ReportPackage.ShowReportOverviewPage(ApplicationCommand.AdvancedReports);
+                        ReportPackage.ShowReportOverviewPage(ApplicationCommand.GraphicalReport);
                         if (CommandSource.Menu == commandSource)
                         {
                             shellForm.CheckTabMenu("reportsButton", "reportListButton");

@@ -823,6 +823,12 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
           return;
         }
 
+        if (CommitComboBoxValue(e.ColumnIndex, e.RowIndex))
+        {
+          // The value put in place raised this event again.
+          return;
+        }
+
         if (e.ColumnIndex == dgvcRuleCategory.Index) // input colum
         {
           UpdateRuleRowDataSource(e.RowIndex);
@@ -841,6 +847,41 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
       {
         ExceptionSink(ex);
       }
+    }
+
+    /// <summary>
+    /// Mono's combo box cell commits the text it shows, not the value of its entry: the value of
+    /// the entry with that text is put in its place. Returns whether the value was replaced.
+    /// </summary>
+    private bool CommitComboBoxValue(int columnIndex, int rowIndex)
+    {
+      DataGridViewComboBoxCell cell = dgvRule[columnIndex, rowIndex] as DataGridViewComboBoxCell;
+      System.Collections.IList entries = cell == null ? null : ListBindingHelper.GetList(cell.DataSource) as System.Collections.IList;
+      if (entries == null || cell.Value == null || string.IsNullOrEmpty(cell.ValueMember) || string.IsNullOrEmpty(cell.DisplayMember))
+      {
+        return false;
+      }
+
+      object value = null;
+      foreach (object entry in entries)
+      {
+        System.ComponentModel.PropertyDescriptorCollection properties = System.ComponentModel.TypeDescriptor.GetProperties(entry);
+        if (Equals(properties[cell.ValueMember].GetValue(entry), cell.Value))
+        {
+          return false;
+        }
+        if (value == null && Equals(properties[cell.DisplayMember].GetValue(entry), cell.Value))
+        {
+          value = properties[cell.ValueMember].GetValue(entry);
+        }
+      }
+
+      if (value == null)
+      {
+        return false;
+      }
+      cell.Value = value;
+      return true;
     }
 
     private void dgvRule_DataError(object sender, DataGridViewDataErrorEventArgs e)

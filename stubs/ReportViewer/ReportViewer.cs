@@ -1,6 +1,6 @@
 // Stand-in for Microsoft.Reporting.WinForms.ReportViewer (with ServerReport, ZoomMode and the Print
-// event): a WinForms control that shows the text its LocalReport renders to and prints that text
-// through System.Drawing.Printing.
+// event): a WinForms control that shows the text its LocalReport renders to, in lines of a bounded
+// width and up to a bounded count, and prints the whole text through System.Drawing.Printing.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -44,6 +44,10 @@ namespace Microsoft.Reporting.WinForms
         private const string DefaultPrintText = "Print";
         private const string DefaultRefreshText = "Refresh";
         private const string DefaultProgressText = "Loading...";
+        // Mono's text box lays out a long line in a time that grows much faster than its length,
+        // so the shown text is cut into lines of this width and ends after this many lines.
+        private const int ShownLineWidth = 250;
+        private const int ShownLineCount = 2000;
 
         private readonly ToolStrip toolStrip;
         private readonly ToolStripButton printButton;
@@ -53,6 +57,7 @@ namespace Microsoft.Reporting.WinForms
         private readonly ServerReport serverReport = new ServerReport();
         private LocalReport localReport = new LocalReport();
         private IReportViewerMessages messages;
+        private string[] reportLines = new string[0];
         private bool showProgress = true;
 
         public ReportViewer()
@@ -162,6 +167,7 @@ namespace Microsoft.Reporting.WinForms
         {
             localReport.Dispose();
             localReport = new LocalReport();
+            reportLines = new string[0];
             reportText.Clear();
         }
 
@@ -180,7 +186,7 @@ namespace Microsoft.Reporting.WinForms
                 {
                     lines.Add("Warning: " + warning.Message);
                 }
-                reportText.Lines = lines.ToArray();
+                ShowLines(lines);
             }
             catch (ReportViewerException ex)
             {
@@ -189,12 +195,52 @@ namespace Microsoft.Reporting.WinForms
                 {
                     lines.Add(e.Message);
                 }
-                reportText.Lines = lines.ToArray();
+                ShowLines(lines);
             }
             finally
             {
                 progressLabel.Visible = false;
             }
+        }
+
+        /// <summary>
+        /// Keeps the lines for printing and shows them cut to the shown width, with a last line
+        /// that tells how many lines are left out when there are more than the shown count.
+        /// </summary>
+        private void ShowLines(List<string> lines)
+        {
+            reportLines = lines.ToArray();
+            List<string> shown = new List<string>();
+            int left = 0;
+            foreach (string line in lines)
+            {
+                // A line is cut after the last field separator within the width, else at the width.
+                int start = 0;
+                do
+                {
+                    int end = line.Length;
+                    if (end - start > ShownLineWidth)
+                    {
+                        int separator = line.LastIndexOf("; ", start + ShownLineWidth - 2, ShownLineWidth - 2, StringComparison.Ordinal);
+                        end = separator > start ? separator + 2 : start + ShownLineWidth;
+                    }
+                    if (shown.Count < ShownLineCount)
+                    {
+                        shown.Add((start > 0 ? "    " : string.Empty) + line.Substring(start, end - start));
+                    }
+                    else
+                    {
+                        left++;
+                    }
+                    start = end;
+                }
+                while (start < line.Length);
+            }
+            if (left > 0)
+            {
+                shown.Add(string.Format("({0} more lines: print the report to have them all)", left));
+            }
+            reportText.Lines = shown.ToArray();
         }
 
         protected override void OnLoad(EventArgs e)
@@ -235,7 +281,7 @@ namespace Microsoft.Reporting.WinForms
         /// </summary>
         private void PrintText()
         {
-            string[] lines = reportText.Lines;
+            string[] lines = reportLines;
             using (PrintDocument document = new PrintDocument())
             using (PrintDialog dialog = new PrintDialog())
             {

@@ -337,6 +337,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient.Report
 
                 // This overwrites the whole file. IO and XML errors are only logged, so a failed
                 // save leaves the caller unaware of it.
+                Directory.CreateDirectory(Path.GetDirectoryName(settingFileName));
                 using (XmlWriter xmlWriter = XmlWriter.Create(settingFileName, writerSetting))
                 {
                     xmlSetting.Serialize(xmlWriter, repSettings);

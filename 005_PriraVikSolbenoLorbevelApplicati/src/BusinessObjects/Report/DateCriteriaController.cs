@@ -3,6 +3,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BusinessObjects.Report
     using System;
     using System.Globalization;
 
+    using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic;
     using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
 
     /// <summary>
@@ -112,7 +113,13 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BusinessObjects.Report
                 row.SetTO_DNull();
             }
 
-            service.UpdateReport(reportTable);
+            // No row stored means the report was changed since it was read, as the report options
+            // tell the user too.
+            if (service.UpdateReport(reportTable) == 0)
+            {
+                throw new PriraVikException(Core.Properties.Resources.ERRMSG_CONCURRENCY_ISSUE);
+            }
+
             reportTable = service.GetReport(row.REPNAME, row.USERID);
         }
     }
