@@ -61,6 +61,138 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
         }
 
         /// <summary>
+        /// Shows the overview of the logged-on controller in a shell and does there what the user
+        /// does; the dialogs that come up are answered by the steps, in their order, and the text
+        /// of a preview is given back.
+        /// </summary>
+        private static string OnOverview(Controller controller, Queue<KeyValuePair<Type, Action<Form>>> steps, Action<ReportsOverviewPage> act)
+        {
+            string preview = null;
+            Exception failure = null;
+            Func<Form, bool> script = form =>
+            {
+                if (!(form is PopupFormBase) || form != Application.OpenForms.Cast<Form>().Last(f => f.Modal && f.Visible))
+                {
+                    return form is PopupFormBase;
+                }
+                if (form is ReportPreview)
+                {
+                    preview = Ui.Descendants(Ui.Descendants(form).OfType<Microsoft.Reporting.WinForms.ReportViewer>().Single()).OfType<TextBox>().Single().Text;
+                    form.Close();
+                }
+                else if (steps.Count > 0 && steps.Peek().Key == form.GetType())
+                {
+                    Action<Form> step = steps.Dequeue().Value;
+                    form.BeginInvoke((Action)delegate
+                    {
+                        try
+                        {
+                            step(form);
+                        }
+                        catch (Exception ex)
+                        {
+                            failure = ex;
+                            form.Close();
+                        }
+                    });
+                }
+                return true;
+            };
+
+            Ui.Run(delegate(List<string> dialogs)
+            {
+                ShellForm shell = new ShellForm(ApplicationCommand.Empty, controller, null);
+                shell.Show();
+                controller.HandleCommand(ApplicationCommand.ReportsList);
+                act(Assert.IsType<ReportsOverviewPage>(Ui.Descendants(shell).OfType<PageStack>().Single().ActivePage));
+                Assert.True(failure == null && steps.Count == 0, failure + "; shown: " + string.Join(" | ", dialogs));
+                shell.Close();
+            }, script);
+            return preview;
+        }
+
+        private static void Step(Queue<KeyValuePair<Type, Action<Form>>> steps, Type type, Action<Form> act)
+        {
+            steps.Enqueue(new KeyValuePair<Type, Action<Form>>(type, act));
+        }
+
+        private static void SelectReport(ReportsOverviewPage overview, string gridName, string reportName)
+        {
+            DataGridView grid = Find<DataGridView>(overview, gridName);
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(row => (string)((DataRowView)row.DataBoundItem)["REPNAME"] == reportName).Cells[0];
+        }
+
+        /// <summary>
+        /// The fixed Package Details report run from the overview asks for its dates and shows the
+        /// packages of the saved shipments, with and without dimensions, on the screen.
+        /// </summary>
+        [Fact]
+        public void FixedReportRunFromTheOverviewShowsThePackagesOfSavedShipments()
+        {
+            Controller controller = Controller.GetInstance();
+            LoginRejectReason reason;
+            Assert.Equal(LoginResult.Ok, controller.Logon("ADMIN", "admin", out reason));
+            SavedShipment measured = SavedShipment.Save(controller, "12");
+            SavedShipment unmeasured = SavedShipment.Save(controller, string.Empty);
+            Queue<KeyValuePair<Type, Action<Form>>> steps = new Queue<KeyValuePair<Type, Action<Form>>>();
+            Step(steps, typeof(DateCriteria), form => Find<Button>(form, "btnOK").PerformClick());
+
+            string preview = OnOverview(controller, steps, overview =>
+            {
+                SelectReport(overview, "dgStdReportList", "Package Details");
+                Find<Button>(overview, "btnRunReport").PerformClick();
+            });
+
+            Assert.NotNull(preview);
+            Assert.Contains("SHL_MASTER_NBR: " + measured.MasterNbr, preview);
+            Assert.Contains("SHL_MASTER_NBR: " + unmeasured.MasterNbr, preview);
+            Assert.Contains("PAL_LENGTH: 12;", preview);
+        }
+
+        /// <summary>
+        /// A fixed report's options changed and saved in the options dialog are stored and shown
+        /// when the dialog is opened again.
+        /// </summary>
+        [Fact]
+        public void ChangedReportOptionsAreSavedAndShownAgain()
+        {
+            Controller controller = Controller.GetInstance();
+            LoginRejectReason reason;
+            Assert.Equal(LoginResult.Ok, controller.Logon("ADMIN", "admin", out reason));
+            string title = "Couriers " + DateTime.Now.Ticks % 1000000;
+            string shownTitle = null;
+            int shownFormat = -1;
+            Queue<KeyValuePair<Type, Action<Form>>> steps = new Queue<KeyValuePair<Type, Action<Form>>>();
+            Step(steps, typeof(ReportOptions), form =>
+            {
+                Find<TextBox>(form, "txtReportTitle").Text = title;
+                form.ValidateChildren();
+                Find<ListBox>(form, "lbOutputFormat").SelectedIndex = 0;
+                Find<Button>(form, "btnSave").PerformClick();
+            });
+            Step(steps, typeof(ReportOptions), form =>
+            {
+                shownTitle = Find<TextBox>(form, "txtReportTitle").Text;
+                shownFormat = Find<ListBox>(form, "lbOutputFormat").SelectedIndex;
+                form.DialogResult = DialogResult.OK;
+            });
+
+            OnOverview(controller, steps, overview =>
+            {
+                SelectReport(overview, "dgStdReportList", "COURIER REPORT");
+                Find<Button>(overview, "btnOptions").PerformClick();
+                SelectReport(overview, "dgStdReportList", "COURIER REPORT");
+                Find<Button>(overview, "btnOptions").PerformClick();
+            });
+
+            ReportDataSet.ReportRow stored = controller.ReportAdapter.ReportDetail("COURIER REPORT", "ADMIN")[0];
+            Assert.Equal(title, stored.TITLE);
+            Assert.Equal("P", stored.OUT_FORMAT);
+            Assert.Equal(title, shownTitle);
+            Assert.Equal(0, shownFormat);
+        }
+
+        /// <summary>
         /// A custom report is made with the overview's Add: its layout (base and fields), a
         /// criterion, a header and a footer, then saved. It is listed among the custom reports,
         /// and running it shows the preview with the title, header, footer and the rows that pass
@@ -77,12 +209,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
             string name = "Custom " + DateTime.Now.Ticks % 1000000;
             string[] fields = { "SHL_MASTER_NBR", "SHL_SHIP_REF", "RCL_COMP_NAME" };
             List<string> names = null;
-            string preview = null;
-            Exception failure = null;
 
             // What the user does in each dialog, in the order the dialogs come up.
             Queue<KeyValuePair<Type, Action<Form>>> steps = new Queue<KeyValuePair<Type, Action<Form>>>();
-            Action<Type, Action<Form>> step = (type, act) => steps.Enqueue(new KeyValuePair<Type, Action<Form>>(type, act));
+            Action<Type, Action<Form>> step = (type, act) => Step(steps, type, act);
             step(typeof(ReportLayout), form =>
             {
                 Find<TextBox>(form, "txtReportName").Text = name;
@@ -132,54 +262,17 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
                 Find<Button>(form, "btnOK").PerformClick();
             });
             step(typeof(ReportOptions), form => Find<Button>(form, "btnSave").PerformClick());
-            Func<Form, bool> script = form =>
+            string preview = OnOverview(controller, steps, overview =>
             {
-                if (!(form is PopupFormBase) || form != Application.OpenForms.Cast<Form>().Last(f => f.Modal && f.Visible))
-                {
-                    return form is PopupFormBase;
-                }
-                if (form is ReportPreview)
-                {
-                    preview = Ui.Descendants(Ui.Descendants(form).OfType<Microsoft.Reporting.WinForms.ReportViewer>().Single()).OfType<TextBox>().Single().Text;
-                    form.Close();
-                }
-                else if (steps.Count > 0 && steps.Peek().Key == form.GetType())
-                {
-                    Action<Form> act = steps.Dequeue().Value;
-                    form.BeginInvoke((Action)delegate
-                    {
-                        try
-                        {
-                            act(form);
-                        }
-                        catch (Exception ex)
-                        {
-                            failure = ex;
-                            form.Close();
-                        }
-                    });
-                }
-                return true;
-            };
-
-            Ui.Run(delegate(List<string> dialogs)
-            {
-                ShellForm shell = new ShellForm(ApplicationCommand.Empty, controller, null);
-                shell.Show();
-                controller.HandleCommand(ApplicationCommand.ReportsList);
-                ReportsOverviewPage overview = Assert.IsType<ReportsOverviewPage>(Ui.Descendants(shell).OfType<PageStack>().Single().ActivePage);
                 Find<TabControl>(overview, "tcReports").SelectTab("tpAdvanced");
 
                 Find<Button>(overview, "btnAdd").PerformClick();
 
                 DataGridView grid = Find<DataGridView>(overview, "dgAdvReportList");
                 names = grid.Rows.Cast<DataGridViewRow>().Select(row => (string)((DataRowView)row.DataBoundItem)["REPNAME"]).ToList();
-                DataGridViewRow listed = grid.Rows.Cast<DataGridViewRow>().First(row => (string)((DataRowView)row.DataBoundItem)["REPNAME"] == name);
-                grid.CurrentCell = listed.Cells[0];
+                SelectReport(overview, "dgAdvReportList", name);
                 Find<Button>(overview, "btnRunReport").PerformClick();
-                Assert.True(failure == null && steps.Count == 0, failure + "; shown: " + string.Join(" | ", dialogs));
-                shell.Close();
-            }, script);
+            });
 
             Assert.Contains(name, names);
             Assert.DoesNotContain("SHIPMENT", names);

@@ -9,7 +9,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
 {
     /// <summary>
     /// A shipment of today from the seeded sender MAIN to a recipient of its own, with one package
-    /// and one commodity, saved through the client's shipping adapter as the ship page saves it.
+    /// and one commodity, saved through the client's shipping adapter as the ship page saves it;
+    /// the package's length, width and height are the dimension given, none when it is null.
     /// </summary>
     internal sealed class SavedShipment
     {
@@ -20,7 +21,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
         public string RecipientName;
         public string CommodityDescription;
 
-        public static SavedShipment Save(Controller controller)
+        public static SavedShipment Save(Controller controller, string dimension = null)
         {
             SavedShipment saved = new SavedShipment();
             lock (random)
@@ -69,6 +70,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
             ShippingDataSet.PackageRow package = shipment.Package.AddNewRow(row);
             package.SEQ_NBR = 1;
             package.WEIGHT = 2.5m;
+            if (dimension != null)
+            {
+                package.LENGTH = package.WIDTH = package.HEIGHT = dimension;
+            }
 
             ShippingDataSet.PackageCommodityRow commodity = shipment.PackageCommodity.AddNewRow(row);
             commodity.PACK_ID = package.PACK_ID;
