@@ -113,6 +113,15 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
             : base(controller)
         {
             this.InitializeComponent();
+            // Mono's grid takes the properties its columns show from its source only when the
+            // source is set, and the lists it is later given hold rows: its source is set again
+            // once the binding sources are of the rows' type.
+            this.dbTemplateBindingSource.DataSource = typeof(DataSets.ReportDataSet.ReportDetRow);
+            this.displayOrderBindingSource.DataSource = typeof(DataSets.ReportDataSet.ReportDetRow);
+            this.dgvTemplate.DataSource = null;
+            this.dgvTemplate.DataSource = this.dbTemplateBindingSource;
+            this.dgvDisplayOrder.DataSource = null;
+            this.dgvDisplayOrder.DataSource = this.displayOrderBindingSource;
             // Mono's DataGridView raises no RowsAdded or RowsRemoved for the rows of its bound list,
             // so the row count handlers also follow the changes of the bound lists.
             this.dbTemplateBindingSource.ListChanged += delegate(object sender, System.ComponentModel.ListChangedEventArgs e)
