@@ -862,12 +862,12 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
 
         public Guid PopupRecipientGroupDetailFormInModifyMode(Guid recipientGroupId)
         {
-            return IdOf(Edit(RecipientGroup, controller.RecipientGroupAdapter.RecipientGroupDetail(recipientGroupId), Mode.Modify, false), "RECIPIENTGROUP_ID");
+            return IdOf(Edit(RecipientGroup, controller.RecipientGroupAdapter.RecipientGroupAllDetails(recipientGroupId).RecipientGroup, Mode.Modify, false), "RECIPIENTGROUP_ID");
         }
 
         public Guid PopupRecipientGroupDetailFormInReadOnlyMode(Guid recipientGroupId)
         {
-            Edit(RecipientGroup, controller.RecipientGroupAdapter.RecipientGroupDetail(recipientGroupId), Mode.ReadOnly, false);
+            Edit(RecipientGroup, controller.RecipientGroupAdapter.RecipientGroupAllDetails(recipientGroupId).RecipientGroup, Mode.ReadOnly, false);
             return recipientGroupId;
         }
 
@@ -884,7 +884,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
             RecipientGroupDataSet.RecipientGroupDataTable groupTable = controller.RecipientGroupAdapter.RecipientGroupDetailByGroupCode(groupID);
             if (groupTable != null && groupTable.Count > 0)
             {
-                return IdOf(Edit(RecipientGroup, groupTable, Mode.Modify, false), "RECIPIENTGROUP_ID");
+                return IdOf(Edit(RecipientGroup, controller.RecipientGroupAdapter.RecipientGroupAllDetails(groupTable[0].RECIPIENTGROUP_ID).RecipientGroup, Mode.Modify, false), "RECIPIENTGROUP_ID");
             }
             return PopupRecipientGroupDetailFormInCreationMode(ref groupID);
         }
@@ -892,13 +892,13 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
         public void ShowRecipientGroupDetailModify(IWin32Window owner, Guid recipientGroupId, EventHandler<PopupFormEventArgs> closeEventHandler)
         {
             DialogResult dialogResult;
-            Edit(owner, RecipientGroup, controller.RecipientGroupAdapter.RecipientGroupDetail(recipientGroupId), Mode.Modify, false, closeEventHandler, out dialogResult);
+            Edit(owner, RecipientGroup, controller.RecipientGroupAdapter.RecipientGroupAllDetails(recipientGroupId).RecipientGroup, Mode.Modify, false, closeEventHandler, out dialogResult);
         }
 
         public void ShowRecipientGroupDetailReadOnly(IWin32Window owner, Guid recipientGroupId, EventHandler<PopupFormEventArgs> closeEventHandler)
         {
             DialogResult dialogResult;
-            Edit(owner, RecipientGroup, controller.RecipientGroupAdapter.RecipientGroupDetail(recipientGroupId), Mode.ReadOnly, false, closeEventHandler, out dialogResult);
+            Edit(owner, RecipientGroup, controller.RecipientGroupAdapter.RecipientGroupAllDetails(recipientGroupId).RecipientGroup, Mode.ReadOnly, false, closeEventHandler, out dialogResult);
         }
 
         public void ShowRecipientGroupDetailCreate(IWin32Window owner, string code, bool isTemporary, EventHandler<PopupFormEventArgs> closeEventHandler)

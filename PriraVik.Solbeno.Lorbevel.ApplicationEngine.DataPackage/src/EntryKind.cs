@@ -38,6 +38,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Data
         /// Deletes one entry; null when a deleted row is written through Save.
         /// </summary>
         public Action<DataRow> Delete;
+        /// <summary>
+        /// True for a recipient group: its detail form also lists the group's recipients, which
+        /// the group's data set holds beside the group row and writes with it.
+        /// </summary>
+        public bool GroupRecipients;
 
         /// <summary>
         /// A table of this kind holding one new row: a new key, the code given, and the owner,
@@ -50,6 +55,15 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Data
             if (CodeColumn != null && !string.IsNullOrEmpty(code))
             {
                 row[CodeColumn] = code;
+            }
+            // The row is added before the user types its key, so the text columns that take no
+            // null start empty.
+            foreach (DataColumn column in table.Columns)
+            {
+                if (!column.AllowDBNull && column.DataType == typeof(string))
+                {
+                    SetIfEmpty(row, column.ColumnName, string.Empty);
+                }
             }
             Prepare(controller, row);
             table.Rows.Add(row);
@@ -97,11 +111,12 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Data
 
         /// <summary>
         /// Writes the added, modified and deleted rows of the table by Save; false when the server
-        /// wrote none of them. A table without changes counts as written.
+        /// wrote none of them. A table without changes counts as written. A table of a data set
+        /// is handed to Save whole, with its data set, when anything in the data set changed.
         /// </summary>
         public bool Write(DataTable table)
         {
-            DataTable changes = table.GetChanges();
+            DataTable changes = table.DataSet == null ? table.GetChanges() : table.DataSet.HasChanges() ? table : null;
             if (changes == null)
             {
                 return true;
@@ -110,7 +125,14 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Data
             {
                 return false;
             }
-            table.AcceptChanges();
+            if (table.DataSet == null)
+            {
+                table.AcceptChanges();
+            }
+            else
+            {
+                table.DataSet.AcceptChanges();
+            }
             return true;
         }
 
@@ -223,16 +245,18 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Data
         {
             return new EntryKind
             {
-                Title = "Recipient groups", KeyColumn = "RECIPIENTGROUP_ID", CodeColumn = "CODE", AddressBook = true,
+                Title = "Recipient groups", KeyColumn = "RECIPIENTGROUP_ID", CodeColumn = "CODE", AddressBook = true, GroupRecipients = true,
                 ListColumns = new[] { "CODE", "DESCRIP" }, EditColumns = new[] { "CODE", "DESCRIP", "VISIBILITY" },
                 RequiredColumns = new[] { "CODE" },
                 List = () => c.RecipientGroupAdapter.RecipientGroupListByVisibility(),
-                Detail = row => c.RecipientGroupAdapter.RecipientGroupDetail((Guid)row["RECIPIENTGROUP_ID"]),
-                NewTable = () => new RecipientGroupDataSet.RecipientGroupDataTable(),
+                Detail = row => c.RecipientGroupAdapter.RecipientGroupAllDetails((Guid)row["RECIPIENTGROUP_ID"]).RecipientGroup,
+                NewTable = () => new RecipientGroupDataSet().RecipientGroup,
                 Save = t =>
                 {
-                    RecipientGroupDataSet dataSet = new RecipientGroupDataSet();
-                    dataSet.RecipientGroup.Merge(t);
+                    // The group row counts as modified when only its recipients changed, so that
+                    // the update writes them.
+                    RecipientGroupDataSet dataSet = (RecipientGroupDataSet)t.DataSet;
+                    dataSet.RecipientGroup[0].RG_MODIF = DateTime.Now;
                     return dataSet.RecipientGroup[0].RowState == DataRowState.Added
                         ? c.RecipientGroupAdapter.RecipientGroupInsert(dataSet) : c.RecipientGroupAdapter.RecipientGroupUpdate(dataSet);
                 },

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Base;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Controls;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
 using Utils = PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Utils;
 
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Data
@@ -242,10 +243,19 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Data
             buttons.Controls.Add(this.okButton);
 
             this.pnlContent.Controls.Add(fields);
+            int membersHeight = 0;
+            if (this.kind.GroupRecipients)
+            {
+                RecipientGroupMembersControl members = new RecipientGroupMembersControl(Controller, (RecipientGroupDataSet)this.table.DataSet, this.mode == Mode.ReadOnly);
+                members.Dock = DockStyle.Fill;
+                this.pnlContent.Controls.Add(members);
+                members.BringToFront();
+                membersHeight = 220;
+            }
             this.pnlButtons.Controls.Add(buttons);
             this.AcceptButton = this.mode == Mode.ReadOnly ? this.cancelButton : this.okButton;
             this.CancelButton = this.cancelButton;
-            this.ClientSize = new Size(460, Math.Min(640, rows * 29 + 70));
+            this.ClientSize = new Size(460, Math.Min(640, rows * 29 + 70 + membersHeight));
             this.Name = "RecordDetailPopup";
         }
 

@@ -140,26 +140,33 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Data
             }
             Run(delegate
             {
-                foreach (DataRow row in rows)
+                // The list is read again also when a delete fails, so it shows what is stored.
+                try
                 {
-                    if (this.kind.Delete != null)
+                    foreach (DataRow row in rows)
                     {
-                        this.kind.Delete(row);
+                        if (this.kind.Delete != null)
+                        {
+                            this.kind.Delete(row);
+                        }
+                        else
+                        {
+                            row.Delete();
+                        }
                     }
-                    else
+                    if (this.kind.Delete == null && !this.kind.Write(this.table))
                     {
-                        row.Delete();
+                        Utils.ShowMessage(this.FindForm(), "The entries could not be deleted.", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
+                    if (this.kind.AddressBook)
+                    {
+                        Controller.PropagateAddressBookUpdateEvent();
                     }
                 }
-                if (this.kind.Delete == null && !this.kind.Write(this.table))
+                finally
                 {
-                    Utils.ShowMessage(this.FindForm(), "The entries could not be deleted.", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    this.Reload();
                 }
-                if (this.kind.AddressBook)
-                {
-                    Controller.PropagateAddressBookUpdateEvent();
-                }
-                this.Reload();
             });
         }
 
