@@ -140,6 +140,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
                     {
                         user.DefaultAccountNumber = meters[0].ACCT;
                         user.DefaultMeterNumber = meters[0].METER;
+                        user.SolbenoSite.Location = meters[0].IsCNTY_CODENull() ? string.Empty : meters[0].CNTY_CODE;
                     }
                 }
             }

@@ -175,10 +175,13 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Pickup
             }
         }
 
+        /// <summary>
+        /// Fills the pickup's row, to which the form is bound, with a new pickup of today from the
+        /// default sender's address.
+        /// </summary>
         private void NewPickup()
         {
-            this.pickupTable.Clear();
-            PickupDataSet.PickupInfoRow pickup = this.pickupTable.NewPickupInfoRow();
+            PickupDataSet.PickupInfoRow pickup = this.pickupTable[0];
             pickup.PICK_ID = Guid.NewGuid();
             pickup.PU_DATE = DateTime.Today;
             pickup.PICK_QTY = 0;
@@ -209,7 +212,6 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Pickup
                     pickup.PICK_LOC = sender.LOC_ID;
                 }
             }
-            this.pickupTable.AddPickupInfoRow(pickup);
             this.pickupSource.ResetBindings(false);
             this.pickupSource.Position = 0;
         }
@@ -253,11 +255,16 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Pickup
                     }
                 }
                 List<Guid> shipments = new List<Guid>();
+                List<string> trackingNumbers = new List<string>();
                 int packages = 0;
                 foreach (DataGridViewRow row in this.packageGrid.SelectedRows)
                 {
                     PickupDataSet.PickupPackageRow package = (PickupDataSet.PickupPackageRow)((DataRowView)row.DataBoundItem).Row;
                     shipments.Add(package.SHIPMEN_ID);
+                    if (!package.IsMASTER_NBRNull())
+                    {
+                        trackingNumbers.Add(package.MASTER_NBR);
+                    }
                     int count;
                     packages += !package.IsTOT_PACKSNull() && int.TryParse(package.TOT_PACKS, out count) ? count : 1;
                 }
@@ -273,7 +280,17 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Pickup
 
                 PickupResponse response = Controller.ApplicationShipEngineAdapter.SubmitPickupDispatch(new PickupRequest
                 {
-                    Account = new Account { AccountNumber = Controller.User.DefaultAccountNumber, MeterNumber = Controller.User.DefaultMeterNumber }
+                    Account = new Account { AccountNumber = Controller.User.DefaultAccountNumber, MeterNumber = Controller.User.DefaultMeterNumber },
+                    PickupDate = pickup.PU_DATE,
+                    PackageCount = pickup.PICK_QTY,
+                    TrackingNumbers = trackingNumbers,
+                    Address = new Address
+                    {
+                        Company = TextOf(pickup, "PICK_CO_NAME"), Contact = TextOf(pickup, "PICK_CTC"), Addr1 = TextOf(pickup, "PICK_BLD_ADDR"),
+                        Addr2 = TextOf(pickup, "PICK_APT"), City = TextOf(pickup, "PICK_CITY"), StateProvince = TextOf(pickup, "PICK_ST"),
+                        PostalCode = TextOf(pickup, "PICK_ZIP"), CountryCode = TextOf(pickup, "PICK_COUNTRY"), Phone = TextOf(pickup, "PICK_PHO"),
+                        PhoneExtension = TextOf(pickup, "PICK_EXT")
+                    }
                 });
                 if (response == null || !response.IsOperationOk)
                 {
@@ -304,6 +321,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Pickup
 
         #endregion
 
+        private static string TextOf(DataRow row, string column)
+        {
+            return row.IsNull(column) ? string.Empty : row[column].ToString();
+        }
+
         /// <summary>
         /// The confirmation number as far as the reservation number column (an integer) holds it:
         /// its last nine digits.
@@ -328,6 +350,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Pickup
         private void InitializeComponent()
         {
             this.pickupTable = new PickupDataSet.PickupInfoDataTable();
+            PickupDataSet.PickupInfoRow pickupRow = this.pickupTable.NewPickupInfoRow();
+            pickupRow.PICK_ID = Guid.NewGuid();
+            this.pickupTable.AddPickupInfoRow(pickupRow);
             this.pickupSource = new BindingSource();
             this.pickupSource.DataSource = this.pickupTable;
             this.packageSource = new BindingSource();
@@ -366,6 +391,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Pickup
             this.pnlContent.Controls.Add(packageGroup);
             this.pnlContent.Controls.Add(pickupGroup);
             this.pnlButtons.Controls.Add(buttons);
+            // The page's own binding context, given once its fields are bound, ties them to the
+            // pickup's row; under Mono a page's fields are not bound otherwise.
+            this.BindingContext = new BindingContext();
             this.Name = "SchedulePickupPage";
         }
     }

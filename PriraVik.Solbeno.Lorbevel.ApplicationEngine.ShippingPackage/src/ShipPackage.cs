@@ -150,6 +150,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
         {
             ShippingDataSet shippingDataSet = controller.PreferencesAdapter.LoadShippingData() ?? new ShippingDataSet();
             PrepareShipment(controller, shippingDataSet);
+            // An outbound shipment (2 is a return), as the pickup lists and export documents read it.
+            shippingDataSet.Shipment[0].CATEGORY = 1;
             return shippingDataSet;
         }
 

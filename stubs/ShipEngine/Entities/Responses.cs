@@ -563,6 +563,10 @@ namespace PriraVik.Solbeno.ShipEngine.Entities
     public class PickupRequest
     {
         [DataMember] public Account Account { get; set; }
+        [DataMember] public DateTime PickupDate { get; set; }
+        [DataMember] public Address Address { get; set; }
+        [DataMember] public int PackageCount { get; set; }
+        [DataMember] public List<string> TrackingNumbers { get; set; } = new List<string>();
     }
 
     [DataContract]

@@ -443,7 +443,9 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
         public PickupResponse SubmitPickupDispatch(PickupRequest request)
         {
             if (request?.Account == null) return new PickupResponse { Error = Missing("Account") };
-            return new PickupResponse { ConfirmationNumber = request.Account.MeterNumber + DateTime.Now.ToString("yyMMddHHmm", CultureInfo.InvariantCulture) };
+            if (string.IsNullOrEmpty(request.Address?.Addr1) || string.IsNullOrEmpty(request.Address.City) || string.IsNullOrEmpty(request.Address.Phone)) return new PickupResponse { Error = Missing("Pickup address") };
+            if (request.PackageCount <= 0) return new PickupResponse { Error = Missing("Package count") };
+            return new PickupResponse { ConfirmationNumber = request.Account.MeterNumber + request.PickupDate.ToString("yyMMdd", CultureInfo.InvariantCulture) + DateTime.Now.ToString("HHmm", CultureInfo.InvariantCulture) };
         }
         #endregion
     }

@@ -121,6 +121,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic
                 Location = string.Empty;
             }
 
+            /// <summary>
+            /// The country of the site, that of the default meter: pickups are kept under it, and
+            /// the packages offered for one are those shipped within it or from it.
+            /// </summary>
             [DataMember]
             public string Location { get; set; }
         }
