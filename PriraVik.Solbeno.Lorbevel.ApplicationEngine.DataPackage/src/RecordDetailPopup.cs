@@ -105,7 +105,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Data
         {
             try
             {
-                this.ValidateChildren();
+                if (!this.ValidateChildren())
+                {
+                    return;
+                }
                 this.bindingSource.EndEdit();
                 DataRow row = this.table.Rows[0];
                 foreach (string column in this.kind.RequiredColumns)
@@ -188,6 +191,14 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Data
             binding.NullValue = nullValue;
             binding.DataSourceNullValue = DBNull.Value;
             field.DataBindings.Add(binding);
+            // The binding keeps the focus in a field whose text does not convert to its column.
+            field.Validating += delegate(object sender, System.ComponentModel.CancelEventArgs e)
+            {
+                if (e.Cancel)
+                {
+                    Utils.ShowMessage(this, string.Format("Please enter a valid {0}.", EntryKind.Label(column.ColumnName).ToLower()), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
+            };
             field.Width = 280;
             field.Enabled = this.mode != Mode.ReadOnly && !this.fixedColumns.Contains(column.ColumnName);
             field.Name = column.ColumnName;
