@@ -609,6 +609,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
 			private DataColumn columnGROUPNR;
 			private DataColumn columnUSERID;
 			private DataColumn columnVISIBILITY;
+			private DataColumn columnDOM_FLAG;
 			public DocumentTypeDataTable() {
 				this.TableName = "DocumentType";
 				this.BeginInit();
@@ -696,6 +697,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
 				this.columnGROUPNR = base.Columns["GROUPNR"];
 				this.columnUSERID = base.Columns["USERID"];
 				this.columnVISIBILITY = base.Columns["VISIBILITY"];
+				this.columnDOM_FLAG = base.Columns["DOM_FLAG"];
 			}
 			private void InitClass() {
 				this.columnDOC_TYPE_ID = new DataColumn("DOC_TYPE_ID", typeof(Guid), null, MappingType.Element);
@@ -710,6 +712,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
 				base.Columns.Add(this.columnUSERID);
 				this.columnVISIBILITY = new DataColumn("VISIBILITY", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnVISIBILITY);
+				this.columnDOM_FLAG = new DataColumn("DOM_FLAG", typeof(bool), null, MappingType.Element);
+				this.columnDOM_FLAG.DefaultValue = false;
+				base.Columns.Add(this.columnDOM_FLAG);
 				this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new DataColumn[] {
 								this.columnDOC_TYPE_ID}, true));
 				this.columnDOC_TYPE_ID.AllowDBNull = false;

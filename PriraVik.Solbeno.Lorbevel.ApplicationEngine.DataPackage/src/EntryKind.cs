@@ -353,7 +353,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Data
             return new EntryKind
             {
                 Title = "Document types", KeyColumn = "DOC_TYPE_ID", CodeColumn = "DOC_TYPE",
-                ListColumns = new[] { "DOC_TYPE", "DESCRIP" }, EditColumns = new[] { "DOC_TYPE", "DESCRIP", "VISIBILITY" },
+                ListColumns = new[] { "DOC_TYPE", "DESCRIP" }, EditColumns = new[] { "DOC_TYPE", "DESCRIP", "DOM_FLAG", "VISIBILITY" },
                 RequiredColumns = new[] { "DOC_TYPE" },
                 List = () => c.ShippingAdapter.DocumentTypeList(domestic),
                 NewTable = () => new ShippingUtilsDataSet.DocumentTypeDataTable(),
@@ -412,7 +412,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Data
             { "HAZARD_CLASS", "Hazard class" }, { "PACK_GROUP", "Packing group" }, { "PACK_TYPE", "Packing type" },
             { "NET_QUAN_PER_PACK", "Net quantity per package" }, { "INNER_RECEP_SIZE", "Inner receptacle size" },
             { "INNER_RECEP_UNIT_MEAS", "Inner receptacle unit" }, { "COMMENT_TEXT", "Comment" }, { "DOC_TYPE", "Document type" },
-            { "SHIP_REF", "Shipment reference" }, { "REF_ENT", "Entity" }, { "REF_MESS", "Message" }, { "LANG", "Language" },
+            { "SHIP_REF", "Shipment reference" }, { "DOM_FLAG", "Domestic" }, { "REF_ENT", "Entity" }, { "REF_MESS", "Message" }, { "LANG", "Language" },
             { "LITHIUM_FLAG", "Shipment contains lithium batteries" }, { "VERIFIED", "Verified" }, { "Address_Accuracy", "Accuracy" }
         };
 

@@ -20,11 +20,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.Shippi
         private global::System.Data.OleDb.OleDbConnection _connection;
         private global::System.Data.OleDb.OleDbCommand[] _commandCollection;
         private bool _clearBeforeFill;
-        private const string SelectColumns = @"DOC_TYPE_ID, DOC_TYPE, DESCRIP, GROUPNR, USERID, VISIBILITY";
+        private const string SelectColumns = @"DOC_TYPE_ID, DOC_TYPE, DESCRIP, GROUPNR, USERID, VISIBILITY, DOM_FLAG";
         private static readonly string[] SaveColumns = new string[] {
-            "DOC_TYPE_ID", "DOC_TYPE", "DESCRIP", "GROUPNR", "USERID", "VISIBILITY"};
+            "DOC_TYPE_ID", "DOC_TYPE", "DESCRIP", "GROUPNR", "USERID", "VISIBILITY", "DOM_FLAG"};
         private static readonly OleDbType[] SaveTypes = new OleDbType[] {
-            OleDbType.Guid, OleDbType.VarChar, OleDbType.VarChar, OleDbType.Numeric, OleDbType.VarChar, OleDbType.VarChar};
+            OleDbType.Guid, OleDbType.VarChar, OleDbType.VarChar, OleDbType.Numeric, OleDbType.VarChar, OleDbType.VarChar, OleDbType.Boolean};
         public DocumentTypeTableAdapter() {
             this.ClearBeforeFill = true;
         }
