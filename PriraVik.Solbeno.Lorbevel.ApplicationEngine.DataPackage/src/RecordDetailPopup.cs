@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Base;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Controls;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
 using Utils = PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Utils;
 
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Data
@@ -104,7 +105,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Data
         {
             try
             {
-                this.ValidateChildren();
+                if (!this.ValidateChildren())
+                {
+                    return;
+                }
                 this.bindingSource.EndEdit();
                 DataRow row = this.table.Rows[0];
                 foreach (string column in this.kind.RequiredColumns)
@@ -187,6 +191,14 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Data
             binding.NullValue = nullValue;
             binding.DataSourceNullValue = DBNull.Value;
             field.DataBindings.Add(binding);
+            // The binding keeps the focus in a field whose text does not convert to its column.
+            field.Validating += delegate(object sender, System.ComponentModel.CancelEventArgs e)
+            {
+                if (e.Cancel)
+                {
+                    Utils.ShowMessage(this, string.Format("Please enter a valid {0}.", EntryKind.Label(column.ColumnName).ToLower()), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
+            };
             field.Width = 280;
             field.Enabled = this.mode != Mode.ReadOnly && !this.fixedColumns.Contains(column.ColumnName);
             field.Name = column.ColumnName;
@@ -242,10 +254,19 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Data
             buttons.Controls.Add(this.okButton);
 
             this.pnlContent.Controls.Add(fields);
+            int membersHeight = 0;
+            if (this.kind.GroupRecipients)
+            {
+                RecipientGroupMembersControl members = new RecipientGroupMembersControl(Controller, (RecipientGroupDataSet)this.table.DataSet, this.mode == Mode.ReadOnly);
+                members.Dock = DockStyle.Fill;
+                this.pnlContent.Controls.Add(members);
+                members.BringToFront();
+                membersHeight = 220;
+            }
             this.pnlButtons.Controls.Add(buttons);
             this.AcceptButton = this.mode == Mode.ReadOnly ? this.cancelButton : this.okButton;
             this.CancelButton = this.cancelButton;
-            this.ClientSize = new Size(460, Math.Min(640, rows * 29 + 70));
+            this.ClientSize = new Size(460, Math.Min(640, rows * 29 + 70 + membersHeight));
             this.Name = "RecordDetailPopup";
         }
 
