@@ -47,7 +47,6 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
                 row.MAWB_ID = Guid.NewGuid();
                 row.MAWB_NBR = masterNumber;
                 row.SHIP_DATE = shipDate;
-                row.SHIP_STAT = "P";
                 row.GROUPNR = Convert.ToDecimal(userContext.GroupId);
                 row.USERID = userContext.UserID;
                 row.VISIBILITY = "A";

@@ -160,12 +160,24 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
             descriptionText = ShipmentPage.AddTextBox(pnlContent, "Description", 70);
             ShipmentPage.Caption(pnlContent, "Packages (weight, length, width, height)", 100);
             packageGrid = ShipPackage.PackageGrid(crn.Package, ApplyReadOnly);
+            // Packages are added and removed by the buttons: under Mono the grid's own new-row
+            // line commits blank rows to the table, and deleting it fails.
+            packageGrid.AllowUserToAddRows = false;
             packageGrid.SetBounds(12, 124, 700, 220);
             pnlContent.Controls.Add(packageGrid);
             ShipmentPage.AddButton(pnlButtons, ApplyReadOnly ? "Close" : "Cancel").Click += delegate { Close(true); };
             if (!ApplyReadOnly)
             {
                 ShipmentPage.AddButton(pnlButtons, "OK").Click += okButton_Click;
+                ShipmentPage.AddButton(pnlButtons, "Remove package").Click += delegate
+                {
+                    DataRowView package = packageGrid.CurrentRow == null ? null : packageGrid.CurrentRow.DataBoundItem as DataRowView;
+                    if (package != null)
+                    {
+                        package.Row.Delete();
+                    }
+                };
+                ShipmentPage.AddButton(pnlButtons, "Add package").Click += delegate { crn.Package.AddPackageRow(crn.Package.NewPackageRow()); };
             }
             Name = "CrnPopup";
             ResumeLayout(false);

@@ -7,6 +7,7 @@ using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Base;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Controls;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces.WcfDataContract;
 using PriraVik.Solbeno.ShipEngine.Entities;
 
@@ -183,6 +184,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
             if (Created)
             {
                 Controller.IPDShippingAdapter.IPDMasterSave(shippingDataSet);
+                shippingDataSet.AcceptChanges();
                 return true;
             }
             ShipmentResponse response = Controller.IPDShippingAdapter.IPDMasterCreate(shippingDataSet);
@@ -274,9 +276,31 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
                 return;
             }
             int printResult = Controller.CommonLabelInterface.PrintLabels(labels.ShipmentLabelList, ShipPackage.PrintLocation, Controller.User.ClsLanguageCode, false);
+            PrintReports();
             ShowMessage(string.Format(printResult == 0 ? "IPD master {0} was confirmed; its labels were printed." : "IPD master {0} was confirmed, but its labels could not be printed.", masterText.Text),
                 printResult == 0 ? MessageIcon.Information : MessageIcon.Warning);
             Finish(new IPDShipPopupEventArgs(true, masterText.Text, null));
+        }
+
+        /// <summary>
+        /// Prints the IPD reports of the confirmed master that the IPD parameters switch on.
+        /// </summary>
+        private void PrintReports()
+        {
+            IPDParametersResponse ipdParameters = Controller.SystemParametersAdapter.IPDParams_GetAll();
+            ICommonExportDocService exportDocService = new CommonExportDocService(Controller);
+            if (ipdParameters.VisaManifestReportPrint)
+            {
+                exportDocService.PrintIPDVisaManifestReport(Master.MAWB_ID, masterText.Text);
+            }
+            if (ipdParameters.CommercialInvoicePrint)
+            {
+                exportDocService.PrintIPDCCIReport(Master.MAWB_ID, masterText.Text);
+            }
+            if (ipdParameters.ClearanceReportPrint)
+            {
+                Controller.CommonReportInterface.PrintIPDClearanceReportByID(Master.MAWB_ID);
+            }
         }
 
         private void Finish(IPDShipPopupEventArgs args)

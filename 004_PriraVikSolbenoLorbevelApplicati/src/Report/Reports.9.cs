@@ -583,7 +583,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient.Report
                 try
                 {
                     localReport.ExecuteReportInCurrentAppDomain(AppDomain.CurrentDomain.Evidence);
-                    PrintReport.Print(PrintReport.ReportName("Visa", ipdMasterAWBNumber), localReport, ((IControllerBaseAdapters)controller).SettingsAdapter.GetSettingValue<string>(SettingName.LastSelectedPrinter), ((IIPDParametersExtension)((IControllerBaseAdapters)controller).SystemParametersAdapter).IPDParameters.VisaManifestReportPrintCopies, false, true);
+                    PrintReport.Print(PrintReport.ReportName("Visa", ipdMasterAWBNumber), localReport, ipdReportPrinter(SettingName.LastSelectedPrinter, "DPLASVIS"), ((IIPDParametersExtension)((IControllerBaseAdapters)controller).SystemParametersAdapter).IPDParameters.VisaManifestReportPrintCopies, false, true);
                 }
                 catch (Exception e)
                 {
@@ -660,7 +660,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient.Report
                     localReport.SetParameters(new ReportParameter[] { reportprodType });
                     localReport.DataSources.Add(new ReportDataSource("IPDReportsDataSet_IPDClearanceReportDataTable", ipdClearanceDataTable.DefaultView));
 
-                    PrintReport.Print("IPD/IED/IDF Clearance Report", localReport, ((IControllerBaseAdapters)controller).SettingsAdapter.GetSettingValue<string>(SettingName.PrinterIPDLabels), ((IIPDParametersExtension)((IControllerBaseAdapters)controller).SystemParametersAdapter).IPDParameters.ClearanceReportPrintCopies, false, true);
+                    PrintReport.Print("IPD-IED-IDF Clearance Report", localReport, ipdReportPrinter(SettingName.PrinterIPDLabels, "MASTER"), ((IIPDParametersExtension)((IControllerBaseAdapters)controller).SystemParametersAdapter).IPDParameters.ClearanceReportPrintCopies, false, true);
                 }
             }
             catch (Exception e)
@@ -668,6 +668,29 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient.Report
                 ControllerBase.HandleException(ref e);
             }
         }
+
+		/// <summary>
+		/// The printer of the workstation setting; where none is set, the printer chosen for the
+		/// label in the label printers of the DEFAULT print location.
+		/// </summary>
+		private string ipdReportPrinter(SettingName settingName, string labelName)
+		{
+			string printer = ((IControllerBaseAdapters)controller).SettingsAdapter.GetSettingValue<string>(settingName);
+			if (string.IsNullOrEmpty(printer))
+			{
+				using (DataAccess.DataSets.PrintLocation.PrintLabelsDataTable labels = ((IControllerBaseAdapters)controller).SettingsAdapter.GetPrintLabelList("DEFAULT", true, 1))
+				{
+					foreach (DataAccess.DataSets.PrintLocation.PrintLabelsRow row in labels)
+					{
+						if (!row.DisableLineEntry && labelName.Equals(row.LabelName))
+						{
+							return row.Printer;
+						}
+					}
+				}
+			}
+			return printer;
+		}
 
 		public void PrintIPDCCIReport(Guid masterAWBId, string masterTrackingNumber)
 		{
@@ -678,7 +701,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient.Report
 				SubreportProcessingEventHandler handler;
 				using (LocalReport report = cciReport.GetReport(masterAWBId, masterTrackingNumber, out parameters, out handler))
 				{
-					PrintReport.Print(PrintReport.ReportName("CI", masterTrackingNumber), report, ((IControllerBaseAdapters)controller).SettingsAdapter.GetSettingValue<string>(SettingName.MultiFunctionPrinter), ((IIPDParametersExtension)((IControllerBaseAdapters)controller).SystemParametersAdapter).IPDParameters.CommercialInvoicePrintCopies, false, true);
+					PrintReport.Print(PrintReport.ReportName("CI", masterTrackingNumber), report, ipdReportPrinter(SettingName.MultiFunctionPrinter, "COMMERCIAL_INVOICE"), ((IIPDParametersExtension)((IControllerBaseAdapters)controller).SystemParametersAdapter).IPDParameters.CommercialInvoicePrintCopies, false, true);
 				}
 			}
 			catch (Exception e)
