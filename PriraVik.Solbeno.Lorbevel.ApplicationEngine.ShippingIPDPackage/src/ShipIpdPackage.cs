@@ -70,6 +70,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
             ShippingDataSet.IPDMasterRow masterRow = master.IPDMaster[0];
             ShippingDataSet.ShipmentRow shipment = crn.Shipment.NewShipmentRow();
             shipment.SHIPMEN_ID = Guid.NewGuid();
+            shipment.MASTER_NBR = string.Empty;
             shipment.IPD_MAWB_ID = masterRow.MAWB_ID;
             if (!masterRow.IsMAWB_NBRNull())
             {
@@ -98,6 +99,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
             {
                 crn.IPDRecipient.ImportRow(row);
             }
+            crn.IPDMaster.ImportRow(masterRow);
             return crn;
         }
 
