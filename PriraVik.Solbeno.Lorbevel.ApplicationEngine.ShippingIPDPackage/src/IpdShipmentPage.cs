@@ -263,7 +263,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
             {
                 return;
             }
-            if (Controller.IPDShippingAdapter.CountCrnByMAWBIDAndStatus(Master.MAWB_ID, "V") == 0)
+            if (Controller.IPDShippingAdapter.CountCrnByMAWBIDAndStatus(Master.MAWB_ID, "P") == 0)
             {
                 ShowMessage("Add at least one consignment before confirming the master.", MessageIcon.Warning);
                 return;
