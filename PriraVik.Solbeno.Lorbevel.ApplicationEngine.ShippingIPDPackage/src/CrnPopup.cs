@@ -110,7 +110,32 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
             {
                 error = "Enter the weight of the consignment.";
             }
+            if (error == null)
+            {
+                ApplyCommodity(customsValue);
+            }
             return error;
+        }
+
+        /// <summary>
+        /// The goods of the consignment, which the master's consolidation and its commercial
+        /// invoice list: one line of its description, customs value and weight.
+        /// </summary>
+        private void ApplyCommodity(decimal customsValue)
+        {
+            ShippingDataSet.PackageCommodityRow commodity = crn.PackageCommodity.Count > 0 ? crn.PackageCommodity[0] : crn.PackageCommodity.AddNewRow(Shipment);
+            commodity.PACK_ID = crn.Package[0].PACK_ID;
+            commodity.SEQ_NBR = 1;
+            commodity.DESCRIP = Shipment.DESCRIP;
+            commodity.CNTY_MAN = crn.Sender.Count > 0 ? crn.Sender[0].CNTY_CODE : null;
+            commodity.UNIT_QTY = 1m;
+            commodity.UNIT_MEAS = "PCS";
+            commodity.UNIT_VALUE = customsValue;
+            commodity.TOT_VAL = customsValue;
+            commodity.WEIGHT = Shipment.TOT_WEIGHT;
+            commodity.TOT_WEIGHT = Shipment.TOT_WEIGHT;
+            commodity.WEIGHT_TYP = Shipment.WEIGHT_TYP;
+            ShipPackage.FillFlags(commodity);
         }
 
         private void okButton_Click(object sender, EventArgs e)

@@ -1,0 +1,135 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Controls;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Forms;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces;
+using Xunit;
+
+namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
+{
+    /// <summary>
+    /// An IPD master made on the IPD package's page as a user makes it: Save creates it at the
+    /// engine, Add CRN adds consignments through the consignment popup, Confirm confirms it.
+    /// </summary>
+    [Collection("Server")]
+    public class IpdShippingTests
+    {
+        [Fact]
+        public void MasterWithTwoConsignmentsIsCreatedSavedAgainAndConfirmed()
+        {
+            Controller controller = Controller.GetInstance();
+            LoginRejectReason reason;
+            Assert.Equal(LoginResult.Ok, controller.Logon("ADMIN", "admin", out reason));
+            string mark = (DateTime.Now.Ticks % 1000000).ToString();
+            Guid importer = SaveImporter(controller, "Importer " + mark);
+            Guid[] recipients = { SaveRecipient(controller, "First " + mark), SaveRecipient(controller, "Second " + mark) };
+            int consignment = 0;
+            string master = null;
+            List<string> messages = null;
+
+            Ui.Run(delegate(List<string> dialogs)
+            {
+                messages = dialogs;
+                ShellForm shell = new ShellForm(ApplicationCommand.Empty, controller, null);
+                shell.Show();
+                controller.ShipIpdPackage.ShowIpdShipping(null);
+                Control page = Ui.Descendants(shell).OfType<PageStack>().Single().ActivePage;
+                List<PriraVikComboBox> combos = Ui.Descendants(page).OfType<PriraVikComboBox>().ToList();
+                combos[0].SelectedValue = controller.SenderAdapter.SenderDetailByCompID("MAIN", true)[0].SENDER_ID;
+                combos[1].SelectedValue = importer;
+                Assert.True(combos[2].Items.Count > 0);
+                combos[2].SelectedIndex = 0;
+                Button(page, "Save").PerformClick();
+                master = Ui.Descendants(page).OfType<PriraVikTextBox>().First().Text;
+                Button(page, "Save").PerformClick();
+                Button(page, "Add CRN").PerformClick();
+                Button(page, "Add CRN").PerformClick();
+                Button(page, "Confirm").PerformClick();
+                shell.Close();
+            }, delegate(Form form)
+            {
+                if (form.Name != "CrnPopup")
+                {
+                    return false;
+                }
+                Ui.Descendants(form).OfType<PriraVikComboBox>().Single().SelectedValue = recipients[consignment++];
+                Ui.Descendants(form).OfType<PriraVikTextBox>().First().Text = "250";
+                Button(form, "Add package").PerformClick();
+                Button(form, "Add package").PerformClick();
+                foreach (DataGridViewRow row in Ui.Descendants(form).OfType<DataGridView>().Single().Rows)
+                {
+                    ((DataRowView)row.DataBoundItem)["WEIGHT"] = 1.5m;
+                }
+                Button(form, "OK").PerformClick();
+                return true;
+            });
+
+            Assert.Matches("^[0-9]{12}$", master);
+            Assert.Contains(string.Format("IPD master {0} was confirmed; its labels were printed.", master), messages);
+            ShippingDataSet stored = controller.IPDShippingAdapter.IPDMasterDetailByMAWBNbr(master);
+            Assert.Equal("P", stored.IPDMaster[0].SHIP_STAT);
+            ShippingUtilsDataSet.IPDCRNListDataTable crns = controller.IPDShippingAdapter.CustCRNListByMAWBID(stored.IPDMaster[0].MAWB_ID);
+            Assert.Equal(2, crns.Count);
+            Assert.All(crns.Rows.Cast<DataRow>(), row => Assert.Equal("2", row["TOT_PACKS"].ToString()));
+        }
+
+        private static Button Button(Control parent, string text)
+        {
+            return Ui.Descendants(parent).OfType<Button>().Single(b => b.Text == text);
+        }
+
+        private static Guid SaveImporter(Controller controller, string name)
+        {
+            ShippingDataSet.IPDRecipientDataTable table = new ShippingDataSet.IPDRecipientDataTable();
+            ShippingDataSet.IPDRecipientRow row = table.NewIPDRecipientRow();
+            Fill(row, name, "Amsterdam", "1015 AA", "NL");
+            row["CLEAR_LOC"] = "AMS";
+            table.AddIPDRecipientRow(row);
+            controller.IPDRecipientAdapter.RecipientInsert(table);
+            return row.RECIPIENT_ID;
+        }
+
+        private static Guid SaveRecipient(Controller controller, string name)
+        {
+            ShippingDataSet.RecipientDataTable table = new ShippingDataSet.RecipientDataTable();
+            ShippingDataSet.RecipientRow row = table.NewRecipientRow();
+            Fill(row, name, "Berlin", "10115", "DE");
+            table.AddRecipientRow(row);
+            controller.RecipientAdapter.RecipientUpdate(table);
+            return row.RECIPIENT_ID;
+        }
+
+        /// <summary>
+        /// A permanent address visible to all, its yes/no columns false.
+        /// </summary>
+        private static void Fill(DataRow row, string name, string city, string postCode, string country)
+        {
+            row["RECIPIENT_ID"] = Guid.NewGuid();
+            row["COMP_ID"] = name;
+            row["COMP_NAME"] = name;
+            row["CONT_NAME"] = "Desk";
+            row["ADR1"] = "1 Main Street";
+            row["CITY"] = city;
+            row["POST_CODE"] = postCode;
+            row["CNTY_CODE"] = country;
+            row["F_PHONE"] = "4930123456";
+            row["USERID"] = "ADMIN";
+            row["GROUPNR"] = 1m;
+            row["VISIBILITY"] = "A";
+            row["VALID_UNTIL"] = Constants.SybaseMaxDate;
+            foreach (DataColumn column in row.Table.Columns)
+            {
+                if (column.DataType == typeof(bool) && column.Expression.Length == 0 && row.IsNull(column))
+                {
+                    row[column] = false;
+                }
+            }
+        }
+    }
+}
