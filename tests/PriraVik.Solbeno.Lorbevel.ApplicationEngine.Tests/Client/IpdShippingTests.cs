@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Controls;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Forms;
@@ -70,7 +71,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
                 return true;
             });
 
-            Assert.Matches("^[0-9]{12}$", master);
+            Assert.True(System.Text.RegularExpressions.Regex.IsMatch(master, "^[0-9]{12}$"), "master " + master + "; " + string.Join(" | ", messages));
             Assert.Contains(string.Format("IPD master {0} was confirmed; its labels were printed.", master), messages);
             ShippingDataSet stored = controller.IPDShippingAdapter.IPDMasterDetailByMAWBNbr(master);
             Assert.Equal("P", stored.IPDMaster[0].SHIP_STAT);
@@ -88,10 +89,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
         {
             ShippingDataSet.IPDRecipientDataTable table = new ShippingDataSet.IPDRecipientDataTable();
             ShippingDataSet.IPDRecipientRow row = table.NewIPDRecipientRow();
-            Fill(row, name, "Amsterdam", "1015 AA", "NL");
-            row["CLEAR_LOC"] = "AMS";
+            Fill(row, name, "Frankfurt", "60311", "DE");
+            row["CLEAR_LOC"] = "FRA";
             table.AddIPDRecipientRow(row);
-            controller.IPDRecipientAdapter.RecipientInsert(table);
+            ServiceChannel.Create<IIPDRecipientU>().RecipientInsert(table);
             return row.RECIPIENT_ID;
         }
 
@@ -101,7 +102,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
             ShippingDataSet.RecipientRow row = table.NewRecipientRow();
             Fill(row, name, "Berlin", "10115", "DE");
             table.AddRecipientRow(row);
-            controller.RecipientAdapter.RecipientUpdate(table);
+            ServiceChannel.Create<IRecipientU>().RecipientUpdateMany(controller.User, table);
             return row.RECIPIENT_ID;
         }
 
