@@ -660,7 +660,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient.Report
                     localReport.SetParameters(new ReportParameter[] { reportprodType });
                     localReport.DataSources.Add(new ReportDataSource("IPDReportsDataSet_IPDClearanceReportDataTable", ipdClearanceDataTable.DefaultView));
 
-                    PrintReport.Print("IPD-IED-IDF Clearance Report", localReport, ipdReportPrinter(SettingName.PrinterIPDLabels, "MASTER"), ((IIPDParametersExtension)((IControllerBaseAdapters)controller).SystemParametersAdapter).IPDParameters.ClearanceReportPrintCopies, false, true);
+                    PrintReport.Print("IPD-IED-IDF Clearance Report", localReport, ipdReportPrinter(SettingName.PrinterIPDLabels, "LPLASMAS"), ((IIPDParametersExtension)((IControllerBaseAdapters)controller).SystemParametersAdapter).IPDParameters.ClearanceReportPrintCopies, false, true);
                 }
             }
             catch (Exception e)
