@@ -165,7 +165,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
                 }
                 string crnNumber = labels.ShipmentLabelList.Count > 0 ? labels.ShipmentLabelList[0].Shipment.MasterTrackingNumber.TrackingNbr
                     : (Shipment.IsMASTER_NBRNull() ? null : Shipment.MASTER_NBR);
-                if (labels.ShipmentLabelList.Count > 0 && Controller.CommonLabelInterface.PrintIPDLabels
+                if (labels.ShipmentLabelList.Count > 0
                     && Controller.CommonLabelInterface.PrintCRNLabels(labels.ShipmentLabelList, ShipPackage.PrintLocation, Controller.User.ClsLanguageCode) != 0)
                 {
                     ShowMessage(string.Format("The label of consignment {0} could not be printed.", crnNumber), MessageIcon.Warning);

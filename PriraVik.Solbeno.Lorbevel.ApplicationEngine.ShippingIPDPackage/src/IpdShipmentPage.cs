@@ -269,7 +269,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
                 return;
             }
             LabelResultsResponse response = Controller.IPDShippingAdapter.IPDMasterConfirm(shippingDataSet, false);
-            ShipmentLabelResponse labels = response.LblResponseResults;
+            ShipmentLabelResponse labels = response == null ? null : response.LblResponseResults;
             if (labels == null || labels.HasError)
             {
                 ShowMessage(labels == null ? "The master could not be confirmed." : ShipPackage.ErrorText(labels.Error), MessageIcon.Error);
