@@ -110,7 +110,32 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
             {
                 error = "Enter the weight of the consignment.";
             }
+            if (error == null)
+            {
+                ApplyCommodity(customsValue);
+            }
             return error;
+        }
+
+        /// <summary>
+        /// The goods of the consignment, which the master's consolidation and its commercial
+        /// invoice list: one line of its description, customs value and weight.
+        /// </summary>
+        private void ApplyCommodity(decimal customsValue)
+        {
+            ShippingDataSet.PackageCommodityRow commodity = crn.PackageCommodity.Count > 0 ? crn.PackageCommodity[0] : crn.PackageCommodity.AddNewRow(Shipment);
+            commodity.PACK_ID = crn.Package[0].PACK_ID;
+            commodity.SEQ_NBR = 1;
+            commodity.DESCRIP = Shipment.DESCRIP;
+            commodity.CNTY_MAN = crn.Sender.Count > 0 ? crn.Sender[0].CNTY_CODE : null;
+            commodity.UNIT_QTY = 1m;
+            commodity.UNIT_MEAS = "PCS";
+            commodity.UNIT_VALUE = customsValue;
+            commodity.TOT_VAL = customsValue;
+            commodity.WEIGHT = Shipment.TOT_WEIGHT;
+            commodity.TOT_WEIGHT = Shipment.TOT_WEIGHT;
+            commodity.WEIGHT_TYP = Shipment.WEIGHT_TYP;
+            ShipPackage.FillFlags(commodity);
         }
 
         private void okButton_Click(object sender, EventArgs e)
@@ -140,7 +165,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
                 }
                 string crnNumber = labels.ShipmentLabelList.Count > 0 ? labels.ShipmentLabelList[0].Shipment.MasterTrackingNumber.TrackingNbr
                     : (Shipment.IsMASTER_NBRNull() ? null : Shipment.MASTER_NBR);
-                if (labels.ShipmentLabelList.Count > 0 && Controller.CommonLabelInterface.PrintIPDLabels
+                if (labels.ShipmentLabelList.Count > 0
                     && Controller.CommonLabelInterface.PrintCRNLabels(labels.ShipmentLabelList, ShipPackage.PrintLocation, Controller.User.ClsLanguageCode) != 0)
                 {
                     ShowMessage(string.Format("The label of consignment {0} could not be printed.", crnNumber), MessageIcon.Warning);
@@ -160,12 +185,24 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
             descriptionText = ShipmentPage.AddTextBox(pnlContent, "Description", 70);
             ShipmentPage.Caption(pnlContent, "Packages (weight, length, width, height)", 100);
             packageGrid = ShipPackage.PackageGrid(crn.Package, ApplyReadOnly);
+            // Packages are added and removed by the buttons: under Mono the grid's own new-row
+            // line commits blank rows to the table, and deleting it fails.
+            packageGrid.AllowUserToAddRows = false;
             packageGrid.SetBounds(12, 124, 700, 220);
             pnlContent.Controls.Add(packageGrid);
             ShipmentPage.AddButton(pnlButtons, ApplyReadOnly ? "Close" : "Cancel").Click += delegate { Close(true); };
             if (!ApplyReadOnly)
             {
                 ShipmentPage.AddButton(pnlButtons, "OK").Click += okButton_Click;
+                ShipmentPage.AddButton(pnlButtons, "Remove package").Click += delegate
+                {
+                    DataRowView package = packageGrid.CurrentRow == null ? null : packageGrid.CurrentRow.DataBoundItem as DataRowView;
+                    if (package != null)
+                    {
+                        package.Row.Delete();
+                    }
+                };
+                ShipmentPage.AddButton(pnlButtons, "Add package").Click += delegate { crn.Package.AddPackageRow(crn.Package.NewPackageRow()); };
             }
             Name = "CrnPopup";
             ResumeLayout(false);
