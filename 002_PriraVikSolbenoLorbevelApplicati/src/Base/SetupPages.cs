@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
@@ -33,15 +34,24 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Base
         {
             SuspendLayout();
             lblTitle = new PriraVikLabel { Text = title, Dock = DockStyle.Top, Height = 28, Font = new Font(Font.FontFamily, 11f, FontStyle.Bold) };
-            grid = new PriraVikDataGridView { Dock = DockStyle.Fill, ReadOnly = readOnly, AllowUserToAddRows = !readOnly && save != null, AllowUserToDeleteRows = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None };
-            // The columns are sized to their cells once they are bound: Mono's grid sizing them
-            // while it binds columns one by one reads the new row's cells before they are made.
-            grid.DataBindingComplete += delegate { grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells); };
+            grid = new PriraVikDataGridView { Dock = DockStyle.Fill, ReadOnly = readOnly, AllowUserToAddRows = false, AllowUserToDeleteRows = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells };
             buttons = new FlowLayoutPanel { Dock = DockStyle.Fill, FlowDirection = FlowDirection.RightToLeft };
             AddButton("Close", delegate { Controller.HandleCommand(ApplicationCommand.Empty, CommandSource.NotSet); });
             if (save != null && !readOnly)
             {
                 AddButton("Save", delegate { SaveChanges(); });
+                // Mono's grid fails on its own new row (binding, entering or leaving it), so Add
+                // asks the new row's values in a dialog and puts the row into the table.
+                AddButton("Add", delegate
+                {
+                    using (RowEntryPopup popup = new RowEntryPopup(Controller, title, table))
+                    {
+                        if (popup.ShowDialog(this) == DialogResult.OK)
+                        {
+                            table.Rows.Add(popup.NewRow());
+                        }
+                    }
+                });
             }
             pnlContent.Dock = DockStyle.Fill;
             pnlContent.Controls.Add(grid);
@@ -98,6 +108,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Base
         private void SaveChanges()
         {
             grid.EndEdit();
+            // The row in edit keeps its new values proposed until its edit ends.
+            grid.BindingContext[table].EndCurrentEdit();
             DataTable changes = table.GetChanges();
             if (changes == null)
             {
@@ -240,6 +252,51 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Base
             {
                 return Text;
             }
+        }
+    }
+
+    /// <summary>
+    /// A dialog with a text box for each column of a table; NewRow gives a row of the table made
+    /// of what was typed (an empty box is no value).
+    /// </summary>
+    public class RowEntryPopup : PopupFormBase
+    {
+        private readonly DataTable table;
+        private readonly TableLayoutPanel fields = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, AutoScroll = true, Padding = new Padding(8) };
+
+        public RowEntryPopup(IController controller, string title, DataTable table)
+            : base(controller)
+        {
+            this.table = table;
+            Text = title;
+            Size = new Size(460, Math.Min(600, 110 + 30 * table.Columns.Count));
+            foreach (DataColumn column in table.Columns)
+            {
+                // A Guid column without a default gets a new Guid, which no user would type.
+                object value = column.DataType == typeof(Guid) && column.DefaultValue == DBNull.Value ? Guid.NewGuid() : column.DefaultValue;
+                fields.Controls.Add(new PriraVikLabel { Text = column.ColumnName, AutoSize = true, Anchor = AnchorStyles.Left });
+                fields.Controls.Add(new PriraVikTextBox { Name = column.ColumnName, Width = 260, Anchor = AnchorStyles.Left, Text = Convert.ToString(value) });
+            }
+            FlowLayoutPanel buttonPanel = new FlowLayoutPanel { Dock = DockStyle.Fill, FlowDirection = FlowDirection.RightToLeft };
+            PriraVikButton cancel = new PriraVikButton { Text = "Cancel", DialogResult = DialogResult.Cancel };
+            PriraVikButton ok = new PriraVikButton { Text = "OK", DialogResult = DialogResult.OK };
+            buttonPanel.Controls.Add(cancel);
+            buttonPanel.Controls.Add(ok);
+            pnlContent.Controls.Add(fields);
+            pnlButtons.Controls.Add(buttonPanel);
+            AcceptButton = ok;
+            CancelButton = cancel;
+        }
+
+        public DataRow NewRow()
+        {
+            DataRow row = table.NewRow();
+            foreach (DataColumn column in table.Columns)
+            {
+                string text = fields.Controls[column.ColumnName].Text.Trim();
+                row[column] = text.Length == 0 ? (object)DBNull.Value : TypeDescriptor.GetConverter(column.DataType).ConvertFromString(text);
+            }
+            return row;
         }
     }
 }
