@@ -78,14 +78,22 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
         }
 
         /// <summary>
-        /// A grid of the packages' weight and dimensions; rows may be added unless read-only.
+        /// A grid of the packages' weight and dimensions; unless read-only, its context menu adds
+        /// and removes packages (the grid's own new-row line is off: under Mono it commits blank
+        /// rows to the table).
         /// </summary>
         public static PriraVikDataGridView PackageGrid(ShippingDataSet.PackageDataTable packages, bool readOnly)
         {
             PriraVikDataGridView grid = new PriraVikDataGridView();
             grid.AutoGenerateColumns = false;
-            grid.AllowUserToAddRows = !readOnly;
+            grid.AllowUserToAddRows = false;
             grid.AllowUserToDeleteRows = !readOnly;
+            if (!readOnly)
+            {
+                grid.ContextMenuStrip = new ContextMenuStrip();
+                grid.ContextMenuStrip.Items.Add("Add package", null, delegate { AddPackage(packages); });
+                grid.ContextMenuStrip.Items.Add("Remove package", null, delegate { RemovePackage(grid); });
+            }
             grid.ReadOnly = readOnly;
             string[] columns = { "WEIGHT", "LENGTH", "WIDTH", "HEIGHT" };
             string[] captions = { "Weight", "Length", "Width", "Height" };
@@ -103,6 +111,20 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
             };
             grid.DataSource = packages;
             return grid;
+        }
+
+        public static void AddPackage(ShippingDataSet.PackageDataTable packages)
+        {
+            packages.AddPackageRow(packages.NewPackageRow());
+        }
+
+        public static void RemovePackage(DataGridView grid)
+        {
+            DataRowView rowView = grid.CurrentRow == null ? null : grid.CurrentRow.DataBoundItem as DataRowView;
+            if (rowView != null)
+            {
+                rowView.Row.Delete();
+            }
         }
 
         /// <summary>
@@ -126,6 +148,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
                 }
                 package.SHIPMEN_ID = shipment.SHIPMEN_ID;
                 package.SEQ_NBR = ++sequence;
+                if (package.IsCROSS_NBRNull())
+                {
+                    package.CROSS_NBR = string.Empty;
+                }
                 FillFlags(package);
                 totalWeight += package.WEIGHT;
             }
@@ -144,12 +170,18 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
         }
 
         /// <summary>
-        /// A new shipment with the user's shipping preferences.
+        /// Status of a shipment that is saved and not yet shipped.
+        /// </summary>
+        public const string OpenStatus = "O";
+
+        /// <summary>
+        /// A new open shipment with the user's shipping preferences.
         /// </summary>
         public static ShippingDataSet NewShipment(IController controller)
         {
             ShippingDataSet shippingDataSet = controller.PreferencesAdapter.LoadShippingData() ?? new ShippingDataSet();
             PrepareShipment(controller, shippingDataSet);
+            shippingDataSet.Shipment[0].SHIP_STAT = OpenStatus;
             return shippingDataSet;
         }
 
@@ -241,7 +273,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
             }
             else
             {
-                returnShippingDataSet = controller.PreferencesAdapter.LoadReturnShippingData().GetOriginalDataset();
+                // The user's return preferences are a stored shipment: the new one is a copy of
+                // it under new keys.
+                returnShippingDataSet = Shared.Utils.GetReturnDatasetForIdenticalCopy(controller.PreferencesAdapter.LoadReturnShippingData().GetOriginalDataset(), string.Empty);
+                returnShippingDataSet.ShipmentDetails.Shipment[0].SHIP_STAT = OpenStatus;
             }
             if (returnShippingDataSet.ShipmentDetails == null)
             {

@@ -56,6 +56,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
                 case ShipmentListKind.PsduSelection:
                     shipments = Controller.ShipUtilsAdapter.ShipmentsForPsduSelection();
                     break;
+                case ShipmentListKind.Mailroom:
+                    shipments = Controller.ShipUtilsAdapter.ShipmentsForMailroom();
+                    break;
                 default:
                     shipments = Controller.ShipUtilsAdapter.ShipmentInProgressList();
                     break;

@@ -50,6 +50,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
             this.viewOnly = viewOnly;
             this.readOnly = viewOnly;
             InitializeComponent();
+            TabMenuItem = returnShippingDataSet == null ? TabMenuItems.shipButton_shipButton : TabMenuItems.shipButton_returnShipment;
         }
 
         public ShippingDataSet ShipmentSet
@@ -338,6 +339,25 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
             packageGrid = ShipPackage.PackageGrid(shippingDataSet.Package, viewOnly);
             packageGrid.SetBounds(12, 304, 700, 150);
             pnlContent.Controls.Add(packageGrid);
+            packageGrid.CellEndEdit += delegate
+            {
+                if (serviceCombo.Items.Count == 0)
+                {
+                    Controller.TryHandleException(RefreshServices);
+                }
+            };
+            PriraVikButton addPackageButton = new PriraVikButton();
+            addPackageButton.Text = "Add package";
+            addPackageButton.SetBounds(720, 304, 120, 26);
+            addPackageButton.Enabled = !viewOnly;
+            addPackageButton.Click += delegate { ShipPackage.AddPackage(shippingDataSet.Package); };
+            pnlContent.Controls.Add(addPackageButton);
+            PriraVikButton removePackageButton = new PriraVikButton();
+            removePackageButton.Text = "Remove package";
+            removePackageButton.SetBounds(720, 334, 120, 26);
+            removePackageButton.Enabled = !viewOnly;
+            removePackageButton.Click += delegate { ShipPackage.RemovePackage(packageGrid); };
+            pnlContent.Controls.Add(removePackageButton);
 
             cancelButton = AddButton(pnlButtons, "Cancel");
             cancelButton.Click += delegate { Finish(new ShipPopupEventArgs(false)); };

@@ -111,10 +111,9 @@ INSERT INTO DOCTAB_CONFIG (CONFIG_TYPE, ZONE_NBR, FIELD_NAME, FIELD_LABEL) VALUE
     (2, 3, 'TOT_PACKS', 'Packages');
 
 INSERT INTO LABELS (COMP_NAME, LABEL_TYPE, PRI_GROUP, DESCRIP) VALUES
-    ('MASTER', 'LASER', 'LABEL', 'Master label'),
-    ('MPS_CRN', 'LASER', 'LABEL', 'Multiple piece label'),
-    ('RETURN', 'LASER', 'LABEL', 'Return label'),
-    ('COMMERCIAL_INVOICE', 'LASER', 'DOCUMENT', 'Commercial invoice');
+    ('LPLASMAS', 'MASTER', 'LASER', 'Master label'),
+    ('LPLASMPS', 'MPS_CRN', 'LASER', 'Multiple piece label'),
+    ('COMMERCIAL_INVOICE', 'DOCUMENT', 'LASER', 'Commercial invoice');
 
 INSERT INTO SHIPDOCUMENTS (DOC_NAME, DOC_DESC, NBR_COPIES, PRINT_FLAG, PRINTER_NAME) VALUES
     ('COMMERCIAL_INVOICE', 'Commercial invoice', 1, TRUE, NULL),

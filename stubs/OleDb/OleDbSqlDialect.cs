@@ -2,8 +2,8 @@
 // SQL Anywhere. It passes to PostgreSQL as written, except for the forms PostgreSQL's grammar
 // cannot take as functions, which are rewritten here: CONVERT(type, expr[, style]),
 // DATEDIFF(unit, a, b) with a bare or quoted unit, ROWID(table), STRING(...) and SELECT FIRST/TOP n;
-// quoted function names, database.DBA.table names and a table named twice in one FROM clause are
-// written as PostgreSQL takes them.
+// quoted function names, quoted upper-case names, database.DBA.table names and a table named twice
+// in one FROM clause are written as PostgreSQL takes them.
 // Plain functions of the original server (ISNULL, GETDATE, TODAY, LIST, STR, DATETIME, DATEDIFF)
 // are defined in the database schema (db/schema/00-core.sql).
 using System.Collections.Concurrent;
@@ -18,6 +18,10 @@ namespace System.Data.OleDb
         private static readonly ConcurrentDictionary<string, string> Translated = new ConcurrentDictionary<string, string>();
 
         private static readonly Regex QuotedFunctionName = new Regex(@"^""[A-Za-z_][A-Za-z0-9_]*""$");
+
+        private static readonly Regex QuotedUpperName = new Regex(@"^""[A-Z_][A-Z0-9_]*""$");
+
+        private static readonly Regex AliasBefore = new Regex(@"\bAS\s*$", RegexOptions.IgnoreCase);
 
         private static readonly Regex BareTable = new Regex(@"^(?:[A-Za-z_][A-Za-z0-9_]*\.)*([A-Za-z_][A-Za-z0-9_]*)$");
 
@@ -65,6 +69,12 @@ namespace System.Data.OleDb
                     if (c == '"' && QuotedFunctionName.IsMatch(sql.Substring(i, end - i)) && NextIsParenthesis(sql, end))
                     {
                         result.Append(sql, i + 1, end - i - 2);
+                    }
+                    else if (c == '"' && QuotedUpperName.IsMatch(sql.Substring(i, end - i)) && !AliasBefore.IsMatch(sql.Substring(0, i)))
+                    {
+                        // The original server matches a quoted name in any case; the schema's
+                        // names are PostgreSQL's lower case ones.
+                        result.Append(sql.Substring(i, end - i).ToLowerInvariant());
                     }
                     else
                     {

@@ -129,6 +129,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Preferences
             if (details.Sender.Count == 0)
             {
                 ShippingDataSet.SenderRow sender = details.AddDefaultSender();
+                sender.ACCT = string.Empty;
+                sender.CONT_NAME = string.Empty;
                 sender.TEMP_FLAG = true;
                 sender.USERID = userId;
                 sender.GROUPNR = groupId;
@@ -138,6 +140,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Preferences
             if (details.Recipient.Count == 0)
             {
                 ShippingDataSet.RecipientRow recipient = details.AddDefaultRecipient();
+                recipient.CONT_NAME = string.Empty;
                 recipient.TEMP_FLAG = true;
                 recipient.USERID = userId;
                 recipient.GROUPNR = groupId;

@@ -35,7 +35,7 @@ namespace PriraVik.Solbeno.ShipEngine.Entities
     {
         public ShipmentRequest() { }
         public ShipmentRequest(Shipment shipment, DocTab docTabOptions) { Shipment = shipment; DocTabOptions = docTabOptions; }
-        public ShipmentRequest(string accountNumber, string meterNumber, string trackingNumber)
+        public ShipmentRequest(string trackingNumber, string accountNumber, string meterNumber)
         {
             Shipment = new Shipment
             {

@@ -121,8 +121,7 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
             {
                 Shipment shipment = label.Shipment;
                 if (rateChosen == Shipment.RateChosen.Auto) GetRate(shipment);
-                if (!printLabels) label.CLSLabelList.Clear();
-                else if (docTab != null && docTab.PrintDocTab)
+                if (docTab != null && docTab.PrintDocTab)
                     foreach (CLSLabel cls in label.CLSLabelList) cls.LabelBuffer += "^XA^FO20,20^FD" + string.Join(" ", docTab.Elements) + "^FS^XZ\n";
             }
             return response;
