@@ -1,0 +1,132 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Base;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Controls;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Forms;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Business;
+using Xunit;
+using PrintLocation = PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.PrintLocation;
+
+namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
+{
+    /// <summary>
+    /// The ship page of the shipping package, opened through the controller in the shell: a
+    /// shipment to a recipient of the address book with two packages is shipped, and its labels are printed to the files of the label printer
+    /// that the workstation's print list names.
+    /// </summary>
+    [Collection("Server")]
+    public class ShippingPackageTests
+    {
+        /// <summary>
+        /// The label printer of the DEFAULT location is the file output for both label types, as
+        /// Setup → Label printer selection saves it, and the workstation names the label folders.
+        /// </summary>
+        private static void UseFileLabelPrinter(Controller controller, string folder)
+        {
+            DataTable settings = new DataTable("Setting");
+            settings.Columns.Add("Name", typeof(string));
+            settings.Columns.Add("Value", typeof(string));
+            settings.Rows.Add("LabelLocationOutboundShipmentLabelPNGForMPS", folder);
+            settings.Rows.Add("LabelLocationReturnShipmentLabelPNGForMPS", folder);
+            string config = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "PriraVik", "ApplicationEngine");
+            Directory.CreateDirectory(config);
+            settings.WriteXml(Path.Combine(config, "Settings.xml"), XmlWriteMode.WriteSchema);
+            for (int category = 1; category <= 2; category++)
+            {
+                PrintLocation.PrintLabelsDataTable labels = new PrintLocation.PrintLabelsDataTable();
+                foreach (string labelName in new[] { "LPLASMAS", "LPLASMPS" })
+                {
+                    PrintLocation.PrintLabelsRow row = labels.NewPrintLabelsRow();
+                    row.Sequence = Guid.NewGuid();
+                    row.PrintLocation = "DEFAULT";
+                    row.LabelName = labelName;
+                    row.Printer = "<CREATE_PDF>";
+                    row.DisableLineEntry = false;
+                    row.CopiesExtraAwb = 0;
+                    row.CopiesReports = 0;
+                    labels.AddPrintLabelsRow(row);
+                }
+                controller.SettingsAdapter.SetPrintLabelList(labels, true, category);
+            }
+        }
+
+        /// <summary>
+        /// Opens the page of the command, picks the recipient, gives it a package of each weight
+        /// with the page's Add package, takes the first service offered and presses Ship; gives
+        /// the dialogs shown.
+        /// </summary>
+        private static List<string> ShipOnPage(Controller controller, ApplicationCommand command, Guid recipientId, params decimal[] weights)
+        {
+            List<string> shown = null;
+            Ui.Run(delegate(List<string> dialogs)
+            {
+                ShellForm shell = new ShellForm(ApplicationCommand.Empty, controller, null);
+                shell.Show();
+                controller.HandleCommand(command);
+                ShipmentPage page = Assert.IsType<ShipmentPage>(Ui.Descendants(shell).OfType<PageStack>().Single().ActivePage);
+                List<ComboBox> combos = Ui.Descendants(page).OfType<ComboBox>().ToList();
+                combos[0].SelectedIndex = 0;
+                combos[1].SelectedValue = recipientId;
+                Button addPackage = Ui.Descendants(page).OfType<Button>().Single(b => b.Text == "Add package");
+                while (page.ShipmentSet.Package.Select(null, null, DataViewRowState.CurrentRows).Length < weights.Length)
+                {
+                    addPackage.PerformClick();
+                }
+                DataRow[] packages = page.ShipmentSet.Package.Select(null, null, DataViewRowState.CurrentRows);
+                for (int i = 0; i < weights.Length; i++)
+                {
+                    packages[i]["WEIGHT"] = weights[i];
+                }
+                // As the user's choice of a recipient does, the services are asked for.
+                typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(combos[1], new object[] { EventArgs.Empty });
+                combos[2].SelectedIndex = 0;
+                Ui.Descendants(page).OfType<Button>().Single(b => b.Text == "Ship").PerformClick();
+                shown = new List<string>(dialogs);
+                shell.Close();
+            });
+            return shown;
+        }
+
+        /// <summary>
+        /// Each package's label file holds the recipient and the package's tracking number.
+        /// </summary>
+        private static void AssertLabelFiles(Controller controller, string folder, string master, string recipientName, int packages)
+        {
+            using (ShippingDataSet shipment = controller.ShippingAdapter.ShipmentDetailByMasterNbr(master))
+            {
+                Assert.Equal(packages, shipment.Package.Count);
+                foreach (ShippingDataSet.PackageRow package in shipment.Package)
+                {
+                    string label = File.ReadAllText(Path.Combine(folder, package.CROSS_NBR + ".pdf.txt"));
+                    Assert.Contains(recipientName, label);
+                    Assert.Contains(package.CROSS_NBR, label);
+                }
+            }
+        }
+
+        [Fact]
+        public void TwoPackageShipmentIsShippedFromTheShipPageWithALabelFilePerPackage()
+        {
+            Controller controller = Controller.GetInstance();
+            LoginRejectReason reason;
+            Assert.Equal(LoginResult.Ok, controller.Logon("ADMIN", "admin", out reason));
+            string folder = Path.Combine(Path.GetTempPath(), Shipments.Unique("labels"));
+            UseFileLabelPrinter(controller, folder);
+            ShippingDataSet.RecipientRow recipient = Shipments.SavedRecipient(Shipments.Unique("Ship page "));
+
+            List<string> dialogs = ShipOnPage(controller, ApplicationCommand.Ship, recipient.RECIPIENT_ID, 2.5m, 4m);
+
+            string shipped = Assert.Single(dialogs, d => d.EndsWith("has shipped; its labels were printed."));
+            AssertLabelFiles(controller, folder, shipped.Split(' ')[1], recipient.COMP_NAME, 2);
+        }
+    }
+}
