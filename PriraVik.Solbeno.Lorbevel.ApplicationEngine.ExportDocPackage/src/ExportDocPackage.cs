@@ -114,13 +114,12 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
                 Text = title;
                 Size = new Size(720, 560);
                 TextBox content = new TextBox { Dock = DockStyle.Fill, Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Both, Font = new Font(FontFamily.GenericMonospace, 9f), Text = text };
-                FlowLayoutPanel buttonPanel = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 36, FlowDirection = FlowDirection.RightToLeft };
-                PriraVikButton close = new PriraVikButton { Text = "Close", DialogResult = DialogResult.Cancel };
-                PriraVikButton print = new PriraVikButton { Text = "Print", DialogResult = DialogResult.OK };
-                buttonPanel.Controls.Add(close);
-                buttonPanel.Controls.Add(print);
-                Controls.Add(content);
-                Controls.Add(buttonPanel);
+                PriraVikButton close = new PriraVikButton { Text = "Close", DialogResult = DialogResult.Cancel, Dock = DockStyle.Right, Width = 110 };
+                PriraVikButton print = new PriraVikButton { Text = "Print", DialogResult = DialogResult.OK, Dock = DockStyle.Right, Width = 110 };
+                // The text and the buttons go into the popup's own content and button panels.
+                pnlContent.Controls.Add(content);
+                pnlButtons.Controls.Add(print);
+                pnlButtons.Controls.Add(close);
                 CancelButton = close;
             }
         }

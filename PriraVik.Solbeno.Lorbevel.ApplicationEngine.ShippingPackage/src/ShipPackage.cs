@@ -92,7 +92,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
             {
                 grid.ContextMenuStrip = new ContextMenuStrip();
                 grid.ContextMenuStrip.Items.Add("Add package", null, delegate { AddPackage(packages); });
-                grid.ContextMenuStrip.Items.Add("Remove package", null, delegate { RemovePackage(grid); });
+                grid.ContextMenuStrip.Items.Add("Remove package", null, delegate { RemoveCurrentRow(grid); });
             }
             grid.ReadOnly = readOnly;
             string[] columns = { "WEIGHT", "LENGTH", "WIDTH", "HEIGHT" };
@@ -118,7 +118,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
             packages.AddPackageRow(packages.NewPackageRow());
         }
 
-        public static void RemovePackage(DataGridView grid)
+        /// <summary>
+        /// Deletes the row of the grid's current line (a package or a commodity).
+        /// </summary>
+        public static void RemoveCurrentRow(DataGridView grid)
         {
             DataRowView rowView = grid.CurrentRow == null ? null : grid.CurrentRow.DataBoundItem as DataRowView;
             if (rowView != null)
@@ -163,9 +166,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
             shipment.EXPECTED_PACKS = sequence.ToString();
             shipment.TOT_WEIGHT = totalWeight;
             ShippingDataSet.PackageRow first = shippingDataSet.Package[0];
-            shipment.LENGTH = first.IsLENGTHNull() ? null : first.LENGTH;
-            shipment.WIDTH = first.IsWIDTHNull() ? null : first.WIDTH;
-            shipment.HEIGHT = first.IsHEIGHTNull() ? null : first.HEIGHT;
+            shipment[shippingDataSet.Shipment.LENGTHColumn] = first[shippingDataSet.Package.LENGTHColumn];
+            shipment[shippingDataSet.Shipment.WIDTHColumn] = first[shippingDataSet.Package.WIDTHColumn];
+            shipment[shippingDataSet.Shipment.HEIGHTColumn] = first[shippingDataSet.Package.HEIGHTColumn];
             return null;
         }
 
@@ -277,6 +280,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
                 // it under new keys.
                 returnShippingDataSet = Shared.Utils.GetReturnDatasetForIdenticalCopy(controller.PreferencesAdapter.LoadReturnShippingData().GetOriginalDataset(), string.Empty);
                 returnShippingDataSet.ShipmentDetails.Shipment[0].SHIP_STAT = OpenStatus;
+                // The return row of a new shipment is not stored: the facade updates a stored
+                // one only and leaves an unchanged one be.
+                returnShippingDataSet.ReturnShipment.AcceptChanges();
             }
             if (returnShippingDataSet.ShipmentDetails == null)
             {

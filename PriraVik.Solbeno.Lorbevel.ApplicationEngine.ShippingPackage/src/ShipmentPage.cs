@@ -33,6 +33,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
         private PriraVikTextBox customsValueText;
         private PriraVikTextBox currencyText;
         private PriraVikDataGridView packageGrid;
+        private PriraVikDataGridView commodityGrid;
         private PriraVikButton shipButton;
         private PriraVikButton saveButton;
         private PriraVikButton cancelButton;
@@ -231,7 +232,44 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
                 }
                 shipment.CUST_VAL = customsValue;
             }
-            return ShipPackage.ApplyPackages(shippingDataSet);
+            return ShipPackage.ApplyPackages(shippingDataSet) ?? ApplyCommodities();
+        }
+
+        /// <summary>
+        /// Numbers the commodities that have a description, puts them into the first package and totals their value and
+        /// weight; a shipment with commodities has a commercial invoice.
+        /// </summary>
+        private string ApplyCommodities()
+        {
+            commodityGrid.EndEdit();
+            ShippingDataSet.ShipmentRow shipment = shippingDataSet.Shipment[0];
+            ShippingDataSet.PackageRow firstPackage = (ShippingDataSet.PackageRow)shippingDataSet.Package.Select(null, "SEQ_NBR", DataViewRowState.CurrentRows)[0];
+            long sequence = 0;
+            foreach (ShippingDataSet.PackageCommodityRow commodity in shippingDataSet.PackageCommodity.Select(null, null, DataViewRowState.CurrentRows))
+            {
+                if (commodity.IsDESCRIPNull() || commodity.DESCRIP.Trim().Length == 0)
+                {
+                    // A line left without a description (the preferences' empty one) is none.
+                    commodity.Delete();
+                    continue;
+                }
+                if (commodity.IsUNIT_QTYNull() || commodity.IsUNIT_VALUENull())
+                {
+                    return "Enter the quantity and unit value of every commodity.";
+                }
+                commodity.SEQ_NBR = ++sequence;
+                commodity.PACK_ID = firstPackage.PACK_ID;
+                commodity.TOT_VAL = commodity.UNIT_QTY * commodity.UNIT_VALUE;
+                commodity.TOT_WEIGHT = commodity.IsWEIGHTNull() ? 0 : commodity.WEIGHT;
+                commodity.WEIGHT_TYP = shipment.WEIGHT_TYP;
+                if (commodity.IsUNIT_MEASNull())
+                {
+                    commodity.UNIT_MEAS = "PCS";
+                }
+                ShipPackage.FillFlags(commodity);
+            }
+            shipment.CI_FLAG = sequence > 0;
+            return null;
         }
 
         #endregion
@@ -337,7 +375,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
             packagesLabel.SetBounds(12, 282, 400, 20);
             pnlContent.Controls.Add(packagesLabel);
             packageGrid = ShipPackage.PackageGrid(shippingDataSet.Package, viewOnly);
-            packageGrid.SetBounds(12, 304, 700, 150);
+            packageGrid.SetBounds(12, 304, 700, 100);
             pnlContent.Controls.Add(packageGrid);
             packageGrid.CellEndEdit += delegate
             {
@@ -356,8 +394,42 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
             removePackageButton.Text = "Remove package";
             removePackageButton.SetBounds(720, 334, 120, 26);
             removePackageButton.Enabled = !viewOnly;
-            removePackageButton.Click += delegate { ShipPackage.RemovePackage(packageGrid); };
+            removePackageButton.Click += delegate { ShipPackage.RemoveCurrentRow(packageGrid); };
             pnlContent.Controls.Add(removePackageButton);
+
+            PriraVikLabel commoditiesLabel = new PriraVikLabel();
+            commoditiesLabel.Text = "Commodities (description, country of manufacture, quantity, unit value, weight)";
+            commoditiesLabel.SetBounds(12, 412, 600, 20);
+            pnlContent.Controls.Add(commoditiesLabel);
+            commodityGrid = new PriraVikDataGridView();
+            commodityGrid.AutoGenerateColumns = false;
+            commodityGrid.AllowUserToAddRows = false;
+            commodityGrid.ReadOnly = viewOnly;
+            string[] columns = { "DESCRIP", "CNTY_MAN", "UNIT_QTY", "UNIT_VALUE", "WEIGHT" };
+            string[] captions = { "Description", "Country", "Quantity", "Unit value", "Weight" };
+            for (int i = 0; i < columns.Length; i++)
+            {
+                DataGridViewTextBoxColumn column = new DataGridViewTextBoxColumn();
+                column.DataPropertyName = columns[i];
+                column.HeaderText = captions[i];
+                column.Width = i == 0 ? 220 : 110;
+                commodityGrid.Columns.Add(column);
+            }
+            commodityGrid.DataSource = shippingDataSet.PackageCommodity;
+            commodityGrid.SetBounds(12, 434, 700, 100);
+            pnlContent.Controls.Add(commodityGrid);
+            PriraVikButton addCommodityButton = new PriraVikButton();
+            addCommodityButton.Text = "Add commodity";
+            addCommodityButton.SetBounds(720, 434, 120, 26);
+            addCommodityButton.Enabled = !viewOnly;
+            addCommodityButton.Click += delegate { shippingDataSet.PackageCommodity.AddNewRow(shippingDataSet.Shipment[0]); };
+            pnlContent.Controls.Add(addCommodityButton);
+            PriraVikButton removeCommodityButton = new PriraVikButton();
+            removeCommodityButton.Text = "Remove commodity";
+            removeCommodityButton.SetBounds(720, 464, 120, 26);
+            removeCommodityButton.Enabled = !viewOnly;
+            removeCommodityButton.Click += delegate { ShipPackage.RemoveCurrentRow(commodityGrid); };
+            pnlContent.Controls.Add(removeCommodityButton);
 
             cancelButton = AddButton(pnlButtons, "Cancel");
             cancelButton.Click += delegate { Finish(new ShipPopupEventArgs(false)); };

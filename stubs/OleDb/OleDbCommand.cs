@@ -139,7 +139,9 @@ namespace System.Data.OleDb
                     object result = command.ExecuteScalar();
                     CopyOutputValues(command);
                     // The original server answers COUNT(*) as a 32-bit integer; PostgreSQL's is 64-bit.
-                    if (result is long && (long)result >= int.MinValue && (long)result <= int.MaxValue)
+                    // The MAX of a bigint column stays 64-bit, as there.
+                    if (result is long && (long)result >= int.MinValue && (long)result <= int.MaxValue
+                        && !System.Text.RegularExpressions.Regex.IsMatch(CommandText ?? string.Empty, @"^\s*SELECT\s+MAX\s*\(", System.Text.RegularExpressions.RegexOptions.IgnoreCase))
                     {
                         return (int)(long)result;
                     }

@@ -925,7 +925,7 @@ VALUE";
 
                 if (0 < ciTable.Rows.Count)
                 {
-                    form.txtInvNbr = ciTable[0].INV_REF;
+                    form.txtInvNbr = ciTable[0].IsINV_REFNull() ? string.Empty : ciTable[0].INV_REF;
                     if (!ciTable[0].IsCHAR_FLAGNull())
                     {
                         // CHAR_FLAG "9" takes its free-text description from CHAR_DESC. Other

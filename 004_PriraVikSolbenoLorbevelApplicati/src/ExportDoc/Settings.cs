@@ -319,11 +319,12 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient.ExportDoc
                 }
                 else
                 {
-                    // A document with no saved entry falls back to the "<WINDOWS_DEFAULT>"
-                    // destination for both directions. It is not added to the file.
+                    // A document with no saved entry prints where the label printers of the
+                    // DEFAULT location name it (outbound and return list), else on the
+                    // "<WINDOWS_DEFAULT>" destination. It is not added to the file.
                     printLocationRow.DocName = docName;
-                    printLocationRow.OutboundDestination = "<WINDOWS_DEFAULT>";
-                    printLocationRow.ReturnDestination = "<WINDOWS_DEFAULT>";
+                    printLocationRow.OutboundDestination = labelPrinterOf(docName, 1);
+                    printLocationRow.ReturnDestination = labelPrinterOf(docName, 2);
                 }
 
                 printLocationDataTable.AddPrinterLocationRow(printLocationRow);
@@ -336,6 +337,18 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient.ExportDoc
                 ControllerBase.HandleException(ref ex);
                 return null;
             }
+        }
+
+        private string labelPrinterOf(string docName, int category)
+        {
+            foreach (DataAccess.DataSets.PrintLocation.PrintLabelsRow row in this.controller.SettingsAdapter.GetPrintLabelList("DEFAULT", true, category))
+            {
+                if (!row.DisableLineEntry && docName.Equals(row["LabelName"]))
+                {
+                    return row.Printer;
+                }
+            }
+            return "<WINDOWS_DEFAULT>";
         }
 
         /// <summary>

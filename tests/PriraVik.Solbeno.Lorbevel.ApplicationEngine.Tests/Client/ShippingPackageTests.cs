@@ -5,12 +5,14 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController.Utils;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Base;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Controls;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Forms;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Business;
 using Xunit;
@@ -20,7 +22,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
 {
     /// <summary>
     /// The ship page of the shipping package, opened through the controller in the shell: a
-    /// shipment to a recipient of the address book with two packages is shipped, and its labels are printed to the files of the label printer
+    /// shipment (or a return shipment) to a recipient of the address book with two packages is
+    /// shipped, and its labels are printed to the files of the label printer
     /// that the workstation's print list names.
     /// </summary>
     [Collection("Server")]
@@ -60,11 +63,12 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
         }
 
         /// <summary>
-        /// Opens the page of the command, picks the recipient, gives it a package of each weight
-        /// with the page's Add package, takes the first service offered and presses Ship; gives
-        /// the dialogs shown.
+        /// Opens the ship page of the command (ship or return shipment), picks the recipient, gives it a package of each weight (30 x 20 x 10)
+        /// with the page's Add package and a commodity (2 pieces of 10.00 made in the US) of each
+        /// description with its Add commodity, a customs value of 40 USD, takes the first service
+        /// offered and presses Ship; gives the dialogs shown.
         /// </summary>
-        private static List<string> ShipOnPage(Controller controller, ApplicationCommand command, Guid recipientId, params decimal[] weights)
+        private static List<string> ShipOnPage(Controller controller, ApplicationCommand command, Guid recipientId, string[] commodities, params decimal[] weights)
         {
             List<string> shown = null;
             Ui.Run(delegate(List<string> dialogs)
@@ -85,7 +89,26 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
                 for (int i = 0; i < weights.Length; i++)
                 {
                     packages[i]["WEIGHT"] = weights[i];
+                    packages[i]["LENGTH"] = "30";
+                    packages[i]["WIDTH"] = "20";
+                    packages[i]["HEIGHT"] = "10";
                 }
+                Button addCommodity = Ui.Descendants(page).OfType<Button>().Single(b => b.Text == "Add commodity");
+                while (page.ShipmentSet.PackageCommodity.Rows.Count < commodities.Length)
+                {
+                    addCommodity.PerformClick();
+                }
+                for (int i = 0; i < commodities.Length; i++)
+                {
+                    DataRow commodity = page.ShipmentSet.PackageCommodity.Rows[i];
+                    commodity["DESCRIP"] = commodities[i];
+                    commodity["CNTY_MAN"] = "US";
+                    commodity["UNIT_QTY"] = 2m;
+                    commodity["UNIT_VALUE"] = 10m;
+                }
+                List<TextBox> texts = Ui.Descendants(page).OfType<TextBox>().ToList();
+                texts[2].Text = "40";
+                texts[3].Text = "USD";
                 // As the user's choice of a recipient does, the services are asked for.
                 typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(combos[1], new object[] { EventArgs.Empty });
                 combos[2].SelectedIndex = 0;
@@ -123,10 +146,55 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
             UseFileLabelPrinter(controller, folder);
             ShippingDataSet.RecipientRow recipient = Shipments.SavedRecipient(Shipments.Unique("Ship page "));
 
-            List<string> dialogs = ShipOnPage(controller, ApplicationCommand.Ship, recipient.RECIPIENT_ID, 2.5m, 4m);
+            List<string> dialogs = ShipOnPage(controller, ApplicationCommand.Ship, recipient.RECIPIENT_ID, new string[0], 2.5m, 4m);
 
             string shipped = Assert.Single(dialogs, d => d.EndsWith("has shipped; its labels were printed."));
             AssertLabelFiles(controller, folder, shipped.Split(' ')[1], recipient.COMP_NAME, 2);
+        }
+
+        [Fact]
+        public void ReturnShipmentWithTwoPackagesIsShippedWithItsLabels()
+        {
+            Controller controller = Controller.GetInstance();
+            LoginRejectReason reason;
+            Assert.Equal(LoginResult.Ok, controller.Logon("ADMIN", "admin", out reason));
+            string folder = Path.Combine(Path.GetTempPath(), Shipments.Unique("labels"));
+            UseFileLabelPrinter(controller, folder);
+            ShippingDataSet.RecipientRow recipient = Shipments.SavedRecipient(Shipments.Unique("Return "));
+
+            List<string> dialogs = ShipOnPage(controller, ApplicationCommand.ReturnShipment, recipient.RECIPIENT_ID, new string[0], 1.5m, 3m);
+
+            string shipped = Assert.Single(dialogs, d => d.EndsWith("has shipped; its labels were printed."));
+            AssertLabelFiles(controller, folder, shipped.Split(' ')[1], recipient.COMP_NAME, 2);
+        }
+
+        /// <summary>
+        /// The commodities entered on the ship page are the lines of the shipment's commercial
+        /// invoice, printed to the file output ("&lt;CREATE_PDF&gt;") as the Export documents
+        /// page prints it.
+        /// </summary>
+        [Fact]
+        public void CommoditiesEnteredOnTheShipPageArePrintedOnTheCommercialInvoice()
+        {
+            Controller controller = Controller.GetInstance();
+            LoginRejectReason reason;
+            Assert.Equal(LoginResult.Ok, controller.Logon("ADMIN", "admin", out reason));
+            UseFileLabelPrinter(controller, Path.Combine(Path.GetTempPath(), Shipments.Unique("labels")));
+            ShippingDataSet.RecipientRow recipient = Shipments.SavedRecipient(Shipments.Unique("Invoice "));
+            string[] commodities = { Shipments.Unique("Mugs "), Shipments.Unique("Plates ") };
+
+            List<string> dialogs = ShipOnPage(controller, ApplicationCommand.Ship, recipient.RECIPIENT_ID, commodities, 3m);
+
+            string master = Assert.Single(dialogs, d => d.Contains("has shipped")).Split(' ')[1];
+            Guid shipmentId = controller.ShippingAdapter.ShipmentDetailByMasterNbr(master).Shipment[0].SHIPMEN_ID;
+            string file = Path.Combine(controller.SettingsAdapter.GetSettingValue<string>(SettingName.AWBPNGFileSavePath), "CI_" + master + ".pdf");
+            Assert.Equal(0, new CommonExportDocService(controller).PrintCommercialInvoice(shipmentId, 1, "<CREATE_PDF>"));
+            string content = File.ReadAllText(file);
+            File.Delete(file);
+            Assert.Contains(commodities[0], content);
+            Assert.Contains(commodities[1], content);
+            Assert.Contains(recipient.COMP_NAME, content);
+            Assert.Contains("40", content);
         }
     }
 }
