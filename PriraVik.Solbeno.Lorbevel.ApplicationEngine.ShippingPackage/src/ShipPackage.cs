@@ -155,6 +155,14 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
                 {
                     package.CROSS_NBR = string.Empty;
                 }
+                // A dimension left empty (the preferences' package has empty ones) is none.
+                foreach (DataColumn column in new[] { shippingDataSet.Package.LENGTHColumn, shippingDataSet.Package.WIDTHColumn, shippingDataSet.Package.HEIGHTColumn })
+                {
+                    if (string.Empty.Equals(package[column]))
+                    {
+                        package[column] = DBNull.Value;
+                    }
+                }
                 FillFlags(package);
                 totalWeight += package.WEIGHT;
             }
