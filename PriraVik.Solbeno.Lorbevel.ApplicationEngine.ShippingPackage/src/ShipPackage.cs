@@ -78,14 +78,22 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
         }
 
         /// <summary>
-        /// A grid of the packages' weight and dimensions; rows may be added unless read-only.
+        /// A grid of the packages' weight and dimensions; unless read-only, its context menu adds
+        /// and removes packages (the grid's own new-row line is off: under Mono it commits blank
+        /// rows to the table).
         /// </summary>
         public static PriraVikDataGridView PackageGrid(ShippingDataSet.PackageDataTable packages, bool readOnly)
         {
             PriraVikDataGridView grid = new PriraVikDataGridView();
             grid.AutoGenerateColumns = false;
-            grid.AllowUserToAddRows = !readOnly;
+            grid.AllowUserToAddRows = false;
             grid.AllowUserToDeleteRows = !readOnly;
+            if (!readOnly)
+            {
+                grid.ContextMenuStrip = new ContextMenuStrip();
+                grid.ContextMenuStrip.Items.Add("Add package", null, delegate { AddPackage(packages); });
+                grid.ContextMenuStrip.Items.Add("Remove package", null, delegate { RemoveCurrentRow(grid); });
+            }
             grid.ReadOnly = readOnly;
             string[] columns = { "WEIGHT", "LENGTH", "WIDTH", "HEIGHT" };
             string[] captions = { "Weight", "Length", "Width", "Height" };
@@ -103,6 +111,23 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
             };
             grid.DataSource = packages;
             return grid;
+        }
+
+        public static void AddPackage(ShippingDataSet.PackageDataTable packages)
+        {
+            packages.AddPackageRow(packages.NewPackageRow());
+        }
+
+        /// <summary>
+        /// Deletes the row of the grid's current line (a package or a commodity).
+        /// </summary>
+        public static void RemoveCurrentRow(DataGridView grid)
+        {
+            DataRowView rowView = grid.CurrentRow == null ? null : grid.CurrentRow.DataBoundItem as DataRowView;
+            if (rowView != null)
+            {
+                rowView.Row.Delete();
+            }
         }
 
         /// <summary>
@@ -126,6 +151,18 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
                 }
                 package.SHIPMEN_ID = shipment.SHIPMEN_ID;
                 package.SEQ_NBR = ++sequence;
+                if (package.IsCROSS_NBRNull())
+                {
+                    package.CROSS_NBR = string.Empty;
+                }
+                // A dimension left empty (the preferences' package has empty ones) is none.
+                foreach (DataColumn column in new[] { shippingDataSet.Package.LENGTHColumn, shippingDataSet.Package.WIDTHColumn, shippingDataSet.Package.HEIGHTColumn })
+                {
+                    if (string.Empty.Equals(package[column]))
+                    {
+                        package[column] = DBNull.Value;
+                    }
+                }
                 FillFlags(package);
                 totalWeight += package.WEIGHT;
             }
@@ -137,14 +174,19 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
             shipment.EXPECTED_PACKS = sequence.ToString();
             shipment.TOT_WEIGHT = totalWeight;
             ShippingDataSet.PackageRow first = shippingDataSet.Package[0];
-            shipment.LENGTH = first.IsLENGTHNull() ? null : first.LENGTH;
-            shipment.WIDTH = first.IsWIDTHNull() ? null : first.WIDTH;
-            shipment.HEIGHT = first.IsHEIGHTNull() ? null : first.HEIGHT;
+            shipment[shippingDataSet.Shipment.LENGTHColumn] = first[shippingDataSet.Package.LENGTHColumn];
+            shipment[shippingDataSet.Shipment.WIDTHColumn] = first[shippingDataSet.Package.WIDTHColumn];
+            shipment[shippingDataSet.Shipment.HEIGHTColumn] = first[shippingDataSet.Package.HEIGHTColumn];
             return null;
         }
 
         /// <summary>
-        /// A new shipment with the user's shipping preferences.
+        /// Status of a shipment that is saved and not yet shipped.
+        /// </summary>
+        public const string OpenStatus = "O";
+
+        /// <summary>
+        /// A new open shipment with the user's shipping preferences.
         /// </summary>
         public static ShippingDataSet NewShipment(IController controller)
         {
@@ -152,6 +194,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
             PrepareShipment(controller, shippingDataSet);
             // An outbound shipment (2 is a return), as the pickup lists and export documents read it.
             shippingDataSet.Shipment[0].CATEGORY = 1;
+            shippingDataSet.Shipment[0].SHIP_STAT = OpenStatus;
             return shippingDataSet;
         }
 
@@ -243,7 +286,13 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
             }
             else
             {
-                returnShippingDataSet = controller.PreferencesAdapter.LoadReturnShippingData().GetOriginalDataset();
+                // The user's return preferences are a stored shipment: the new one is a copy of
+                // it under new keys.
+                returnShippingDataSet = Shared.Utils.GetReturnDatasetForIdenticalCopy(controller.PreferencesAdapter.LoadReturnShippingData().GetOriginalDataset(), string.Empty);
+                returnShippingDataSet.ShipmentDetails.Shipment[0].SHIP_STAT = OpenStatus;
+                // The return row of a new shipment is not stored: the facade updates a stored
+                // one only and leaves an unchanged one be.
+                returnShippingDataSet.ReturnShipment.AcceptChanges();
             }
             if (returnShippingDataSet.ShipmentDetails == null)
             {
