@@ -102,6 +102,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
                 TransactionDataSet.TransRow chosen = transactions[transaction.SelectedIndex];
                 TransactionDataSet.TransLogDataTable log = new TransactionDataSet.TransLogDataTable();
                 TransactionDataSet.TransLogRow entry = log.NewTransLogRow();
+                entry.LOG_ID = Guid.NewGuid();
+                entry.LOG_DATE = DateTime.Now;
                 entry.TRANS_TYPE = chosen.TRANS_TYPE;
                 entry.TRANS_NAME = chosen.TRANS_NAME;
                 entry.OPEN_FLAG = true;

@@ -47,19 +47,27 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
 
         /// <summary>
         /// Uploads the printed shipments and moves the closed ones to the history; true when the
-        /// upload succeeded.
+        /// upload succeeded. Where the upload could not reach the carrier, the support package asks
+        /// the user about uploading to file.
         /// </summary>
         public static bool CloseDay(IController controller, IWin32Window owner)
         {
             EodUploadResponse upload = controller.EndOfDayAdapter.UploadShipments(UploadType, false, true);
-            if (upload.Error != null && !upload.Error.IsNone)
+            if (upload.EodResult == EODResult.COMPLETED)
             {
-                Utils.ShowMessage(owner, ShipPackage.ErrorText(upload.Error), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                upload = controller.EndOfDayAdapter.UpdateUploadedShipments(upload, false);
+            }
+            if (upload.EodResult == EODResult.USER_DECIDES_UPLOAD_TO_FILE)
+            {
+                return controller.SupportPackage.ShowFileDownloadWhenEOD(controller, upload.CountPrintedShipments) == PackageDialogResult.OK;
+            }
+            if (upload.EodResult != EODResult.COMPLETED && upload.EodResult != EODResult.OK)
+            {
+                Utils.ShowMessage(owner, string.Format("The end of day failed ({0}). {1}", upload.EodResult, ShipPackage.ErrorText(upload.Error)), MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
-            controller.EndOfDayAdapter.UpdateUploadedShipments(upload, false);
             int moved = controller.EndOfDayAdapter.MoveClosedShipmentsToHistory(UploadType);
-            controller.SetStatusMessage(string.Format("End of day: {0} shipment(s) uploaded, {1} moved to the history.", upload.CountPrintedShipments, moved));
+            controller.SetStatusMessage(string.Format("End of day: {0} shipment(s) closed, {1} moved to the history.", upload.CountUpdatedShipments, moved));
             return true;
         }
 

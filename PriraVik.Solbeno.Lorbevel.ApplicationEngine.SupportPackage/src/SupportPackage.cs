@@ -1,6 +1,7 @@
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
 {
     using System;
+    using System.Collections.Generic;
     using System.Drawing;
     using System.Globalization;
     using System.IO;
@@ -14,6 +15,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
     using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Support;
     using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces;
     using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces.WcfDataContract;
+    using PriraVik.Solbeno.ShipEngine.Entities;
     using CoreUtils = PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Utils;
 
     public class SupportPackage : ISupportPackage
@@ -149,57 +151,78 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
         }
 
         /// <summary>
-        /// Sends the shipments waiting for upload to the carrier.
+        /// Reads the upload files in a folder and sends them to the carrier; the shipments that went
+        /// up are marked uploaded and moved to the history.
         /// </summary>
         public void ShowUploadFromFile(ApplicationCommand applicationCommand)
         {
-            upload(applicationCommand, false);
-        }
-
-        /// <summary>
-        /// Uploads the waiting shipments and closes them.
-        /// </summary>
-        public void ShowUploadToFile(ApplicationCommand applicationCommand)
-        {
-            upload(applicationCommand, true);
-        }
-
-        private void upload(ApplicationCommand applicationCommand, bool closeAfterUpload)
-        {
-            SetupFormPage page = new SetupFormPage(controller, closeAfterUpload ? "Upload and close shipments" : "Upload shipments");
-            PriraVikComboBox type = page.AddField("TYPE", "Upload type", new PriraVikComboBox { DropDownStyle = ComboBoxStyle.DropDownList, DisplayMember = "DESCRIPTION" });
-            UtilityDataSet.MessageLanguageDataTable types = controller.UtilityAdapter.UploadTypeList;
-            foreach (System.Data.DataRow row in types.Rows)
-            {
-                type.Items.Add(Convert.ToString(row[0]));
-            }
-            if (type.Items.Count > 0)
-            {
-                type.SelectedIndex = 0;
-            }
+            SetupFormPage page = new SetupFormPage(controller, "Upload from file");
+            page.AddText("PATH", "Folder of the upload files", controller.SystemParametersAdapter.UploadParams_GetAll().UploadToFileFullPath);
             page.AddButton("Upload", delegate
             {
-                string uploadType = (string)type.SelectedItem;
-                int printed = controller.EndOfDayAdapter.CountShipmentsByStatus(uploadType, "P");
-                EodUploadResponse response = controller.EndOfDayAdapter.UploadShipments(uploadType, false, closeAfterUpload);
-                controller.EndOfDayAdapter.UpdateUploadedShipments(response, false);
-                CoreUtils.ShowMessage(page, string.Format("{0} printed shipments were handed to the upload.", printed), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                RevenueServiceResponse response = controller.ApplicationShipEngineAdapter.CopyFilesFromUploadDirectory(page.Value("PATH"));
+                int updated = 0;
+                if (response.TrackingNbrAndStatusTable.Count > 0)
+                {
+                    List<CycleNumberInfo> cycles = new List<CycleNumberInfo>();
+                    foreach (RevenueServiceResponse.RevAccountMeterStatus status in response.RevStatusList)
+                    {
+                        cycles.Add(new CycleNumberInfo(status.Account.AccountNumber, status.Account.MeterNumber, status.Cycle));
+                    }
+                    updated = controller.EndOfDayAdapter.UpdateUploadedShipments(new EodUploadResponse(EODResult.COMPLETED, response.TrackingNbrAndStatusTable.Count, cycles, response.Error), false).CountUpdatedShipments;
+                    controller.EndOfDayAdapter.MoveClosedShipmentsToHistory(null);
+                }
+                string text = string.Format("{0} upload file(s) read from {1}; {2} shipment(s) uploaded.", response.ShipmentCount, page.Value("PATH"), updated);
+                CoreUtils.ShowMessage(page, response.HasError ? text + Environment.NewLine + response.Error.Message : text, MessageBoxButtons.OK,
+                    response.HasError ? MessageBoxIcon.Error : MessageBoxIcon.Information);
             });
             page.AddCloseButton();
             controller.PushPage(page, true, applicationCommand);
         }
 
+        /// <summary>
+        /// Writes the upload files of the shipments not uploaded yet to a folder.
+        /// </summary>
+        public void ShowUploadToFile(ApplicationCommand applicationCommand)
+        {
+            SetupFormPage page = new SetupFormPage(controller, "Upload to file");
+            page.AddText("PATH", "Folder for the upload files", controller.SystemParametersAdapter.UploadParams_GetAll().UploadToFileFullPath);
+            page.AddButton("Write files", delegate { uploadToFile(page, page.Value("PATH")); });
+            page.AddCloseButton();
+            controller.PushPage(page, true, applicationCommand);
+        }
+
+        private bool uploadToFile(IWin32Window owner, string path)
+        {
+            RevenueServiceResponse response = controller.ApplicationShipEngineAdapter.CopyFilesToUploadDirectory(path);
+            if (!response.HasError)
+            {
+                controller.SystemParametersAdapter.UploadParams_SetUploadFromToFileName(path);
+            }
+            CoreUtils.ShowMessage(owner, response.HasError ? "The upload files could not be written: " + response.Error.Message
+                : string.Format("{0} upload file(s) written to {1}.", response.ShipmentCount, path), MessageBoxButtons.OK, response.HasError ? MessageBoxIcon.Error : MessageBoxIcon.Information);
+            return !response.HasError;
+        }
+
+        /// <summary>
+        /// Asked when the end of day's upload could not reach the carrier: the upload files of the
+        /// shipments not uploaded are written to a folder the user chooses.
+        /// </summary>
         public PackageDialogResult ShowFileDownloadWhenEOD(IController controller, int printedShipments)
         {
-            string message = printedShipments > 0
-                ? string.Format("{0} printed shipments are not closed yet. Download the carrier's files now?", printedShipments)
-                : "Download the carrier's files now?";
+            string message = string.Format("The upload of {0} printed shipment(s) could not reach the carrier. Write the upload files to a folder?", printedShipments);
             if (CoreUtils.ShowMessage(controller.ShellForm, message, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
             {
                 return PackageDialogResult.Cancel;
             }
-            EodResponse response = controller.EndOfDayAdapter.DownloadDLLComponents(false);
-            return response != null && response.Error != null && !response.Error.IsNone ? PackageDialogResult.Abort : PackageDialogResult.OK;
+            using (FolderBrowserDialog dialog = new FolderBrowserDialog { Description = "Folder for the upload files", SelectedPath = controller.SystemParametersAdapter.UploadParams_GetAll().UploadToFileFullPath })
+            {
+                if (dialog.ShowDialog(controller.ShellForm) != DialogResult.OK)
+                {
+                    return PackageDialogResult.Cancel;
+                }
+                return uploadToFile(controller.ShellForm, dialog.SelectedPath) ? PackageDialogResult.OK : PackageDialogResult.Abort;
+            }
         }
 
         public void ShowImportExportTemplateList(ApplicationCommand applicationCommand)

@@ -20,7 +20,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Tracking
         {
             new[] { "SHIP_DATE", "Ship date" }, new[] { "MASTER_NBR", "Tracking number" }, new[] { "SHIP_SHIP_REF", "Reference" },
             new[] { "RECIP_COMP_NAME", "Recipient" }, new[] { "RECIP_CITY", "City" }, new[] { "RECIP_CNTY_CODE", "Country" },
-            new[] { "SCANSTATUS_DESCR", "Status" }, new[] { "TRA_DATE", "Status date" }, new[] { "DEL_SIGN", "Signed by" }
+            new[] { "SHIP_STAT", "Status" }, new[] { "SCANSTATUS", "Scan status" }, new[] { "TRA_DATE", "Status date" }, new[] { "DEL_SIGN", "Signed by" }
         };
 
         private static readonly string[][] ScanColumns =

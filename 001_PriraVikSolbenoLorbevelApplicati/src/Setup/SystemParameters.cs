@@ -1886,9 +1886,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Setup
                 int saveResult = 0;
                 using (SetupDataSet.ParameterDataTable paramTbl = setupFacade.ParameterDetail(UploadToFileFullPathTag))
                 {
-                    if ((paramTbl[0].IsFLD_VAL1Null() || !paramTbl[0].FLD_VAL1.Equals(path)))
+                    if ((paramTbl[0].IsFLD_VAL2Null() || !paramTbl[0].FLD_VAL2.Equals(path)))
                     {
-                        paramTbl[0].FLD_VAL1 = path;
+                        paramTbl[0].FLD_VAL2 = path;
 
                         int updateResult = setupFacade.ParameterUpdateMany(paramTbl);
                         if (updateResult > 0)

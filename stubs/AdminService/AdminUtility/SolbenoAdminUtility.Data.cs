@@ -1,11 +1,12 @@
 // Stand-in for the maker's admin service where it looks after the local data of the shipping
-// engine: restoring the engine's account data from a backup folder (the accounts.txt list of
-// account and meter that the engine's backup writes), telling whether the policy grids of an
+// engine: restoring the engine's account data from a backup folder (the GSMSEAccountData.xml list
+// of accounts and meters that the engine's backup writes), telling whether the policy grids of an
 // account have been downloaded, and the standard cleanup of the admin service's own folders.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
 using PriraVik.Solbeno.AdminService.Entities;
 using PriraVik.Solbeno.ShipEngine.Entities;
 using EngineFacade = PriraVik.Solbeno.ShipEngine.ShipEngineFacade.ShipEngine;
@@ -14,7 +15,7 @@ namespace PriraVik.Solbeno.AdminService.AdminUtility
 {
     public partial class SolbenoAdminUtility
     {
-        private const string BackupAccountsFileName = "accounts.txt";
+        private const string BackupAccountsFileName = "GSMSEAccountData.xml";
         private const int StandardCleanupDays = 45;
 
         /// <summary>
@@ -96,23 +97,24 @@ namespace PriraVik.Solbeno.AdminService.AdminUtility
                 return new Error((int)SeErrorCode.REQUIRED_FIELD_MISSING, "Backup path is required");
             }
             string accountsFile = Path.Combine(backupPath, BackupAccountsFileName);
-            List<KeyValuePair<string, string>> backedUp;
+            List<Account> backedUpAccounts;
             try
             {
                 if (!File.Exists(accountsFile))
                 {
                     return new Error((int)SeErrorCode.NO_RECORDS_FOUND, "No account data in the backup: " + accountsFile);
                 }
-                backedUp = File.ReadAllLines(accountsFile)
-                    .Select(line => line.Split('\t'))
-                    .Where(fields => fields.Length >= 2 && fields[1].Trim().Length > 0)
-                    .Select(fields => new KeyValuePair<string, string>(fields[1].Trim(), fields[0].Trim()))
-                    .ToList();
+                using (FileStream stream = File.OpenRead(accountsFile))
+                {
+                    backedUpAccounts = (List<Account>)new DataContractSerializer(typeof(List<Account>)).ReadObject(stream);
+                }
             }
-            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is SerializationException)
             {
                 return new Error((int)SeErrorCode.REQUIRED_FIELD_MISSING, "Cannot read " + accountsFile + ": " + ex.Message);
             }
+            List<KeyValuePair<string, string>> backedUp = backedUpAccounts.Where(a => !string.IsNullOrWhiteSpace(a.MeterNumber))
+                .Select(a => new KeyValuePair<string, string>(a.MeterNumber.Trim(), (a.AccountNumber ?? string.Empty).Trim())).ToList();
 
             EngineFacade engine = EngineFacade.GetShipEngine();
             Dictionary<string, Account> current = engine.RetrieveAllAccountMeterSettings(new Error())
@@ -135,7 +137,7 @@ namespace PriraVik.Solbeno.AdminService.AdminUtility
                 {
                     continue;
                 }
-                ServiceResponse setUp = engine.SetupAccountMeter(new Account { AccountNumber = meter.Value, MeterNumber = meter.Key });
+                ServiceResponse setUp = engine.SetupAccountMeter(backedUpAccounts.First(a => a.MeterNumber != null && a.MeterNumber.Trim() == meter.Key));
                 if (!setUp.IsOperationOk)
                 {
                     return setUp.Error;

@@ -16,6 +16,7 @@ namespace PriraVik.Solbeno.ShipEngine.Entities
         GET_RATE_TIME_OUT = 2001,
         RATE_CURRENCY_CONFIG_NA = 2002,
         RATE_SUCCESS_WEIGHT_ZERO_WARNING = 2003,
+        UPLOAD_FAILED = 2604,
     }
 
     public enum ExpressServiceType { All, DomesticInScope, AllInternationalInScope, UKDomestic, UKNonDomestic, Type_4 }

@@ -57,7 +57,7 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
             ShipmentCLSLabel labels = new ShipmentCLSLabel { Shipment = shipment };
             for (int i = 0; i < shipment.ListPackage.Count; i++)
                 labels.CLSLabelList.Add(new CLSLabel { TrackingNumber = shipment.ListPackage[i].TrackingNumber.TrackingNbr, MasterTrackingNumber = master, LabelBuffer = LabelBuffer(shipment, shipment.ListPackage[i], i) });
-            lock (sync) { shipments[master] = shipment; }
+            lock (sync) { shipments[master] = shipment; SaveState(); }
             ShipmentLabelResponse response = new ShipmentLabelResponse();
             response.ShipmentLabelList.Add(labels);
             if (shipment.SplSvcOptions != null && shipment.SplSvcOptions.HasDIA && shipment.SplSvcOptions.DIAInfo != null && !shipment.IsDIAReturnShipment)
@@ -65,7 +65,7 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
                 ShipmentLabelResponse returnLabels = Ship(DIAReturnOf(shipment));
                 if (!returnLabels.IsOperationOk)
                 {
-                    lock (sync) { shipments.Remove(master); }
+                    lock (sync) { shipments.Remove(master); SaveState(); }
                     return returnLabels;
                 }
                 response.ShipmentLabelList.AddRange(returnLabels.ShipmentLabelList);
@@ -153,6 +153,7 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
                 if (!shipments.TryGetValue(trackingNumber ?? "", out shipment) || shipment.Account.AccountNumber != accountNumber)
                     return new ServiceResponse(Fail(SeErrorCode.NO_RECORDS_FOUND, trackingNumber));
                 shipments.Remove(trackingNumber);
+                SaveState();
             }
             return new ServiceResponse();
         }
@@ -209,6 +210,7 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
             {
                 if (master == null || !ipdMasters.Remove(master)) return new ServiceResponse(Fail(SeErrorCode.NO_RECORDS_FOUND, master));
                 shipments.Remove(master);
+                SaveState();
             }
             return new ServiceResponse();
         }

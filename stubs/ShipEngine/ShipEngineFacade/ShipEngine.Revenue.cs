@@ -1,9 +1,16 @@
-// Stand-in for the shipping engine facade: day close, upload cycles, download/restart requests and engine services,
-// kept as in-memory state of the stand-in (no carrier server is reached); the routing file is read from the data folder.
+// Stand-in for the shipping engine facade: day close, upload cycles, download/restart requests and engine services.
+// The shipments, the upload cycle and what each cycle uploaded are kept in the engine's data folder (shipments.xml), so
+// they outlive a restart. An upload sends one upload file per shipment to the carrier's server (the appSetting
+// CarrierServerUrl, by default on this machine); files that could not be sent wait in the data folder's Upload folder,
+// from where "upload to file" copies them to a folder of the user's choice and "upload from file" reads them back.
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Runtime.Serialization;
+using System.Text;
 using System.Threading;
 using PriraVik.Solbeno.ShipEngine.Entities;
 using PriraVik.Solbeno.ShipEngine.Errors;
@@ -12,13 +19,156 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
 {
     public partial class ShipEngine
     {
-        private readonly HashSet<string> uploaded = new HashSet<string>();
+        private const string UploadFileExtension = ".upl";
+
+        /// <summary>What each uploaded master went up with: its upload file and the cycle it went up in.</summary>
+        private Dictionary<string, UploadFile> uploaded = new Dictionary<string, UploadFile>();
+
+        /// <summary>
+        /// One shipment's upload file: a first line of account, meter and master tracking number, then one line per
+        /// tracking number with its type (M master, C child package, I IPD master, N IPD consignment) appended.
+        /// </summary>
+        [DataContract]
+        private class UploadFile
+        {
+            [DataMember] public string Account { get; set; }
+            [DataMember] public string Meter { get; set; }
+            [DataMember] public string Master { get; set; }
+            [DataMember] public string Cycle { get; set; }
+            [DataMember] public List<string> Numbers { get; set; } = new List<string>();
+
+            public static UploadFile Of(string master, Shipment shipment)
+            {
+                char type = master == shipment.MAWBNbr ? 'I' : string.IsNullOrEmpty(shipment.MAWBNbr) ? 'M' : 'N';
+                UploadFile file = new UploadFile { Account = shipment.Account.AccountNumber, Meter = shipment.Account.MeterNumber, Master = master };
+                file.Numbers.Add(master + type);
+                file.Numbers.AddRange(shipment.ListPackage.Select(p => p.TrackingNumber?.TrackingNbr).Where(n => !string.IsNullOrEmpty(n) && n != master).Select(n => n + "C"));
+                return file;
+            }
+
+            public static UploadFile Parse(string text)
+            {
+                string[] lines = text.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
+                string[] head = lines.Length > 0 ? lines[0].Split('\t') : new string[0];
+                if (head.Length < 3 || head[2].Length == 0) return null;
+                UploadFile file = new UploadFile { Account = head[0], Meter = head[1], Master = head[2] };
+                file.Numbers.AddRange(lines.Skip(1).Select(l => l.Trim()));
+                return file;
+            }
+
+            public override string ToString()
+            {
+                return Account + "\t" + Meter + "\t" + Master + "\n" + string.Join("\n", Numbers) + "\n";
+            }
+        }
+
+        /// <summary>The engine's state as kept in its data folder.</summary>
+        [DataContract]
+        private class StoredState
+        {
+            [DataMember] public Dictionary<string, Shipment> Shipments { get; set; }
+            [DataMember] public Dictionary<string, UploadFile> Uploaded { get; set; }
+            [DataMember] public int Cycle { get; set; }
+        }
+
+        private static string StateFile { get { return Path.Combine(DataDirectory, "shipments.xml"); } }
+
+        private ShipEngine()
+        {
+            if (!File.Exists(StateFile)) return;
+            using (FileStream stream = File.OpenRead(StateFile))
+            {
+                StoredState state = (StoredState)new DataContractSerializer(typeof(StoredState)).ReadObject(stream);
+                shipments = state.Shipments ?? shipments;
+                uploaded = state.Uploaded ?? uploaded;
+                cycle = Math.Max(state.Cycle, 1);
+            }
+        }
+
+        /// <summary>Writes the shipments, the cycle and the uploads to the data folder; the caller holds the lock.</summary>
+        private void SaveState()
+        {
+            Directory.CreateDirectory(DataDirectory);
+            string temporary = StateFile + ".new";
+            using (FileStream stream = File.Create(temporary))
+            {
+                new DataContractSerializer(typeof(StoredState)).WriteObject(stream, new StoredState { Shipments = shipments, Uploaded = uploaded, Cycle = cycle });
+            }
+            if (File.Exists(StateFile)) File.Replace(temporary, StateFile, null);
+            else File.Move(temporary, StateFile);
+        }
+
+        private static string PendingDirectory { get { return Path.Combine(DataDirectory, "Upload"); } }
+
+        private static string CarrierServerUrl
+        {
+            get
+            {
+                string url = ConfigurationManager.AppSettings["CarrierServerUrl"];
+                url = string.IsNullOrWhiteSpace(url) ? "http://127.0.0.1:8650/carrier/" : url.Trim();
+                return url.EndsWith("/", StringComparison.Ordinal) ? url : url + "/";
+            }
+        }
+
+        /// <summary>
+        /// Sends the waiting upload files of the account (all accounts when null) to the carrier's server; each one sent
+        /// is recorded as uploaded in the current cycle, added to the response's table and its file removed. The first
+        /// that can't be sent stops the upload with an error; it and the rest keep waiting.
+        /// </summary>
+        private Error SendPending(Account account, RevenueServiceResponse response)
+        {
+            if (!Directory.Exists(PendingDirectory)) return Ok();
+            foreach (string path in Directory.GetFiles(PendingDirectory, "*" + UploadFileExtension).OrderBy(p => p))
+            {
+                string text = File.ReadAllText(path);
+                UploadFile file = UploadFile.Parse(text);
+                if (file == null || (account != null && file.Account != account.AccountNumber)) continue;
+                try
+                {
+                    using (WebClient client = new WebClient())
+                    {
+                        client.Headers[HttpRequestHeader.ContentType] = "text/plain; charset=utf-8";
+                        client.UploadData(CarrierServerUrl + "Upload", "POST", Encoding.UTF8.GetBytes(text));
+                    }
+                }
+                catch (WebException ex)
+                {
+                    return Fail(SeErrorCode.UPLOAD_FAILED, string.Format("The upload did not reach the carrier at {0}: {1}", CarrierServerUrl, ex.Message));
+                }
+                lock (sync)
+                {
+                    file.Cycle = cycle.ToString();
+                    uploaded[file.Master] = file;
+                    response.TrackingNbrAndStatusTable[file.Master] = InfoOf(file, Package.UploadStatus.UploadOnly_SUCCESS);
+                }
+                File.Delete(path);
+            }
+            return Ok();
+        }
+
+        private static RevenueServiceResponse.UploadInfo InfoOf(UploadFile file, Package.UploadStatus status)
+        {
+            RevenueServiceResponse.UploadInfo info = new RevenueServiceResponse.UploadInfo { ETDUploadStatus = (int)ETD_UploadStatus.Uploaded, ETDUploadMesg = "Uploaded" };
+            info.PackageUploadStatus.AddRange(file.Numbers.Select(n => new RevenueServiceResponse.PackageUploadInfo { PacakgeTrackingNumber = n, PackageUploadStatus = (int)status }));
+            return info;
+        }
+
+        /// <summary>Writes the upload file of each open shipment of the account into the waiting folder.</summary>
+        private void WritePending(IEnumerable<Shipment> open)
+        {
+            Directory.CreateDirectory(PendingDirectory);
+            foreach (Shipment shipment in open)
+            {
+                string master = shipment.MasterTrackingNumber.TrackingNbr;
+                File.WriteAllText(Path.Combine(PendingDirectory, master + UploadFileExtension), UploadFile.Of(master, shipment).ToString());
+            }
+        }
 
         private List<Shipment> OpenShipments(Account account)
         {
             lock (sync)
             {
-                return shipments.Where(s => !uploaded.Contains(s.Key) && (account == null || s.Value.Account.AccountNumber == account.AccountNumber))
+                return shipments.Where(s => !uploaded.ContainsKey(s.Key) && (account == null || s.Value.Account.AccountNumber == account.AccountNumber))
                     .Select(s => s.Value).ToList();
             }
         }
@@ -37,29 +187,22 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
             foreach (Account account in request.AccountList)
             {
                 List<Shipment> open = OpenShipments(account);
-                lock (sync)
+                WritePending(open);
+                Error error = SendPending(account, response);
+                if (!error.IsNone) response.Error = error;
+                response.RevStatusList.Add(new RevenueServiceResponse.RevAccountMeterStatus
                 {
-                    foreach (Shipment shipment in open)
-                    {
-                        string master = shipment.MasterTrackingNumber.TrackingNbr;
-                        uploaded.Add(master);
-                        RevenueServiceResponse.UploadInfo info = new RevenueServiceResponse.UploadInfo { ETDUploadStatus = (int)ETD_UploadStatus.Uploaded, ETDUploadMesg = "Uploaded" };
-                        info.PackageUploadStatus.AddRange(shipment.ListPackage.Select(p => new RevenueServiceResponse.PackageUploadInfo
-                        {
-                            PacakgeTrackingNumber = p.TrackingNumber?.TrackingNbr,
-                            PackageUploadStatus = (int)(closeCycle ? Package.UploadStatus.CloseAndUpload_SUCCESS : Package.UploadStatus.UploadOnly_SUCCESS)
-                        }));
-                        response.TrackingNbrAndStatusTable[master] = info;
-                    }
-                    response.RevStatusList.Add(new RevenueServiceResponse.RevAccountMeterStatus
-                    {
-                        Account = account, Cycle = cycle.ToString(), Status = open.Count > 0 ? RevenueServiceResponse.RevStatus.Uploaded : RevenueServiceResponse.RevStatus.NotStarted
-                    });
-                }
+                    Account = account, Cycle = cycle.ToString(),
+                    Status = !error.IsNone ? RevenueServiceResponse.RevStatus.Failed : open.Count > 0 ? RevenueServiceResponse.RevStatus.Uploaded : RevenueServiceResponse.RevStatus.NotStarted
+                });
                 response.ShipmentCount += open.Count;
                 response.PackageCount += open.Sum(s => s.ListPackage.Count);
             }
-            if (closeCycle) lock (sync) { cycle++; }
+            lock (sync)
+            {
+                if (closeCycle && response.Error.IsNone) cycle++;
+                SaveState();
+            }
             request.CallBack?.Invoke(response);
             return response;
         }
@@ -90,33 +233,66 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
         public RevenueServiceResponse CheckDemandUploadStatus(RevenueServiceRequest request) { return CheckCloseStatus(request); }
         public RevenueServiceResponse GetTheNumberOfFilesToBeUploaded(RevenueServiceRequest request) { return CheckCloseStatus(request); }
 
+        /// <summary>The masters of the account that went up in the cycle, each with its tracking numbers and their types.</summary>
         public RevenueServiceResponse GetUploadStatus(Account account, string cycleNumber)
         {
             int asked;
             RevenueServiceResponse response = new RevenueServiceResponse();
-            RevenueServiceResponse.RevStatus status = !int.TryParse(cycleNumber, out asked) ? RevenueServiceResponse.RevStatus.Failed
-                : asked < cycle ? RevenueServiceResponse.RevStatus.Uploaded : RevenueServiceResponse.RevStatus.NotStarted;
-            response.RevStatusList.Add(new RevenueServiceResponse.RevAccountMeterStatus { Account = account, Cycle = cycleNumber, Status = status });
-            if (status == RevenueServiceResponse.RevStatus.Failed) response.Error = Fail(SeErrorCode.REQUIRED_FIELD_MISSING, "Cycle number");
+            if (!int.TryParse(cycleNumber, out asked)) return new RevenueServiceResponse(Fail(SeErrorCode.REQUIRED_FIELD_MISSING, "Cycle number"));
+            lock (sync)
+            {
+                foreach (UploadFile file in uploaded.Values.Where(f => f.Cycle == cycleNumber && (account == null || f.Account == account.AccountNumber)))
+                    response.TrackingNbrAndStatusTable[file.Master] = InfoOf(file, asked < cycle ? Package.UploadStatus.CloseAndUpload_SUCCESS : Package.UploadStatus.UploadOnly_SUCCESS);
+                response.RevStatusList.Add(new RevenueServiceResponse.RevAccountMeterStatus
+                {
+                    Account = account, Cycle = cycleNumber,
+                    Status = asked < cycle ? RevenueServiceResponse.RevStatus.Closed : response.TrackingNbrAndStatusTable.Count > 0 ? RevenueServiceResponse.RevStatus.Uploaded : RevenueServiceResponse.RevStatus.NotStarted
+                });
+            }
             return response;
         }
 
-        private static RevenueServiceResponse CopyFiles(string from, string to)
+        /// <summary>Upload to file: the upload files of every shipment not uploaded yet are written to the folder given.</summary>
+        public RevenueServiceResponse CopyFilesToUploadDirectory(string directory)
         {
-            if (string.IsNullOrWhiteSpace(from) || !Directory.Exists(from)) return new RevenueServiceResponse(Missing("Directory"));
-            Directory.CreateDirectory(to);
+            if (string.IsNullOrWhiteSpace(directory)) return new RevenueServiceResponse(Missing("Directory"));
+            List<Shipment> open = OpenShipments(null);
+            WritePending(open);
+            Directory.CreateDirectory(directory);
             int count = 0;
-            foreach (string file in Directory.GetFiles(from)) { File.Copy(file, Path.Combine(to, Path.GetFileName(file)), true); count++; }
-            return new RevenueServiceResponse { PackageCount = count };
+            foreach (string file in Directory.GetFiles(PendingDirectory, "*" + UploadFileExtension))
+            {
+                File.Copy(file, Path.Combine(directory, Path.GetFileName(file)), true);
+                count++;
+            }
+            return new RevenueServiceResponse { ShipmentCount = count, PackageCount = open.Sum(s => s.ListPackage.Count) };
         }
 
-        private static string UploadDirectory { get { return Path.Combine(Path.GetTempPath(), "ShipEngineUpload"); } }
-
-        public RevenueServiceResponse CopyFilesToUploadDirectory(string directory) { return CopyFiles(directory, UploadDirectory); }
+        /// <summary>
+        /// Upload from file: the upload files in the folder given are read into the waiting folder and sent to the carrier;
+        /// the response lists the cycle and the masters that went up, the count of files read and the error of a failed send.
+        /// </summary>
         public RevenueServiceResponse CopyFilesFromUploadDirectory(string directory)
         {
-            Directory.CreateDirectory(UploadDirectory);
-            return CopyFiles(UploadDirectory, directory);
+            if (string.IsNullOrWhiteSpace(directory) || !Directory.Exists(directory)) return new RevenueServiceResponse(Missing("Directory"));
+            Directory.CreateDirectory(PendingDirectory);
+            RevenueServiceResponse response = new RevenueServiceResponse();
+            foreach (string file in Directory.GetFiles(directory, "*" + UploadFileExtension))
+            {
+                File.Copy(file, Path.Combine(PendingDirectory, Path.GetFileName(file)), true);
+                response.ShipmentCount++;
+            }
+            response.Error = SendPending(null, response);
+            lock (sync)
+            {
+                foreach (UploadFile file in response.TrackingNbrAndStatusTable.Keys.Select(m => uploaded[m]).GroupBy(f => f.Account + "/" + f.Meter).Select(g => g.First()))
+                    response.RevStatusList.Add(new RevenueServiceResponse.RevAccountMeterStatus
+                    {
+                        Account = new Account { AccountNumber = file.Account, MeterNumber = file.Meter }, Cycle = file.Cycle, Status = RevenueServiceResponse.RevStatus.Uploaded
+                    });
+                SaveState();
+            }
+            return response;
         }
 
         public ServiceResponse RestartRevService(RevenueServiceRequest request)
@@ -207,12 +383,18 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
         {
             lock (sync)
             {
-                List<string> done = shipments.Where(s => uploaded.Contains(s.Key) && s.Value.Account.AccountNumber == accountNumber).Select(s => s.Key).ToList();
+                List<string> done = shipments.Where(s => uploaded.ContainsKey(s.Key) && s.Value.Account.AccountNumber == accountNumber).Select(s => s.Key).ToList();
                 foreach (string key in done) { shipments.Remove(key); uploaded.Remove(key); }
+                SaveState();
                 return done.Count;
             }
         }
 
+        /// <summary>
+        /// Writes the engine's own data into the backup folder: its configuration (data folder and upload cycle) as
+        /// FSMConfig.xml, its accounts and meters as GSMSEAccountData.xml and the registration of each meter (account,
+        /// meter and next tracking number) as GSMSERegistrationData.xml.
+        /// </summary>
         public bool BackupSOLBENOAccountData(string path, Error error)
         {
             try
@@ -220,7 +402,16 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
                 Directory.CreateDirectory(path);
                 lock (sync)
                 {
-                    File.WriteAllLines(Path.Combine(path, "accounts.txt"), accounts.Values.Select(a => a.AccountNumber + "\t" + a.MeterNumber));
+                    new System.Xml.Linq.XElement("FSMConfig", new System.Xml.Linq.XElement("DataFolder", DataDirectory), new System.Xml.Linq.XElement("Cycle", cycle))
+                        .Save(Path.Combine(path, "FSMConfig.xml"));
+                    using (FileStream stream = File.Create(Path.Combine(path, "GSMSEAccountData.xml")))
+                    {
+                        new DataContractSerializer(typeof(List<Account>)).WriteObject(stream, accounts.Values.ToList());
+                    }
+                    new System.Xml.Linq.XElement("Registrations", accounts.Values.Select(a => new System.Xml.Linq.XElement("Meter",
+                        new System.Xml.Linq.XAttribute("Account", a.AccountNumber ?? ""), new System.Xml.Linq.XAttribute("Number", a.MeterNumber ?? ""),
+                        new System.Xml.Linq.XAttribute("NextTrackingNumber", nextTrackingNumber.TryGetValue(Key(a.AccountNumber, a.MeterNumber), out long next) ? next : 0))))
+                        .Save(Path.Combine(path, "GSMSERegistrationData.xml"));
                 }
                 return true;
             }
