@@ -1,11 +1,13 @@
-// Stand-in for the shipping engine facade: day close, upload cycles, download/restart requests and engine services.
+// Stand-in for the shipping engine facade: day close, upload cycles, download/restart requests and engine services;
+// the routing file and the downloads are read from the data folder.
 // The shipments, the upload cycle and what each cycle uploaded are kept in the engine's data folder (shipments.xml), so
-// they outlive a restart. An upload sends one upload file per shipment to the carrier's server (the appSetting
-// CarrierServerUrl, by default on this machine); files that could not be sent wait in the data folder's Upload folder,
+// they outlive a restart. An upload sends one upload file per shipment (a ShipmentUpload) to the carrier's server (its
+// operation Upload at the appSetting CarrierServerUrl, by default on this machine); files that could not be sent wait in the data folder's Upload folder,
 // from where "upload to file" copies them to a folder of the user's choice and "upload from file" reads them back.
 using System;
 using System.Collections.Generic;
 using System.Configuration;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -21,45 +23,16 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
     {
         private const string UploadFileExtension = ".upl";
 
-        /// <summary>What each uploaded master went up with: its upload file and the cycle it went up in.</summary>
-        private Dictionary<string, UploadFile> uploaded = new Dictionary<string, UploadFile>();
+        /// <summary>What each uploaded master went up with, and the cycle it went up in.</summary>
+        private Dictionary<string, ShipmentUpload> uploaded = new Dictionary<string, ShipmentUpload>();
 
-        /// <summary>
-        /// One shipment's upload file: a first line of account, meter and master tracking number, then one line per
-        /// tracking number with its type (M master, C child package, I IPD master, N IPD consignment) appended.
-        /// </summary>
-        [DataContract]
-        private class UploadFile
+        private static ShipmentUpload UploadOf(string master, Shipment shipment)
         {
-            [DataMember] public string Account { get; set; }
-            [DataMember] public string Meter { get; set; }
-            [DataMember] public string Master { get; set; }
-            [DataMember] public string Cycle { get; set; }
-            [DataMember] public List<string> Numbers { get; set; } = new List<string>();
-
-            public static UploadFile Of(string master, Shipment shipment)
-            {
-                char type = master == shipment.MAWBNbr ? 'I' : string.IsNullOrEmpty(shipment.MAWBNbr) ? 'M' : 'N';
-                UploadFile file = new UploadFile { Account = shipment.Account.AccountNumber, Meter = shipment.Account.MeterNumber, Master = master };
-                file.Numbers.Add(master + type);
-                file.Numbers.AddRange(shipment.ListPackage.Select(p => p.TrackingNumber?.TrackingNbr).Where(n => !string.IsNullOrEmpty(n) && n != master).Select(n => n + "C"));
-                return file;
-            }
-
-            public static UploadFile Parse(string text)
-            {
-                string[] lines = text.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
-                string[] head = lines.Length > 0 ? lines[0].Split('\t') : new string[0];
-                if (head.Length < 3 || head[2].Length == 0) return null;
-                UploadFile file = new UploadFile { Account = head[0], Meter = head[1], Master = head[2] };
-                file.Numbers.AddRange(lines.Skip(1).Select(l => l.Trim()));
-                return file;
-            }
-
-            public override string ToString()
-            {
-                return Account + "\t" + Meter + "\t" + Master + "\n" + string.Join("\n", Numbers) + "\n";
-            }
+            char type = master == shipment.MAWBNbr ? 'I' : string.IsNullOrEmpty(shipment.MAWBNbr) ? 'M' : 'N';
+            ShipmentUpload upload = new ShipmentUpload { Account = new Account { AccountNumber = shipment.Account.AccountNumber, MeterNumber = shipment.Account.MeterNumber }, Master = master };
+            upload.Numbers.Add(master + type);
+            upload.Numbers.AddRange(shipment.ListPackage.Select(p => p.TrackingNumber?.TrackingNbr).Where(n => !string.IsNullOrEmpty(n) && n != master).Select(n => n + "C"));
+            return upload;
         }
 
         /// <summary>The engine's state as kept in its data folder.</summary>
@@ -67,7 +40,7 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
         private class StoredState
         {
             [DataMember] public Dictionary<string, Shipment> Shipments { get; set; }
-            [DataMember] public Dictionary<string, UploadFile> Uploaded { get; set; }
+            [DataMember] public Dictionary<string, ShipmentUpload> Uploaded { get; set; }
             [DataMember] public int Cycle { get; set; }
         }
 
@@ -120,36 +93,41 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
             if (!Directory.Exists(PendingDirectory)) return Ok();
             foreach (string path in Directory.GetFiles(PendingDirectory, "*" + UploadFileExtension).OrderBy(p => p))
             {
-                string text = File.ReadAllText(path);
-                UploadFile file = UploadFile.Parse(text);
-                if (file == null || (account != null && file.Account != account.AccountNumber)) continue;
+                byte[] content = File.ReadAllBytes(path);
+                ShipmentUpload upload;
+                using (MemoryStream stream = new MemoryStream(content)) upload = (ShipmentUpload)new DataContractSerializer(typeof(ShipmentUpload)).ReadObject(stream);
+                if (upload.Account == null || (account != null && upload.Account.AccountNumber != account.AccountNumber)) continue;
                 try
                 {
                     using (WebClient client = new WebClient())
                     {
-                        client.Headers[HttpRequestHeader.ContentType] = "text/plain; charset=utf-8";
-                        client.UploadData(CarrierServerUrl + "Upload", "POST", Encoding.UTF8.GetBytes(text));
+                        client.Headers[HttpRequestHeader.ContentType] = "text/xml; charset=utf-8";
+                        // The carrier answers with its reply: the error's code 1 says the upload was taken.
+                        string code = System.Xml.Linq.XDocument.Parse(Encoding.UTF8.GetString(client.UploadData(CarrierServerUrl + "Upload", "POST", content)))
+                            .Descendants().Where(e => e.Name.LocalName == "Code").Select(e => e.Value).FirstOrDefault();
+                        if (code != ((int)Error.ErrorCode.eNumErrorNone).ToString())
+                            return Fail(SeErrorCode.UPLOAD_FAILED, string.Format("The carrier refused the upload of {0} (error {1})", upload.Master, code));
                     }
                 }
-                catch (WebException ex)
+                catch (Exception ex) when (ex is WebException || ex is System.Xml.XmlException)
                 {
                     return Fail(SeErrorCode.UPLOAD_FAILED, string.Format("The upload did not reach the carrier at {0}: {1}", CarrierServerUrl, ex.Message));
                 }
                 lock (sync)
                 {
-                    file.Cycle = cycle.ToString();
-                    uploaded[file.Master] = file;
-                    response.TrackingNbrAndStatusTable[file.Master] = InfoOf(file, Package.UploadStatus.UploadOnly_SUCCESS);
+                    upload.Cycle = cycle.ToString();
+                    uploaded[upload.Master] = upload;
+                    response.TrackingNbrAndStatusTable[upload.Master] = InfoOf(upload, Package.UploadStatus.UploadOnly_SUCCESS);
                 }
                 File.Delete(path);
             }
             return Ok();
         }
 
-        private static RevenueServiceResponse.UploadInfo InfoOf(UploadFile file, Package.UploadStatus status)
+        private static RevenueServiceResponse.UploadInfo InfoOf(ShipmentUpload upload, Package.UploadStatus status)
         {
             RevenueServiceResponse.UploadInfo info = new RevenueServiceResponse.UploadInfo { ETDUploadStatus = (int)ETD_UploadStatus.Uploaded, ETDUploadMesg = "Uploaded" };
-            info.PackageUploadStatus.AddRange(file.Numbers.Select(n => new RevenueServiceResponse.PackageUploadInfo { PacakgeTrackingNumber = n, PackageUploadStatus = (int)status }));
+            info.PackageUploadStatus.AddRange(upload.Numbers.Select(n => new RevenueServiceResponse.PackageUploadInfo { PacakgeTrackingNumber = n, PackageUploadStatus = (int)status }));
             return info;
         }
 
@@ -160,7 +138,8 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
             foreach (Shipment shipment in open)
             {
                 string master = shipment.MasterTrackingNumber.TrackingNbr;
-                File.WriteAllText(Path.Combine(PendingDirectory, master + UploadFileExtension), UploadFile.Of(master, shipment).ToString());
+                using (FileStream stream = File.Create(Path.Combine(PendingDirectory, master + UploadFileExtension)))
+                    new DataContractSerializer(typeof(ShipmentUpload)).WriteObject(stream, UploadOf(master, shipment));
             }
         }
 
@@ -241,8 +220,8 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
             if (!int.TryParse(cycleNumber, out asked)) return new RevenueServiceResponse(Fail(SeErrorCode.REQUIRED_FIELD_MISSING, "Cycle number"));
             lock (sync)
             {
-                foreach (UploadFile file in uploaded.Values.Where(f => f.Cycle == cycleNumber && (account == null || f.Account == account.AccountNumber)))
-                    response.TrackingNbrAndStatusTable[file.Master] = InfoOf(file, asked < cycle ? Package.UploadStatus.CloseAndUpload_SUCCESS : Package.UploadStatus.UploadOnly_SUCCESS);
+                foreach (ShipmentUpload upload in uploaded.Values.Where(u => u.Cycle == cycleNumber && (account == null || u.Account.AccountNumber == account.AccountNumber)))
+                    response.TrackingNbrAndStatusTable[upload.Master] = InfoOf(upload, asked < cycle ? Package.UploadStatus.CloseAndUpload_SUCCESS : Package.UploadStatus.UploadOnly_SUCCESS);
                 response.RevStatusList.Add(new RevenueServiceResponse.RevAccountMeterStatus
                 {
                     Account = account, Cycle = cycleNumber,
@@ -285,11 +264,8 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
             response.Error = SendPending(null, response);
             lock (sync)
             {
-                foreach (UploadFile file in response.TrackingNbrAndStatusTable.Keys.Select(m => uploaded[m]).GroupBy(f => f.Account + "/" + f.Meter).Select(g => g.First()))
-                    response.RevStatusList.Add(new RevenueServiceResponse.RevAccountMeterStatus
-                    {
-                        Account = new Account { AccountNumber = file.Account, MeterNumber = file.Meter }, Cycle = file.Cycle, Status = RevenueServiceResponse.RevStatus.Uploaded
-                    });
+                foreach (ShipmentUpload upload in response.TrackingNbrAndStatusTable.Keys.Select(m => uploaded[m]).GroupBy(u => u.Account.AccountNumber + "/" + u.Account.MeterNumber).Select(g => g.First()))
+                    response.RevStatusList.Add(new RevenueServiceResponse.RevAccountMeterStatus { Account = upload.Account, Cycle = upload.Cycle, Status = RevenueServiceResponse.RevStatus.Uploaded });
                 SaveState();
             }
             return response;
@@ -308,9 +284,45 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
             return RestartRateAndRouteServices(root, user, password, type, false);
         }
 
+        /// <summary>
+        /// Loads what the admin service has downloaded (ADMINSERVICE/DOWNLOADS/&lt;account&gt;_&lt;meter&gt;/&lt;type&gt; beside the
+        /// engine's data folder): for routing the newest Ursa download's ursa.dat when it is newer than the engine's, for an
+        /// account or meter each Meter download's air waybill range (awbrange.txt: account/meter, first and last number)
+        /// whose meter's counter lies outside it.
+        /// </summary>
         public ServiceResponse RestartRateAndRouteServices(string root, string user, string password, AdminDownloadRequest.RequestType type, bool reconcile)
         {
             Publish("Restarting rate and route services: " + type);
+            string downloads = Path.Combine(Path.GetDirectoryName(DataDirectory), "ADMINSERVICE", "DOWNLOADS");
+            if (!Directory.Exists(downloads)) return new ServiceResponse();
+            if (type == AdminDownloadRequest.RequestType.Ursa || type == AdminDownloadRequest.RequestType.RateAndRouteData || type == AdminDownloadRequest.RequestType.All)
+            {
+                FileInfo newest = Directory.GetDirectories(downloads).Select(d => new FileInfo(Path.Combine(d, "Ursa", "ursa.dat")))
+                    .Where(f => f.Exists).OrderByDescending(f => f.LastWriteTimeUtc).FirstOrDefault();
+                string ursa = Path.Combine(DataDirectory, "ursa.dat");
+                if (newest != null && (!File.Exists(ursa) || File.GetLastWriteTimeUtc(ursa) < newest.LastWriteTimeUtc))
+                {
+                    Directory.CreateDirectory(DataDirectory);
+                    File.Copy(newest.FullName, ursa, true);
+                    File.SetLastWriteTimeUtc(ursa, DateTime.UtcNow);
+                }
+            }
+            if (type == AdminDownloadRequest.RequestType.Account || type == AdminDownloadRequest.RequestType.Meter || type == AdminDownloadRequest.RequestType.All)
+            {
+                foreach (string file in Directory.GetDirectories(downloads).Select(d => Path.Combine(d, "Meter", "awbrange.txt")).Where(File.Exists))
+                {
+                    string[] range = File.ReadAllText(file).Trim().Split('\t');
+                    long first, last, next;
+                    if (range.Length != 3 || !long.TryParse(range[1], NumberStyles.None, CultureInfo.InvariantCulture, out first)
+                        || !long.TryParse(range[2], NumberStyles.None, CultureInfo.InvariantCulture, out last)) continue;
+                    lock (sync)
+                    {
+                        if (nextTrackingNumber.TryGetValue(range[0], out next) && next >= first && next <= last) continue;
+                        nextTrackingNumber[range[0]] = first;
+                        SaveTrackingNumbers(range[0]);
+                    }
+                }
+            }
             return new ServiceResponse();
         }
 
