@@ -2,6 +2,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
 {
     using System;
     using System.Collections.Generic;
+    using System.Data;
     using System.Drawing;
     using System.Globalization;
     using System.IO;
@@ -238,6 +239,15 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
         {
             IImportExport importExport = ServiceChannel.Create<IImportExport>();
             SetupGridPage page = new SetupGridPage(controller, title, () => wifm ? importExport.GetWifmTemplateList() : importExport.GetTemplateList(), null, true);
+            page.AddButton("New", delegate { showTemplate(importExport, wifm, null, applicationCommand); });
+            page.AddButton("Change", delegate
+            {
+                ImportExportDataSet.IMP_EXP_TEMPLATERow row = page.CurrentRow as ImportExportDataSet.IMP_EXP_TEMPLATERow;
+                if (row != null)
+                {
+                    showTemplate(importExport, wifm, row.IMP_EXP_TEMPLATE_ID, applicationCommand);
+                }
+            });
             page.AddButton("Delete", delegate
             {
                 ImportExportDataSet.IMP_EXP_TEMPLATERow row = page.CurrentRow as ImportExportDataSet.IMP_EXP_TEMPLATERow;
@@ -248,6 +258,101 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
                     page.Reload();
                 }
             });
+            controller.PushPage(page, true, applicationCommand);
+        }
+
+        /// <summary>
+        /// A template with its fields: the fields of the table named are offered, and the ones
+        /// checked are the template's columns in their order.
+        /// </summary>
+        private void showTemplate(IImportExport importExport, bool wifm, Guid? templateId, ApplicationCommand applicationCommand)
+        {
+            ImportExportDataSet dataSet = new ImportExportDataSet();
+            if (templateId.HasValue)
+            {
+                dataSet.IMP_EXP_TEMPLATE.Merge(importExport.GetTemplateData(templateId.Value));
+                dataSet.IMP_EXP_TEMPLATE_DETAIL.Merge(importExport.GetTemplateDetailData(templateId.Value));
+            }
+            ImportExportDataSet.IMP_EXP_TEMPLATERow template = dataSet.IMP_EXP_TEMPLATE.Count > 0 ? dataSet.IMP_EXP_TEMPLATE[0] : null;
+            SetupFormPage page = new SetupFormPage(controller, (wifm ? "Export template" : "Import/export template") + (template == null ? string.Empty : " " + template.TEMPLATE_NAME));
+            page.AddText("NAME", "Template name", template == null ? string.Empty : template.TEMPLATE_NAME);
+            page.AddText("TABLE", "Table", template == null || template.IsTABLE_NAMENull() ? string.Empty : template.TABLE_NAME);
+            page.AddText("TYPE", "Import (I) or export (E)", template == null || template.IsTEMPLATE_TYPENull() ? (wifm ? "E" : "I") : template.TEMPLATE_TYPE);
+            page.AddText("FILE_TYPE", "File type", template == null || template.IsFILE_TYPENull() ? "CSV" : template.FILE_TYPE);
+            page.AddText("DELIMITER", "Delimiter", template == null || template.IsDELIMITERNull() ? "," : template.DELIMITER);
+            page.AddText("FILE_PATH", "File", template == null || template.IsFILE_PATHNull() ? string.Empty : template.FILE_PATH);
+            CheckedListBox fields = page.AddField("FIELDS", "Fields", new CheckedListBox { CheckOnClick = true, Height = 220, Width = 360 });
+            EventHandler showFields = delegate
+            {
+                fields.Items.Clear();
+                foreach (ImportExportDataSet.IMP_EXP_FIELDSRow field in importExport.GetTemplateFields(page.Value("TABLE")))
+                {
+                    bool chosen = false;
+                    foreach (ImportExportDataSet.IMP_EXP_TEMPLATE_DETAILRow detail in dataSet.IMP_EXP_TEMPLATE_DETAIL)
+                    {
+                        chosen |= detail.RowState != DataRowState.Deleted && detail.FIELD_NAME == field.FIELD_NAME;
+                    }
+                    fields.Items.Add(field.FIELD_NAME, chosen);
+                }
+            };
+            showFields(null, EventArgs.Empty);
+            page.AddButton("Show fields", showFields);
+            page.AddButton("Save", delegate
+            {
+                string name = page.Value("NAME");
+                if (name.Length == 0 || fields.CheckedItems.Count == 0)
+                {
+                    CoreUtils.ShowMessage(page, "Name the template and check its fields.", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                if ((template == null || template.TEMPLATE_NAME != name) && importExport.CheckIfTemplateExists(name))
+                {
+                    CoreUtils.ShowMessage(page, "A template named " + name + " exists already.", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                if (template == null)
+                {
+                    template = dataSet.IMP_EXP_TEMPLATE.NewIMP_EXP_TEMPLATERow();
+                    template.IMP_EXP_TEMPLATE_ID = Guid.NewGuid();
+                    template.HEADER_FLAG = true;
+                    template.SOLBENO_FLAG = false;
+                    template.HIDDEN_FLAG = false;
+                    template.WIFM_FLAG = wifm;
+                    dataSet.IMP_EXP_TEMPLATE.AddIMP_EXP_TEMPLATERow(template);
+                }
+                template.TEMPLATE_NAME = name;
+                template.TABLE_NAME = page.Value("TABLE");
+                template.TEMPLATE_TYPE = page.Value("TYPE");
+                template.FILE_TYPE = page.Value("FILE_TYPE");
+                template.DELIMITER = page.Value("DELIMITER");
+                template.FILE_PATH = page.Value("FILE_PATH");
+                template.MODIF_DATE = DateTime.Now;
+                foreach (ImportExportDataSet.IMP_EXP_TEMPLATE_DETAILRow detail in dataSet.IMP_EXP_TEMPLATE_DETAIL.Select())
+                {
+                    detail.Delete();
+                }
+                for (int i = 0; i < fields.CheckedItems.Count; i++)
+                {
+                    ImportExportDataSet.IMP_EXP_TEMPLATE_DETAILRow detail = dataSet.IMP_EXP_TEMPLATE_DETAIL.NewIMP_EXP_TEMPLATE_DETAILRow();
+                    detail.IMP_EXP_TEMPLATE_DETAIL_ID = Guid.NewGuid();
+                    detail.IMP_EXP_TEMPLATE_ID = template.IMP_EXP_TEMPLATE_ID;
+                    detail.TABLE_NAME = template.TABLE_NAME;
+                    detail.FIELD_NAME = (string)fields.CheckedItems[i];
+                    detail.SEQUENCE = i + 1;
+                    detail.ACTIVE_FLAG = true;
+                    dataSet.IMP_EXP_TEMPLATE_DETAIL.AddIMP_EXP_TEMPLATE_DETAILRow(detail);
+                }
+                importExport.SaveTemplate(dataSet);
+                ControllerBase.PropagateImportExportTemplateEvent();
+                dataSet.IMP_EXP_TEMPLATE.Clear();
+                dataSet.IMP_EXP_TEMPLATE_DETAIL.Clear();
+                dataSet.IMP_EXP_TEMPLATE.Merge(importExport.GetTemplateData(template.IMP_EXP_TEMPLATE_ID));
+                dataSet.IMP_EXP_TEMPLATE_DETAIL.Merge(importExport.GetTemplateDetailData(template.IMP_EXP_TEMPLATE_ID));
+                template = dataSet.IMP_EXP_TEMPLATE[0];
+                CoreUtils.ShowMessage(page, string.Format("Template {0} is stored with {1} field(s).", template.TEMPLATE_NAME, dataSet.IMP_EXP_TEMPLATE_DETAIL.Count),
+                    MessageBoxButtons.OK, MessageBoxIcon.Information);
+            });
+            page.AddCloseButton();
             controller.PushPage(page, true, applicationCommand);
         }
 

@@ -46,8 +46,25 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
 
         private static string StateFile { get { return Path.Combine(DataDirectory, "shipments.xml"); } }
 
+        /// <summary>The engine's accounts and meters, kept in its data folder as they are backed up.</summary>
+        private static string AccountsFile { get { return Path.Combine(DataDirectory, "GSMSEAccountData.xml"); } }
+
+        /// <summary>Writes the accounts and meters to the data folder; the caller holds the lock.</summary>
+        private void SaveAccounts()
+        {
+            Directory.CreateDirectory(DataDirectory);
+            using (FileStream stream = File.Create(AccountsFile))
+            {
+                new DataContractSerializer(typeof(List<Account>)).WriteObject(stream, accounts.Values.ToList());
+            }
+        }
+
         private ShipEngine()
         {
+            if (File.Exists(AccountsFile))
+                using (FileStream stream = File.OpenRead(AccountsFile))
+                    foreach (Account account in (List<Account>)new DataContractSerializer(typeof(List<Account>)).ReadObject(stream))
+                        accounts[account.MeterNumber.Trim()] = account;
             if (!File.Exists(StateFile)) return;
             using (FileStream stream = File.OpenRead(StateFile))
             {
@@ -416,10 +433,8 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
                 {
                     new System.Xml.Linq.XElement("FSMConfig", new System.Xml.Linq.XElement("DataFolder", DataDirectory), new System.Xml.Linq.XElement("Cycle", cycle))
                         .Save(Path.Combine(path, "FSMConfig.xml"));
-                    using (FileStream stream = File.Create(Path.Combine(path, "GSMSEAccountData.xml")))
-                    {
-                        new DataContractSerializer(typeof(List<Account>)).WriteObject(stream, accounts.Values.ToList());
-                    }
+                    SaveAccounts();
+                    File.Copy(AccountsFile, Path.Combine(path, "GSMSEAccountData.xml"), true);
                     new System.Xml.Linq.XElement("Registrations", accounts.Values.Select(a => new System.Xml.Linq.XElement("Meter",
                         new System.Xml.Linq.XAttribute("Account", a.AccountNumber ?? ""), new System.Xml.Linq.XAttribute("Number", a.MeterNumber ?? ""),
                         new System.Xml.Linq.XAttribute("NextTrackingNumber", nextTrackingNumber.TryGetValue(Key(a.AccountNumber, a.MeterNumber), out long next) ? next : 0))))

@@ -1,7 +1,7 @@
 // Stand-in for the shipping engine facade: validation, service/country/city lists, rating, routing, label buffers,
 // tracking numbers, account/meter settings and uploads, computed from the inputs and from the small reference data
-// and the state the stand-in holds (in memory; the tracking number counters also in a file of the data folder; no
-// carrier server is reached).
+// and the state the stand-in holds (the accounts and meters and the tracking number counters in files of the data
+// folder; no carrier server is reached).
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -228,7 +228,7 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
         {
             if (account == null || string.IsNullOrWhiteSpace(account.AccountNumber)) return new ServiceResponse(Missing("Account number"));
             if (string.IsNullOrWhiteSpace(account.MeterNumber)) return new ServiceResponse(Missing("Meter number"));
-            lock (sync) { accounts[account.MeterNumber.Trim()] = account.Clone(); }
+            lock (sync) { accounts[account.MeterNumber.Trim()] = account.Clone(); SaveAccounts(); }
             return new ServiceResponse();
         }
 
@@ -246,8 +246,10 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
         {
             lock (sync)
             {
-                return account != null && account.MeterNumber != null && accounts.Remove(account.MeterNumber.Trim())
-                    ? new ServiceResponse() : new ServiceResponse(Fail(SeErrorCode.ACCOUNT_NOT_FOUND, account?.MeterNumber));
+                if (account == null || account.MeterNumber == null || !accounts.Remove(account.MeterNumber.Trim()))
+                    return new ServiceResponse(Fail(SeErrorCode.ACCOUNT_NOT_FOUND, account?.MeterNumber));
+                SaveAccounts();
+                return new ServiceResponse();
             }
         }
 
@@ -291,6 +293,7 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
             lock (sync)
             {
                 accounts[account.MeterNumber].AllowFutureDayUpload = allow;
+                SaveAccounts();
                 if (allow) futureDayUpload.Add(Key(accountNumber, meterNumber)); else futureDayUpload.Remove(Key(accountNumber, meterNumber));
             }
             return true;

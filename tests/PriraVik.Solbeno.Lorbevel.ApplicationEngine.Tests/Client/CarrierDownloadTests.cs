@@ -70,7 +70,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
         /// <summary>
         /// Starts the carrier's servers' replacement and waits for it to listen on 127.0.0.1:8650.
         /// </summary>
-        private static Process StartCarrier()
+        internal static Process StartCarrier()
         {
             string bin = Path.GetDirectoryName(Path.GetDirectoryName(typeof(CarrierDownloadTests).Assembly.Location));
             ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.Combine(bin, "PriraVik.Solbeno.CarrierServer.exe") + "\"");
