@@ -1633,13 +1633,13 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.DBBackupRestore
 
                 try
                 {
-                    // Clears read-only on the live database files so they can be deleted in the
-                    // next step.
-                    if ((File.GetAttributes(dataDir + "\\" + "DATABASE" + "\\" + DBFileName) & FileAttributes.ReadOnly) == FileAttributes.ReadOnly)
+                    // Clears read-only on the live database files, where there are any, so they
+                    // can be deleted in the next step.
+                    if (File.Exists(dataDir + "\\" + "DATABASE" + "\\" + DBFileName) && (File.GetAttributes(dataDir + "\\" + "DATABASE" + "\\" + DBFileName) & FileAttributes.ReadOnly) == FileAttributes.ReadOnly)
                     {
                         File.SetAttributes(dataDir + "\\" + "DATABASE" + "\\" + DBFileName, FileAttributes.Archive);
                     }
-                    if ((File.GetAttributes(dataDir + "\\" + "DATABASE" + "\\" + DBLogFileName) & FileAttributes.ReadOnly) == FileAttributes.ReadOnly)
+                    if (File.Exists(dataDir + "\\" + "DATABASE" + "\\" + DBLogFileName) && (File.GetAttributes(dataDir + "\\" + "DATABASE" + "\\" + DBLogFileName) & FileAttributes.ReadOnly) == FileAttributes.ReadOnly)
                     {
                         File.SetAttributes(dataDir + "\\" + "DATABASE" + "\\" + DBLogFileName, FileAttributes.Archive);
                     }
@@ -1699,7 +1699,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.DBBackupRestore
                 try
                 {
                     // The copy has no overwrite flag, so it relies on the deletion step above
-                    // having removed both live files.
+                    // having removed both live files; the folder is made for the first restore.
+                    Directory.CreateDirectory(dataDir + "DATABASE");
                     File.Copy(backupDir + "\\" + DBFileName, dataDir + "\\" + "DATABASE" + "\\" + DBFileName);
                     File.Copy(backupDir + "\\" + DBLogFileName, dataDir + "\\" + "DATABASE" + "\\" + DBLogFileName);
                 }
