@@ -187,26 +187,23 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
         {
             SetupFormPage page = new SetupFormPage(controller, "Upload to file");
             page.AddText("PATH", "Folder for the upload files", controller.SystemParametersAdapter.UploadParams_GetAll().UploadToFileFullPath);
-            page.AddButton("Write files", delegate { uploadToFile(page, page.Value("PATH")); });
+            page.AddButton("Write files", delegate
+            {
+                RevenueServiceResponse response = controller.ApplicationShipEngineAdapter.CopyFilesToUploadDirectory(page.Value("PATH"));
+                if (!response.HasError)
+                {
+                    controller.SystemParametersAdapter.UploadParams_SetUploadFromToFileName(page.Value("PATH"));
+                }
+                CoreUtils.ShowMessage(page, response.HasError ? "The upload files could not be written: " + response.Error.Message
+                    : string.Format("{0} upload file(s) written to {1}.", response.ShipmentCount, page.Value("PATH")), MessageBoxButtons.OK, response.HasError ? MessageBoxIcon.Error : MessageBoxIcon.Information);
+            });
             page.AddCloseButton();
             controller.PushPage(page, true, applicationCommand);
         }
 
-        private bool uploadToFile(IWin32Window owner, string path)
-        {
-            RevenueServiceResponse response = controller.ApplicationShipEngineAdapter.CopyFilesToUploadDirectory(path);
-            if (!response.HasError)
-            {
-                controller.SystemParametersAdapter.UploadParams_SetUploadFromToFileName(path);
-            }
-            CoreUtils.ShowMessage(owner, response.HasError ? "The upload files could not be written: " + response.Error.Message
-                : string.Format("{0} upload file(s) written to {1}.", response.ShipmentCount, path), MessageBoxButtons.OK, response.HasError ? MessageBoxIcon.Error : MessageBoxIcon.Information);
-            return !response.HasError;
-        }
-
         /// <summary>
-        /// Asked when the end of day's upload could not reach the carrier: the upload files of the
-        /// shipments not uploaded are written to a folder the user chooses.
+        /// Asked when the end of day's upload could not reach the carrier: on yes, the upload to
+        /// file page opens, where the user names the folder the upload files are written to.
         /// </summary>
         public PackageDialogResult ShowFileDownloadWhenEOD(IController controller, int printedShipments)
         {
@@ -215,14 +212,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
             {
                 return PackageDialogResult.Cancel;
             }
-            using (FolderBrowserDialog dialog = new FolderBrowserDialog { Description = "Folder for the upload files", SelectedPath = controller.SystemParametersAdapter.UploadParams_GetAll().UploadToFileFullPath })
-            {
-                if (dialog.ShowDialog(controller.ShellForm) != DialogResult.OK)
-                {
-                    return PackageDialogResult.Cancel;
-                }
-                return uploadToFile(controller.ShellForm, dialog.SelectedPath) ? PackageDialogResult.OK : PackageDialogResult.Abort;
-            }
+            ShowUploadToFile(ApplicationCommand.Empty);
+            return PackageDialogResult.OK;
         }
 
         public void ShowImportExportTemplateList(ApplicationCommand applicationCommand)
