@@ -281,7 +281,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
                     bool chosen = false;
                     foreach (ImportExportDataSet.IMP_EXP_TEMPLATE_DETAILRow detail in dataSet.IMP_EXP_TEMPLATE_DETAIL)
                     {
-                        chosen |= detail.RowState != DataRowState.Deleted && detail.FIELD_NAME == field.FIELD_NAME;
+                        chosen |= detail.ACTIVE_FLAG && detail.FIELD_NAME == field.FIELD_NAME;
                     }
                     fields.Items.Add(field.FIELD_NAME, chosen);
                 }
@@ -318,20 +318,29 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
                 template.DELIMITER = page.Value("DELIMITER");
                 template.FILE_PATH = page.Value("FILE_PATH");
                 template.MODIF_DATE = DateTime.Now;
-                foreach (ImportExportDataSet.IMP_EXP_TEMPLATE_DETAILRow detail in dataSet.IMP_EXP_TEMPLATE_DETAIL.Select())
+                // A field taken out stays as an inactive detail row; the checked ones are active in their order.
+                foreach (ImportExportDataSet.IMP_EXP_TEMPLATE_DETAILRow detail in dataSet.IMP_EXP_TEMPLATE_DETAIL)
                 {
-                    detail.Delete();
+                    detail.ACTIVE_FLAG = false;
                 }
                 for (int i = 0; i < fields.CheckedItems.Count; i++)
                 {
-                    ImportExportDataSet.IMP_EXP_TEMPLATE_DETAILRow detail = dataSet.IMP_EXP_TEMPLATE_DETAIL.NewIMP_EXP_TEMPLATE_DETAILRow();
-                    detail.IMP_EXP_TEMPLATE_DETAIL_ID = Guid.NewGuid();
-                    detail.IMP_EXP_TEMPLATE_ID = template.IMP_EXP_TEMPLATE_ID;
+                    ImportExportDataSet.IMP_EXP_TEMPLATE_DETAILRow detail = null;
+                    foreach (ImportExportDataSet.IMP_EXP_TEMPLATE_DETAILRow existing in dataSet.IMP_EXP_TEMPLATE_DETAIL)
+                    {
+                        detail = existing.FIELD_NAME == (string)fields.CheckedItems[i] ? existing : detail;
+                    }
+                    if (detail == null)
+                    {
+                        detail = dataSet.IMP_EXP_TEMPLATE_DETAIL.NewIMP_EXP_TEMPLATE_DETAILRow();
+                        detail.IMP_EXP_TEMPLATE_DETAIL_ID = Guid.NewGuid();
+                        detail.IMP_EXP_TEMPLATE_ID = template.IMP_EXP_TEMPLATE_ID;
+                        detail.FIELD_NAME = (string)fields.CheckedItems[i];
+                        dataSet.IMP_EXP_TEMPLATE_DETAIL.AddIMP_EXP_TEMPLATE_DETAILRow(detail);
+                    }
                     detail.TABLE_NAME = template.TABLE_NAME;
-                    detail.FIELD_NAME = (string)fields.CheckedItems[i];
                     detail.SEQUENCE = i + 1;
                     detail.ACTIVE_FLAG = true;
-                    dataSet.IMP_EXP_TEMPLATE_DETAIL.AddIMP_EXP_TEMPLATE_DETAILRow(detail);
                 }
                 importExport.SaveTemplate(dataSet);
                 ControllerBase.PropagateImportExportTemplateEvent();
@@ -340,7 +349,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
                 dataSet.IMP_EXP_TEMPLATE.Merge(importExport.GetTemplateData(template.IMP_EXP_TEMPLATE_ID));
                 dataSet.IMP_EXP_TEMPLATE_DETAIL.Merge(importExport.GetTemplateDetailData(template.IMP_EXP_TEMPLATE_ID));
                 template = dataSet.IMP_EXP_TEMPLATE[0];
-                CoreUtils.ShowMessage(page, string.Format("Template {0} is stored with {1} field(s).", template.TEMPLATE_NAME, dataSet.IMP_EXP_TEMPLATE_DETAIL.Count),
+                CoreUtils.ShowMessage(page, string.Format("Template {0} is stored with {1} field(s).", template.TEMPLATE_NAME, dataSet.IMP_EXP_TEMPLATE_DETAIL.Select("ACTIVE_FLAG = true").Length),
                     MessageBoxButtons.OK, MessageBoxIcon.Information);
             });
             page.AddCloseButton();
