@@ -344,10 +344,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
                 }
                 importExport.SaveTemplate(dataSet);
                 ControllerBase.PropagateImportExportTemplateEvent();
+                Guid savedId = template.IMP_EXP_TEMPLATE_ID;
                 dataSet.IMP_EXP_TEMPLATE.Clear();
                 dataSet.IMP_EXP_TEMPLATE_DETAIL.Clear();
-                dataSet.IMP_EXP_TEMPLATE.Merge(importExport.GetTemplateData(template.IMP_EXP_TEMPLATE_ID));
-                dataSet.IMP_EXP_TEMPLATE_DETAIL.Merge(importExport.GetTemplateDetailData(template.IMP_EXP_TEMPLATE_ID));
+                dataSet.IMP_EXP_TEMPLATE.Merge(importExport.GetTemplateData(savedId));
+                dataSet.IMP_EXP_TEMPLATE_DETAIL.Merge(importExport.GetTemplateDetailData(savedId));
                 template = dataSet.IMP_EXP_TEMPLATE[0];
                 CoreUtils.ShowMessage(page, string.Format("Template {0} is stored with {1} field(s).", template.TEMPLATE_NAME, dataSet.IMP_EXP_TEMPLATE_DETAIL.Select("ACTIVE_FLAG = true").Length),
                     MessageBoxButtons.OK, MessageBoxIcon.Information);
