@@ -1,6 +1,8 @@
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
 {
     using System;
+    using System.Collections.Generic;
+    using System.Data;
     using System.Drawing;
     using System.Globalization;
     using System.IO;
@@ -13,6 +15,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
     using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
     using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces;
     using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces.WcfDataContract;
+    using PriraVik.Solbeno.ShipEngine.Entities;
     using CoreUtils = PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Utils;
 
     public class SupportPackage : ISupportPackage
@@ -148,57 +151,69 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
         }
 
         /// <summary>
-        /// Sends the shipments waiting for upload to the carrier.
+        /// Reads the upload files in a folder and sends them to the carrier; the shipments that went
+        /// up are marked uploaded and moved to the history.
         /// </summary>
         public void ShowUploadFromFile(ApplicationCommand applicationCommand)
         {
-            upload(applicationCommand, false);
-        }
-
-        /// <summary>
-        /// Uploads the waiting shipments and closes them.
-        /// </summary>
-        public void ShowUploadToFile(ApplicationCommand applicationCommand)
-        {
-            upload(applicationCommand, true);
-        }
-
-        private void upload(ApplicationCommand applicationCommand, bool closeAfterUpload)
-        {
-            SetupFormPage page = new SetupFormPage(controller, closeAfterUpload ? "Upload and close shipments" : "Upload shipments");
-            PriraVikComboBox type = page.AddField("TYPE", "Upload type", new PriraVikComboBox { DropDownStyle = ComboBoxStyle.DropDownList, DisplayMember = "DESCRIPTION" });
-            UtilityDataSet.MessageLanguageDataTable types = controller.UtilityAdapter.UploadTypeList;
-            foreach (System.Data.DataRow row in types.Rows)
-            {
-                type.Items.Add(Convert.ToString(row[0]));
-            }
-            if (type.Items.Count > 0)
-            {
-                type.SelectedIndex = 0;
-            }
+            SetupFormPage page = new SetupFormPage(controller, "Upload from file");
+            page.AddText("PATH", "Folder of the upload files", controller.SystemParametersAdapter.UploadParams_GetAll().UploadToFileFullPath);
             page.AddButton("Upload", delegate
             {
-                string uploadType = (string)type.SelectedItem;
-                int printed = controller.EndOfDayAdapter.CountShipmentsByStatus(uploadType, "P");
-                EodUploadResponse response = controller.EndOfDayAdapter.UploadShipments(uploadType, false, closeAfterUpload);
-                controller.EndOfDayAdapter.UpdateUploadedShipments(response, false);
-                CoreUtils.ShowMessage(page, string.Format("{0} printed shipments were handed to the upload.", printed), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                RevenueServiceResponse response = controller.ApplicationShipEngineAdapter.CopyFilesFromUploadDirectory(page.Value("PATH"));
+                int updated = 0;
+                if (response.TrackingNbrAndStatusTable.Count > 0)
+                {
+                    List<CycleNumberInfo> cycles = new List<CycleNumberInfo>();
+                    foreach (RevenueServiceResponse.RevAccountMeterStatus status in response.RevStatusList)
+                    {
+                        cycles.Add(new CycleNumberInfo(status.Account.AccountNumber, status.Account.MeterNumber, status.Cycle));
+                    }
+                    updated = controller.EndOfDayAdapter.UpdateUploadedShipments(new EodUploadResponse(EODResult.COMPLETED, response.TrackingNbrAndStatusTable.Count, cycles, response.Error), false).CountUpdatedShipments;
+                    controller.EndOfDayAdapter.MoveClosedShipmentsToHistory(null);
+                }
+                string text = string.Format("{0} upload file(s) read from {1}; {2} shipment(s) uploaded.", response.ShipmentCount, page.Value("PATH"), updated);
+                CoreUtils.ShowMessage(page, response.HasError ? text + Environment.NewLine + response.Error.Message : text, MessageBoxButtons.OK,
+                    response.HasError ? MessageBoxIcon.Error : MessageBoxIcon.Information);
             });
             page.AddCloseButton();
             controller.PushPage(page, true, applicationCommand);
         }
 
+        /// <summary>
+        /// Writes the upload files of the shipments not uploaded yet to a folder.
+        /// </summary>
+        public void ShowUploadToFile(ApplicationCommand applicationCommand)
+        {
+            SetupFormPage page = new SetupFormPage(controller, "Upload to file");
+            page.AddText("PATH", "Folder for the upload files", controller.SystemParametersAdapter.UploadParams_GetAll().UploadToFileFullPath);
+            page.AddButton("Write files", delegate
+            {
+                RevenueServiceResponse response = controller.ApplicationShipEngineAdapter.CopyFilesToUploadDirectory(page.Value("PATH"));
+                if (!response.HasError)
+                {
+                    controller.SystemParametersAdapter.UploadParams_SetUploadFromToFileName(page.Value("PATH"));
+                }
+                CoreUtils.ShowMessage(page, response.HasError ? "The upload files could not be written: " + response.Error.Message
+                    : string.Format("{0} upload file(s) written to {1}.", response.ShipmentCount, page.Value("PATH")), MessageBoxButtons.OK, response.HasError ? MessageBoxIcon.Error : MessageBoxIcon.Information);
+            });
+            page.AddCloseButton();
+            controller.PushPage(page, true, applicationCommand);
+        }
+
+        /// <summary>
+        /// Asked when the end of day's upload could not reach the carrier: on yes, the upload to
+        /// file page opens, where the user names the folder the upload files are written to.
+        /// </summary>
         public PackageDialogResult ShowFileDownloadWhenEOD(IController controller, int printedShipments)
         {
-            string message = printedShipments > 0
-                ? string.Format("{0} printed shipments are not closed yet. Download the carrier's files now?", printedShipments)
-                : "Download the carrier's files now?";
+            string message = string.Format("The upload of {0} printed shipment(s) could not reach the carrier. Write the upload files to a folder?", printedShipments);
             if (CoreUtils.ShowMessage(controller.ShellForm, message, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
             {
                 return PackageDialogResult.Cancel;
             }
-            EodResponse response = controller.EndOfDayAdapter.DownloadDLLComponents(false);
-            return response != null && response.Error != null && !response.Error.IsNone ? PackageDialogResult.Abort : PackageDialogResult.OK;
+            ShowUploadToFile(ApplicationCommand.Empty);
+            return PackageDialogResult.OK;
         }
 
         public void ShowImportExportTemplateList(ApplicationCommand applicationCommand)
@@ -215,6 +230,15 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
         {
             IImportExport importExport = ServiceChannel.Create<IImportExport>();
             SetupGridPage page = new SetupGridPage(controller, title, () => wifm ? importExport.GetWifmTemplateList() : importExport.GetTemplateList(), null, true);
+            page.AddButton("New", delegate { showTemplate(importExport, wifm, null, applicationCommand); });
+            page.AddButton("Change", delegate
+            {
+                ImportExportDataSet.IMP_EXP_TEMPLATERow row = page.CurrentRow as ImportExportDataSet.IMP_EXP_TEMPLATERow;
+                if (row != null)
+                {
+                    showTemplate(importExport, wifm, row.IMP_EXP_TEMPLATE_ID, applicationCommand);
+                }
+            });
             page.AddButton("Delete", delegate
             {
                 ImportExportDataSet.IMP_EXP_TEMPLATERow row = page.CurrentRow as ImportExportDataSet.IMP_EXP_TEMPLATERow;
@@ -225,6 +249,111 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
                     page.Reload();
                 }
             });
+            controller.PushPage(page, true, applicationCommand);
+        }
+
+        /// <summary>
+        /// A template with its fields: the fields of the table named are offered, and the ones
+        /// checked are the template's columns in their order.
+        /// </summary>
+        private void showTemplate(IImportExport importExport, bool wifm, Guid? templateId, ApplicationCommand applicationCommand)
+        {
+            ImportExportDataSet dataSet = new ImportExportDataSet();
+            if (templateId.HasValue)
+            {
+                dataSet.IMP_EXP_TEMPLATE.Merge(importExport.GetTemplateData(templateId.Value));
+                dataSet.IMP_EXP_TEMPLATE_DETAIL.Merge(importExport.GetTemplateDetailData(templateId.Value));
+            }
+            ImportExportDataSet.IMP_EXP_TEMPLATERow template = dataSet.IMP_EXP_TEMPLATE.Count > 0 ? dataSet.IMP_EXP_TEMPLATE[0] : null;
+            SetupFormPage page = new SetupFormPage(controller, (wifm ? "Export template" : "Import/export template") + (template == null ? string.Empty : " " + template.TEMPLATE_NAME));
+            page.AddText("NAME", "Template name", template == null ? string.Empty : template.TEMPLATE_NAME);
+            page.AddText("TABLE", "Table", template == null || template.IsTABLE_NAMENull() ? string.Empty : template.TABLE_NAME);
+            page.AddText("TYPE", "Import (I) or export (E)", template == null || template.IsTEMPLATE_TYPENull() ? (wifm ? "E" : "I") : template.TEMPLATE_TYPE);
+            page.AddText("FILE_TYPE", "File type", template == null || template.IsFILE_TYPENull() ? "CSV" : template.FILE_TYPE);
+            page.AddText("DELIMITER", "Delimiter", template == null || template.IsDELIMITERNull() ? "," : template.DELIMITER);
+            page.AddText("FILE_PATH", "File", template == null || template.IsFILE_PATHNull() ? string.Empty : template.FILE_PATH);
+            CheckedListBox fields = page.AddField("FIELDS", "Fields", new CheckedListBox { CheckOnClick = true, Height = 220, Width = 360 });
+            EventHandler showFields = delegate
+            {
+                fields.Items.Clear();
+                foreach (ImportExportDataSet.IMP_EXP_FIELDSRow field in importExport.GetTemplateFields(page.Value("TABLE")))
+                {
+                    bool chosen = false;
+                    foreach (ImportExportDataSet.IMP_EXP_TEMPLATE_DETAILRow detail in dataSet.IMP_EXP_TEMPLATE_DETAIL)
+                    {
+                        chosen |= detail.ACTIVE_FLAG && detail.FIELD_NAME == field.FIELD_NAME;
+                    }
+                    fields.Items.Add(field.FIELD_NAME, chosen);
+                }
+            };
+            showFields(null, EventArgs.Empty);
+            page.AddButton("Show fields", showFields);
+            page.AddButton("Save", delegate
+            {
+                string name = page.Value("NAME");
+                if (name.Length == 0 || fields.CheckedItems.Count == 0)
+                {
+                    CoreUtils.ShowMessage(page, "Name the template and check its fields.", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                if ((template == null || template.TEMPLATE_NAME != name) && importExport.CheckIfTemplateExists(name))
+                {
+                    CoreUtils.ShowMessage(page, "A template named " + name + " exists already.", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                if (template == null)
+                {
+                    template = dataSet.IMP_EXP_TEMPLATE.NewIMP_EXP_TEMPLATERow();
+                    template.IMP_EXP_TEMPLATE_ID = Guid.NewGuid();
+                    template.HEADER_FLAG = true;
+                    template.SOLBENO_FLAG = false;
+                    template.HIDDEN_FLAG = false;
+                    template.WIFM_FLAG = wifm;
+                    dataSet.IMP_EXP_TEMPLATE.AddIMP_EXP_TEMPLATERow(template);
+                }
+                template.TEMPLATE_NAME = name;
+                template.TABLE_NAME = page.Value("TABLE");
+                template.TEMPLATE_TYPE = page.Value("TYPE");
+                template.FILE_TYPE = page.Value("FILE_TYPE");
+                template.DELIMITER = page.Value("DELIMITER");
+                template.FILE_PATH = page.Value("FILE_PATH");
+                template.MODIF_DATE = DateTime.Now;
+                // A field taken out stays as an inactive detail row; the checked ones are active in their order.
+                foreach (ImportExportDataSet.IMP_EXP_TEMPLATE_DETAILRow detail in dataSet.IMP_EXP_TEMPLATE_DETAIL)
+                {
+                    detail.ACTIVE_FLAG = false;
+                }
+                for (int i = 0; i < fields.CheckedItems.Count; i++)
+                {
+                    ImportExportDataSet.IMP_EXP_TEMPLATE_DETAILRow detail = null;
+                    foreach (ImportExportDataSet.IMP_EXP_TEMPLATE_DETAILRow existing in dataSet.IMP_EXP_TEMPLATE_DETAIL)
+                    {
+                        detail = existing.FIELD_NAME == (string)fields.CheckedItems[i] ? existing : detail;
+                    }
+                    if (detail == null)
+                    {
+                        detail = dataSet.IMP_EXP_TEMPLATE_DETAIL.NewIMP_EXP_TEMPLATE_DETAILRow();
+                        detail.IMP_EXP_TEMPLATE_DETAIL_ID = Guid.NewGuid();
+                        detail.IMP_EXP_TEMPLATE_ID = template.IMP_EXP_TEMPLATE_ID;
+                        detail.FIELD_NAME = (string)fields.CheckedItems[i];
+                        dataSet.IMP_EXP_TEMPLATE_DETAIL.AddIMP_EXP_TEMPLATE_DETAILRow(detail);
+                    }
+                    detail.TABLE_NAME = template.TABLE_NAME;
+                    detail.SEQUENCE = i + 1;
+                    detail.ACTIVE_FLAG = true;
+                }
+                importExport.SaveTemplate(dataSet);
+                ControllerBase.PropagateImportExportTemplateEvent();
+                Guid savedId = template.IMP_EXP_TEMPLATE_ID;
+                dataSet.IMP_EXP_TEMPLATE.Clear();
+                dataSet.IMP_EXP_TEMPLATE_DETAIL.Clear();
+                dataSet.IMP_EXP_TEMPLATE.Merge(importExport.GetTemplateData(savedId));
+                dataSet.IMP_EXP_TEMPLATE_DETAIL.Merge(importExport.GetTemplateDetailData(savedId));
+                template = dataSet.IMP_EXP_TEMPLATE[0];
+                CoreUtils.ShowMessage(page, string.Format("Template {0} is stored with {1} field(s).", template.TEMPLATE_NAME, dataSet.IMP_EXP_TEMPLATE_DETAIL.Select("ACTIVE_FLAG = true").Length),
+                    MessageBoxButtons.OK, MessageBoxIcon.Information);
+            });
+            page.AddCloseButton();
             controller.PushPage(page, true, applicationCommand);
         }
 

@@ -3,7 +3,7 @@
 // waybill range blocks given to the meters (account/meter, tab, block of 100,000,000 numbers),
 // DOWNLOADS/<download type> the data the carrier publishes for each download, INSTALLS/<install
 // id> the files of each install package, QUEUE the admin transactions handed in and EULA the EULA
-// notices received.
+// notices received, UPLOADS the shipments the engine uploaded.
 using System;
 using System.Collections.Generic;
 using System.Globalization;

@@ -1,5 +1,5 @@
 // Stand-in for the carrier's own servers: the operations the admin service posts to them
-// (stubs/AdminService/CarrierServer/CarrierServerClient.cs), each answered from its request and
+// (stubs/AdminService/CarrierServer/CarrierServerClient.cs) and the shipping engine's uploads, each answered from its request and
 // the carrier's data folder. Only a registered account and meter gets downloads; the air waybill
 // range (the Meter download) is a new block of numbers at each download, every other download the
 // files the carrier publishes for its type.
@@ -54,6 +54,9 @@ namespace PriraVik.Solbeno.CarrierServer
                     Error error = NotRegistered(notice?.Account)
                         ?? (notice.EulaInformation == null || string.IsNullOrWhiteSpace(notice.EulaInformation.EULAVersion) ? Missing("EULA version") : null);
                     return Queue(error, "EULA", notice?.Account?.AccountNumber, notice);
+                case "Upload":
+                    ShipmentUpload upload = Read<ShipmentUpload>(body);
+                    return Queue(NotRegistered(upload?.Account) ?? (string.IsNullOrWhiteSpace(upload.Master) ? Missing("Master tracking number") : null), "UPLOADS", upload?.Master, upload);
                 default:
                     return null;
             }

@@ -181,4 +181,18 @@ namespace PriraVik.Solbeno.ShipEngine.Entities
         [DataMember] public List<RevAccountMeterStatus> RevStatusList { get; set; } = new List<RevAccountMeterStatus>();
         [DataMember] public Dictionary<string, UploadInfo> TrackingNbrAndStatusTable { get; set; } = new Dictionary<string, UploadInfo>();
     }
+
+    /// <summary>
+    /// One shipment as the engine uploads it to the carrier: its account and meter, its master tracking number and each of
+    /// its tracking numbers with its type appended (M master, C child package, I IPD master, N IPD consignment), and the
+    /// upload cycle it went up in.
+    /// </summary>
+    [DataContract]
+    public class ShipmentUpload
+    {
+        [DataMember] public Account Account { get; set; }
+        [DataMember] public string Master { get; set; }
+        [DataMember] public string Cycle { get; set; }
+        [DataMember] public List<string> Numbers { get; set; } = new List<string>();
+    }
 }

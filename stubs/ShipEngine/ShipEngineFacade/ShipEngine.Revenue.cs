@@ -1,10 +1,18 @@
-// Stand-in for the shipping engine facade: day close, upload cycles, download/restart requests and engine services,
-// kept as in-memory state of the stand-in (no carrier server is reached); the routing file and the downloads are read from the data folder.
+// Stand-in for the shipping engine facade: day close, upload cycles, download/restart requests and engine services;
+// the routing file and the downloads are read from the data folder.
+// The shipments, the upload cycle and what each cycle uploaded are kept in the engine's data folder (shipments.xml), so
+// they outlive a restart. An upload sends one upload file per shipment (a ShipmentUpload) to the carrier's server (its
+// operation Upload at the appSetting CarrierServerUrl, by default on this machine); files that could not be sent wait in the data folder's Upload folder,
+// from where "upload to file" copies them to a folder of the user's choice and "upload from file" reads them back.
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Runtime.Serialization;
+using System.Text;
 using System.Threading;
 using PriraVik.Solbeno.ShipEngine.Entities;
 using PriraVik.Solbeno.ShipEngine.Errors;
@@ -13,13 +21,150 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
 {
     public partial class ShipEngine
     {
-        private readonly HashSet<string> uploaded = new HashSet<string>();
+        private const string UploadFileExtension = ".upl";
+
+        /// <summary>What each uploaded master went up with, and the cycle it went up in.</summary>
+        private Dictionary<string, ShipmentUpload> uploaded = new Dictionary<string, ShipmentUpload>();
+
+        private static ShipmentUpload UploadOf(string master, Shipment shipment)
+        {
+            char type = master == shipment.MAWBNbr ? 'I' : string.IsNullOrEmpty(shipment.MAWBNbr) ? 'M' : 'N';
+            ShipmentUpload upload = new ShipmentUpload { Account = new Account { AccountNumber = shipment.Account.AccountNumber, MeterNumber = shipment.Account.MeterNumber }, Master = master };
+            upload.Numbers.Add(master + type);
+            upload.Numbers.AddRange(shipment.ListPackage.Select(p => p.TrackingNumber?.TrackingNbr).Where(n => !string.IsNullOrEmpty(n) && n != master).Select(n => n + "C"));
+            return upload;
+        }
+
+        /// <summary>The engine's state as kept in its data folder.</summary>
+        [DataContract]
+        private class StoredState
+        {
+            [DataMember] public Dictionary<string, Shipment> Shipments { get; set; }
+            [DataMember] public Dictionary<string, ShipmentUpload> Uploaded { get; set; }
+            [DataMember] public int Cycle { get; set; }
+        }
+
+        private static string StateFile { get { return Path.Combine(DataDirectory, "shipments.xml"); } }
+
+        /// <summary>The engine's accounts and meters, kept in its data folder as they are backed up.</summary>
+        private static string AccountsFile { get { return Path.Combine(DataDirectory, "GSMSEAccountData.xml"); } }
+
+        /// <summary>Writes the accounts and meters to the data folder; the caller holds the lock.</summary>
+        private void SaveAccounts()
+        {
+            Directory.CreateDirectory(DataDirectory);
+            using (FileStream stream = File.Create(AccountsFile))
+            {
+                new DataContractSerializer(typeof(List<Account>)).WriteObject(stream, accounts.Values.ToList());
+            }
+        }
+
+        private ShipEngine()
+        {
+            if (File.Exists(AccountsFile))
+                using (FileStream stream = File.OpenRead(AccountsFile))
+                    foreach (Account account in (List<Account>)new DataContractSerializer(typeof(List<Account>)).ReadObject(stream))
+                        accounts[account.MeterNumber.Trim()] = account;
+            if (!File.Exists(StateFile)) return;
+            using (FileStream stream = File.OpenRead(StateFile))
+            {
+                StoredState state = (StoredState)new DataContractSerializer(typeof(StoredState)).ReadObject(stream);
+                shipments = state.Shipments ?? shipments;
+                uploaded = state.Uploaded ?? uploaded;
+                cycle = Math.Max(state.Cycle, 1);
+            }
+        }
+
+        /// <summary>Writes the shipments, the cycle and the uploads to the data folder; the caller holds the lock.</summary>
+        private void SaveState()
+        {
+            Directory.CreateDirectory(DataDirectory);
+            string temporary = StateFile + ".new";
+            using (FileStream stream = File.Create(temporary))
+            {
+                new DataContractSerializer(typeof(StoredState)).WriteObject(stream, new StoredState { Shipments = shipments, Uploaded = uploaded, Cycle = cycle });
+            }
+            if (File.Exists(StateFile)) File.Replace(temporary, StateFile, null);
+            else File.Move(temporary, StateFile);
+        }
+
+        private static string PendingDirectory { get { return Path.Combine(DataDirectory, "Upload"); } }
+
+        private static string CarrierServerUrl
+        {
+            get
+            {
+                string url = ConfigurationManager.AppSettings["CarrierServerUrl"];
+                url = string.IsNullOrWhiteSpace(url) ? "http://127.0.0.1:8650/carrier/" : url.Trim();
+                return url.EndsWith("/", StringComparison.Ordinal) ? url : url + "/";
+            }
+        }
+
+        /// <summary>
+        /// Sends the waiting upload files of the account (all accounts when null) to the carrier's server; each one sent
+        /// is recorded as uploaded in the current cycle, added to the response's table and its file removed. The first
+        /// that can't be sent stops the upload with an error; it and the rest keep waiting.
+        /// </summary>
+        private Error SendPending(Account account, RevenueServiceResponse response)
+        {
+            if (!Directory.Exists(PendingDirectory)) return Ok();
+            foreach (string path in Directory.GetFiles(PendingDirectory, "*" + UploadFileExtension).OrderBy(p => p))
+            {
+                byte[] content = File.ReadAllBytes(path);
+                ShipmentUpload upload;
+                using (MemoryStream stream = new MemoryStream(content)) upload = (ShipmentUpload)new DataContractSerializer(typeof(ShipmentUpload)).ReadObject(stream);
+                if (upload.Account == null || (account != null && upload.Account.AccountNumber != account.AccountNumber)) continue;
+                try
+                {
+                    using (WebClient client = new WebClient())
+                    {
+                        client.Headers[HttpRequestHeader.ContentType] = "text/xml; charset=utf-8";
+                        // The carrier answers with its reply: the error's code 1 says the upload was taken.
+                        string code = System.Xml.Linq.XDocument.Parse(Encoding.UTF8.GetString(client.UploadData(CarrierServerUrl + "Upload", "POST", content)))
+                            .Descendants().Where(e => e.Name.LocalName == "Code").Select(e => e.Value).FirstOrDefault();
+                        if (code != ((int)Error.ErrorCode.eNumErrorNone).ToString())
+                            return Fail(SeErrorCode.UPLOAD_FAILED, string.Format("The carrier refused the upload of {0} (error {1})", upload.Master, code));
+                    }
+                }
+                catch (Exception ex) when (ex is WebException || ex is System.Xml.XmlException)
+                {
+                    return Fail(SeErrorCode.UPLOAD_FAILED, string.Format("The upload did not reach the carrier at {0}: {1}", CarrierServerUrl, ex.Message));
+                }
+                lock (sync)
+                {
+                    upload.Cycle = cycle.ToString();
+                    uploaded[upload.Master] = upload;
+                    response.TrackingNbrAndStatusTable[upload.Master] = InfoOf(upload, Package.UploadStatus.UploadOnly_SUCCESS);
+                }
+                File.Delete(path);
+            }
+            return Ok();
+        }
+
+        private static RevenueServiceResponse.UploadInfo InfoOf(ShipmentUpload upload, Package.UploadStatus status)
+        {
+            RevenueServiceResponse.UploadInfo info = new RevenueServiceResponse.UploadInfo { ETDUploadStatus = (int)ETD_UploadStatus.Uploaded, ETDUploadMesg = "Uploaded" };
+            info.PackageUploadStatus.AddRange(upload.Numbers.Select(n => new RevenueServiceResponse.PackageUploadInfo { PacakgeTrackingNumber = n, PackageUploadStatus = (int)status }));
+            return info;
+        }
+
+        /// <summary>Writes the upload file of each open shipment of the account into the waiting folder.</summary>
+        private void WritePending(IEnumerable<Shipment> open)
+        {
+            Directory.CreateDirectory(PendingDirectory);
+            foreach (Shipment shipment in open)
+            {
+                string master = shipment.MasterTrackingNumber.TrackingNbr;
+                using (FileStream stream = File.Create(Path.Combine(PendingDirectory, master + UploadFileExtension)))
+                    new DataContractSerializer(typeof(ShipmentUpload)).WriteObject(stream, UploadOf(master, shipment));
+            }
+        }
 
         private List<Shipment> OpenShipments(Account account)
         {
             lock (sync)
             {
-                return shipments.Where(s => !uploaded.Contains(s.Key) && (account == null || s.Value.Account.AccountNumber == account.AccountNumber))
+                return shipments.Where(s => !uploaded.ContainsKey(s.Key) && (account == null || s.Value.Account.AccountNumber == account.AccountNumber))
                     .Select(s => s.Value).ToList();
             }
         }
@@ -38,29 +183,22 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
             foreach (Account account in request.AccountList)
             {
                 List<Shipment> open = OpenShipments(account);
-                lock (sync)
+                WritePending(open);
+                Error error = SendPending(account, response);
+                if (!error.IsNone) response.Error = error;
+                response.RevStatusList.Add(new RevenueServiceResponse.RevAccountMeterStatus
                 {
-                    foreach (Shipment shipment in open)
-                    {
-                        string master = shipment.MasterTrackingNumber.TrackingNbr;
-                        uploaded.Add(master);
-                        RevenueServiceResponse.UploadInfo info = new RevenueServiceResponse.UploadInfo { ETDUploadStatus = (int)ETD_UploadStatus.Uploaded, ETDUploadMesg = "Uploaded" };
-                        info.PackageUploadStatus.AddRange(shipment.ListPackage.Select(p => new RevenueServiceResponse.PackageUploadInfo
-                        {
-                            PacakgeTrackingNumber = p.TrackingNumber?.TrackingNbr,
-                            PackageUploadStatus = (int)(closeCycle ? Package.UploadStatus.CloseAndUpload_SUCCESS : Package.UploadStatus.UploadOnly_SUCCESS)
-                        }));
-                        response.TrackingNbrAndStatusTable[master] = info;
-                    }
-                    response.RevStatusList.Add(new RevenueServiceResponse.RevAccountMeterStatus
-                    {
-                        Account = account, Cycle = cycle.ToString(), Status = open.Count > 0 ? RevenueServiceResponse.RevStatus.Uploaded : RevenueServiceResponse.RevStatus.NotStarted
-                    });
-                }
+                    Account = account, Cycle = cycle.ToString(),
+                    Status = !error.IsNone ? RevenueServiceResponse.RevStatus.Failed : open.Count > 0 ? RevenueServiceResponse.RevStatus.Uploaded : RevenueServiceResponse.RevStatus.NotStarted
+                });
                 response.ShipmentCount += open.Count;
                 response.PackageCount += open.Sum(s => s.ListPackage.Count);
             }
-            if (closeCycle) lock (sync) { cycle++; }
+            lock (sync)
+            {
+                if (closeCycle && response.Error.IsNone) cycle++;
+                SaveState();
+            }
             request.CallBack?.Invoke(response);
             return response;
         }
@@ -91,33 +229,63 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
         public RevenueServiceResponse CheckDemandUploadStatus(RevenueServiceRequest request) { return CheckCloseStatus(request); }
         public RevenueServiceResponse GetTheNumberOfFilesToBeUploaded(RevenueServiceRequest request) { return CheckCloseStatus(request); }
 
+        /// <summary>The masters of the account that went up in the cycle, each with its tracking numbers and their types.</summary>
         public RevenueServiceResponse GetUploadStatus(Account account, string cycleNumber)
         {
             int asked;
             RevenueServiceResponse response = new RevenueServiceResponse();
-            RevenueServiceResponse.RevStatus status = !int.TryParse(cycleNumber, out asked) ? RevenueServiceResponse.RevStatus.Failed
-                : asked < cycle ? RevenueServiceResponse.RevStatus.Uploaded : RevenueServiceResponse.RevStatus.NotStarted;
-            response.RevStatusList.Add(new RevenueServiceResponse.RevAccountMeterStatus { Account = account, Cycle = cycleNumber, Status = status });
-            if (status == RevenueServiceResponse.RevStatus.Failed) response.Error = Fail(SeErrorCode.REQUIRED_FIELD_MISSING, "Cycle number");
+            if (!int.TryParse(cycleNumber, out asked)) return new RevenueServiceResponse(Fail(SeErrorCode.REQUIRED_FIELD_MISSING, "Cycle number"));
+            lock (sync)
+            {
+                foreach (ShipmentUpload upload in uploaded.Values.Where(u => u.Cycle == cycleNumber && (account == null || u.Account.AccountNumber == account.AccountNumber)))
+                    response.TrackingNbrAndStatusTable[upload.Master] = InfoOf(upload, asked < cycle ? Package.UploadStatus.CloseAndUpload_SUCCESS : Package.UploadStatus.UploadOnly_SUCCESS);
+                response.RevStatusList.Add(new RevenueServiceResponse.RevAccountMeterStatus
+                {
+                    Account = account, Cycle = cycleNumber,
+                    Status = asked < cycle ? RevenueServiceResponse.RevStatus.Closed : response.TrackingNbrAndStatusTable.Count > 0 ? RevenueServiceResponse.RevStatus.Uploaded : RevenueServiceResponse.RevStatus.NotStarted
+                });
+            }
             return response;
         }
 
-        private static RevenueServiceResponse CopyFiles(string from, string to)
+        /// <summary>Upload to file: the upload files of every shipment not uploaded yet are written to the folder given.</summary>
+        public RevenueServiceResponse CopyFilesToUploadDirectory(string directory)
         {
-            if (string.IsNullOrWhiteSpace(from) || !Directory.Exists(from)) return new RevenueServiceResponse(Missing("Directory"));
-            Directory.CreateDirectory(to);
+            if (string.IsNullOrWhiteSpace(directory)) return new RevenueServiceResponse(Missing("Directory"));
+            List<Shipment> open = OpenShipments(null);
+            WritePending(open);
+            Directory.CreateDirectory(directory);
             int count = 0;
-            foreach (string file in Directory.GetFiles(from)) { File.Copy(file, Path.Combine(to, Path.GetFileName(file)), true); count++; }
-            return new RevenueServiceResponse { PackageCount = count };
+            foreach (string file in Directory.GetFiles(PendingDirectory, "*" + UploadFileExtension))
+            {
+                File.Copy(file, Path.Combine(directory, Path.GetFileName(file)), true);
+                count++;
+            }
+            return new RevenueServiceResponse { ShipmentCount = count, PackageCount = open.Sum(s => s.ListPackage.Count) };
         }
 
-        private static string UploadDirectory { get { return Path.Combine(Path.GetTempPath(), "ShipEngineUpload"); } }
-
-        public RevenueServiceResponse CopyFilesToUploadDirectory(string directory) { return CopyFiles(directory, UploadDirectory); }
+        /// <summary>
+        /// Upload from file: the upload files in the folder given are read into the waiting folder and sent to the carrier;
+        /// the response lists the cycle and the masters that went up, the count of files read and the error of a failed send.
+        /// </summary>
         public RevenueServiceResponse CopyFilesFromUploadDirectory(string directory)
         {
-            Directory.CreateDirectory(UploadDirectory);
-            return CopyFiles(UploadDirectory, directory);
+            if (string.IsNullOrWhiteSpace(directory) || !Directory.Exists(directory)) return new RevenueServiceResponse(Missing("Directory"));
+            Directory.CreateDirectory(PendingDirectory);
+            RevenueServiceResponse response = new RevenueServiceResponse();
+            foreach (string file in Directory.GetFiles(directory, "*" + UploadFileExtension))
+            {
+                File.Copy(file, Path.Combine(PendingDirectory, Path.GetFileName(file)), true);
+                response.ShipmentCount++;
+            }
+            response.Error = SendPending(null, response);
+            lock (sync)
+            {
+                foreach (ShipmentUpload upload in response.TrackingNbrAndStatusTable.Keys.Select(m => uploaded[m]).GroupBy(u => u.Account.AccountNumber + "/" + u.Account.MeterNumber).Select(g => g.First()))
+                    response.RevStatusList.Add(new RevenueServiceResponse.RevAccountMeterStatus { Account = upload.Account, Cycle = upload.Cycle, Status = RevenueServiceResponse.RevStatus.Uploaded });
+                SaveState();
+            }
+            return response;
         }
 
         public ServiceResponse RestartRevService(RevenueServiceRequest request)
@@ -244,12 +412,18 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
         {
             lock (sync)
             {
-                List<string> done = shipments.Where(s => uploaded.Contains(s.Key) && s.Value.Account.AccountNumber == accountNumber).Select(s => s.Key).ToList();
+                List<string> done = shipments.Where(s => uploaded.ContainsKey(s.Key) && s.Value.Account.AccountNumber == accountNumber).Select(s => s.Key).ToList();
                 foreach (string key in done) { shipments.Remove(key); uploaded.Remove(key); }
+                SaveState();
                 return done.Count;
             }
         }
 
+        /// <summary>
+        /// Writes the engine's own data into the backup folder: its configuration (data folder and upload cycle) as
+        /// FSMConfig.xml, its accounts and meters as GSMSEAccountData.xml and the registration of each meter (account,
+        /// meter and next tracking number) as GSMSERegistrationData.xml.
+        /// </summary>
         public bool BackupSOLBENOAccountData(string path, Error error)
         {
             try
@@ -257,7 +431,14 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
                 Directory.CreateDirectory(path);
                 lock (sync)
                 {
-                    File.WriteAllLines(Path.Combine(path, "accounts.txt"), accounts.Values.Select(a => a.AccountNumber + "\t" + a.MeterNumber));
+                    new System.Xml.Linq.XElement("FSMConfig", new System.Xml.Linq.XElement("DataFolder", DataDirectory), new System.Xml.Linq.XElement("Cycle", cycle))
+                        .Save(Path.Combine(path, "FSMConfig.xml"));
+                    SaveAccounts();
+                    File.Copy(AccountsFile, Path.Combine(path, "GSMSEAccountData.xml"), true);
+                    new System.Xml.Linq.XElement("Registrations", accounts.Values.Select(a => new System.Xml.Linq.XElement("Meter",
+                        new System.Xml.Linq.XAttribute("Account", a.AccountNumber ?? ""), new System.Xml.Linq.XAttribute("Number", a.MeterNumber ?? ""),
+                        new System.Xml.Linq.XAttribute("NextTrackingNumber", nextTrackingNumber.TryGetValue(Key(a.AccountNumber, a.MeterNumber), out long next) ? next : 0))))
+                        .Save(Path.Combine(path, "GSMSERegistrationData.xml"));
                 }
                 return true;
             }
