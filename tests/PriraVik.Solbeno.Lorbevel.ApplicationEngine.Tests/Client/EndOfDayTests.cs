@@ -36,7 +36,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
                 {
                     ShippingDataSet shipment = controller.ShippingAdapter.ShipmentDetail(saved.ShipmentId);
                     shipment.Shipment[0].REAL_SERV_ID = "10";
-                    ShipResult result = controller.ShippingAdapter.ShipmentShip(shipment, new List<int>(), false, false);
+                    // No progress popup: the slow-operation handlers of shells that earlier tests showed stay out.
+                    ShipResult result = controller.ShippingAdapter.ShipmentShip(shipment, new List<int>(), false, true);
                     Assert.False(result.ShipmentLabelResponse.HasError, result.ShipmentLabelResponse.Error?.Message);
                     shipped.Add(saved.ShipmentId);
                 }
