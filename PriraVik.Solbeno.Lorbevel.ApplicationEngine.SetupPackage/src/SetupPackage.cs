@@ -338,7 +338,12 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
         public void ShowSystemParameters(ApplicationCommand command)
         {
             controller.PushPage(new SetupGridPage(controller, "System parameters", () => controller.SetupAdapter.ParameterList(),
-                t => controller.SetupAdapter.ParameterUpdateMany((SetupDataSet.ParameterDataTable)t), controller.User.GroupLevel > 2), true, command);
+                t =>
+                {
+                    int count = controller.SetupAdapter.ParameterUpdateMany((SetupDataSet.ParameterDataTable)t);
+                    controller.SystemParametersAdapter.SystemParams_Refresh();
+                    return count;
+                }, controller.User.GroupLevel > 2), true, command);
         }
 
         public void ShowUserControlledMessages(ApplicationCommand command)
