@@ -112,7 +112,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
             }
             ShippingUtilsDataSet.ShipmentOverviewDataTable table = new ShippingUtilsDataSet.ShipmentOverviewDataTable();
             table.ImportRow(row);
-            Controller.ShipUtilsAdapter.DeleteShipments(table);
+            bool deleted = Controller.ShipUtilsAdapter.DeleteShipments(table);
+            ShowMessage(string.Format(deleted ? "Shipment {0} was deleted." : "Shipment {0} could not be deleted.", row.IsMASTER_NBRNull() ? string.Empty : row.MASTER_NBR), deleted ? MessageIcon.Information : MessageIcon.Error);
             Reload();
         }
 

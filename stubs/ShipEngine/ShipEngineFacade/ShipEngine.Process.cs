@@ -144,7 +144,7 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
                 ? new ShipmentResponse(Fail(SeErrorCode.NO_RECORDS_FOUND, trackingNumber)) : new ShipmentResponse(shipment, new Error());
         }
 
-        public ServiceResponse DeleteShipment(string accountNumber, string meterNumber, string trackingNumber)
+        public ServiceResponse DeleteShipment(string trackingNumber, string meterNumber, string accountNumber)
         {
             lock (sync)
             {
@@ -161,7 +161,7 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
         public ShipmentResponse ProcessExpressDeleteTag(ShipmentRequest request)
         {
             Shipment shipment = request?.Shipment;
-            return new ShipmentResponse(shipment, DeleteShipment(shipment?.Account?.AccountNumber, shipment?.Account?.MeterNumber, shipment?.MasterTrackingNumber?.TrackingNbr).Error);
+            return new ShipmentResponse(shipment, DeleteShipment(shipment?.MasterTrackingNumber?.TrackingNbr, shipment?.Account?.MeterNumber, shipment?.Account?.AccountNumber).Error);
         }
         #endregion
 

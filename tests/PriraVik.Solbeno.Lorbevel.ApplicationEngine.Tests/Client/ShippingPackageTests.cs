@@ -196,5 +196,37 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
             Assert.Contains(recipient.COMP_NAME, content);
             Assert.Contains("40", content);
         }
+
+        /// <summary>
+        /// Delete on Shipments in progress, answered Yes, removes the selected shipped shipment
+        /// (in the engine too) and shows what the delete returned.
+        /// </summary>
+        [Fact]
+        public void ShipmentDeletedFromTheInProgressListIsGone()
+        {
+            Controller controller = Controller.GetInstance();
+            LoginRejectReason reason;
+            Assert.Equal(LoginResult.Ok, controller.Logon("ADMIN", "admin", out reason));
+            UseFileLabelPrinter(controller, Path.Combine(Path.GetTempPath(), Shipments.Unique("labels")));
+            ShippingDataSet.RecipientRow recipient = Shipments.SavedRecipient(Shipments.Unique("Delete "));
+            string master = Assert.Single(ShipOnPage(controller, ApplicationCommand.Ship, recipient.RECIPIENT_ID, new string[0], 2m), d => d.Contains("has shipped")).Split(' ')[1];
+
+            List<string> shown = null;
+            Ui.Run(delegate(List<string> dialogs)
+            {
+                ShellForm shell = new ShellForm(ApplicationCommand.Empty, controller, null);
+                shell.Show();
+                controller.HandleCommand(ApplicationCommand.ShipInProgress);
+                ShipmentListPage page = Assert.IsType<ShipmentListPage>(Ui.Descendants(shell).OfType<PageStack>().Single().ActivePage);
+                DataGridView grid = Ui.Descendants(page).OfType<DataGridView>().Single();
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => master.Equals(r.Cells[0].Value)).Cells[0];
+                Ui.Descendants(page).OfType<Button>().Single(b => b.Text == "Delete").PerformClick();
+                shown = new List<string>(dialogs);
+                shell.Close();
+            });
+
+            Assert.Contains("Shipment " + master + " was deleted.", shown);
+            Assert.Empty(controller.ShipUtilsAdapter.ShipmentInProgressList().Select("MASTER_NBR = '" + master + "'"));
+        }
     }
 }

@@ -1898,7 +1898,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipping.IP
                     }
                     //commit the transaction
                     transaction.Commit();
-                    return DataAccess.ShipmentResponse.ReturnCode.Successful;
+                    return DataAccess.ShipmentResponse.ReturnCode.Ok;
 
                 }
             });
