@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Data;
 using System.Drawing.Printing;
 using System.Globalization;
@@ -50,7 +51,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController.Utils
         }
 
         /// <summary>
-        /// The value stored under the name; a name never stored gives an empty string, false or 0.
+        /// The value stored under the name; a name never stored gives the client's appSettings value
+        /// of that name, else an empty string, false or 0.
         /// </summary>
         public T GetSettingValue<T>(SettingName settingName)
         {
@@ -64,6 +66,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController.Utils
                     break;
                 }
             }
+            value = value ?? ConfigurationManager.AppSettings[settingName.ToString()];
             if (typeof(T) == typeof(string))
             {
                 return (T)(object)(value ?? string.Empty);

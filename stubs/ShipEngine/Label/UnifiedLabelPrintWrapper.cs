@@ -67,7 +67,7 @@ namespace PriraVik.Solbeno.ShipEngine.Label.UnifiedLabelPrintWrapper
         {
             if (!string.IsNullOrEmpty(request.SaveLabelDirName)) return request.SaveLabelDirName;
             // PDF and PNG output goes to the folder that the printer name gives.
-            if (request.LabelFormatType != PrintRequest.FormatType.FormatTypeZPL && Path.IsPathRooted(request.PrinterName)) return request.PrinterName;
+            if (request.LabelFormatType != PrintRequest.FormatType.FormatTypeZPL) return request.PrinterName;
             string safe = new string(request.PrinterName.Select(c => Path.GetInvalidFileNameChars().Contains(c) ? '_' : c).ToArray());
             return Path.Combine(Path.GetTempPath(), "labels", safe);
         }
