@@ -277,7 +277,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
             }
             int printResult = Controller.CommonLabelInterface.PrintLabels(labels.ShipmentLabelList, ShipPackage.PrintLocation, Controller.User.ClsLanguageCode, false);
             PrintReports();
-            ShowMessage(string.Format(printResult == 0 ? "IPD master {0} was confirmed; its labels were printed." : "IPD master {0} was confirmed, but its labels could not be printed.", masterText.Text),
+            ShowMessage(string.Format(printResult == 0 ? "IPD master {0} was confirmed." : "IPD master {0} was confirmed, but its labels could not be printed.", masterText.Text),
                 printResult == 0 ? MessageIcon.Information : MessageIcon.Warning);
             Finish(new IPDShipPopupEventArgs(true, masterText.Text, null));
         }

@@ -25,6 +25,8 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
             label.AppendFormat("^FO20,240^FD{0} {1}^FS\n", shipment.ServiceInformation?.Abbreviation ?? shipment.ServiceCode, shipment.Route?.AstraString);
             label.AppendFormat("^FO20,300^FDPKG {0}/{1} {2:0.0} KG^FS\n", index + 1, shipment.ListPackage.Count, package.ActualWeight);
             label.AppendFormat("^FO20,360^BCN,100^FD{0}^FS\n", package.TrackingNumber?.TrackingNbr);
+            // A package shipped under another master (a piece of a multiple-piece shipment, a consignment of an IPD master) names it.
+            if (shipment.MasterTrackingNumber?.TrackingNbr != package.TrackingNumber?.TrackingNbr) label.AppendFormat("^FO20,480^FDMASTER {0}^FS\n", shipment.MasterTrackingNumber?.TrackingNbr);
             label.Append("^XZ\n");
             return label.ToString();
         }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController;
@@ -28,6 +29,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
             LoginRejectReason reason;
             Assert.Equal(LoginResult.Ok, controller.Logon("ADMIN", "admin", out reason));
             string mark = (DateTime.Now.Ticks % 1000000).ToString();
+            string folder = Path.Combine(Path.GetTempPath(), "labels" + mark);
+            ShippingPackageTests.UseFileLabelPrinter(controller, folder);
             Guid importer = SaveImporter(controller, "Importer " + mark);
             Guid[] recipients = { SaveRecipient(controller, "First " + mark), SaveRecipient(controller, "Second " + mark) };
             int consignment = 0;
@@ -72,12 +75,14 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
             });
 
             Assert.True(System.Text.RegularExpressions.Regex.IsMatch(master, "^[0-9]{12}$"), "master " + master + "; " + string.Join(" | ", messages));
-            Assert.Contains(string.Format("IPD master {0} was confirmed; its labels were printed.", master), messages);
+            Assert.Contains(string.Format("IPD master {0} was confirmed.", master), messages);
             ShippingDataSet stored = controller.IPDShippingAdapter.IPDMasterDetailByMAWBNbr(master);
             Assert.Equal("P", stored.IPDMaster[0].SHIP_STAT);
             ShippingUtilsDataSet.IPDCRNListDataTable crns = controller.IPDShippingAdapter.CustCRNListByMAWBID(stored.IPDMaster[0].MAWB_ID);
             Assert.Equal(2, crns.Count);
             Assert.All(crns.Rows.Cast<DataRow>(), row => Assert.Equal("2", row["TOT_PACKS"].ToString()));
+            // The master's label of each consignment is written, named by the consignment and naming the master.
+            Assert.All(crns.Rows.Cast<DataRow>(), row => Assert.Contains("MASTER " + master, File.ReadAllText(Path.Combine(folder, row["MASTER_NBR"] + ".pdf.txt"))));
         }
 
         private static Button Button(Control parent, string text)

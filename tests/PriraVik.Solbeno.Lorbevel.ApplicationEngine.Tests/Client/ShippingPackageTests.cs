@@ -33,7 +33,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
         /// The label printer of the DEFAULT location is the file output for both label types, as
         /// Setup → Label printer selection saves it, and the workstation names the label folders.
         /// </summary>
-        private static void UseFileLabelPrinter(Controller controller, string folder)
+        internal static void UseFileLabelPrinter(Controller controller, string folder)
         {
             DataTable settings = new DataTable("Setting");
             settings.Columns.Add("Name", typeof(string));
