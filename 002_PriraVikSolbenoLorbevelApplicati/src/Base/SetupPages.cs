@@ -57,6 +57,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Base
             pnlContent.Controls.Add(grid);
             pnlContent.Controls.Add(lblTitle);
             pnlButtons.Controls.Add(buttons);
+            // The content fills what the buttons leave, so the grid's scroll bars stay in view.
+            pnlContent.BringToFront();
             Dock = DockStyle.Fill;
             ResumeLayout(false);
         }
