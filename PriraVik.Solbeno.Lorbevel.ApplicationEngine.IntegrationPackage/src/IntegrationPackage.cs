@@ -51,6 +51,14 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
             controller.PushPage(new SetupGridPage(controller, "Transaction field defaults", () => TransactionClient.TransFldViewList(),
                 t =>
                 {
+                    // A field without a default goes with an empty one, as the service reads each row's default.
+                    foreach (TransactionDataSet.TransFldWithDefRow field in t.Rows)
+                    {
+                        if (field.IsDEF_VALNull())
+                        {
+                            field.DEF_VAL = string.Empty;
+                        }
+                    }
                     TransactionClient.TransFieldDefUpdate((TransactionDataSet.TransFldWithDefDataTable)t);
                     return t.Rows.Count;
                 }, false), true);

@@ -48,5 +48,36 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
             TransactionDataSet.TransLogRow logged = ServiceChannel.Create<ITransactionHandler>().TransLogListOpen().Single(r => r.MESSAGE == message);
             Assert.True(logged.OPEN_FLAG);
         }
+
+        /// <summary>
+        /// Transaction field defaults: the override flag of a field that has no default is saved.
+        /// </summary>
+        [Fact]
+        public void OverrideFlagOfFieldWithoutDefaultIsSaved()
+        {
+            Controller controller = Controller.GetInstance();
+            LoginRejectReason reason;
+            Assert.Equal(LoginResult.Ok, controller.Logon("ADMIN", "admin", out reason));
+            TransactionDataSet.TransFldWithDefRow field = null;
+            List<string> shown = null;
+            Ui.Run(delegate(List<string> dialogs)
+            {
+                ShellForm shell = new ShellForm(ApplicationCommand.Empty, controller, null);
+                shell.Show();
+                controller.HandleCommand(ApplicationCommand.TransactionDefaults);
+
+                SetupGridPage page = Assert.IsType<SetupGridPage>(Ui.Descendants(shell).OfType<PageStack>().Single().ActivePage);
+                TransactionDataSet.TransFldWithDefDataTable fields = (TransactionDataSet.TransFldWithDefDataTable)Ui.Descendants(page).OfType<PriraVikDataGridView>().Single().DataSource;
+                field = fields.First(f => f.IsDEF_VALNull());
+                field.OVERRIDE_FLAG = true;
+                Ui.Descendants(page).OfType<PriraVikButton>().Single(b => b.Text == "Save").PerformClick();
+                shown = dialogs.ToList();
+                shell.Close();
+            });
+
+            Assert.Contains("Rows saved: 1.", shown);
+            Assert.True(ServiceChannel.Create<ITransactionHandler>().TransFldViewList()
+                .Single(f => f.TRANS_NAME == field.TRANS_NAME && f.FLD_NBR == field.FLD_NBR).OVERRIDE_FLAG);
+        }
     }
 }
