@@ -305,6 +305,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
                 {
                     template = dataSet.IMP_EXP_TEMPLATE.NewIMP_EXP_TEMPLATERow();
                     template.IMP_EXP_TEMPLATE_ID = Guid.NewGuid();
+                    template.TEMPLATE_NAME = name;
                     template.HEADER_FLAG = true;
                     template.SOLBENO_FLAG = false;
                     template.HIDDEN_FLAG = false;

@@ -234,6 +234,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.DBBackupRestore
                         // Set the new Access Control to the folder.
                         Directory.SetAccessControl(backupDir, dirSecurity);
                     }
+                    catch (PlatformNotSupportedException)
+                    {
+                        // The folder is made; where the platform keeps no access rules, its own permissions stand.
+                        Log(logFile, "Access rules are not set on this platform for " + backupDir, ref loggingList);
+                    }
                     catch
                     {
                         Log(logFile, String.Empty, ref loggingList);
