@@ -38,7 +38,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Business
             try
             {
                 Runner runner = (Runner)domain.CreateInstanceAndUnwrap(typeof(Runner).Assembly.FullName, typeof(Runner).FullName);
-                string backup = Directory.CreateDirectory(Path.Combine(folder, "backup")).FullName;
+                string backup = Path.Combine(folder, "backup");
 
                 Assert.Equal(DBBackupRestoreConstants.DBBackupRestoreResult.Success, runner.Backup(backup));
                 runner.SetSenderName("Changed after the backup");
