@@ -307,7 +307,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
                 string masterNumber = response.ShipmentLabelList.Count > 0 ? response.ShipmentLabelList[0].Shipment.MasterTrackingNumber.TrackingNbr : null;
                 int printResult = Controller.CommonLabelInterface.PrintLabels(response.ShipmentLabelList, ShipPackage.PrintLocation, Controller.User.ClsLanguageCode,
                     shippingDataSet.Shipment[0].BARCODE_2D_FLAG);
-                ShowMessage(string.Format(printResult == 0 ? "Shipment {0} has shipped; its labels were printed." : "Shipment {0} has shipped, but its labels could not be printed.", masterNumber),
+                ShowMessage(string.Format(printResult == 0 ? "Shipment {0} has shipped." : "Shipment {0} has shipped, but its labels could not be printed.", masterNumber),
                     printResult == 0 ? MessageIcon.Information : MessageIcon.Warning);
                 Finish(new ShipPopupEventArgs(true, masterNumber));
             });

@@ -148,7 +148,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
 
             List<string> dialogs = ShipOnPage(controller, ApplicationCommand.Ship, recipient.RECIPIENT_ID, new string[0], 2.5m, 4m);
 
-            string shipped = Assert.Single(dialogs, d => d.EndsWith("has shipped; its labels were printed."));
+            string shipped = Assert.Single(dialogs, d => d.EndsWith(" has shipped."));
             AssertLabelFiles(controller, folder, shipped.Split(' ')[1], recipient.COMP_NAME, 2);
         }
 
@@ -164,7 +164,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
 
             List<string> dialogs = ShipOnPage(controller, ApplicationCommand.ReturnShipment, recipient.RECIPIENT_ID, new string[0], 1.5m, 3m);
 
-            string shipped = Assert.Single(dialogs, d => d.EndsWith("has shipped; its labels were printed."));
+            string shipped = Assert.Single(dialogs, d => d.EndsWith(" has shipped."));
             AssertLabelFiles(controller, folder, shipped.Split(' ')[1], recipient.COMP_NAME, 2);
         }
 
