@@ -519,7 +519,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
                 SlowOperation slowOperation = handler as SlowOperation;
                 if (slowOperation != null)
                 {
+                    // A window the handlers make (the progress popup) installs a window context on
+                    // this thread, which the call that follows goes without as well (Invoke).
+                    System.Threading.SynchronizationContext context = System.Threading.SynchronizationContext.Current;
                     slowOperation(show);
+                    System.Threading.SynchronizationContext.SetSynchronizationContext(context);
                 }
             }
 
