@@ -190,6 +190,15 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Data
             Binding binding = new Binding(property, this.bindingSource, column.ColumnName, true, DataSourceUpdateMode.OnValidation);
             binding.NullValue = nullValue;
             binding.DataSourceNullValue = DBNull.Value;
+            // Mono's binding does not give DataSourceNullValue for the NullValue text: an empty
+            // field of a column that is not text (a number) is stored as null here.
+            binding.Parse += delegate(object sender, ConvertEventArgs e)
+            {
+                if (column.DataType != typeof(string) && string.Empty.Equals(e.Value))
+                {
+                    e.Value = DBNull.Value;
+                }
+            };
             field.DataBindings.Add(binding);
             // The binding keeps the focus in a field whose text does not convert to its column.
             field.Validating += delegate(object sender, System.ComponentModel.CancelEventArgs e)
