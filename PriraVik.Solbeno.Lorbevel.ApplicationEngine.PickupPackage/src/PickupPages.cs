@@ -310,7 +310,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Pickup
                 {
                     this.pickupService.AttachShipmentToPickup(shipment, pickup.PICK_ID);
                 }
-                Utils.ShowMessage(this, "The pickup is scheduled. Confirmation number: " + response.ConfirmationNumber, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                Utils.ShowMessage(this, "The pickup is scheduled. Confirmation number: " + pickup.RES_NBR.ToString(CultureInfo.InvariantCulture), MessageBoxButtons.OK, MessageBoxIcon.Information);
                 Controller.PushPage(new PickupOverviewPage(Controller), true);
             }
             catch (Exception exception)
@@ -327,8 +327,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Pickup
         }
 
         /// <summary>
-        /// The confirmation number as far as the reservation number column (an integer) holds it:
-        /// its last nine digits.
+        /// The confirmation number as the reservation number column (an integer) holds it.
         /// </summary>
         private static int ReservationNumber(string confirmationNumber)
         {
@@ -339,10 +338,6 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Pickup
                 {
                     digits += c;
                 }
-            }
-            if (digits.Length > 9)
-            {
-                digits = digits.Substring(digits.Length - 9);
             }
             return digits.Length == 0 ? 0 : int.Parse(digits, CultureInfo.InvariantCulture);
         }
@@ -475,6 +470,16 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Pickup
             {
                 PickupDataSet.PickupInfoDataTable pickupTable = this.pickupService.PickupInfoDetail(pickup.PICK_ID);
                 ShippingDataSet.ShipmentDataTable shipments = this.pickupService.GetPickupShipments(pickup.PICK_ID);
+                // A shipment names its recipient by id: the details show the recipient's company name.
+                shipments.Columns.Add("COMP_NAME", typeof(string));
+                foreach (ShippingDataSet.ShipmentRow shipment in shipments)
+                {
+                    ShippingDataSet.RecipientDataTable recipient = shipment.IsRECIPIENT_IDNull() ? null : Controller.RecipientAdapter.RecipientDetail(shipment.RECIPIENT_ID);
+                    if (recipient != null && recipient.Count > 0)
+                    {
+                        shipment["COMP_NAME"] = recipient[0]["COMP_NAME"];
+                    }
+                }
                 using (ScheduledPickupPopup popup = new ScheduledPickupPopup(Controller, pickupTable, shipments.DefaultView))
                 {
                     popup.ShowDialog(this.FindForm());

@@ -448,7 +448,8 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
             if (request?.Account == null) return new PickupResponse { Error = Missing("Account") };
             if (string.IsNullOrEmpty(request.Address?.Addr1) || string.IsNullOrEmpty(request.Address.City) || string.IsNullOrEmpty(request.Address.Phone)) return new PickupResponse { Error = Missing("Pickup address") };
             if (request.PackageCount <= 0) return new PickupResponse { Error = Missing("Package count") };
-            return new PickupResponse { ConfirmationNumber = request.Account.MeterNumber + request.PickupDate.ToString("yyMMdd", CultureInfo.InvariantCulture) + DateTime.Now.ToString("HHmm", CultureInfo.InvariantCulture) };
+            // The pickup's month and day and the time of the dispatch: a number that an integer holds.
+            return new PickupResponse { ConfirmationNumber = request.PickupDate.ToString("MMdd", CultureInfo.InvariantCulture) + DateTime.Now.ToString("HHmmss", CultureInfo.InvariantCulture) };
         }
         #endregion
     }
