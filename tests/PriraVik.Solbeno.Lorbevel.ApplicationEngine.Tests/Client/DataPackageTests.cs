@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Commodity;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Forms;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic;
@@ -78,6 +79,53 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
             RecipientGroupDataSet.RecipientGroupRow group = controller.RecipientGroupAdapter.RecipientGroupListByVisibility().Single(g => g.CODE == code);
             RecipientGroupDataSet stored = controller.RecipientGroupAdapter.RecipientGroupAllDetails(group.RECIPIENTGROUP_ID);
             Assert.Equal(recipients.OrderBy(id => id), stored.RecipientGroupRecipient.Select(m => m.RECIPIENT_ID).OrderBy(id => id));
+        }
+
+        /// <summary>
+        /// New on the commodities page with the code and description typed and the unit value and
+        /// weight left empty: OK stores the commodity with neither, without asking for them.
+        /// </summary>
+        [Fact]
+        public void CommodityMadeWithEmptyNumberFieldsIsStoredWithoutThem()
+        {
+            Controller controller = Controller.GetInstance();
+            LoginRejectReason reason;
+            Assert.Equal(LoginResult.Ok, controller.Logon("ADMIN", "admin", out reason));
+            string code = Shipments.Unique("C");
+            bool typed = false;
+            List<string> messages = null;
+
+            // The commodity form: the code and description typed and OK pressed, once.
+            Func<Form, bool> script = form =>
+            {
+                if (form.Name != "RecordDetailPopup" || typed)
+                {
+                    return false;
+                }
+                typed = true;
+                form.BeginInvoke((Action)delegate
+                {
+                    Ui.Descendants(form).OfType<TextBox>().Single(t => t.Name == "CommodityID").Text = code;
+                    Ui.Descendants(form).OfType<TextBox>().Single(t => t.Name == "DESCRIP").Text = "Commodity without numbers";
+                    Ui.Descendants(form).OfType<Button>().Single(b => b.Text == "OK").PerformClick();
+                });
+                return true;
+            };
+            Ui.Run(delegate(List<string> dialogs)
+            {
+                ShellForm shell = new ShellForm(ApplicationCommand.Empty, controller, null);
+                shell.Show();
+                controller.HandleCommand(ApplicationCommand.Commodities);
+                TabPage commodities = Ui.Descendants(shell).OfType<TabPage>().Single(t => t.Text == "Commodities");
+                Ui.Descendants(commodities).OfType<Button>().Single(b => b.Text == "New").PerformClick();
+                messages = dialogs.ToList();
+                shell.Close();
+            }, script);
+
+            Assert.DoesNotContain(messages, m => m.StartsWith("Please enter a valid"));
+            ShippingUtilsDataSet.CommodityRow stored = new CommodityFacade().CommodityDetail(code).Single();
+            Assert.True(stored.IsUNIT_VALUENull());
+            Assert.True(stored.IsWEIGHTNull());
         }
     }
 }

@@ -66,9 +66,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
             });
 
             Assert.Equal("Example Shipping Company", shownCompany);
-            Assert.Contains(messages, m => m.StartsWith("The pickup is scheduled. Confirmation number: "));
             IPickup service = ServiceChannel.Create<IPickup>();
             PickupDataSet.PickupInfoRow pickup = service.PickupListPeriod(1).Single(p => p.PICK_APT == building);
+            Assert.Contains("The pickup is scheduled. Confirmation number: " + pickup.RES_NBR, messages);
             Assert.Equal(2, pickup.PICK_QTY);
             Assert.Equal("Memphis", pickup.PICK_CITY);
             Assert.Equal("O", pickup.PICK_STAT);
