@@ -112,8 +112,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
         /// <summary>
         /// An operation of the contract is called as it is; another member by the operation of its
         /// name that takes its parameters, and besides them at most one UserContext (given the
-        /// logged-on user's) and at most one string named cultureName (given the user's culture);
-        /// of several such operations, the one that takes the fewest besides.
+        /// logged-on user's) and at most one string named cultureName (given the user's culture),
+        /// then those that have a default (given it); of several such operations, the one that
+        /// takes the fewest besides.
         /// </summary>
         private RemoteOperation Find(MethodInfo method)
         {
@@ -140,8 +141,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
 
         /// <summary>
         /// For each parameter of the operation, the index of the member's argument that it takes,
-        /// or RemoteOperation.User or RemoteOperation.Culture; null when the operation does not
-        /// take the member's parameters so.
+        /// or RemoteOperation.User, RemoteOperation.Culture or RemoteOperation.Default; null when
+        /// the operation does not take the member's parameters so.
         /// </summary>
         private static int[] Sources(ParameterInfo[] parameters, ParameterInfo[] operationParameters)
         {
@@ -166,6 +167,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
                 else if (j < parameters.Length && parameter.ParameterType == parameters[j].ParameterType)
                 {
                     sources[i] = j++;
+                }
+                else if (j == parameters.Length && parameter.HasDefaultValue)
+                {
+                    sources[i] = RemoteOperation.Default;
                 }
                 else
                 {
@@ -207,13 +212,14 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
     {
         public const int User = -1;
         public const int Culture = -2;
+        public const int Default = -3;
 
         private readonly MethodInfo operation;
         private readonly int[] sources;
 
         /// <summary>
-        /// sources: for each parameter of the operation, the index of the member's argument, User
-        /// or Culture; null when the operation takes the member's own parameters.
+        /// sources: for each parameter of the operation, the index of the member's argument, User,
+        /// Culture or Default; null when the operation takes the member's own parameters.
         /// </summary>
         public RemoteOperation(MethodInfo operation, int[] sources)
         {
@@ -254,6 +260,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
                         break;
                     case Culture:
                         operationArgs[i] = ServiceChannel.CurrentCultureName;
+                        break;
+                    case Default:
+                        operationArgs[i] = operation.GetParameters()[i].DefaultValue;
                         break;
                     default:
                         operationArgs[i] = args[sources[i]];

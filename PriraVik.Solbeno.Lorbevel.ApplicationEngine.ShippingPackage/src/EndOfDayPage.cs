@@ -5,12 +5,13 @@ using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Base;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Controls;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces.WcfDataContract;
+using AssemblyInfo = PriraVik.Solbeno.Lorbevel.ApplicationEngine.Shared.VersionInfo.AssemblyInfo;
 
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
 {
     /// <summary>
     /// End of day: shows how many printed shipments wait for the upload and closes the day, which
-    /// uploads them and moves the closed ones to the history.
+    /// uploads them, moves the closed ones to the history and, where set, downloads a software upgrade.
     /// </summary>
     public class EndOfDayPage : PageBase
     {
@@ -67,8 +68,33 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
                 return false;
             }
             int moved = controller.EndOfDayAdapter.MoveClosedShipmentsToHistory(UploadType);
-            controller.SetStatusMessage(string.Format("End of day: {0} shipment(s) closed, {1} moved to the history.", upload.CountUpdatedShipments, moved));
+            controller.SetStatusMessage(string.Format("End of day: {0} shipment(s) closed, {1} moved to the history.{2}", upload.CountUpdatedShipments, moved, DownloadUpgrade(controller, owner)));
             return true;
+        }
+
+        /// <summary>
+        /// Where the system parameters say to download software updates at the end of day, asks
+        /// the carrier for an upgrade of this version and downloads the one it offers; the text
+        /// tells what the calls returned, a failed download is shown.
+        /// </summary>
+        private static string DownloadUpgrade(IController controller, IWin32Window owner)
+        {
+            if (!controller.SystemParametersAdapter.ShippingParams_GetAll().DownloadSoftwareUpdateAtEndOfDay)
+            {
+                return string.Empty;
+            }
+            EodUpgradeResponse upgrade = controller.EndOfDayAdapter.CheckForUpgrade(AssemblyInfo.ProductName);
+            if (upgrade.EodResult != EODResult.UPGRADE_AVAILABLE)
+            {
+                return string.Format(" Software upgrade: {0} {1} {2}", upgrade.EodResult, upgrade.Version, upgrade.Error == null || upgrade.Error.IsNone ? string.Empty : ShipPackage.ErrorText(upgrade.Error));
+            }
+            EodResponse download = controller.EndOfDayAdapter.DownloadUpgrade();
+            if (download.EodResult != EODResult.COMPLETED)
+            {
+                Utils.ShowMessage(owner, string.Format("The software upgrade {0} could not be downloaded ({1}). {2}", upgrade.Version, download.EodResult, ShipPackage.ErrorText(download.Error)), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return string.Format(" Software upgrade {0}: {1}", upgrade.Version, download.EodResult);
+            }
+            return string.Format(" Software upgrade {0} downloaded.", upgrade.Version);
         }
 
         private void InitializeComponent()

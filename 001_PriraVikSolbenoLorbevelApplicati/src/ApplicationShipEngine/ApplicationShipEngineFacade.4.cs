@@ -937,12 +937,12 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.ApplicationShipEn
         /// <returns>Service response indicating the available packages to be installed.</returns>
         public ServiceResponse ListAvailableInstalls(ref List<AdminInstallInfo> availableInstalls)
         {
-            // The incoming list goes to the engine as input. On failure it is replaced with null,
+            // The incoming list goes to the admin service as input. On failure it is replaced with null,
             // so callers must check for null, not just for emptiness.
             List<AdminInstallInfo> listInstalls = availableInstalls;
             ServiceResponse response = FacadeTryCatch<ServiceResponse>(() =>
             {
-                ServiceResponse installsResponse = this.shipEngine.ListAvailableInstalls(listInstalls);
+                ServiceResponse installsResponse = this.adminUtility.ListAvailableInstalls(ref listInstalls);
 
                 if (installsResponse.IsOperationOk)
                 {

@@ -176,7 +176,8 @@ namespace PriraVik.Solbeno.AdminService.AdminUtility
 
         /// <summary>
         /// Runs the downloaded package of each install with its install parameter; an install
-        /// succeeds when its package ends with exit code 0.
+        /// succeeds when its package ends with exit code 0. The carrier is told of each run by a
+        /// software notification, whose error number is the run's error code.
         /// </summary>
         public ServiceResponse ExecuteInstalls(List<AdminInstallInfo> installsToExecute)
         {
@@ -190,6 +191,16 @@ namespace PriraVik.Solbeno.AdminService.AdminUtility
             {
                 Error error = RunPackage(install);
                 install.DownloadStatus = error.IsNone ? AdminInstallInfo.DownloadState.SUCCESS : AdminInstallInfo.DownloadState.FAILED;
+                Error notified = CarrierServerClient.Send("QueueSoftwareNotification", new SoftwareNotification
+                {
+                    InstallID = install.InstallID,
+                    InstallSource = SoftwareNotification.InstallationSource.CMS,
+                    PatchVersion = install.SoftwareVersion,
+                    Name = install.DisplayName,
+                    Description = install.Description,
+                    ErrorNumber = error.Code
+                });
+                error = error.IsNone ? notified : error;
                 entries.Add(new AdditionalErrors(error.Code, install.InstallID));
                 if (!error.IsNone && firstFailure == null)
                 {
@@ -335,7 +346,10 @@ namespace PriraVik.Solbeno.AdminService.AdminUtility
             }
             try
             {
-                ProcessStartInfo startInfo = new ProcessStartInfo(package, install.InstallParameter ?? string.Empty)
+                // A shell script package is run by the shell, as a download keeps no execute permission.
+                bool script = package.EndsWith(".sh", StringComparison.OrdinalIgnoreCase);
+                ProcessStartInfo startInfo = new ProcessStartInfo(script ? "/bin/sh" : package,
+                    (script ? "\"" + package + "\" " : string.Empty) + (install.InstallParameter ?? string.Empty))
                 {
                     UseShellExecute = false,
                     WorkingDirectory = folder

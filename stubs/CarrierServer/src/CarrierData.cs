@@ -2,8 +2,10 @@
 // registered meter (<account>_<meter>.xml, the registration as accepted), RANGES.txt the air
 // waybill range blocks given to the meters (account/meter, tab, block of 100,000,000 numbers),
 // DOWNLOADS/<download type> the data the carrier publishes for each download, INSTALLS/<install
-// id> the files of each install package, QUEUE the admin transactions handed in and EULA the EULA
-// notices received, UPLOADS the shipments the engine uploaded.
+// id> the files of each install package and INSTALLS/<install id>.txt what the install is (lines
+// name=value: SoftwareVersion, AccountNumber, MeterNumber, DSSystem, PackageType, Priority), QUEUE
+// the admin transactions handed in (a software notification tells of an install run) and EULA the
+// EULA notices received, UPLOADS the shipments the engine uploaded.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -118,6 +120,48 @@ namespace PriraVik.Solbeno.CarrierServer
                 new DataContractSerializer(message.GetType()).WriteObject(stream, message);
             }
             return Path.GetFileName(file);
+        }
+
+        /// <summary>
+        /// The ids of the installs that a software notification reports as run without error.
+        /// </summary>
+        internal HashSet<string> InstalledIds()
+        {
+            HashSet<string> ids = new HashSet<string>(StringComparer.Ordinal);
+            if (Directory.Exists(Folder("QUEUE")))
+            {
+                foreach (string file in Directory.GetFiles(Folder("QUEUE"), "*_SoftwareNotification_*.xml"))
+                {
+                    using (FileStream stream = File.OpenRead(file))
+                    {
+                        SoftwareNotification notice = (SoftwareNotification)new DataContractSerializer(typeof(SoftwareNotification)).ReadObject(stream);
+                        if (notice.ErrorNumber == (int)Error.ErrorCode.eNumErrorNone && !string.IsNullOrWhiteSpace(notice.InstallID))
+                        {
+                            ids.Add(notice.InstallID.Trim());
+                        }
+                    }
+                }
+            }
+            return ids;
+        }
+
+        /// <summary>
+        /// The name=value lines of the file; null when there is no such file.
+        /// </summary>
+        internal static Dictionary<string, string> Fields(string file)
+        {
+            if (!File.Exists(file))
+            {
+                return null;
+            }
+            return File.ReadAllLines(file).Select(l => l.Split(new[] { '=' }, 2)).Where(f => f.Length == 2)
+                .GroupBy(f => f[0].Trim(), StringComparer.OrdinalIgnoreCase).ToDictionary(g => g.Key, g => g.Last()[1].Trim(), StringComparer.OrdinalIgnoreCase);
+        }
+
+        internal static string Field(Dictionary<string, string> fields, string name)
+        {
+            string value;
+            return fields.TryGetValue(name, out value) && value.Length > 0 ? value : null;
         }
 
         internal static string Safe(string name)

@@ -154,27 +154,37 @@ namespace PriraVik.Solbeno.CarrierServer
         }
 
         /// <summary>
-        /// The install packages of the folder, but those already installed.
+        /// The install packages of the folder that the carrier describes (INSTALLS/<install id>.txt: the
+        /// version, the account and meter it is for, source system, package type and priority), but
+        /// those already installed: so known to the caller or reported by a software notification.
         /// </summary>
         private CarrierReply ListAvailableInstalls(List<AdminInstallInfo> known)
         {
             InstallInfoList available = new InstallInfoList();
             string installs = data.Folder("INSTALLS");
+            HashSet<string> installed = data.InstalledIds();
             if (Directory.Exists(installs))
             {
                 foreach (string folder in Directory.GetDirectories(installs).Where(d => Directory.GetFiles(d).Length > 0).OrderBy(d => d, StringComparer.Ordinal))
                 {
                     string id = Path.GetFileName(folder);
-                    if ((known ?? new List<AdminInstallInfo>()).Any(i => i != null && i.InstallID == id && i.DownloadStatus == AdminInstallInfo.DownloadState.SUCCESS))
+                    Dictionary<string, string> about = CarrierData.Fields(folder + ".txt");
+                    if (about == null || installed.Contains(id)
+                        || (known ?? new List<AdminInstallInfo>()).Any(i => i != null && i.InstallID == id && i.DownloadStatus == AdminInstallInfo.DownloadState.SUCCESS))
                     {
                         continue;
                     }
+                    AdminInstallInfo.InstallPriority priority;
                     available.InstallList.Add(new AdminInstallInfo
                     {
+                        Account = new Account { AccountNumber = CarrierData.Field(about, "AccountNumber"), MeterNumber = CarrierData.Field(about, "MeterNumber") },
                         InstallID = id,
                         DisplayName = id,
                         Description = string.Join(", ", Directory.GetFiles(folder).Select(Path.GetFileName).OrderBy(n => n, StringComparer.Ordinal)),
-                        Priority = AdminInstallInfo.InstallPriority.OPTIONAL,
+                        SoftwareVersion = CarrierData.Field(about, "SoftwareVersion"),
+                        DSSystem = CarrierData.Field(about, "DSSystem"),
+                        PackageType = CarrierData.Field(about, "PackageType"),
+                        Priority = Enum.TryParse(CarrierData.Field(about, "Priority"), true, out priority) ? priority : AdminInstallInfo.InstallPriority.OPTIONAL,
                         DownloadStatus = AdminInstallInfo.DownloadState.Ready
                     });
                 }
