@@ -84,9 +84,14 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
                 return string.Empty;
             }
             EodUpgradeResponse upgrade = controller.EndOfDayAdapter.CheckForUpgrade(AssemblyInfo.ProductName);
+            bool failed = upgrade.Error != null && !upgrade.Error.IsNone;
+            if (upgrade.EodResult == EODResult.COMPLETED && !failed)
+            {
+                return " No software upgrade is offered.";
+            }
             if (upgrade.EodResult != EODResult.UPGRADE_AVAILABLE)
             {
-                return string.Format(" Software upgrade: {0} {1} {2}", upgrade.EodResult, upgrade.Version, upgrade.Error == null || upgrade.Error.IsNone ? string.Empty : ShipPackage.ErrorText(upgrade.Error));
+                return string.Format(" Software upgrade {0}: {1} {2}", upgrade.Version ?? "check", upgrade.EodResult, failed ? ShipPackage.ErrorText(upgrade.Error) : string.Empty);
             }
             EodResponse download = controller.EndOfDayAdapter.DownloadUpgrade();
             if (download.EodResult != EODResult.COMPLETED)

@@ -1,13 +1,18 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Forms;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces.WcfDataContract;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Shipping;
+using PriraVik.Solbeno.ShipEngine.Entities;
 using Xunit;
 
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
@@ -58,6 +63,79 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
                 }
                 carrier.StandardInput.WriteLine();
                 carrier.WaitForExit(10000);
+            }
+        }
+
+        /// <summary>
+        /// The end of day asks the carrier for a software upgrade only where the system parameters
+        /// say so; it then stages and downloads the one offered to the station's meter, and once
+        /// its package has run the carrier offers it no more.
+        /// </summary>
+        [Fact]
+        public void EndOfDayDownloadsTheUpgradeOfferedToTheMeterUntilItIsInstalled()
+        {
+            Controller controller = Controller.GetInstance();
+            LoginRejectReason reason;
+            Assert.Equal(LoginResult.Ok, controller.Logon("ADMIN", "admin", out reason));
+            string data = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "PriraVik");
+            string installId = "TEST" + DateTime.Now.Ticks;
+            string package = Path.Combine(data, "CarrierServer", "INSTALLS", installId);
+            Directory.CreateDirectory(package);
+            File.WriteAllText(Path.Combine(package, "setup.sh"), "echo \"$*\" > \"$0.log\"\n");
+            File.WriteAllLines(package + ".txt", new[] { "SoftwareVersion=GSMW1399", "AccountNumber=" + controller.User.DefaultAccountNumber,
+                "MeterNumber=" + controller.User.DefaultMeterNumber, "DSSystem=DSMS", "PackageType=PATCH", "Priority=CRITICAL" });
+            SetupDataSet.ParameterDataTable deltas = controller.SetupAdapter.ParameterDetail("DELTAS");
+            try
+            {
+                using (Process carrier = CarrierDownloadTests.StartCarrier())
+                {
+                    string[] status = new string[3];
+                    Ui.Run(delegate(List<string> dialogs)
+                    {
+                        ShellForm shell = new ShellForm(ApplicationCommand.Empty, controller, null);
+                        shell.Show();
+                        ToolStripItem statusLabel = Ui.Descendants(shell).OfType<StatusStrip>().Single().Items["statusLabel"];
+                        for (int day = 0; day < 3; day++)
+                        {
+                            deltas[0].FLD_VAL3 = day == 0 ? "F" : "T";
+                            controller.SetupAdapter.ParameterUpdateMany(deltas);
+                            controller.SystemParametersAdapter.SystemParams_Refresh();
+                            Assert.True(EndOfDayPage.CloseDay(controller, shell), string.Join(" | ", dialogs));
+                            status[day] = statusLabel.Text;
+                            if (day == 1)
+                            {
+                                Assert.Equal(0, controller.SetupAdapter.GetPendingDownloads(controller.User.DefaultAccountNumber, controller.User.DefaultMeterNumber).Count);
+                                SetupDataSet.InstallUpgradeRow staged = controller.SetupAdapter.GetPendingInstalls(controller.User.DefaultAccountNumber, controller.User.DefaultMeterNumber).Single();
+                                Assert.Equal(new[] { installId, "GSMW1399", "DSMS" }, new[] { staged.INSTALL_ID, staged.VERSION, staged.SOURCE_SYSTEM });
+                                // The start-up's install, once the user accepts it.
+                                ServiceResponse installed = controller.ApplicationShipEngineAdapter.ExecuteInstalls(new List<AdminInstallInfo>
+                                {
+                                    new AdminInstallInfo { Account = new Account { AccountNumber = staged.ACCOUNT, MeterNumber = staged.METER }, InstallID = staged.INSTALL_ID, SoftwareVersion = staged.VERSION, InstallParameter = "/s" }
+                                });
+                                Assert.True(installed.IsOperationOk, installed.Error?.Message);
+                            }
+                        }
+                        shell.Close();
+                    });
+                    carrier.StandardInput.WriteLine();
+                    carrier.WaitForExit(10000);
+
+                    Assert.DoesNotContain("oftware upgrade", status[0]);
+                    Assert.EndsWith("Software upgrade GSMW1399 downloaded.", status[1]);
+                    Assert.Equal("/s", File.ReadAllText(Path.Combine(data, "GSMW", "ADMINSERVICE", "INSTALLS", installId, "setup.sh.log")).Trim());
+                    Assert.DoesNotContain(installId, status[2]);
+                    Assert.DoesNotContain("GSMW1399", status[2]);
+                }
+            }
+            finally
+            {
+                deltas[0].FLD_VAL3 = "F";
+                controller.SetupAdapter.ParameterUpdateMany(deltas);
+                controller.SystemParametersAdapter.SystemParams_Refresh();
+                controller.SetupAdapter.MoveAllToHistory();
+                Directory.Delete(package, true);
+                File.Delete(package + ".txt");
+                Directory.Delete(Path.Combine(data, "GSMW", "ADMINSERVICE", "INSTALLS", installId), true);
             }
         }
     }
