@@ -75,7 +75,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
         /// <summary>
         /// Where the system parameters say to download software updates at the end of day, asks
         /// the carrier for an upgrade of this version and downloads the one it offers; the text
-        /// tells what the calls returned, a failed download is shown.
+        /// tells what the calls returned, a failure is shown.
         /// </summary>
         private static string DownloadUpgrade(IController controller, IWin32Window owner)
         {
@@ -84,22 +84,15 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
                 return string.Empty;
             }
             EodUpgradeResponse upgrade = controller.EndOfDayAdapter.CheckForUpgrade(AssemblyInfo.ProductName);
-            bool failed = upgrade.Error != null && !upgrade.Error.IsNone;
-            if (upgrade.EodResult == EODResult.COMPLETED && !failed)
+            bool available = upgrade.EodResult == EODResult.UPGRADE_AVAILABLE;
+            EodResponse outcome = available ? controller.EndOfDayAdapter.DownloadUpgrade() : upgrade;
+            string step = available ? "download of " + upgrade.Version : "check";
+            if (outcome.EodResult == EODResult.ERROR || (outcome.Error != null && !outcome.Error.IsNone))
             {
-                return " No software upgrade is offered.";
+                Utils.ShowMessage(owner, string.Format("The software upgrade {0} failed. {1}", step, ShipPackage.ErrorText(outcome.Error)), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return string.Format(" Software upgrade {0} failed.", step);
             }
-            if (upgrade.EodResult != EODResult.UPGRADE_AVAILABLE)
-            {
-                return string.Format(" Software upgrade {0}: {1} {2}", upgrade.Version ?? "check", upgrade.EodResult, failed ? ShipPackage.ErrorText(upgrade.Error) : string.Empty);
-            }
-            EodResponse download = controller.EndOfDayAdapter.DownloadUpgrade();
-            if (download.EodResult != EODResult.COMPLETED)
-            {
-                Utils.ShowMessage(owner, string.Format("The software upgrade {0} could not be downloaded ({1}). {2}", upgrade.Version, download.EodResult, ShipPackage.ErrorText(download.Error)), MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return string.Format(" Software upgrade {0}: {1}", upgrade.Version, download.EodResult);
-            }
-            return string.Format(" Software upgrade {0} downloaded.", upgrade.Version);
+            return upgrade.EodResult == EODResult.COMPLETED ? " No software upgrade is offered." : string.Format(" Software upgrade {0} downloaded.", upgrade.Version);
         }
 
         private void InitializeComponent()
