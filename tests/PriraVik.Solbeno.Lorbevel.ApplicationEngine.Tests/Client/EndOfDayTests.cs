@@ -123,8 +123,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
                     Assert.DoesNotContain("oftware upgrade", status[0]);
                     Assert.EndsWith("Software upgrade GSMW1399 downloaded.", status[1]);
                     Assert.Equal("/s", File.ReadAllText(Path.Combine(data, "GSMW", "ADMINSERVICE", "INSTALLS", installId, "setup.sh.log")).Trim());
-                    Assert.DoesNotContain(installId, status[2]);
                     Assert.DoesNotContain("GSMW1399", status[2]);
+                    Assert.DoesNotContain("failed", status[2]);
                 }
             }
             finally
@@ -135,7 +135,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
                 controller.SetupAdapter.MoveAllToHistory();
                 Directory.Delete(package, true);
                 File.Delete(package + ".txt");
-                Directory.Delete(Path.Combine(data, "GSMW", "ADMINSERVICE", "INSTALLS", installId), true);
+                string downloaded = Path.Combine(data, "GSMW", "ADMINSERVICE", "INSTALLS", installId);
+                if (Directory.Exists(downloaded))
+                {
+                    Directory.Delete(downloaded, true);
+                }
             }
         }
     }
