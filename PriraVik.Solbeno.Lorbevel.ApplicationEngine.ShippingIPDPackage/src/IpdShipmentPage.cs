@@ -99,8 +99,16 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
             LoadCrns();
         }
 
+        /// <summary>
+        /// The consignments of a created master, and the master as stored: its totals, which the
+        /// consignments' saves sum, go with the page's next save of the master.
+        /// </summary>
         private void LoadCrns()
         {
+            if (Created)
+            {
+                shippingDataSet.IPDMaster.Merge(Controller.IPDShippingAdapter.IPDMasterDetail(Master.MAWB_ID).IPDMaster);
+            }
             crnGrid.DataSource = Created ? Controller.IPDShippingAdapter.CustCRNListByMAWBID(Master.MAWB_ID) : new ShippingUtilsDataSet.IPDCRNListDataTable();
         }
 
@@ -233,7 +241,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
         private void OpenCrn()
         {
             DataRow row = SelectedCrn;
-            if (row != null && Controller.ShipIpdPackage.ShowCRNDetails((Guid)row["SHIPMEN_ID"]))
+            if (row != null && Controller.ShipIpdPackage.ShowCRNDetailsPopup(new ShipmentDetailPageData(viewOnly ? OpenReason.OpenReadOnly : OpenReason.OpenExisting, (Guid)row["SHIPMEN_ID"]), true, false).ShipmentSucceeded)
             {
                 LoadCrns();
             }
@@ -338,7 +346,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
             crnGrid.MultiSelect = false;
             crnGrid.AutoGenerateColumns = false;
             string[] columns = { "MASTER_NBR", "COMP_NAME", "CNTY_CODE", "TOT_PACKS", "TOT_WEIGHT", "CUST_VAL", "CUR", "SHIP_STAT" };
-            string[] captions = { "Consignment", "Recipient", "Country", "Packages", "Weight", "Customs value", "Currency", "Status" };
+            string[] captions = { "Consignment", "Recipient", "Country", "Packages", "Weight", "Customs value per package", "Currency", "Status" };
             for (int i = 0; i < columns.Length; i++)
             {
                 DataGridViewTextBoxColumn column = new DataGridViewTextBoxColumn();

@@ -88,6 +88,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
             shipment.CUR = masterRow.IsCURNull() ? null : masterRow.CUR;
             shipment.WEIGHT_TYP = masterRow.IsWEIGHT_TYPNull() ? "K" : masterRow.WEIGHT_TYP;
             shipment.UNIT_MEAS = masterRow.IsUNIT_MEASNull() ? "CM" : masterRow.UNIT_MEAS;
+            shipment.CARRIAGE = 0m;
             shipment.INTNL_FLAG = true;
             crn.Shipment.AddShipmentRow(shipment);
             ShipPackage.PrepareShipment(controller, crn);
@@ -204,7 +205,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
                 }
                 master = controller.IPDShippingAdapter.IPDMasterDetail(crn.Shipment[0].IPD_MAWB_ID);
             }
-            using (CrnPopup popup = new CrnPopup(controller, master, crn, pagedata != null && pagedata.Reason == OpenReason.OpenReadOnly, validateChildren))
+            // A consignment of a master that no longer takes consignments (confirmed, closed) is only shown.
+            bool viewOnly = (pagedata != null && pagedata.Reason == OpenReason.OpenReadOnly) || (master.IPDMaster.Count > 0 && master.IPDMaster[0].SHIP_STAT != "V");
+            using (CrnPopup popup = new CrnPopup(controller, master, crn, viewOnly, validateChildren))
             {
                 popup.ShowDialog(controller.ShellForm);
                 return popup.Result;
