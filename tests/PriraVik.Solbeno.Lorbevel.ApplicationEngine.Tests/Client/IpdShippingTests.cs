@@ -85,6 +85,82 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
             Assert.All(crns.Rows.Cast<DataRow>(), row => Assert.Contains("MASTER " + master, File.ReadAllText(Path.Combine(folder, row["MASTER_NBR"] + ".pdf.txt"))));
         }
 
+        /// <summary>
+        /// The master's totals are its consignments' as the popup stores them: made there, then
+        /// one opened again there with a package made lighter, and the master saved on its page.
+        /// </summary>
+        [Fact]
+        public void MasterTotalsFollowTheConsignmentsMadeAndChangedInThePopup()
+        {
+            Controller controller = Controller.GetInstance();
+            LoginRejectReason reason;
+            Assert.Equal(LoginResult.Ok, controller.Logon("ADMIN", "admin", out reason));
+            string mark = (DateTime.Now.Ticks % 1000000).ToString();
+            ShippingPackageTests.UseFileLabelPrinter(controller, Path.Combine(Path.GetTempPath(), "labels" + mark));
+            Guid importer = SaveImporter(controller, "Importer " + mark);
+            Guid[] recipients = { SaveRecipient(controller, "First " + mark), SaveRecipient(controller, "Second " + mark) };
+            string[] values = { "100", "50" };
+            int popups = 0;
+            string master = null;
+            ShippingDataSet made = null;
+            List<string> messages = null;
+
+            Ui.Run(delegate(List<string> dialogs)
+            {
+                messages = dialogs;
+                ShellForm shell = new ShellForm(ApplicationCommand.Empty, controller, null);
+                shell.Show();
+                controller.ShipIpdPackage.ShowIpdShipping(null);
+                Control page = Ui.Descendants(shell).OfType<PageStack>().Single().ActivePage;
+                List<PriraVikComboBox> combos = Ui.Descendants(page).OfType<PriraVikComboBox>().ToList();
+                combos[0].SelectedValue = controller.SenderAdapter.SenderDetailByCompID("MAIN", true)[0].SENDER_ID;
+                combos[1].SelectedValue = importer;
+                combos[2].SelectedIndex = 0;
+                Button(page, "Add CRN").PerformClick();
+                Button(page, "Add CRN").PerformClick();
+                master = Ui.Descendants(page).OfType<PriraVikTextBox>().First().Text;
+                made = controller.IPDShippingAdapter.IPDMasterDetailByMAWBNbr(master);
+                DataGridView crns = Ui.Descendants(page).OfType<DataGridView>().Single();
+                crns.CurrentCell = crns.Rows[0].Cells[0];
+                Button(page, "Open CRN").PerformClick();
+                Button(page, "Save").PerformClick();
+                shell.Close();
+            }, delegate(Form form)
+            {
+                if (form.Name != "CrnPopup")
+                {
+                    return false;
+                }
+                DataGridView packages = Ui.Descendants(form).OfType<DataGridView>().Single();
+                if (popups < 2)
+                {
+                    Ui.Descendants(form).OfType<PriraVikComboBox>().Single().SelectedValue = recipients[popups];
+                    Ui.Descendants(form).OfType<PriraVikTextBox>().First().Text = values[popups];
+                    Button(form, "Add package").PerformClick();
+                    Button(form, "Add package").PerformClick();
+                    foreach (DataGridViewRow row in packages.Rows)
+                    {
+                        ((DataRowView)row.DataBoundItem)["WEIGHT"] = 2m;
+                    }
+                }
+                else
+                {
+                    ((DataRowView)packages.Rows[0].DataBoundItem)["WEIGHT"] = 1m;
+                }
+                popups++;
+                Button(form, "OK").PerformClick();
+                return true;
+            });
+
+            Assert.True(popups == 3, "popups " + popups + "; " + string.Join(" | ", messages));
+            // Each consignment's value counts once for each of its packages: 2 x 100 + 2 x 50.
+            Assert.Equal(new object[] { "4", 8m, 300m }, new object[] { made.IPDMaster[0]["TOT_PACKS"], made.IPDMaster[0]["TOT_WEIGHT"], made.IPDMaster[0]["CUST_VAL"] });
+            ShippingDataSet stored = controller.IPDShippingAdapter.IPDMasterDetailByMAWBNbr(master);
+            ShippingUtilsDataSet.IPDCRNListDataTable crnList = controller.IPDShippingAdapter.CustCRNListByMAWBID(stored.IPDMaster[0].MAWB_ID);
+            Assert.Equal(new[] { 3m, 4m }, crnList.Rows.Cast<DataRow>().Select(row => (decimal)row["TOT_WEIGHT"]).OrderBy(weight => weight));
+            Assert.Equal(new object[] { "4", 7m, 300m }, new object[] { stored.IPDMaster[0]["TOT_PACKS"], stored.IPDMaster[0]["TOT_WEIGHT"], stored.IPDMaster[0]["CUST_VAL"] });
+        }
+
         private static Button Button(Control parent, string text)
         {
             return Ui.Descendants(parent).OfType<Button>().Single(b => b.Text == text);
