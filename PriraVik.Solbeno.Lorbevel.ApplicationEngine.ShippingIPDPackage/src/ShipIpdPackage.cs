@@ -205,9 +205,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
                 }
                 master = controller.IPDShippingAdapter.IPDMasterDetail(crn.Shipment[0].IPD_MAWB_ID);
             }
-            // A consignment of a master that no longer takes consignments (confirmed, closed) is only shown.
-            bool viewOnly = (pagedata != null && pagedata.Reason == OpenReason.OpenReadOnly) || (master.IPDMaster.Count > 0 && master.IPDMaster[0].SHIP_STAT != "V");
-            using (CrnPopup popup = new CrnPopup(controller, master, crn, viewOnly, validateChildren))
+            using (CrnPopup popup = new CrnPopup(controller, master, crn, pagedata != null && pagedata.Reason == OpenReason.OpenReadOnly, validateChildren))
             {
                 popup.ShowDialog(controller.ShellForm);
                 return popup.Result;
