@@ -14,8 +14,7 @@ using PriraVik.Solbeno.ShipEngine.Entities;
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
 {
     /// <summary>
-    /// One consignment (CRN) of an IPD master: its recipient, packages and customs value per
-    /// package, which the master's totals count once for each package. OK
+    /// One consignment (CRN) of an IPD master: its recipient, packages and customs value. OK
     /// creates the consignment under the master (printing its label) or saves the changes of an
     /// existing one.
     /// </summary>
@@ -182,7 +181,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
             Text = "Consignment";
             ClientSize = new Size(760, 420);
             recipientCombo = ShipmentPage.AddCombo(pnlContent, "Recipient", 10, 520);
-            customsValueText = ShipmentPage.AddTextBox(pnlContent, "Value per package", 40);
+            customsValueText = ShipmentPage.AddTextBox(pnlContent, "Customs value", 40);
             descriptionText = ShipmentPage.AddTextBox(pnlContent, "Description", 70);
             ShipmentPage.Caption(pnlContent, "Packages (weight, length, width, height)", 100);
             packageGrid = ShipPackage.PackageGrid(crn.Package, ApplyReadOnly);

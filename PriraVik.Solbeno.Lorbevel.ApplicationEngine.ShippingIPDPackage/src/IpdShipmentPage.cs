@@ -346,7 +346,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
             crnGrid.MultiSelect = false;
             crnGrid.AutoGenerateColumns = false;
             string[] columns = { "MASTER_NBR", "COMP_NAME", "CNTY_CODE", "TOT_PACKS", "TOT_WEIGHT", "CUST_VAL", "CUR", "SHIP_STAT" };
-            string[] captions = { "Consignment", "Recipient", "Country", "Packages", "Weight", "Customs value per package", "Currency", "Status" };
+            string[] captions = { "Consignment", "Recipient", "Country", "Packages", "Weight", "Customs value", "Currency", "Status" };
             for (int i = 0; i < columns.Length; i++)
             {
                 DataGridViewTextBoxColumn column = new DataGridViewTextBoxColumn();

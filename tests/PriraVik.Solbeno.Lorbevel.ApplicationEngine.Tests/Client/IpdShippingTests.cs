@@ -153,12 +153,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
             });
 
             Assert.True(popups == 3, "popups " + popups + "; " + string.Join(" | ", messages));
-            // Each consignment's value counts once for each of its packages: 2 x 100 + 2 x 50.
-            Assert.Equal(new object[] { "4", 8m, 300m }, new object[] { made.IPDMaster[0]["TOT_PACKS"], made.IPDMaster[0]["TOT_WEIGHT"], made.IPDMaster[0]["CUST_VAL"] });
+            Assert.Equal(new object[] { "4", 8m, 150m }, new object[] { made.IPDMaster[0]["TOT_PACKS"], made.IPDMaster[0]["TOT_WEIGHT"], made.IPDMaster[0]["CUST_VAL"] });
             ShippingDataSet stored = controller.IPDShippingAdapter.IPDMasterDetailByMAWBNbr(master);
             ShippingUtilsDataSet.IPDCRNListDataTable crnList = controller.IPDShippingAdapter.CustCRNListByMAWBID(stored.IPDMaster[0].MAWB_ID);
             Assert.Equal(new[] { 3m, 4m }, crnList.Rows.Cast<DataRow>().Select(row => (decimal)row["TOT_WEIGHT"]).OrderBy(weight => weight));
-            Assert.Equal(new object[] { "4", 7m, 300m }, new object[] { stored.IPDMaster[0]["TOT_PACKS"], stored.IPDMaster[0]["TOT_WEIGHT"], stored.IPDMaster[0]["CUST_VAL"] });
+            Assert.Equal(new object[] { "4", 7m, 150m }, new object[] { stored.IPDMaster[0]["TOT_PACKS"], stored.IPDMaster[0]["TOT_WEIGHT"], stored.IPDMaster[0]["CUST_VAL"] });
         }
 
         private static Button Button(Control parent, string text)

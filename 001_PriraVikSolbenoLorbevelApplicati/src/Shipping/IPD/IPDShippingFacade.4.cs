@@ -126,11 +126,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipping.IPD
                         // rounding to two decimals lifts values like 10.001 to 10.01.
                         if (shipmentCustomsValue > Math.Round(unitValueTotal + 0.0040M, 2, MidpointRounding.AwayFromZero))
                         {
-                            customsTotal += (shipmentCustomsValue * int.Parse(row.TOT_PACKS));
+                            customsTotal += shipmentCustomsValue;
                         }
                         else
                         {
-                            customsTotal += (unitValueTotal * int.Parse(row.TOT_PACKS));
+                            customsTotal += unitValueTotal;
                         }
                     }
 
