@@ -155,7 +155,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
                 }
                 else
                 {
-                    LabelResultsResponse response = Controller.IPDShippingAdapter.CRNCreate(crn, false, new List<int>(), false, false);
+                    LabelResultsResponse response = Controller.IPDShippingAdapter.CRNCreate(crn, true, new List<int>(), false, false);
                     labels = response.LblResponseResults;
                 }
                 if (labels == null || labels.HasError)

@@ -88,6 +88,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
             shipment.CUR = masterRow.IsCURNull() ? null : masterRow.CUR;
             shipment.WEIGHT_TYP = masterRow.IsWEIGHT_TYPNull() ? "K" : masterRow.WEIGHT_TYP;
             shipment.UNIT_MEAS = masterRow.IsUNIT_MEASNull() ? "CM" : masterRow.UNIT_MEAS;
+            shipment.CARRIAGE = 0m;
             shipment.INTNL_FLAG = true;
             crn.Shipment.AddShipmentRow(shipment);
             ShipPackage.PrepareShipment(controller, crn);
