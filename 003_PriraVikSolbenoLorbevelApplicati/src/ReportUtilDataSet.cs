@@ -414,6 +414,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
                 base.Columns.Add(this.columnINIT_VAL);
                 this.columnSTATUS = new global::System.Data.DataColumn("STATUS", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSTATUS);
+                this.columnSTATUS.DefaultValue = ((bool)(false));
                 this.columnFLD_NAME_Text_DISPLAY = new global::System.Data.DataColumn("FLD_NAME_Text_DISPLAY", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFLD_NAME_Text_DISPLAY);
                 this.columnFLD_NAME_DISPLAY = new global::System.Data.DataColumn("FLD_NAME_DISPLAY", typeof(string), null, global::System.Data.MappingType.Element);

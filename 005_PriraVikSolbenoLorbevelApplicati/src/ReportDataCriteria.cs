@@ -756,6 +756,24 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
       }
     }
 
+    /// <summary>
+    /// Runs the row check on every row, as .NET's grid does for a row that is left or validated
+    /// and Mono's does not, and returns whether all rows pass it.
+    /// </summary>
+    private bool dgvRule_RowsValidationSuccess()
+    {
+      bool success = true;
+      foreach (DataGridViewRow row in dgvRule.Rows)
+      {
+        DataGridViewCellCancelEventArgs rowCheck = new DataGridViewCellCancelEventArgs(0, row.Index);
+        dgvRule_RowValidating(dgvRule, rowCheck);
+        success &= !rowCheck.Cancel;
+      }
+      // Mono repaints no cell whose error text changed; the marks are shown at once.
+      dgvRule.Invalidate();
+      return success;
+    }
+
     private void dgvRule_SelectionChanged(object sender, EventArgs e)
     {
       try
@@ -965,7 +983,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
       {
         Cursor.Current = Cursors.WaitCursor;
 
-        if (!this.ValidateChildren())
+        if (!this.ValidateChildren() || !dgvRule_RowsValidationSuccess())
         {
           return;
         }

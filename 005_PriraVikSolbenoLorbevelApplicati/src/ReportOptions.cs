@@ -804,7 +804,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
         /// <summary>
         /// Maps the date combo index to SEL_D in "DWMSR" order, the reverse of InitCombo. Relative
         /// ranges (D, W, M) clear explicit dates. "S" keeps dates and clears DAYS. "R" sets
-        /// USE_DATE, so the run asks for dates.
+        /// USE_DATE, so the run asks for dates, and keeps the days or dates last chosen there.
         /// </summary>
         private void SaveDateInfo()
         {
@@ -836,9 +836,6 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
                 case 4:
                     saveReportRow.SEL_D = "R";
                     saveReportRow.USE_DATE = true;
-                    saveReportRow.SetDAYSNull();
-                    saveReportRow.SetFROM_DNull();
-                    saveReportRow.SetTO_DNull();
                     break;
                 default:
                     saveReportRow.SEL_D = string.Empty;

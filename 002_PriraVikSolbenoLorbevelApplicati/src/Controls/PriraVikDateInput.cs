@@ -50,6 +50,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Controls
         /// Mask ToolTip
         /// </summary>
         private string toolTipText;
+        /// <summary>
+        /// The short date pattern with each part at least two letters long, the layout of the mask
+        /// </summary>
+        private string maskPattern;
         #endregion
 
         #region Properties
@@ -79,6 +83,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Controls
             // looks up "DateFormatToolTip_ddMMyyyy".
             toolTipText = Resources.ResourceManager.GetString(string.Format("DateFormatToolTip_{0}",
                 shortDatePattern.Replace(dateSeparator, string.Empty)));
+            maskPattern = getFullPattern(shortDatePattern, dateSeparator[0]);
             ContextMenu = Utils.GetContextMenu();
         }
 
@@ -97,6 +102,20 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Controls
         #endregion
 
         #region Accessors
+        /// <summary>
+        /// Text; a date written in another layout of the pattern, such as "12/1/2026" or a date
+        /// with its time, is put in the layout of the mask ("12/01/2026"), so that it fits it.
+        /// </summary>
+        public override string Text
+        {
+            get { return base.Text; }
+            set
+            {
+                DateTime dateValue;
+                base.Text = value != null && DateTime.TryParse(value, out dateValue) ? dateValue.ToString(maskPattern) : value;
+            }
+        }
+
         /// <summary>
         /// Value
         /// </summary>
@@ -186,10 +205,13 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Controls
             setGregorianCalendar();
             ToolTip toolTip = new ToolTip();
             toolTip.SetToolTip(this, toolTipText);
-            // The mask uses one '0' digit placeholder per pattern character, in the same order as
-            // the pattern, so typed text matches the short date layout.
-            Mask = getMaskBasedOnPattern(shortDatePattern, dateSeparator[0]);
+            // The mask uses one '0' digit placeholder per character of the pattern with its parts
+            // at full length ("M/d/yyyy" gives "00/00/0000"), so every date can be typed in full.
+            // Mono's mask drops the text that was set before it, so the text is put back.
+            string text = Text;
+            Mask = getMaskBasedOnPattern(maskPattern, dateSeparator[0]);
             TextMaskFormat = MaskFormat.IncludeLiterals;
+            Text = text;
         }
 
         /// <summary>
@@ -274,6 +296,23 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Controls
             }
 
             return mask.ToString();
+        }
+
+        /// <summary>
+        /// The short date pattern with each one-letter part doubled, so that it holds the part's
+        /// longest value: "M/d/yyyy" gives "MM/dd/yyyy"
+        /// </summary>
+        private static string getFullPattern(string shortDatePattern, char separator)
+        {
+            string[] datePatterns = shortDatePattern.Split(separator);
+            SeparatedStringBuilder pattern = new SeparatedStringBuilder(separator);
+
+            for (int i = 0; i < datePatterns.Length; ++i)
+            {
+                pattern.Append(datePatterns[i].Length == 1 ? datePatterns[i] + datePatterns[i] : datePatterns[i]);
+            }
+
+            return pattern.ToString();
         }
         #endregion
     }

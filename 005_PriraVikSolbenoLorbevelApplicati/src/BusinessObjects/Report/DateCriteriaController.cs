@@ -75,14 +75,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BusinessObjects.Report
         {
             ReportDataSet.ReportRow row = reportTable[0];
 
-            if (DateMode.Length > 0)
-            {
-                row.SEL_D = DateMode;
-            }
-            else
-            {
-                row.SetSEL_DNull();
-            }
+            // Without a mode the days or the dates are kept under "R", the code of a report that
+            // asks for its dates when it runs, as the report options read it.
+            row.SEL_D = DateMode.Length > 0 ? DateMode : "R";
 
             int dayCount;
             if (DateMode.Length == 0 && int.TryParse(Days, NumberStyles.Integer, CultureInfo.CurrentCulture, out dayCount))
