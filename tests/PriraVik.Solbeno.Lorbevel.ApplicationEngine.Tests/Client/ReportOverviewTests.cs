@@ -150,6 +150,81 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
         }
 
         /// <summary>
+        /// Dates typed in full in the date dialog, under the user's pattern "M/d/yyyy" (ADMIN's
+        /// "en"), run the report for that range and are stored with it.
+        /// </summary>
+        [Fact]
+        public void FullDatesTypedInTheDateDialogRunTheReportForThatRange()
+        {
+            Controller controller = Controller.GetInstance();
+            LoginRejectReason reason;
+            Assert.Equal(LoginResult.Ok, controller.Logon("ADMIN", "admin", out reason));
+            SavedShipment shipment = SavedShipment.Save(controller, "12");
+            DateTime from = DateTime.Today.AddDays(-13);
+            Queue<KeyValuePair<Type, Action<Form>>> steps = new Queue<KeyValuePair<Type, Action<Form>>>();
+            Step(steps, typeof(DateCriteria), form =>
+            {
+                Find<TextBox>(form, "tbxDays").Text = string.Empty;
+                // The digits as typed; the mask puts in the separators.
+                Find<PriraVikDateInput>(form, "dFromDate").Text = from.ToString("MMddyyyy");
+                Find<PriraVikDateInput>(form, "dToDate").Text = DateTime.Today.ToString("MMddyyyy");
+                Find<Button>(form, "btnOK").PerformClick();
+            });
+
+            string preview = OnOverview(controller, steps, overview =>
+            {
+                SelectReport(overview, "dgStdReportList", "Package Details");
+                Find<Button>(overview, "btnRunReport").PerformClick();
+            });
+
+            ReportDataSet.ReportRow stored = controller.ReportAdapter.ReportDetail("Package Details", "ADMIN")[0];
+            Assert.Equal(from, stored.FROM_D);
+            Assert.Equal(DateTime.Today, stored.TO_D);
+            Assert.True(stored.IsDAYSNull());
+            Assert.Contains("SHL_MASTER_NBR: " + shipment.MasterNbr, preview);
+        }
+
+        /// <summary>
+        /// A report run with "last 2 days" in its date dialog, then saved in its options, still
+        /// asks for its dates when it runs, with the 2 days.
+        /// </summary>
+        [Fact]
+        public void DaysChosenAtRunTimeAreKeptWhenTheOptionsAreSaved()
+        {
+            Controller controller = Controller.GetInstance();
+            LoginRejectReason reason;
+            Assert.Equal(LoginResult.Ok, controller.Logon("ADMIN", "admin", out reason));
+            string daysAsked = null;
+            Queue<KeyValuePair<Type, Action<Form>>> steps = new Queue<KeyValuePair<Type, Action<Form>>>();
+            Step(steps, typeof(DateCriteria), form =>
+            {
+                Find<TextBox>(form, "tbxDays").Text = "2";
+                Find<Button>(form, "btnOK").PerformClick();
+            });
+            Step(steps, typeof(ReportOptions), form => Find<Button>(form, "btnSave").PerformClick());
+            Step(steps, typeof(DateCriteria), form =>
+            {
+                daysAsked = Find<TextBox>(form, "tbxDays").Text;
+                Find<Button>(form, "btnCancel").PerformClick();
+            });
+
+            OnOverview(controller, steps, overview =>
+            {
+                SelectReport(overview, "dgStdReportList", "SHIPMENT");
+                Find<Button>(overview, "btnRunReport").PerformClick();
+                SelectReport(overview, "dgStdReportList", "SHIPMENT");
+                Find<Button>(overview, "btnOptions").PerformClick();
+                SelectReport(overview, "dgStdReportList", "SHIPMENT");
+                Find<Button>(overview, "btnRunReport").PerformClick();
+            });
+
+            ReportDataSet.ReportRow stored = controller.ReportAdapter.ReportDetail("SHIPMENT", "ADMIN")[0];
+            Assert.True(stored.USE_DATE);
+            Assert.Equal(2m, stored.DAYS);
+            Assert.Equal("2", daysAsked);
+        }
+
+        /// <summary>
         /// A fixed report's options changed and saved in the options dialog are stored and shown
         /// when the dialog is opened again.
         /// </summary>
