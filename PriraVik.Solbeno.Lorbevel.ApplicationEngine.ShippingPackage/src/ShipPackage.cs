@@ -280,19 +280,18 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
             {
                 returnShippingDataSet = pageData.ShipmentSet;
             }
-            else if (pageData != null && pageData.ShipmentId != Guid.Empty)
+            else if (pageData != null && pageData.ShipmentId != Guid.Empty && pageData.Reason != OpenReason.OpenTemplate)
             {
                 returnShippingDataSet = controller.ReturnShippingAdapter.ShipmentDetail(pageData.ShipmentId).GetOriginalDataset();
             }
             else
             {
-                // The user's return preferences are a stored shipment: the new one is a copy of
-                // it under new keys.
-                returnShippingDataSet = Shared.Utils.GetReturnDatasetForIdenticalCopy(controller.PreferencesAdapter.LoadReturnShippingData().GetOriginalDataset(), string.Empty);
+                // The user's return preferences (or the return copied) are a stored shipment: the
+                // new one is a copy of it under new keys.
+                returnShippingDataSet = Shared.Utils.GetReturnDatasetForIdenticalCopy(pageData != null && pageData.ShipmentId != Guid.Empty
+                    ? controller.ReturnShippingAdapter.ShipmentDetail(pageData.ShipmentId).GetOriginalDataset()
+                    : controller.PreferencesAdapter.LoadReturnShippingData().GetOriginalDataset(), string.Empty);
                 returnShippingDataSet.ShipmentDetails.Shipment[0].SHIP_STAT = OpenStatus;
-                // The return row of a new shipment is not stored: the facade updates a stored
-                // one only and leaves an unchanged one be.
-                returnShippingDataSet.ReturnShipment.AcceptChanges();
             }
             if (returnShippingDataSet.ShipmentDetails == null)
             {

@@ -98,6 +98,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
             {
                 Controller.ShipIpdPackage.ShowIpdShipping(new ShipmentDetailPageData(reason, row.SHIPMEN_ID));
             }
+            else if (!row.IsIsReturnNull() && row.IsReturn)
+            {
+                Controller.ShipPackage.ViewReturnShip(new ReturnShipmentDetailPageData(reason, row.SHIPMEN_ID));
+            }
             else
             {
                 Controller.ShipPackage.ViewShip(new ShipmentDetailPageData(reason, row.SHIPMEN_ID));

@@ -337,6 +337,39 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
             });
         }
 
+        /// <summary>
+        /// Databases → Display sender list / Display recipient list: the one chosen in the list
+        /// becomes the shipment's sender or recipient.
+        /// </summary>
+        public override void HandleCommand(ApplicationCommand applicationCommand)
+        {
+            Controller.TryHandleException(delegate
+            {
+                DialogResult dialogResult;
+                if (applicationCommand == ApplicationCommand.SenderList)
+                {
+                    Choose(senderCombo, Controller.DataPackage.ShowSenderListPopup(this, null, out dialogResult));
+                }
+                else if (applicationCommand == ApplicationCommand.RecipientList)
+                {
+                    Choose(recipientCombo, Controller.DataPackage.ShowRecipientListPopup(this, viewOnly, null, out dialogResult));
+                }
+            });
+        }
+
+        private void Choose(ComboBox combo, DataRow chosen)
+        {
+            if (chosen == null || viewOnly)
+            {
+                return;
+            }
+            DataTable current = chosen.Table.Clone();
+            current.ImportRow(chosen);
+            AddCurrent((DataTable)combo.DataSource, current);
+            combo.SelectedValue = chosen[0];
+            RefreshServices();
+        }
+
         private void Finish(ShipPopupEventArgs args)
         {
             if (Finished != null)

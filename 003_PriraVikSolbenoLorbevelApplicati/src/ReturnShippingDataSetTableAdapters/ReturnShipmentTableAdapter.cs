@@ -236,6 +236,15 @@ WHERE R.ASSO_OUTBOUND_TRACKNBR = ? AND (S.DIA_FLAG = 1 OR S.COD_FLAG = 1)";
             return this.Adapter.Update(dataSet, "ReturnShipment");
         }
         public virtual int Update(global::System.Data.DataRow dataRow) {
+            // The return facade sends each return row as a change to a stored one, a new one too:
+            // a row that is not stored yet is inserted.
+            if (dataRow.RowState == global::System.Data.DataRowState.Modified) {
+                this.CommandCollection[1].Transaction = this.Adapter.UpdateCommand.Transaction;
+                if (this.Detail((global::System.Guid)dataRow["RETURN_SHIPMEN_ID", global::System.Data.DataRowVersion.Original]).Count == 0) {
+                    dataRow.AcceptChanges();
+                    dataRow.SetAdded();
+                }
+            }
             return this.Adapter.Update(new global::System.Data.DataRow[] {
                         dataRow});
         }

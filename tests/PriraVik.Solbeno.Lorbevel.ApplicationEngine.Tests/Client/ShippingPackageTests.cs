@@ -33,13 +33,13 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
         /// The label printer of the DEFAULT location is the file output for both label types, as
         /// Setup → Label printer selection saves it, and the workstation names the label folders.
         /// </summary>
-        internal static void UseFileLabelPrinter(Controller controller, string folder)
+        internal static void UseFileLabelPrinter(Controller controller, string folder, string returnFolder = null)
         {
             DataTable settings = new DataTable("Setting");
             settings.Columns.Add("Name", typeof(string));
             settings.Columns.Add("Value", typeof(string));
             settings.Rows.Add("LabelLocationOutboundShipmentLabelPNGForMPS", folder);
-            settings.Rows.Add("LabelLocationReturnShipmentLabelPNGForMPS", folder);
+            settings.Rows.Add("LabelLocationReturnShipmentLabelPNGForMPS", returnFolder ?? folder);
             string config = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "PriraVik", "ApplicationEngine");
             Directory.CreateDirectory(config);
             settings.WriteXml(Path.Combine(config, "Settings.xml"), XmlWriteMode.WriteSchema);
@@ -77,46 +77,51 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
                 shell.Show();
                 controller.HandleCommand(command);
                 ShipmentPage page = Assert.IsType<ShipmentPage>(Ui.Descendants(shell).OfType<PageStack>().Single().ActivePage);
-                List<ComboBox> combos = Ui.Descendants(page).OfType<ComboBox>().ToList();
-                combos[0].SelectedIndex = 0;
-                combos[1].SelectedValue = recipientId;
-                Button addPackage = Ui.Descendants(page).OfType<Button>().Single(b => b.Text == "Add package");
-                while (page.ShipmentSet.Package.Select(null, null, DataViewRowState.CurrentRows).Length < weights.Length)
-                {
-                    addPackage.PerformClick();
-                }
-                DataRow[] packages = page.ShipmentSet.Package.Select(null, null, DataViewRowState.CurrentRows);
-                for (int i = 0; i < weights.Length; i++)
-                {
-                    packages[i]["WEIGHT"] = weights[i];
-                    packages[i]["LENGTH"] = "30";
-                    packages[i]["WIDTH"] = "20";
-                    packages[i]["HEIGHT"] = "10";
-                }
-                Button addCommodity = Ui.Descendants(page).OfType<Button>().Single(b => b.Text == "Add commodity");
-                while (page.ShipmentSet.PackageCommodity.Rows.Count < commodities.Length)
-                {
-                    addCommodity.PerformClick();
-                }
-                for (int i = 0; i < commodities.Length; i++)
-                {
-                    DataRow commodity = page.ShipmentSet.PackageCommodity.Rows[i];
-                    commodity["DESCRIP"] = commodities[i];
-                    commodity["CNTY_MAN"] = "US";
-                    commodity["UNIT_QTY"] = 2m;
-                    commodity["UNIT_VALUE"] = 10m;
-                }
-                List<TextBox> texts = Ui.Descendants(page).OfType<TextBox>().ToList();
-                texts[2].Text = "40";
-                texts[3].Text = "USD";
-                // As the user's choice of a recipient does, the services are asked for.
-                typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(combos[1], new object[] { EventArgs.Empty });
-                combos[2].SelectedIndex = 0;
+                FillPage(page, recipientId, commodities, weights);
                 Ui.Descendants(page).OfType<Button>().Single(b => b.Text == "Ship").PerformClick();
                 shown = new List<string>(dialogs);
                 shell.Close();
             });
             return shown;
+        }
+
+        private static void FillPage(ShipmentPage page, Guid recipientId, string[] commodities, params decimal[] weights)
+        {
+            List<ComboBox> combos = Ui.Descendants(page).OfType<ComboBox>().ToList();
+            combos[0].SelectedIndex = 0;
+            combos[1].SelectedValue = recipientId;
+            Button addPackage = Ui.Descendants(page).OfType<Button>().Single(b => b.Text == "Add package");
+            while (page.ShipmentSet.Package.Select(null, null, DataViewRowState.CurrentRows).Length < weights.Length)
+            {
+                addPackage.PerformClick();
+            }
+            DataRow[] packages = page.ShipmentSet.Package.Select(null, null, DataViewRowState.CurrentRows);
+            for (int i = 0; i < weights.Length; i++)
+            {
+                packages[i]["WEIGHT"] = weights[i];
+                packages[i]["LENGTH"] = "30";
+                packages[i]["WIDTH"] = "20";
+                packages[i]["HEIGHT"] = "10";
+            }
+            Button addCommodity = Ui.Descendants(page).OfType<Button>().Single(b => b.Text == "Add commodity");
+            while (page.ShipmentSet.PackageCommodity.Rows.Count < commodities.Length)
+            {
+                addCommodity.PerformClick();
+            }
+            for (int i = 0; i < commodities.Length; i++)
+            {
+                DataRow commodity = page.ShipmentSet.PackageCommodity.Rows[i];
+                commodity["DESCRIP"] = commodities[i];
+                commodity["CNTY_MAN"] = "US";
+                commodity["UNIT_QTY"] = 2m;
+                commodity["UNIT_VALUE"] = 10m;
+            }
+            List<TextBox> texts = Ui.Descendants(page).OfType<TextBox>().ToList();
+            texts[2].Text = "40";
+            texts[3].Text = "USD";
+            // As the user's choice of a recipient does, the services are asked for.
+            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(combos[1], new object[] { EventArgs.Empty });
+            combos[2].SelectedIndex = 0;
         }
 
         /// <summary>
@@ -166,6 +171,58 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
 
             string shipped = Assert.Single(dialogs, d => d.EndsWith(" has shipped."));
             AssertLabelFiles(controller, folder, shipped.Split(' ')[1], recipient.COMP_NAME, 2);
+        }
+
+        /// <summary>
+        /// A return with two packages saved on Ship → Return shipment is listed in Shipments in
+        /// progress; Open shows it on the return page with its recipient and packages, where Ship
+        /// ships it as a return: labels in the return label folder, its return row stored.
+        /// </summary>
+        [Fact]
+        public void SavedReturnOpenedFromTheInProgressListShipsAsAReturn()
+        {
+            Controller controller = Controller.GetInstance();
+            LoginRejectReason reason;
+            Assert.Equal(LoginResult.Ok, controller.Logon("ADMIN", "admin", out reason));
+            string outbound = Path.Combine(Path.GetTempPath(), Shipments.Unique("labels"));
+            string returns = Path.Combine(Path.GetTempPath(), Shipments.Unique("labels"));
+            UseFileLabelPrinter(controller, outbound, returns);
+            ShippingDataSet.RecipientRow recipient = Shipments.SavedRecipient(Shipments.Unique("Reopened return "));
+            Guid shipmentId = Guid.Empty;
+            List<string> shown = null;
+            Ui.Run(delegate(List<string> dialogs)
+            {
+                ShellForm shell = new ShellForm(ApplicationCommand.Empty, controller, null);
+                shell.Show();
+                PageStack stack = Ui.Descendants(shell).OfType<PageStack>().Single();
+                controller.HandleCommand(ApplicationCommand.ReturnShipment);
+                ShipmentPage page = Assert.IsType<ShipmentPage>(stack.ActivePage);
+                FillPage(page, recipient.RECIPIENT_ID, new string[0], 1.5m, 3m);
+                shipmentId = page.ShipmentSet.Shipment[0].SHIPMEN_ID;
+                Ui.Descendants(page).OfType<Button>().Single(b => b.Text == "Save").PerformClick();
+
+                controller.HandleCommand(ApplicationCommand.ShipInProgress);
+                DataGridView grid = Ui.Descendants(stack.ActivePage).OfType<DataGridView>().Single();
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => shipmentId.Equals(((DataRowView)r.DataBoundItem)["SHIPMEN_ID"])).Cells[0];
+                Ui.Descendants(stack.ActivePage).OfType<Button>().Single(b => b.Text == "Open").PerformClick();
+                page = Assert.IsType<ShipmentPage>(stack.ActivePage);
+                Assert.Equal(TabMenuItems.shipButton_returnShipment, page.TabMenuItem);
+                List<ComboBox> combos = Ui.Descendants(page).OfType<ComboBox>().ToList();
+                Assert.Equal(recipient.RECIPIENT_ID, combos[1].SelectedValue);
+                Assert.Equal(new[] { 1.5m, 3m }, page.ShipmentSet.Package.Select(null, "SEQ_NBR").Select(p => (decimal)p["WEIGHT"]));
+                typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(combos[1], new object[] { EventArgs.Empty });
+                combos[2].SelectedIndex = 0;
+                Ui.Descendants(page).OfType<Button>().Single(b => b.Text == "Ship").PerformClick();
+                shown = new List<string>(dialogs);
+                shell.Close();
+            });
+
+            string master = Assert.Single(shown, d => d.EndsWith(" has shipped.")).Split(' ')[1];
+            AssertLabelFiles(controller, returns, master, recipient.COMP_NAME, 2);
+            Assert.False(Directory.Exists(outbound));
+            ReturnShippingDataSet stored = controller.ReturnShippingAdapter.ShipmentDetail(shipmentId).GetOriginalDataset();
+            Assert.Equal(shipmentId, Assert.Single(stored.ReturnShipment).RETURN_SHIPMEN_ID);
+            Assert.Equal(2, stored.ShipmentDetails.Shipment[0].CATEGORY);
         }
 
         /// <summary>
