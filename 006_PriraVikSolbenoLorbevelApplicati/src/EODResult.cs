@@ -2,6 +2,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces
 {
     /// <summary>
     /// Outcome of an end-of-day step: upload, close, reconcile, download or install of an upgrade.
+    /// NoData, Success and Failure are other names of OK (nothing to do), COMPLETED and ERROR.
     /// </summary>
     public enum EODResult
     {
@@ -9,14 +10,14 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces
         COMPLETED,
         ERROR,
         NO_ACTION,
-        NoData,
-        Success,
-        Failure,
         TIMED_OUT,
         USER_DECIDES_UPLOAD_TO_FILE,
         UPGRADE_AVAILABLE,
         DOWNLOADED,
         BackgroundDownloadCancled,
-        BackgroundDownloadAndInstallInitiated
+        BackgroundDownloadAndInstallInitiated,
+        NoData = OK,
+        Success = COMPLETED,
+        Failure = ERROR
     }
 }

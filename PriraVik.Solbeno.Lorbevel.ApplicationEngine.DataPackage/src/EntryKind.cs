@@ -1,11 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Windows.Forms;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces;
+using PriraVik.Solbeno.ShipEngine.Entities;
 
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Data
 {
@@ -154,9 +156,33 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Data
                 List = () => c.SenderAdapter.SenderListByVisibility(),
                 Detail = row => c.SenderAdapter.SenderDetail((Guid)row["SENDER_ID"]),
                 NewTable = () => new ShippingDataSet.SenderDataTable(),
-                Save = t => c.SenderAdapter.SenderUpdateMany((ShippingDataSet.SenderDataTable)t),
+                Save = t => KnownAccounts(c, t) ? c.SenderAdapter.SenderUpdateMany((ShippingDataSet.SenderDataTable)t) : 0,
                 Delete = row => c.SenderAdapter.SenderDelete((Guid)row["SENDER_ID"])
             };
+        }
+
+        /// <summary>
+        /// While the system parameters allow known accounts only, the account number of each new
+        /// sender is one that the engine accepts; false, the user told why, when one is not.
+        /// </summary>
+        private static bool KnownAccounts(IController c, DataTable senders)
+        {
+            if (!c.SystemParametersAdapter.ShippingParams_GetAll().OnlyAllowEnteringOfKnownAccountsWhenCreatingSenders)
+            {
+                return true;
+            }
+            foreach (DataRow row in senders.Select(null, null, DataViewRowState.Added))
+            {
+                string account = Convert.ToString(row["ACCT"]).Trim();
+                ServiceResponse response = account.Length == 0 ? null : c.ApplicationShipEngineAdapter.ValidateAccountNumber(account);
+                if (response != null && !response.IsOperationOk)
+                {
+                    Core.Utils.ShowMessage(Form.ActiveForm, string.Format("The account number {0} is not accepted: {1}", account, response.Error.Message),
+                        MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return false;
+                }
+            }
+            return true;
         }
 
         public static EntryKind Recipient(IController c)

@@ -181,6 +181,21 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
         }
 
         /// <summary>
+        /// The text asking for the dimensions when a package lacks one, or null.
+        /// </summary>
+        public static string RequireDimensions(ShippingDataSet shippingDataSet)
+        {
+            foreach (ShippingDataSet.PackageRow package in shippingDataSet.Package.Select(null, null, DataViewRowState.CurrentRows))
+            {
+                if (package.IsLENGTHNull() || package.IsWIDTHNull() || package.IsHEIGHTNull())
+                {
+                    return "Enter the dimensions of every package.";
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
         /// Status of a shipment that is saved and not yet shipped.
         /// </summary>
         public const string OpenStatus = "O";
@@ -954,13 +969,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
                     string error = ApplyPackages(shippingDataset);
                     if (error == null && dimRequired)
                     {
-                        foreach (ShippingDataSet.PackageRow package in shippingDataset.Package)
-                        {
-                            if (package.IsLENGTHNull() || package.IsWIDTHNull() || package.IsHEIGHTNull())
-                            {
-                                error = "Enter the dimensions of every package.";
-                            }
-                        }
+                        error = RequireDimensions(shippingDataset);
                     }
                     if (error == null)
                     {

@@ -232,7 +232,12 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
                 }
                 shipment.CUST_VAL = customsValue;
             }
-            return ShipPackage.ApplyPackages(shippingDataSet) ?? ApplyCommodities();
+            string error = ShipPackage.ApplyPackages(shippingDataSet);
+            if (error == null && Controller.SystemParametersAdapter.ShippingParams_GetAll().RequireAllDimension)
+            {
+                error = ShipPackage.RequireDimensions(shippingDataSet);
+            }
+            return error ?? ApplyCommodities();
         }
 
         /// <summary>

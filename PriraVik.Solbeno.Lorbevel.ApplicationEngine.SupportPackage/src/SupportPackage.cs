@@ -360,8 +360,19 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
 
         public void ShowRequiredFields(ApplicationCommand applicationCommand)
         {
-            controller.PushPage(new SetupGridPage(controller, "Required fields", () => controller.SetupAdapter.ParameterDetail("VALIDATE_ACCT"),
-                t => controller.SetupAdapter.ParameterUpdateMany((SetupDataSet.ParameterDataTable)t), false), true, applicationCommand);
+            // SHIP_OPTIONS field 1: all dimensions required; VALIDATE_ACCT field 1: new senders
+            // take known accounts only. A save has the server read its parameters again.
+            controller.PushPage(new SetupGridPage(controller, "Required fields", delegate
+            {
+                SetupDataSet.ParameterDataTable table = controller.SetupAdapter.ParameterDetail("SHIP_OPTIONS");
+                table.Merge(controller.SetupAdapter.ParameterDetail("VALIDATE_ACCT"));
+                return table;
+            }, t =>
+            {
+                int count = controller.SetupAdapter.ParameterUpdateMany((SetupDataSet.ParameterDataTable)t);
+                controller.SystemParametersAdapter.SystemParams_Refresh();
+                return count;
+            }, false), true, applicationCommand);
         }
 
         #endregion

@@ -2,12 +2,18 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
+using System.Reflection;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.ApplicationShipEngine;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipping.IP;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Utility;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces.WcfDataContract;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Shipping;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Business;
 using Xunit;
 
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
@@ -56,6 +62,30 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
                     Assert.True(shipment.HISTORY_FLAG);
                     Assert.Contains(history, row => row.SHIPMEN_ID == shipmentId && row.SHIP_STAT == "C");
                 }
+                carrier.StandardInput.WriteLine();
+                carrier.WaitForExit(10000);
+            }
+        }
+
+        /// <summary>
+        /// The hourly upload takes the upload's answer as the end of day does: a shipment shipped
+        /// today is closed, and the background log says that the upload finished.
+        /// </summary>
+        [Fact]
+        public void HourlyUploadClosesAShippedShipmentAndLogsItsSuccess()
+        {
+            using (Process carrier = CarrierDownloadTests.StartCarrier())
+            {
+                UserContext admin = new UserContext { UserID = "ADMIN", GroupId = 1, GroupLevel = 1, CultureName = "en-US" };
+                Guid shipmentId = Shipments.SavedShipment(Shipments.SavedRecipient(Shipments.Unique("Hourly ")), "O", Shipments.Unique("REF"), 1m).Shipment[0].SHIPMEN_ID;
+                ShipResult result = new ShippingFacade().ShipmentShip(new ShippingFacade().ShipmentDetail(shipmentId), new List<int>(), false, admin);
+                Assert.False(result.ShipmentLabelResponse.HasError, result.ShipmentLabelResponse.Error?.Message);
+
+                typeof(ApplicationShipEngineFacade).GetMethod("HourlyUploadWorkerThread", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(ApplicationShipEngineFacade.GetInstance(), new object[] { null });
+
+                Assert.Equal("C", new ShippingFacade().ShipmentDetail(shipmentId).Shipment[0].SHIP_STAT);
+                Assert.Equal("The upload has finished.", new UtilityFacade().BackgroundLogList().First(r => r.TASK_TYPE == "Hourly upload").TASK_STATUS);
                 carrier.StandardInput.WriteLine();
                 carrier.WaitForExit(10000);
             }
