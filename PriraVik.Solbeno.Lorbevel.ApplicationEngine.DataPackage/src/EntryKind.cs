@@ -177,7 +177,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Data
                 ServiceResponse response = account.Length == 0 ? null : c.ApplicationShipEngineAdapter.ValidateAccountNumber(account);
                 if (response != null && !response.IsOperationOk)
                 {
-                    Core.Utils.ShowMessage(Form.ActiveForm, string.Format("The account number {0} is not accepted: {1}", account, response.Error.Message),
+                    Core.Utils.ShowMessage(Form.ActiveForm, string.Format("The account number {0} is not accepted (error {1}).", account, response.Error.Code),
                         MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return false;
                 }
