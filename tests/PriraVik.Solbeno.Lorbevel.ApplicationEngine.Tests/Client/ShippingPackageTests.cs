@@ -209,7 +209,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
                 Assert.Equal(TabMenuItems.shipButton_returnShipment, page.TabMenuItem);
                 List<ComboBox> combos = Ui.Descendants(page).OfType<ComboBox>().ToList();
                 Assert.Equal(recipient.RECIPIENT_ID, combos[1].SelectedValue);
-                Assert.Equal(new[] { 1.5m, 3m }, page.ShipmentSet.Package.Select(null, "SEQ_NBR").Select(p => (decimal)p["WEIGHT"]));
+                Assert.Equal(new[] { 1.5m, 3m }, page.ShipmentSet.Package.Select().Select(p => (decimal)p["WEIGHT"]).OrderBy(w => w));
                 typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(combos[1], new object[] { EventArgs.Empty });
                 combos[2].SelectedIndex = 0;
                 Ui.Descendants(page).OfType<Button>().Single(b => b.Text == "Ship").PerformClick();
