@@ -181,6 +181,21 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
         }
 
         /// <summary>
+        /// The text asking for the dimensions when a package lacks one, or null.
+        /// </summary>
+        public static string RequireDimensions(ShippingDataSet shippingDataSet)
+        {
+            foreach (ShippingDataSet.PackageRow package in shippingDataSet.Package.Select(null, null, DataViewRowState.CurrentRows))
+            {
+                if (package.IsLENGTHNull() || package.IsWIDTHNull() || package.IsHEIGHTNull())
+                {
+                    return "Enter the dimensions of every package.";
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
         /// Status of a shipment that is saved and not yet shipped.
         /// </summary>
         public const string OpenStatus = "O";
@@ -280,19 +295,18 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
             {
                 returnShippingDataSet = pageData.ShipmentSet;
             }
-            else if (pageData != null && pageData.ShipmentId != Guid.Empty)
+            else if (pageData != null && pageData.ShipmentId != Guid.Empty && pageData.Reason != OpenReason.OpenTemplate)
             {
                 returnShippingDataSet = controller.ReturnShippingAdapter.ShipmentDetail(pageData.ShipmentId).GetOriginalDataset();
             }
             else
             {
-                // The user's return preferences are a stored shipment: the new one is a copy of
-                // it under new keys.
-                returnShippingDataSet = Shared.Utils.GetReturnDatasetForIdenticalCopy(controller.PreferencesAdapter.LoadReturnShippingData().GetOriginalDataset(), string.Empty);
+                // The user's return preferences (or the return copied) are a stored shipment: the
+                // new one is a copy of it under new keys.
+                returnShippingDataSet = Shared.Utils.GetReturnDatasetForIdenticalCopy(pageData != null && pageData.ShipmentId != Guid.Empty
+                    ? controller.ReturnShippingAdapter.ShipmentDetail(pageData.ShipmentId).GetOriginalDataset()
+                    : controller.PreferencesAdapter.LoadReturnShippingData().GetOriginalDataset(), string.Empty);
                 returnShippingDataSet.ShipmentDetails.Shipment[0].SHIP_STAT = OpenStatus;
-                // The return row of a new shipment is not stored: the facade updates a stored
-                // one only and leaves an unchanged one be.
-                returnShippingDataSet.ReturnShipment.AcceptChanges();
             }
             if (returnShippingDataSet.ShipmentDetails == null)
             {
@@ -955,13 +969,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
                     string error = ApplyPackages(shippingDataset);
                     if (error == null && dimRequired)
                     {
-                        foreach (ShippingDataSet.PackageRow package in shippingDataset.Package)
-                        {
-                            if (package.IsLENGTHNull() || package.IsWIDTHNull() || package.IsHEIGHTNull())
-                            {
-                                error = "Enter the dimensions of every package.";
-                            }
-                        }
+                        error = RequireDimensions(shippingDataset);
                     }
                     if (error == null)
                     {

@@ -232,7 +232,12 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
                 }
                 shipment.CUST_VAL = customsValue;
             }
-            return ShipPackage.ApplyPackages(shippingDataSet) ?? ApplyCommodities();
+            string error = ShipPackage.ApplyPackages(shippingDataSet);
+            if (error == null && Controller.SystemParametersAdapter.ShippingParams_GetAll().RequireAllDimension)
+            {
+                error = ShipPackage.RequireDimensions(shippingDataSet);
+            }
+            return error ?? ApplyCommodities();
         }
 
         /// <summary>
@@ -335,6 +340,39 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
                 Controller.SetStatusMessage("The shipment was saved.");
                 Finish(new ShipPopupEventArgs(true, shippingDataSet.Shipment[0].IsMASTER_NBRNull() ? null : shippingDataSet.Shipment[0].MASTER_NBR));
             });
+        }
+
+        /// <summary>
+        /// Databases → Display sender list / Display recipient list: the one chosen in the list
+        /// becomes the shipment's sender or recipient.
+        /// </summary>
+        public override void HandleCommand(ApplicationCommand applicationCommand)
+        {
+            Controller.TryHandleException(delegate
+            {
+                DialogResult dialogResult;
+                if (applicationCommand == ApplicationCommand.SenderList)
+                {
+                    Choose(senderCombo, Controller.DataPackage.ShowSenderListPopup(this, null, out dialogResult));
+                }
+                else if (applicationCommand == ApplicationCommand.RecipientList)
+                {
+                    Choose(recipientCombo, Controller.DataPackage.ShowRecipientListPopup(this, viewOnly, null, out dialogResult));
+                }
+            });
+        }
+
+        private void Choose(ComboBox combo, DataRow chosen)
+        {
+            if (chosen == null || viewOnly)
+            {
+                return;
+            }
+            DataTable current = chosen.Table.Clone();
+            current.ImportRow(chosen);
+            AddCurrent((DataTable)combo.DataSource, current);
+            combo.SelectedValue = chosen[0];
+            RefreshServices();
         }
 
         private void Finish(ShipPopupEventArgs args)
