@@ -43,6 +43,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
             this.viewOnly = viewOnly;
             this.readOnly = viewOnly;
             InitializeComponent();
+            TabMenuItem = TabMenuItems.shipButton_shipIPD;
         }
 
         private ShippingDataSet.IPDMasterRow Master
@@ -110,6 +111,30 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
                 shippingDataSet.IPDMaster.Merge(Controller.IPDShippingAdapter.IPDMasterDetail(Master.MAWB_ID).IPDMaster);
             }
             crnGrid.DataSource = Created ? Controller.IPDShippingAdapter.CustCRNListByMAWBID(Master.MAWB_ID) : new ShippingUtilsDataSet.IPDCRNListDataTable();
+        }
+
+        /// <summary>
+        /// Databases → Display sender list: the sender chosen becomes the master's. Display recipient
+        /// list shows the recipients, whom the master's consignments take.
+        /// </summary>
+        public override void HandleCommand(ApplicationCommand applicationCommand)
+        {
+            Controller.TryHandleException(delegate
+            {
+                DialogResult dialogResult;
+                if (applicationCommand == ApplicationCommand.SenderList)
+                {
+                    DataRow chosen = Controller.DataPackage.ShowSenderListPopup(this, null, out dialogResult);
+                    if (chosen != null && !viewOnly)
+                    {
+                        ShipmentPage.Select(senderCombo, chosen);
+                    }
+                }
+                else if (applicationCommand == ApplicationCommand.RecipientList)
+                {
+                    Controller.DataPackage.ShowRecipientListPopup(this, viewOnly, null, out dialogResult);
+                }
+            });
         }
 
         private static void Bind(ComboBox combo, DataTable list, DataTable current, string key)

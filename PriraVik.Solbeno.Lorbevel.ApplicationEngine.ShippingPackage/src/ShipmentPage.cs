@@ -368,11 +368,19 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
             {
                 return;
             }
+            Select(combo, chosen);
+            RefreshServices();
+        }
+
+        /// <summary>
+        /// The row chosen in a list becomes the combo's selection, added to its list where missing.
+        /// </summary>
+        public static void Select(ComboBox combo, DataRow chosen)
+        {
             DataTable current = chosen.Table.Clone();
             current.ImportRow(chosen);
             AddCurrent((DataTable)combo.DataSource, current);
             combo.SelectedValue = chosen[0];
-            RefreshServices();
         }
 
         private void Finish(ShipPopupEventArgs args)
