@@ -20,8 +20,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Shared
         /// <summary>
         /// A copy of the return shipment to be shipped as an identical copy under another tracking
         /// number: the shipment's own rows (the shipment, its packages, documents, options, the
-        /// return row and its email labels) become new rows with new keys, and the master number
-        /// with the master package's number becomes <paramref name="trackingNumber"/>. The address
+        /// return row and its email labels) become new rows with new keys, the master number
+        /// with the master package's number becomes <paramref name="trackingNumber"/> and the
+        /// other packages' numbers are cleared, for the engine to give new ones. The address
         /// rows stay as they are stored.
         /// </summary>
         public static ReturnShippingDataSet GetReturnDatasetForIdenticalCopy(ReturnShippingDataSet original, string trackingNumber)
@@ -29,7 +30,28 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Shared
             ReturnShippingDataSet copy = (ReturnShippingDataSet)original.Copy();
             ShippingDataSet details = original.ShipmentDetails == null ? null : original.ShipmentDetails.CopyDataSet();
             copy.ShipmentDetails = details;
+            RenewShipmentRows(details, copy, trackingNumber);
+            return copy;
+        }
 
+        /// <summary>
+        /// A copy of the shipment to be shipped as a new shipment, its own rows under new keys and
+        /// numbers as <see cref="GetReturnDatasetForIdenticalCopy"/> gives them.
+        /// </summary>
+        public static ShippingDataSet GetDatasetForIdenticalCopy(ShippingDataSet original, string trackingNumber)
+        {
+            ShippingDataSet copy = original.CopyDataSet();
+            RenewShipmentRows(copy, null, trackingNumber);
+            return copy;
+        }
+
+        /// <summary>
+        /// Makes the rows of the shipment's own tables (those of <paramref name="details"/> with a
+        /// SHIPMEN_ID, and every table of <paramref name="extension"/>) new rows under new keys and
+        /// numbers.
+        /// </summary>
+        private static void RenewShipmentRows(ShippingDataSet details, DataSet extension, string trackingNumber)
+        {
             string oldMaster = null;
             if (details != null && details.Shipment.Count > 0 && !details.Shipment[0].IsMASTER_NBRNull())
             {
@@ -49,10 +71,13 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Shared
                     }
                 }
             }
-            copy.AcceptChanges();
-            foreach (DataTable table in copy.Tables)
+            if (extension != null)
             {
-                ownTables.Add(table);
+                extension.AcceptChanges();
+                foreach (DataTable table in extension.Tables)
+                {
+                    ownTables.Add(table);
+                }
             }
 
             // Every row of the shipment's own tables gets a new key; references between them follow
@@ -88,6 +113,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Shared
                         {
                             row[column] = trackingNumber;
                         }
+                        else if (column.ColumnName == "CROSS_NBR" && row[column] is string)
+                        {
+                            row[column] = string.Empty;
+                        }
                     }
                 }
             }
@@ -96,7 +125,6 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Shared
             {
                 details.Shipment[0].MASTER_NBR = trackingNumber;
             }
-            return copy;
         }
 
         #endregion

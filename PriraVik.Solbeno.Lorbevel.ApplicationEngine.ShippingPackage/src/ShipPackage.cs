@@ -237,6 +237,19 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
             FillFlags(shipment);
         }
 
+        /// <summary>
+        /// A copy of a stored shipment is a new open shipment of today, not in the history.
+        /// </summary>
+        private static void OpenCopy(ShippingDataSet.ShipmentRow shipment)
+        {
+            shipment.SHIP_STAT = OpenStatus;
+            shipment.HISTORY_FLAG = false;
+            if (!shipment.IsSHIP_DATENull() && shipment.SHIP_DATE < DateTime.Today)
+            {
+                shipment.SHIP_DATE = DateTime.Today;
+            }
+        }
+
         private IWin32Window Owner(IWin32Window owner)
         {
             return owner ?? controller.ShellForm;
@@ -268,11 +281,15 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
                 {
                     shippingDataSet = pageData.ShipmentSet;
                 }
+                else if (pageData.ShipmentId != Guid.Empty && pageData.Reason == OpenReason.OpenTemplate)
+                {
+                    // The shipment copied is a stored one: the new one is a copy of it under new keys.
+                    shippingDataSet = Shared.Utils.GetDatasetForIdenticalCopy(controller.ShippingAdapter.ShipmentCopy(pageData.ShipmentId), string.Empty);
+                    OpenCopy(shippingDataSet.Shipment[0]);
+                }
                 else if (pageData.ShipmentId != Guid.Empty)
                 {
-                    shippingDataSet = pageData.Reason == OpenReason.OpenTemplate
-                        ? controller.ShippingAdapter.ShipmentCopy(pageData.ShipmentId)
-                        : controller.ShippingAdapter.ShipmentDetail(pageData.ShipmentId);
+                    shippingDataSet = controller.ShippingAdapter.ShipmentDetail(pageData.ShipmentId);
                 }
                 if (pageData.EtdInfoMessage != null && pageData.EtdInfoMessage.Length > 0)
                 {
@@ -306,7 +323,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
                 returnShippingDataSet = Shared.Utils.GetReturnDatasetForIdenticalCopy(pageData != null && pageData.ShipmentId != Guid.Empty
                     ? controller.ReturnShippingAdapter.ShipmentDetail(pageData.ShipmentId).GetOriginalDataset()
                     : controller.PreferencesAdapter.LoadReturnShippingData().GetOriginalDataset(), string.Empty);
-                returnShippingDataSet.ShipmentDetails.Shipment[0].SHIP_STAT = OpenStatus;
+                OpenCopy(returnShippingDataSet.ShipmentDetails.Shipment[0]);
             }
             if (returnShippingDataSet.ShipmentDetails == null)
             {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -223,6 +224,63 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
             ReturnShippingDataSet stored = controller.ReturnShippingAdapter.ShipmentDetail(shipmentId).GetOriginalDataset();
             Assert.Equal(shipmentId, Assert.Single(stored.ReturnShipment).RETURN_SHIPMEN_ID);
             Assert.Equal(2, stored.ShipmentDetails.Shipment[0].CATEGORY);
+        }
+
+        /// <summary>
+        /// A shipment with two packages, shipped and closed by the end of day, is copied on
+        /// Shipment history with another reference and shipped: a new shipment with its own
+        /// numbers and labels, while the original keeps its row, numbers and label files.
+        /// </summary>
+        [Fact]
+        public void ShipmentCopiedFromTheHistoryShipsAsANewShipment()
+        {
+            Controller controller = Controller.GetInstance();
+            LoginRejectReason reason;
+            Assert.Equal(LoginResult.Ok, controller.Logon("ADMIN", "admin", out reason));
+            string folder = Path.Combine(Path.GetTempPath(), Shipments.Unique("labels"));
+            UseFileLabelPrinter(controller, folder);
+            ShippingDataSet.RecipientRow recipient = Shipments.SavedRecipient(Shipments.Unique("Copy "));
+            string master = Assert.Single(ShipOnPage(controller, ApplicationCommand.Ship, recipient.RECIPIENT_ID, new string[0], 2m, 5m), d => d.EndsWith(" has shipped.")).Split(' ')[1];
+            ShippingDataSet original = controller.ShippingAdapter.ShipmentDetailByMasterNbr(master);
+            Dictionary<string, string> labels = original.Package.ToDictionary(p => p.CROSS_NBR, p => File.ReadAllText(Path.Combine(folder, p.CROSS_NBR + ".pdf.txt")));
+
+            List<string> shown = null;
+            using (Process carrier = CarrierDownloadTests.StartCarrier())
+            {
+                Ui.Run(delegate(List<string> dialogs)
+                {
+                    ShellForm shell = new ShellForm(ApplicationCommand.Empty, controller, null);
+                    shell.Show();
+                    Assert.True(EndOfDayPage.CloseDay(controller, shell), string.Join(" | ", dialogs));
+                    PageStack stack = Ui.Descendants(shell).OfType<PageStack>().Single();
+                    controller.HandleCommand(ApplicationCommand.ShipHistory);
+                    DataGridView grid = Ui.Descendants(stack.ActivePage).OfType<DataGridView>().Single();
+                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => master.Equals(r.Cells[0].Value)).Cells[0];
+                    Ui.Descendants(stack.ActivePage).OfType<Button>().Single(b => b.Text == "Copy").PerformClick();
+                    ShipmentPage page = Assert.IsType<ShipmentPage>(stack.ActivePage);
+                    Ui.Descendants(page).OfType<TextBox>().First().Text = "Copied";
+                    List<ComboBox> combos = Ui.Descendants(page).OfType<ComboBox>().ToList();
+                    typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(combos[1], new object[] { EventArgs.Empty });
+                    combos[2].SelectedIndex = 0;
+                    Ui.Descendants(page).OfType<Button>().Single(b => b.Text == "Ship").PerformClick();
+                    shown = new List<string>(dialogs);
+                    shell.Close();
+                });
+                carrier.StandardInput.WriteLine();
+                carrier.WaitForExit(10000);
+            }
+
+            string copy = Assert.Single(shown, d => d.EndsWith(" has shipped.")).Split(' ')[1];
+            Assert.NotEqual(master, copy);
+            ShippingDataSet copied = controller.ShippingAdapter.ShipmentDetailByMasterNbr(copy);
+            Assert.NotEqual(original.Shipment[0].SHIPMEN_ID, copied.Shipment[0].SHIPMEN_ID);
+            Assert.Equal("Copied", copied.Shipment[0].SHIP_REF);
+            Assert.Empty(copied.Package.Select(p => p.CROSS_NBR).Intersect(labels.Keys));
+            AssertLabelFiles(controller, folder, copy, recipient.COMP_NAME, 2);
+            ShippingDataSet.ShipmentRow kept = controller.ShippingAdapter.ShipmentDetailByMasterNbr(master).Shipment[0];
+            Assert.Equal(new object[] { original.Shipment[0].SHIPMEN_ID, "C", original.Shipment[0]["SHIP_REF"] }, new[] { kept.SHIPMEN_ID, kept.SHIP_STAT, kept["SHIP_REF"] });
+            Assert.Equal(labels.OrderBy(l => l.Key), controller.ShippingAdapter.ShipmentDetail(kept.SHIPMEN_ID).Package
+                .ToDictionary(p => p.CROSS_NBR, p => File.ReadAllText(Path.Combine(folder, p.CROSS_NBR + ".pdf.txt"))).OrderBy(l => l.Key));
         }
 
         /// <summary>
