@@ -5274,6 +5274,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
 				this.columnDISTRIBUTION_FLAG.DefaultValue = ((bool)(false));
 				this.columnHISTORY_FLAG.DefaultValue = ((bool)(false));
 				this.columnHIDE_SENDER_INFO_UK_DOMESTIC.DefaultValue = ((bool)(false));
+				this.columnDESCRIP.MaxLength = 255;
 			}
 			public ShipmentRow NewShipmentRow() {
 				return ((ShipmentRow)(this.NewRow()));

@@ -259,7 +259,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Base
 
     /// <summary>
     /// A dialog with a text box for each column of a table; NewRow gives a row of the table made
-    /// of what was typed (an empty box is no value).
+    /// of what was typed (an empty box is the column's default, no value where it has none).
     /// </summary>
     public class RowEntryPopup : PopupFormBase
     {
@@ -296,7 +296,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Base
             foreach (DataColumn column in table.Columns)
             {
                 string text = fields.Controls[column.ColumnName].Text.Trim();
-                row[column] = text.Length == 0 ? (object)DBNull.Value : TypeDescriptor.GetConverter(column.DataType).ConvertFromString(text);
+                row[column] = text.Length == 0 ? column.DefaultValue : TypeDescriptor.GetConverter(column.DataType).ConvertFromString(text);
             }
             return row;
         }

@@ -598,6 +598,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.PrintL
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnSequence}, true));
                 this.columnSequence.AllowDBNull = false;
+                this.columnDisableLineEntry.DefaultValue = ((bool)(false));
             }
             public PrintLabelsRow NewPrintLabelsRow() {
                 return ((PrintLabelsRow)(this.NewRow()));

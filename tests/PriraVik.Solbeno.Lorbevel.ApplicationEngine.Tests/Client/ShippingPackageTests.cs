@@ -68,7 +68,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
         /// description with its Add commodity, a customs value of 40 USD, takes the first service
         /// offered and presses Ship; gives the dialogs shown.
         /// </summary>
-        private static List<string> ShipOnPage(Controller controller, ApplicationCommand command, Guid recipientId, string[] commodities, params decimal[] weights)
+        internal static List<string> ShipOnPage(Controller controller, ApplicationCommand command, Guid recipientId, string[] commodities, params decimal[] weights)
         {
             List<string> shown = null;
             Ui.Run(delegate(List<string> dialogs)
@@ -127,7 +127,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
         /// <summary>
         /// Each package's label file holds the recipient and the package's tracking number.
         /// </summary>
-        private static void AssertLabelFiles(Controller controller, string folder, string master, string recipientName, int packages)
+        internal static void AssertLabelFiles(Controller controller, string folder, string master, string recipientName, int packages)
         {
             using (ShippingDataSet shipment = controller.ShippingAdapter.ShipmentDetailByMasterNbr(master))
             {
