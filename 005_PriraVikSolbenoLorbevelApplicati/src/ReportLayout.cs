@@ -716,7 +716,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
         /// </summary>
         private void dgvDisplayOrder_RowsCountChanged()
         {
-            if (0 >= this.dgvDisplayOrder.RowCount)
+            if (0 >= this.displayOrderBindingSource.Count)
             {
                 this.btnNext.Enabled = false;
             }
@@ -926,7 +926,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
 
         private void dgvTemplate_RowsCountChanged()
         {
-            this.btnAdd.Enabled = 0 < this.dgvTemplate.RowCount;
+            this.btnAdd.Enabled = 0 < this.dbTemplateBindingSource.Count;
         }
 
         private void dgvTemplate_RowsRemoved(object sender, DataGridViewRowsRemovedEventArgs e)

@@ -185,6 +185,40 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
         }
 
         /// <summary>
+        /// Dates typed over the days of the date dialog run the report for those dates: a shipment
+        /// of 20 days ago is shown, one of today is not.
+        /// </summary>
+        [Fact]
+        public void DatesTypedOverTheDaysRunTheReportForThoseDates()
+        {
+            Controller controller = Controller.GetInstance();
+            LoginRejectReason reason;
+            Assert.Equal(LoginResult.Ok, controller.Logon("ADMIN", "admin", out reason));
+            SavedShipment today = SavedShipment.Save(controller, "12");
+            SavedShipment earlier = SavedShipment.Save(controller, "12");
+            ShippingDataSet moved = controller.ShippingAdapter.ShipmentDetail(earlier.ShipmentId);
+            moved.Shipment[0].SHIP_DATE = DateTime.Today.AddDays(-20);
+            Assert.True(controller.ShippingAdapter.ShipmentSave(moved));
+            Queue<KeyValuePair<Type, Action<Form>>> steps = new Queue<KeyValuePair<Type, Action<Form>>>();
+            Step(steps, typeof(DateCriteria), form =>
+            {
+                Find<TextBox>(form, "tbxDays").Text = "1";
+                Find<PriraVikDateInput>(form, "dFromDate").Text = DateTime.Today.AddDays(-21).ToString("MMddyyyy");
+                Find<PriraVikDateInput>(form, "dToDate").Text = DateTime.Today.AddDays(-19).ToString("MMddyyyy");
+                Find<Button>(form, "btnOK").PerformClick();
+            });
+
+            string preview = OnOverview(controller, steps, overview =>
+            {
+                SelectReport(overview, "dgStdReportList", "Package Details");
+                Find<Button>(overview, "btnRunReport").PerformClick();
+            });
+
+            Assert.Contains("SHL_MASTER_NBR: " + earlier.MasterNbr, preview);
+            Assert.DoesNotContain("SHL_MASTER_NBR: " + today.MasterNbr, preview);
+        }
+
+        /// <summary>
         /// A report run with "last 2 days" in its date dialog, then saved in its options, still
         /// asks for its dates when it runs, with the 2 days.
         /// </summary>

@@ -1,6 +1,8 @@
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BusinessObjects.Report
 {
+    using System;
     using System.ComponentModel;
+    using System.Globalization;
 
     /// <summary>
     /// The values of the date criteria dialog that its controls are bound to
@@ -27,6 +29,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BusinessObjects.Report
         private string days = string.Empty;
         private string fromDate = string.Empty;
         private string toDate = string.Empty;
+        private string loadedFromDate = string.Empty;
+        private string loadedToDate = string.Empty;
 
         /// <summary>
         /// Occurs when a property value changes.
@@ -134,6 +138,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BusinessObjects.Report
             {
                 fromDate = value ?? string.Empty;
                 clearModeFor(fromDate);
+                clearDaysFor(fromDate, loadedFromDate);
                 OnPropertyChanged("FromDate");
             }
         }
@@ -148,6 +153,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BusinessObjects.Report
             {
                 toDate = value ?? string.Empty;
                 clearModeFor(toDate);
+                clearDaysFor(toDate, loadedToDate);
                 OnPropertyChanged("ToDate");
             }
         }
@@ -174,6 +180,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BusinessObjects.Report
             days = dayCount ?? string.Empty;
             fromDate = from ?? string.Empty;
             toDate = to ?? string.Empty;
+            loadedFromDate = fromDate;
+            loadedToDate = toDate;
             foreach (string name in new string[] { "DateMode", "DateModeDaily", "DateModeWeekly", "DateModeMonthly", "DateModeDeselect", "Days", "FromDate", "ToDate" })
             {
                 OnPropertyChanged(name);
@@ -206,6 +214,25 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BusinessObjects.Report
                 OnPropertyChanged("DateModeMonthly");
                 OnPropertyChanged("DateModeDeselect");
             }
+        }
+
+        private void clearDaysFor(string date, string loaded)
+        {
+            // A date typed replaces the number of days, which the report would otherwise take
+            // before the range. The date loaded, put back in the layout of the date box, changes
+            // nothing.
+            DateTime? typed = dateOf(date);
+            if (days.Length > 0 && typed.HasValue && typed != dateOf(loaded))
+            {
+                days = string.Empty;
+                OnPropertyChanged("Days");
+            }
+        }
+
+        private static DateTime? dateOf(string text)
+        {
+            DateTime date;
+            return DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.None, out date) ? date : (DateTime?)null;
         }
     }
 }
