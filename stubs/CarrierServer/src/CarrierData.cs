@@ -109,6 +109,23 @@ namespace PriraVik.Solbeno.CarrierServer
         }
 
         /// <summary>
+        /// The first number of the block last given to the meter; a meter that has none is given a
+        /// new block.
+        /// </summary>
+        internal long MeterRange(Account account)
+        {
+            lock (sync)
+            {
+                string file = Path.Combine(Root, "RANGES.txt");
+                string meter = account.AccountNumber.Trim() + "/" + account.MeterNumber.Trim();
+                long block = (File.Exists(file) ? File.ReadAllLines(file) : new string[0]).Select(l => l.Split('\t'))
+                    .Select(f => { long number; return f.Length == 2 && f[0] == meter && long.TryParse(f[1], NumberStyles.None, CultureInfo.InvariantCulture, out number) ? number : 0; })
+                    .Where(b => b > 0).DefaultIfEmpty(0).Last();
+                return block > 0 ? block * RangeSize : NewRange(account);
+            }
+        }
+
+        /// <summary>
         /// Writes the message into the folder under a new name made of the time and the kind.
         /// </summary>
         internal string Store(string folder, string kind, object message)

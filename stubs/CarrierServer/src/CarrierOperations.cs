@@ -2,7 +2,7 @@
 // (stubs/AdminService/CarrierServer/CarrierServerClient.cs) and the shipping engine's uploads, each answered from its request and
 // the carrier's data folder. Only a registered account and meter gets downloads; the air waybill
 // range (the Meter download) is a new block of numbers at each download, every other download the
-// files the carrier publishes for its type.
+// files the carrier publishes for its type, the Ntn download with the meter's range beside them.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -203,14 +203,27 @@ namespace PriraVik.Solbeno.CarrierServer
             Account account = request.Account;
             if (request.DownloadType == AdminDownloadRequest.RequestType.Meter)
             {
-                long start = data.NewRange(account);
-                string line = account.AccountNumber.Trim() + "/" + account.MeterNumber.Trim() + "\t" + start.ToString(CultureInfo.InvariantCulture) + "\t"
-                    + (start + CarrierData.RangeSize - 1).ToString(CultureInfo.InvariantCulture) + "\n";
-                return Reply(null, new List<PackageFile> { new PackageFile { Name = RangeFileName, Content = Encoding.UTF8.GetBytes(line) } });
+                return Reply(null, new List<PackageFile> { RangeFile(account, data.NewRange(account)) });
             }
             List<PackageFile> files = Files(Path.Combine(data.Folder("DOWNLOADS"), request.DownloadType.ToString()),
                 string.Format("No {0} data for account {1} meter {2}", request.DownloadType, account.AccountNumber, account.MeterNumber), out error);
+            if (request.DownloadType == AdminDownloadRequest.RequestType.Ntn)
+            {
+                // The Ntn download carries the meter's own air waybill range beside the published data.
+                files.Add(RangeFile(account, data.MeterRange(account)));
+                error = null;
+            }
             return Reply(error, files);
+        }
+
+        /// <summary>
+        /// The air waybill range file of the meter: account/meter, the first and the last number of the block.
+        /// </summary>
+        private static PackageFile RangeFile(Account account, long start)
+        {
+            string line = account.AccountNumber.Trim() + "/" + account.MeterNumber.Trim() + "\t" + start.ToString(CultureInfo.InvariantCulture) + "\t"
+                + (start + CarrierData.RangeSize - 1).ToString(CultureInfo.InvariantCulture) + "\n";
+            return new PackageFile { Name = RangeFileName, Content = Encoding.UTF8.GetBytes(line) };
         }
 
         private CarrierReply DownloadInstall(AdminInstallInfo install)

@@ -304,8 +304,8 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
         /// <summary>
         /// Loads what the admin service has downloaded (ADMINSERVICE/DOWNLOADS/&lt;account&gt;_&lt;meter&gt;/&lt;type&gt; beside the
         /// engine's data folder): for routing the newest Ursa download's ursa.dat when it is newer than the engine's, for an
-        /// account or meter each Meter download's air waybill range (awbrange.txt: account/meter, first and last number)
-        /// whose meter's counter lies outside it.
+        /// account, meter or Ntn each meter's newest air waybill range of a Meter or Ntn download (awbrange.txt: account/meter,
+        /// first and last number) whose meter's counter lies outside it.
         /// </summary>
         public ServiceResponse RestartRateAndRouteServices(string root, string user, string password, AdminDownloadRequest.RequestType type, bool reconcile)
         {
@@ -324,9 +324,12 @@ namespace PriraVik.Solbeno.ShipEngine.ShipEngineFacade
                     File.SetLastWriteTimeUtc(ursa, DateTime.UtcNow);
                 }
             }
-            if (type == AdminDownloadRequest.RequestType.Account || type == AdminDownloadRequest.RequestType.Meter || type == AdminDownloadRequest.RequestType.All)
+            if (type == AdminDownloadRequest.RequestType.Account || type == AdminDownloadRequest.RequestType.Meter || type == AdminDownloadRequest.RequestType.Ntn
+                || type == AdminDownloadRequest.RequestType.All)
             {
-                foreach (string file in Directory.GetDirectories(downloads).Select(d => Path.Combine(d, "Meter", "awbrange.txt")).Where(File.Exists))
+                foreach (string file in Directory.GetDirectories(downloads)
+                    .Select(d => new[] { "Meter", "Ntn" }.Select(t => new FileInfo(Path.Combine(d, t, "awbrange.txt"))).Where(f => f.Exists).OrderByDescending(f => f.LastWriteTimeUtc).FirstOrDefault())
+                    .Where(f => f != null).Select(f => f.FullName))
                 {
                     string[] range = File.ReadAllText(file).Trim().Split('\t');
                     long first, last, next;
