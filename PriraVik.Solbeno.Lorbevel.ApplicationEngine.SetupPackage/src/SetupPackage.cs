@@ -147,16 +147,21 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
                 return;
             }
             Account account = request.Account;
-            bool firstMeter = string.IsNullOrEmpty(controller.User.DefaultMeterNumber);
 
-            UtilityDataSet.MeterDataTable meters = new UtilityDataSet.MeterDataTable();
-            UtilityDataSet.MeterRow meter = meters.NewMeterRow();
-            meter.ACCT = account.AccountNumber;
+            // The sender queries join SENDER to METER by the account, so an account keeps one
+            // meter row: a meter registered for an account the station has takes its meter's place.
+            UtilityDataSet.MeterDataTable meters = controller.UtilityAdapter.MeterDetailByAccount(account.AccountNumber);
+            UtilityDataSet.MeterRow meter = meters.Count > 0 ? meters[0] : meters.NewMeterRow();
+            bool firstMeter = string.IsNullOrEmpty(controller.User.DefaultMeterNumber) || (meters.Count > 0 && meter.METER == controller.User.DefaultMeterNumber);
             meter.METER = account.MeterNumber;
-            meter.DEF_FLAG = firstMeter;
-            meter.HIDDEN_FLAG = false;
-            meter.CNTY_CODE = country;
-            meters.AddMeterRow(meter);
+            if (meters.Count == 0)
+            {
+                meter.ACCT = account.AccountNumber;
+                meter.DEF_FLAG = firstMeter;
+                meter.HIDDEN_FLAG = false;
+                meter.CNTY_CODE = country;
+                meters.AddMeterRow(meter);
+            }
             controller.UtilityAdapter.MeterUpdate(meters);
 
             if (string.IsNullOrEmpty(controller.SystemParametersAdapter.GetCountryOfInstallation()))
