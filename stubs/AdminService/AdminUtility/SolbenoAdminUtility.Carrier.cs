@@ -70,8 +70,9 @@ namespace PriraVik.Solbeno.AdminService.AdminUtility
         }
 
         /// <summary>
-        /// The installs the carrier offers, given the ones already known; listInstalls is null
-        /// when the carrier could not be asked.
+        /// The installs the carrier offers, given the ones already known; one whose package lies
+        /// downloaded in the installs folder is DOWNLOADED. listInstalls is null when the carrier
+        /// could not be asked.
         /// </summary>
         public ServiceResponse ListAvailableInstalls(ref List<AdminInstallInfo> listInstalls)
         {
@@ -84,6 +85,10 @@ namespace PriraVik.Solbeno.AdminService.AdminUtility
             }
             available = available ?? new InstallInfoList();
             listInstalls = new List<AdminInstallInfo>(available.InstallList ?? new List<AdminInstallInfo>());
+            foreach (AdminInstallInfo install in listInstalls.Where(i => i != null && i.DownloadStatus != AdminInstallInfo.DownloadState.SUCCESS && PackageOf(i.InstallID) != null))
+            {
+                install.DownloadStatus = AdminInstallInfo.DownloadState.DOWNLOADED;
+            }
             return new ServiceResponse(error) { InstallInfoList = available };
         }
 
@@ -336,9 +341,7 @@ namespace PriraVik.Solbeno.AdminService.AdminUtility
         private static Error RunPackage(AdminInstallInfo install)
         {
             string folder = InstallFolder(install?.InstallID);
-            string package = Directory.Exists(folder)
-                ? Directory.GetFiles(folder).Where(f => !f.EndsWith(".tmp", StringComparison.OrdinalIgnoreCase)).OrderBy(f => f, StringComparer.Ordinal).FirstOrDefault()
-                : null;
+            string package = PackageOf(install?.InstallID);
             if (package == null)
             {
                 return new Error((int)AdminErrorCodes.InstallPackageNotDownloaded,
@@ -368,6 +371,17 @@ namespace PriraVik.Solbeno.AdminService.AdminUtility
                 return new Error((int)AdminErrorCodes.InstallPackageFailed,
                     string.Format("The package of install {0} could not be started: {1}", install.InstallID, ex.Message));
             }
+        }
+
+        /// <summary>
+        /// The downloaded package of the install (the first file of its folder); null when none is there.
+        /// </summary>
+        private static string PackageOf(string installId)
+        {
+            string folder = InstallFolder(installId);
+            return Directory.Exists(folder)
+                ? Directory.GetFiles(folder).Where(f => !f.EndsWith(".tmp", StringComparison.OrdinalIgnoreCase)).OrderBy(f => f, StringComparer.Ordinal).FirstOrDefault()
+                : null;
         }
 
         private static string DownloadFolder(Account account, AdminDownloadRequest.RequestType type)
