@@ -17,6 +17,32 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Controls
     [ToolboxItem(true)]
     public class PriraVikFlowLayoutPanel : FlowLayoutPanel
     {
+        protected override Control.ControlCollection CreateControlsInstance()
+        {
+            return new FlowControls(this);
+        }
+
+        /// <summary>
+        /// A control added again (a label whose ParentControl made it a child already) moves to the
+        /// end, as under .NET, where Mono leaves it in place: the flow follows the order of adding.
+        /// </summary>
+        private sealed class FlowControls : Control.ControlCollection
+        {
+            public FlowControls(Control owner)
+                : base(owner)
+            {
+            }
+
+            public override void Add(Control value)
+            {
+                if (value != null && Contains(value))
+                {
+                    SetChildIndex(value, Count - 1);
+                    return;
+                }
+                base.Add(value);
+            }
+        }
     }
 
     /// <summary>
