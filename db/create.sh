@@ -1,7 +1,8 @@
 #!/usr/bin/env bash
 # Creates the application database from scratch: drops and creates database appenginedb owned by
 # the application role, with schema dba on its search path, then runs db/schema/*.sql and
-# db/data/*.sql in name order (psql, ON_ERROR_STOP), and lays down the data folder of data/datafolder.
+# db/data/*.sql in name order (psql, ON_ERROR_STOP), and lays down the data folder of data/datafolder
+# and the application-data folder of data/appdata.
 # Connection: PGHOST (127.0.0.1), PGPORT (5432), PGADMIN (postgres, the administrator role),
 # APPENGINE_DB (appenginedb), APPENGINE_USER / APPENGINE_PASSWORD (appengine / appengine, the role
 # of the connection string in DataAccess Properties/Settings.cs). As root, psql runs as the
@@ -54,3 +55,13 @@ while IFS=$'\t' read -r key next; do
   grep -qs "^$key	" "$datafolder/ShipEngine/trackingnumbers.txt" ||
     printf '%s\t%s\n' "$key" "$next" >> "$datafolder/ShipEngine/trackingnumbers.txt"
 done < data/datafolder/ShipEngine/trackingnumbers.txt
+
+# The installation's configuration files in its application-data folder (APPLICATION_DATA_PATH, as
+# the program's ApplicationDataPath setting; else Mono's machine-wide application-data folder), from
+# data/appdata: the version its settings files are at and the export documents' printers, which a
+# backup of the station carries. Files already there are kept. A restore writes them back to the
+# folder's other name, CONFIG, which Windows takes for the same folder: here it is a link to it.
+appdata=${APPLICATION_DATA_PATH:-/usr/share/PriraVik/ApplicationEngine}
+mkdir -p "$appdata"
+cp -rn data/appdata/. "$appdata"/
+[ -e "$appdata/CONFIG" ] || ln -s Config "$appdata/CONFIG"
