@@ -101,6 +101,19 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
 
             #endregion
 
+            #region IEndOfDay
+
+            // The engine answers DOWNLOADED when it has staged the install of the downloaded
+            // update: for the client, the background install is initiated.
+            Add<IEndOfDay, IEndOfDayU>("LaunchInstallDeltaBackground", new[] { typeof(TimeSpan), typeof(EodUpgradeResponse) },
+                (endOfDay, call) =>
+                {
+                    EODResult result = endOfDay.LaunchInstallDeltaBackground(call.User, (TimeSpan)call.Args[0], (EodUpgradeResponse)call.Args[1]);
+                    return result == EODResult.DOWNLOADED ? EODResult.BackgroundDownloadAndInstallInitiated : result;
+                });
+
+            #endregion
+
             #region IShipping and IIPDShipping
 
             // skipProgressBar and showPopup stay on this side: they tell whether the adapter's

@@ -85,11 +85,25 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
         }
 
         /// <summary>
-        /// True in the client program (the graphical client) once a user has connected.
+        /// True in the client program (the graphical client) once a user has connected, unless the
+        /// workstation setting StationConfiguration makes it a stand-alone station.
         /// </summary>
         public bool ClientInstance
         {
-            get { return !notLoggedIn && clientType == ClientType.ClientGUI; }
+            get { return !notLoggedIn && clientType == ClientType.ClientGUI && StationConfiguration != ServiceInterfaces.Configuration.StandAlone; }
+        }
+
+        /// <summary>
+        /// The workstation's configuration (its setting StationConfiguration); NotSet where none is given.
+        /// </summary>
+        public ServiceInterfaces.Configuration StationConfiguration
+        {
+            get
+            {
+                ServiceInterfaces.Configuration configuration;
+                return Enum.TryParse(SettingsAdapter.GetSettingValue<string>(SettingName.StationConfiguration), true, out configuration)
+                    ? configuration : ServiceInterfaces.Configuration.NotSet;
+            }
         }
 
         /// <summary>
@@ -155,6 +169,12 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
             }
             notLoggedIn = false;
             connectionExceptionOccurred = false;
+            // The engine tells a stand-alone station of its background upgrade (its progress, ready
+            // to install) as it tells its registered clients: the station registers at log-on.
+            if (StationConfiguration == ServiceInterfaces.Configuration.StandAlone)
+            {
+                ServiceChannel.RegisterClient(ApplicationShipEngineAdapter);
+            }
             ConnectEventHandler handler = ConnectEvent;
             if (handler != null)
             {

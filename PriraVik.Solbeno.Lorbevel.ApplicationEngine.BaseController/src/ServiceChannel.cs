@@ -3,10 +3,12 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Globalization;
 using System.Reflection;
+using System.Runtime.Remoting;
 using System.Runtime.Remoting.Messaging;
 using IMessage = System.Runtime.Remoting.Messaging.IMessage;
 using System.Runtime.Remoting.Proxies;
 using System.Runtime.Serialization;
+using System.Threading.Tasks;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
@@ -184,6 +186,15 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
         }
 
         /// <summary>
+        /// Registers the logged-on user's graphical client at the engine through the engine's
+        /// adapter, once until the log-out, so that the engine's notices to its clients reach it.
+        /// </summary>
+        internal static void RegisterClient(IApplicationShipEngine engineAdapter)
+        {
+            ((AdapterProxy<IApplicationShipEngine>)RemotingServices.GetRealProxy(engineAdapter)).RegisterClient();
+        }
+
+        /// <summary>
         /// Closes the factories, and with them their channels.
         /// </summary>
         public static void CloseAll()
@@ -309,13 +320,15 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
         /// The client's callback object of a duplex channel: the server's status and change notices
         /// go to the handlers that the adapter keeps on this side (SetServerNotificationDelegate,
         /// Subscribe…ChangedEvent) and to the status dialog that requested the message status
-        /// channel. They run on the channel's thread; the handlers pass them on to their windows.
+        /// channel. The handlers run in the order of the notices, off the channel's thread, and pass
+        /// them on to their windows.
         /// </summary>
         [CallbackBehavior(UseSynchronizationContext = false, ConcurrencyMode = ConcurrencyMode.Multiple)]
         private sealed class ClientCallback : IClientCallback
         {
             private readonly Func<string, Delegate> handlers;
             private readonly ClientFormState formState;
+            private Task raised = Task.FromResult(true);
 
             public ClientCallback(Func<string, Delegate> handlers, ClientFormState formState)
             {
@@ -352,12 +365,20 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
                 Raise("SubscribeAvailableServicesChangedEvent", this, EventArgs.Empty);
             }
 
+            /// <summary>
+            /// Runs the handlers after those of the notices before, off the channel's thread: a
+            /// handler that calls the engine (a dialog's choice, a log-out) gets its answer on this
+            /// channel, which it would otherwise hold.
+            /// </summary>
             private void Raise(string key, params object[] args)
             {
                 Delegate handler = handlers(key);
                 if (handler != null)
                 {
-                    handler.DynamicInvoke(args);
+                    lock (this)
+                    {
+                        raised = raised.ContinueWith(delegate { handler.DynamicInvoke(args); }, TaskScheduler.Default);
+                    }
                 }
             }
         }
@@ -538,6 +559,14 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
                 {
                     throw Failure(target, ex.InnerException ?? ex);
                 }
+            }
+
+            /// <summary>
+            /// The client's registration at the engine, whose contract this adapter's channel serves.
+            /// </summary>
+            public void RegisterClient()
+            {
+                InvokeClientForm((engine, call) => call.State.Registration((IApplicationShipEngineU)engine), new object[0]);
             }
 
             /// <summary>

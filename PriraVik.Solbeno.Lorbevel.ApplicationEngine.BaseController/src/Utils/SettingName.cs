@@ -21,6 +21,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController.Utils
         PRINT_SEQ_PUDEL_MASTER_AWB,
         PRINT_SEQ_RETURN_MASTER_AWB,
         ReturnShipmentInstructionsPrinter,
+        StationConfiguration,
         TRIGGER_EOD_AT_CLOSE
     }
 }

@@ -1,4 +1,8 @@
 using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -50,6 +54,92 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
                 Assert.Contains(menu.Items.Cast<ToolStripItem>(), item => item.Available);
                 shell.Close();
             });
+        }
+
+        /// <summary>
+        /// A station that the workstation's settings make stand-alone is no client instance: an
+        /// install from the CAMDM source that the end of day's check found and that is not yet
+        /// downloaded is offered at start-up by the upgrade notification of the background
+        /// download, not by the confirmation of a download at the end of day.
+        /// </summary>
+        [Fact]
+        public void StandAloneStationsStartUpOffersTheCamdmInstallForTheBackgroundDownload()
+        {
+            Controller controller = Controller.GetInstance();
+            LoginRejectReason reason;
+            Assert.Equal(LoginResult.Ok, controller.Logon("ADMIN", "admin", out reason));
+            string installId = "CAMDM" + DateTime.Now.Ticks;
+            string package = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "PriraVik", "CarrierServer", "INSTALLS", installId);
+            Directory.CreateDirectory(package);
+            File.WriteAllText(Path.Combine(package, "setup.sh"), "echo \"$*\" > \"$0.log\"\n");
+            File.WriteAllLines(package + ".txt", new[] { "SoftwareVersion=GSMW1398", "AccountNumber=" + controller.User.DefaultAccountNumber,
+                "MeterNumber=" + controller.User.DefaultMeterNumber, "DSSystem=CAMDM", "PackageType=PATCH", "Priority=CRITICAL" });
+            string settingsFile = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "PriraVik", "ApplicationEngine", "Settings.xml");
+            byte[] settingsBefore = File.Exists(settingsFile) ? File.ReadAllBytes(settingsFile) : null;
+            try
+            {
+                using (Process carrier = CarrierDownloadTests.StartCarrier())
+                {
+                    Assert.Equal(EODResult.UPGRADE_AVAILABLE, controller.EndOfDayAdapter.CheckForUpgrade(Shared.VersionInfo.AssemblyInfo.ProductName).EodResult);
+                    carrier.StandardInput.WriteLine();
+                    carrier.WaitForExit(10000);
+                }
+                DataTable settings = new DataTable("Setting");
+                settings.Columns.Add("Name", typeof(string));
+                settings.Columns.Add("Value", typeof(string));
+                if (settingsBefore != null)
+                {
+                    settings.ReadXml(settingsFile);
+                }
+                settings.Rows.Add("StationConfiguration", "StandAlone");
+                Directory.CreateDirectory(Path.GetDirectoryName(settingsFile));
+                settings.WriteXml(settingsFile, XmlWriteMode.WriteSchema);
+
+                List<string> offered = null;
+                List<string> shown = null;
+                Ui.Run(delegate(List<string> dialogs)
+                {
+                    ShellForm shell = new ShellForm(ApplicationCommand.Empty, controller, null);
+                    shell.Show();
+                    shown = dialogs;
+                    shell.Close();
+                }, form =>
+                {
+                    if (!(form is UpgradeNotificationPopUp))
+                    {
+                        return false;
+                    }
+                    if (offered == null)
+                    {
+                        offered = Ui.Descendants(form).OfType<Label>().Select(label => label.Text).ToList();
+                        // Postpone: the download is not started and the start-up goes on.
+                        form.BeginInvoke((Action)delegate
+                        {
+                            Ui.Descendants(form).OfType<RadioButton>().Single(button => button.Name == "rbPostpone").Checked = true;
+                            ((Button)Ui.Descendants(form).Single(c => c.Name == "btnOK")).PerformClick();
+                        });
+                    }
+                    return true;
+                });
+
+                Assert.True(offered != null, string.Join(" | ", shown));
+                Assert.Contains(offered, text => text.Contains("GSMW1398") && text.Contains("14 days"));
+                Assert.DoesNotContain(shown, text => text.StartsWith(nameof(DeltaConfirmationPopUp)));
+            }
+            finally
+            {
+                if (settingsBefore != null)
+                {
+                    File.WriteAllBytes(settingsFile, settingsBefore);
+                }
+                else
+                {
+                    File.Delete(settingsFile);
+                }
+                controller.SetupAdapter.MoveAllToHistory();
+                Directory.Delete(package, true);
+                File.Delete(package + ".txt");
+            }
         }
     }
 }
