@@ -121,8 +121,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
         }
 
         /// <summary>
-        /// Registers the account's meter with the carrier; only an accepted registration is kept
-        /// (meter, default sender, country and location of the installation).
+        /// Registers the account's meter with the carrier for an address the engine places; only an
+        /// accepted registration is kept (meter, default sender, country and location of the installation).
         /// </summary>
         private void registerMeter(SetupFormPage page, ApplicationCommand command)
         {
@@ -137,6 +137,14 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
                 Company = page.Value("COMPANY"), Contact = page.Value("CONTACT"), Addr1 = page.Value("ADDR1"), City = page.Value("CITY"),
                 StateProvince = page.Value("STATE"), PostalCode = page.Value("POSTAL"), CountryCode = country, Phone = page.Value("PHONE")
             };
+            // The start-up reads the default sender's location id, so an address the engine
+            // cannot place is refused before anything is registered or stored.
+            string locationId = controller.ApplicationShipEngineAdapter.LookUpLocationId(address);
+            if (string.IsNullOrEmpty(locationId))
+            {
+                CoreUtils.ShowMessage(page, "The engine cannot place this address: check the country code, the postal code and the city. No meter was registered.", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             AutoConfigRequest request = new AutoConfigRequest { Account = new Account { AccountNumber = page.Value("ACCT"), Address = address } };
             int revenueError = 0;
             ServiceResponse response = controller.ApplicationShipEngineAdapter.RegisterNewMeter(ref request, controller.ClientInstance, ref revenueError);
@@ -168,35 +176,33 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
             {
                 controller.SystemParametersAdapter.SystemParams_ChangeCountry(country, false);
             }
-            string locationId = controller.ApplicationShipEngineAdapter.LookUpLocationId(address);
-            if (!string.IsNullOrEmpty(locationId))
-            {
-                controller.SystemParametersAdapter.SetupParams_SetLocationId(locationId);
-            }
+            controller.SystemParametersAdapter.SetupParams_SetLocationId(locationId);
 
-            ShippingDataSet.SenderDataTable senders = new ShippingDataSet.SenderDataTable();
-            ShippingDataSet.SenderRow sender = senders.NewSenderRow();
-            sender.SENDER_ID = Guid.NewGuid();
-            sender.COMP_ID = account.AccountNumber;
-            sender.COMP_NAME = address.Company;
-            sender.CONT_NAME = address.Contact;
-            sender.ACCT = account.AccountNumber;
-            sender.METER = account.MeterNumber;
-            sender.ADR1 = address.Addr1;
-            sender.CITY = address.City;
-            sender.ST_CODE = address.StateProvince;
-            sender.POST_CODE = address.PostalCode;
-            sender.CNTY_CODE = country;
-            sender.F_PHONE = address.Phone;
-            sender.TEMP_FLAG = false;
-            sender.VALID_UNTIL = DateTime.MaxValue.Date;
-            sender.DEF_FLAG = true;
-            if (!string.IsNullOrEmpty(locationId))
+            // A sender's meter is its account's meter row, so the senders an account has take
+            // the new meter with it; a sender is added only for an account that has none.
+            ShippingDataSet.SenderDataTable senders = controller.SenderAdapter.SenderByAccountAndNonTemp(account.AccountNumber);
+            if (senders.Count == 0)
             {
+                ShippingDataSet.SenderRow sender = senders.NewSenderRow();
+                sender.SENDER_ID = Guid.NewGuid();
+                sender.COMP_ID = account.AccountNumber;
+                sender.COMP_NAME = address.Company;
+                sender.CONT_NAME = address.Contact;
+                sender.ACCT = account.AccountNumber;
+                sender.METER = account.MeterNumber;
+                sender.ADR1 = address.Addr1;
+                sender.CITY = address.City;
+                sender.ST_CODE = address.StateProvince;
+                sender.POST_CODE = address.PostalCode;
+                sender.CNTY_CODE = country;
+                sender.F_PHONE = address.Phone;
+                sender.TEMP_FLAG = false;
+                sender.VALID_UNTIL = DateTime.MaxValue.Date;
+                sender.DEF_FLAG = true;
                 sender.LOC_ID = locationId;
+                senders.AddSenderRow(sender);
+                controller.SenderAdapter.SenderInsert(senders);
             }
-            senders.AddSenderRow(sender);
-            controller.SenderAdapter.SenderInsert(senders);
 
             if (firstMeter)
             {

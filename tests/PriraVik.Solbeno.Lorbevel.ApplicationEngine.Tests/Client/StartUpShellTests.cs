@@ -1,8 +1,11 @@
 using System;
+using System.Collections.Generic;
+using System.Diagnostics;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Base;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Controls;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Forms;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic;
@@ -50,6 +53,54 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
                 Assert.Contains(menu.Items.Cast<ToolStripItem>(), item => item.Available);
                 shell.Close();
             });
+        }
+
+        /// <summary>
+        /// Register new meter with an address the engine cannot place (country ZZ) is refused:
+        /// no meter or sender is stored for the account, and the next start-up loads the shell.
+        /// </summary>
+        [Fact]
+        public void RegistrationOfAnAddressTheEngineCannotPlaceStoresNothingAndTheShellThenLoads()
+        {
+            using (Process carrier = CarrierDownloadTests.StartCarrier())
+            {
+                Controller controller = Controller.GetInstance();
+                LoginRejectReason reason;
+                Assert.Equal(LoginResult.Ok, controller.Logon("ADMIN", "admin", out reason));
+                string accountNumber = "9" + (DateTime.Now.Ticks % 100000000).ToString("00000000");
+                List<string> shown = null;
+                Ui.Run(delegate(List<string> dialogs)
+                {
+                    ShellForm shell = new ShellForm(ApplicationCommand.Empty, controller, null);
+                    shell.Show();
+                    controller.HandleCommand(ApplicationCommand.MeterAccountEntry);
+                    PageStack pages = Ui.Descendants(shell).OfType<PageStack>().Single();
+                    Ui.Descendants(pages.ActivePage).OfType<Button>().Single(b => b.Text == "Register new meter").PerformClick();
+                    SetupFormPage page = Assert.IsType<SetupFormPage>(pages.ActivePage);
+                    page.Input("ACCT").Text = accountNumber;
+                    page.Input("COMPANY").Text = "Nowhere company";
+                    page.Input("CITY").Text = "Nowhereville";
+                    page.Input("POSTAL").Text = "00000";
+                    page.Input("COUNTRY").Text = "ZZ";
+                    Ui.Descendants(page).OfType<Button>().Single(b => b.Text == "Register").PerformClick();
+                    shown = dialogs.ToList();
+                    shell.Close();
+                });
+
+                Assert.Contains(shown, d => d.StartsWith("The engine cannot place this address"));
+                Assert.Equal(0, controller.UtilityAdapter.MeterDetailByAccount(accountNumber).Count);
+                Assert.Equal(0, controller.SenderAdapter.SenderByAccountAndNonTemp(accountNumber).Count);
+                Assert.Equal(LoginResult.Ok, controller.Logon("ADMIN", "admin", out reason));
+                Ui.Run(delegate(List<string> dialogs)
+                {
+                    ShellForm shell = new ShellForm(ApplicationCommand.Ship, controller, null);
+                    shell.Show();
+                    Assert.Equal("ShipmentPage", Ui.Descendants(shell).OfType<PageStack>().Single().ActivePage.GetType().Name);
+                    shell.Close();
+                });
+                carrier.StandardInput.WriteLine();
+                carrier.WaitForExit(10000);
+            }
         }
     }
 }
