@@ -149,10 +149,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
             grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             grid.MultiSelect = false;
             grid.AutoGenerateColumns = false;
-            string[] columns = { "MASTER_NBR", "SHIP_DATE", "COMP_NAME", "CNTY_CODE", "REAL_SERV_ID", "TOT_PACKS", "SHIP_REF", "SHIP_STAT" };
-            string[] captions = { "Tracking number", "Ship date", "Recipient", "Country", "Service", "Packages", "Reference", "Status" };
+            string[] columns = { "MASTER_NBR", "SHIP_DATE", "COMP_NAME", "CITY", "CNTY_CODE", "REAL_SERV_ID", "TOT_PACKS", "SHIP_REF", "SHIP_STAT" };
+            string[] captions = { "Tracking number", "Ship date", "Recipient", "City", "Country", "Service", "Packages", "Reference", "Status" };
             for (int i = 0; i < columns.Length; i++)
             {
+                if (columns[i] == "CITY" && kind != ShipmentListKind.PsduSelection) continue; // only the documents list's queries select the city
                 DataGridViewTextBoxColumn column = new DataGridViewTextBoxColumn();
                 column.DataPropertyName = columns[i];
                 column.HeaderText = captions[i];
