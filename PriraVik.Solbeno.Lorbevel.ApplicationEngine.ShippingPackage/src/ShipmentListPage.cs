@@ -153,6 +153,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
             string[] captions = { "Tracking number", "Ship date", "Recipient", "City", "Country", "Service", "Packages", "Reference", "Status" };
             for (int i = 0; i < columns.Length; i++)
             {
+                if (columns[i] == "CITY" && kind != ShipmentListKind.PsduSelection) continue; // only the documents list's queries select the city
                 DataGridViewTextBoxColumn column = new DataGridViewTextBoxColumn();
                 column.DataPropertyName = columns[i];
                 column.HeaderText = captions[i];
