@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
@@ -243,13 +244,18 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
         #region Adapters
 
         /// <summary>
-        /// Drops the adapters, so that the next call opens new channels; closeConnections also
-        /// closes the channel factories.
+        /// Closes the session channels of the adapters (the engine's duplex one) and drops the
+        /// adapters, so that the next call opens new channels; closeConnections also closes the
+        /// channel factories.
         /// </summary>
         protected void ClearAdapters(bool closeConnections)
         {
             lock (adapters)
             {
+                foreach (IDisposable adapter in adapters.Values.OfType<IDisposable>())
+                {
+                    adapter.Dispose();
+                }
                 adapters.Clear();
             }
             commonLabel = null;

@@ -2,9 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net.NetworkInformation;
 using System.Reflection;
 using System.Resources;
 using System.Windows.Forms;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
@@ -31,6 +33,32 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
 
             ShippingDataSet.SenderDataTable senders = controller.SenderAdapter.SenderListByVisibility();
             Assert.Contains(senders, s => s.COMP_ID == "MAIN");
+        }
+
+        /// <summary>
+        /// Each log-on opens the engine's duplex session (the log-out's call goes through it); the
+        /// log-out closes it again, so log-outs and log-ons in one client leave none open.
+        /// </summary>
+        [Fact]
+        public void LogoutsAndLogonsLeaveNoDuplexSessionOpen()
+        {
+            Controller controller = Controller.GetInstance();
+            int port = new Uri(ServiceChannel.AddressOf(typeof(IApplicationShipEngineU))).Port;
+            LoginRejectReason reason;
+            bool loggedOut = true;
+            // A log-on and a log-out; then the client's open connections to the duplex port.
+            Func<int> logOnAndOut = delegate
+            {
+                Assert.Equal(LoginResult.Ok, controller.Logon("ADMIN", "admin", out reason));
+                controller.PerformLogout(false, ref loggedOut);
+                return IPGlobalProperties.GetIPGlobalProperties().GetActiveTcpConnections()
+                    .Count(c => c.RemoteEndPoint.Port == port && c.State == TcpState.Established);
+            };
+
+            int afterFirst = logOnAndOut();
+            logOnAndOut();
+
+            Assert.Equal(afterFirst, logOnAndOut());
         }
 
         /// <summary>
