@@ -64,6 +64,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP
                     break;
             }
             grid.DataSource = shipments;
+            grid.AutoResizeColumns(); // the cells size to their text once the rows are bound
         }
 
         private ShippingUtilsDataSet.ShipmentOverviewRow Selected
