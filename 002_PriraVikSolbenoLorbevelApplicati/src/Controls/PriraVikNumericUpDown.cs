@@ -23,6 +23,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Controls
             // Typing past Maximum is checked on every key release rather than only when the
             // control loses focus.
             KeyUp += new KeyEventHandler(PriraVikNumericUpDown_KeyUp);
+            // Under Mono the keys go to the inner edit box, whose KeyUp is not raised on this control.
+            foreach (Control control in Controls)
+                control.KeyUp += new KeyEventHandler(PriraVikNumericUpDown_KeyUp);
             
             Font = Utils.DefaultFont;
             // Starts empty so CanUndo is true until the first Leave stores the shown text.
@@ -63,8 +66,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Controls
         /// <param name="e"></param>
         private void PriraVikNumericUpDown_KeyUp(object sender, KeyEventArgs e)
         {
-            // Value may trail the typed text until the base control parses it, so this compares
-            // the last parsed value, not the keystrokes.
+            // Value may trail the typed text until the base control parses it, so a typed number
+            // is parsed here; parsing keeps it within Minimum and Maximum.
+            decimal typed;
+            if (Decimal.TryParse(Text, out typed))
+                ValidateEditText();
             if (Value > this.Maximum)
             {
                 // Setting Text rather than Value replaces the typed digits in the box itself.
