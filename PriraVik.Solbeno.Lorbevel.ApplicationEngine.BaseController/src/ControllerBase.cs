@@ -135,7 +135,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController
                     userContext.CultureName = CultureNameOf(row.LANG);
                 }
                 userContext.ClsLanguageCode = CultureInfo.GetCultureInfo(userContext.CultureName).TwoLetterISOLanguageName.ToUpperInvariant();
-                userContext.NumericLanguageCode = CultureInfo.GetCultureInfo(userContext.CultureName).LCID.ToString(CultureInfo.InvariantCulture);
+                userContext.NumericLanguageCode = CultureInfo.CreateSpecificCulture(userContext.CultureName).LCID.ToString(CultureInfo.InvariantCulture);
                 Connect(userContext, ClientType.ClientGUI);
             }
             return response.LoginResult;
