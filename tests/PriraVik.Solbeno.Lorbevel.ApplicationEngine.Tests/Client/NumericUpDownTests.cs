@@ -9,8 +9,10 @@ using Xunit;
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
 {
     /// <summary>
-    /// The number box of the while-away delays and the report copies.
+    /// The number box of the while-away delays and the report copies. Its window runs with the
+    /// other window tests, none beside it, as Ui.Run closes every open form when it ends.
     /// </summary>
+    [Collection("Server")]
     public class NumericUpDownTests
     {
         /// <summary>
