@@ -17,7 +17,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
         
         /// <summary>
         /// The report layout's grids show lists of report detail rows, whose stored rows have null
-        /// columns; Mono's grid reads a cell through the typed property as well.
+        /// columns; Mono's grid reads a cell through the typed property as well. A value set in a
+        /// cell goes into the row's column, which converts it as a bound DataRowView's does (the
+        /// total indication writes its flags as "true" and "false").
         /// </summary>
         [TypeDescriptionProvider(typeof(NullColumnTypeDescriptionProvider))]
         public partial class ReportDetRow {
@@ -103,7 +105,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets {
             
             public override void SetValue(object component, object value) {
                 global::System.Data.DataRow row = component as global::System.Data.DataRow;
-                if (row != null && value == DBNull.Value && row.Table.Columns.Contains(this.Name)) {
+                if (row != null && row.Table.Columns.Contains(this.Name)) {
                     row[this.Name] = value;
                     this.OnValueChanged(component, EventArgs.Empty);
                     return;

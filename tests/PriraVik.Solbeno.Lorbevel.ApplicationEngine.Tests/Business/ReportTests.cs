@@ -22,12 +22,12 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Business
         public void ShipmentReportDefinitionFillsTheShipmentDetailsOfSavedShipments()
         {
             ReportFacade facade = new ReportFacade();
-            ReportDataSet.ReportRow report = facade.ReportDetail("SHIPMENT", "ADMIN").Single();
+            ReportDataSet.ReportRow report = facade.ReportDetail("SHIPMENT", "SU").Single();
             Assert.Equal("ADSHIPD", report.BASE_TAB);
             Assert.Equal("Shipment details", report.DESCRIP);
-            string[] labels = facade.ReportDetListByRepNameAndSelect("SHIPMENT", "ADMIN").Select(f => f.DESCRIP_LABEL).ToArray();
+            string[] labels = facade.ReportDetListByRepNameAndSelect("SHIPMENT", "SU").Select(f => f.DESCRIP_LABEL).ToArray();
             Assert.Equal(new[] { "SHL_MASTER_NBR", "SHL_SHIP_DATE", "SHL_SHIP_REF", "RCL_COMP_NAME", "RCL_CNTY_CODE", "SHL_TOT_PACKS", "SHL_TOT_WEIGHT" }, labels);
-            string sort = string.Join(", ", facade.ReportDetListSortOrder("SHIPMENT", "ADMIN").Select(f => f.FLD_ORDER > 0 ? f.DESCRIP_LABEL : f.DESCRIP_LABEL + " DESC"));
+            string sort = string.Join(", ", facade.ReportDetListSortOrder("SHIPMENT", "SU").Select(f => f.FLD_ORDER > 0 ? f.DESCRIP_LABEL : f.DESCRIP_LABEL + " DESC"));
             Assert.Equal("SHL_SHIP_DATE", sort);
 
             string reference = Shipments.Unique("REF");

@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Resources;
 using System.Windows.Forms;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Setup;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
@@ -89,6 +90,34 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
                 Assert.Equal(string.Empty, password.Text);
                 login.Close();
             });
+        }
+
+        /// <summary>
+        /// Accepting the ETD terms, as the terms dialog of a log-on does, stores the acceptance and
+        /// turns on the standard courier report (owned by "SU") at the end of day. The seeded
+        /// state is put back afterwards.
+        /// </summary>
+        [Fact]
+        public void AcceptedEtdTermsAreStored()
+        {
+            Controller controller = Controller.GetInstance();
+            LoginRejectReason reason;
+            Assert.Equal(LoginResult.Ok, controller.Logon("ADMIN", "admin", out reason));
+            IShippingParametersExtension parameters = (IShippingParametersExtension)controller.SystemParametersAdapter;
+            try
+            {
+                parameters.ShippingParams_SaveETDTerms(true);
+
+                Assert.Equal("Accept", new SetupFacade().ParameterDetail("ETD_OPTIONS")[0].FLD_VAL4);
+                Assert.True(controller.ReportAdapter.ReportDetail("COURIER REPORT", "SU")[0].PRINT_EOD);
+            }
+            finally
+            {
+                parameters.ShippingParams_SaveETDTerms(false);
+                ReportDataSet.ReportDataTable courier = controller.ReportAdapter.ReportDetail("COURIER REPORT", "SU");
+                courier[0].PRINT_EOD = false;
+                controller.ReportAdapter.ReportUpdate(courier);
+            }
         }
     }
 }

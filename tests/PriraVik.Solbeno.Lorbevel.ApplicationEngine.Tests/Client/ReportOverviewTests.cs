@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Controls;
@@ -177,7 +178,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
                 Find<Button>(overview, "btnRunReport").PerformClick();
             });
 
-            ReportDataSet.ReportRow stored = controller.ReportAdapter.ReportDetail("Package Details", "ADMIN")[0];
+            ReportDataSet.ReportRow stored = controller.ReportAdapter.ReportDetail("Package Details", "SU")[0];
             Assert.Equal(from, stored.FROM_D);
             Assert.Equal(DateTime.Today, stored.TO_D);
             Assert.True(stored.IsDAYSNull());
@@ -252,7 +253,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
                 Find<Button>(overview, "btnRunReport").PerformClick();
             });
 
-            ReportDataSet.ReportRow stored = controller.ReportAdapter.ReportDetail("SHIPMENT", "ADMIN")[0];
+            ReportDataSet.ReportRow stored = controller.ReportAdapter.ReportDetail("SHIPMENT", "SU")[0];
             Assert.True(stored.USE_DATE);
             Assert.Equal(2m, stored.DAYS);
             Assert.Equal("2", daysAsked);
@@ -294,7 +295,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
                 Find<Button>(overview, "btnOptions").PerformClick();
             });
 
-            ReportDataSet.ReportRow stored = controller.ReportAdapter.ReportDetail("COURIER REPORT", "ADMIN")[0];
+            ReportDataSet.ReportRow stored = controller.ReportAdapter.ReportDetail("COURIER REPORT", "SU")[0];
             Assert.Equal(title, stored.TITLE);
             Assert.Equal("P", stored.OUT_FORMAT);
             Assert.Equal(title, shownTitle);
@@ -395,6 +396,76 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
             Assert.Contains("Text: Shipment: master number", preview);
             Assert.Contains("Text: Shipment: shipment reference", preview);
             Assert.Contains("Text: Recipient: company name", preview);
+        }
+
+        /// <summary>
+        /// A sorted field of a custom report is totalled in the total indication, whose flags go
+        /// into the bound row as the texts "true" and "false", and gets a subtotal and a grand
+        /// total. The text-for-totals dialog shows its seven columns, and the texts typed there
+        /// are saved with the report.
+        /// </summary>
+        [Fact]
+        public void TextsForTotalsOfACustomReportAreSavedWithIt()
+        {
+            Controller controller = Controller.GetInstance();
+            LoginRejectReason reason;
+            Assert.Equal(LoginResult.Ok, controller.Logon("ADMIN", "admin", out reason));
+            string name = "Totals " + DateTime.Now.Ticks % 1000000;
+            int shownColumns = 0;
+            Queue<KeyValuePair<Type, Action<Form>>> steps = new Queue<KeyValuePair<Type, Action<Form>>>();
+            Step(steps, typeof(ReportLayout), form =>
+            {
+                Find<TextBox>(form, "txtReportName").Text = name;
+                Find<ComboBox>(form, "cbRepBasedOn").SelectedValue = "ADPACKD";
+                Find<Button>(form, "btnRemoveAll").PerformClick();
+                DataGridView template = Find<DataGridView>(form, "dgvTemplate");
+                template.ClearSelection();
+                foreach (DataGridViewRow row in template.Rows)
+                {
+                    row.Selected = ((ReportDataSet.ReportDetRow)row.DataBoundItem).FLD_NAME == "HEIGHT.PACK";
+                }
+                Find<Button>(form, "btnAdd").PerformClick();
+                DataGridView order = Find<DataGridView>(form, "dgvDisplayOrder");
+                order.CurrentCell = order.Rows[0].Cells["Order"];
+                order.CurrentCell.Value = "1";
+                // The user clicks the row's Totals button.
+                typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(order, new object[] { new DataGridViewCellEventArgs(order.Columns["TotalInd"].Index, 0) });
+                order.Rows[0].Cells["SubTotal"].Value = true;
+                order.Rows[0].Cells["GrandTotal"].Value = true;
+                Find<Button>(form, "btnNext").PerformClick();
+            });
+            Step(steps, typeof(TotalIndication), form =>
+            {
+                Find<CheckBox>(form, "cbShowTotal").Checked = true;
+                Find<Button>(form, "btnOK").PerformClick();
+            });
+            Step(steps, typeof(ReportOptions), form =>
+            {
+                Find<TextBox>(form, "txtReportTitle").Text = "Title of " + name;
+                Find<Button>(form, "btnTextForTotals").PerformClick();
+            });
+            Step(steps, typeof(ReportSubTotAndGrdTotTxt), form =>
+            {
+                DataGridView grid = Find<DataGridView>(form, "dgSubTotAndGrdTotTxt");
+                shownColumns = grid.Columns.Cast<DataGridViewColumn>().Count(column => column.Visible);
+                grid.Rows[0].Cells["SUB_TOT_TEXT"].Value = "Subtotal of heights";
+                grid.Rows[0].Cells["GRD_TOT_TXT"].Value = "All heights";
+                Find<Button>(form, "btnOK").PerformClick();
+            });
+            Step(steps, typeof(ReportOptions), form => Find<Button>(form, "btnSave").PerformClick());
+            OnOverview(controller, steps, overview =>
+            {
+                Find<TabControl>(overview, "tcReports").SelectTab("tpAdvanced");
+                Find<Button>(overview, "btnAdd").PerformClick();
+            });
+
+            Assert.Equal(7, shownColumns);
+            ReportDataSet.ReportDetRow stored = controller.ReportAdapter.ReportDetListByRepName(name, "ADMIN").Single(field => field.FLD_NAME == "HEIGHT.PACK");
+            Assert.True(stored.TOT_REC);
+            Assert.True(stored.SUBTOTAL && stored.GRDTOTAL);
+            Assert.Equal("Subtotal of heights", stored.SUB_TXT);
+            Assert.Equal("All heights", stored.GRD_TXT);
         }
     }
 }

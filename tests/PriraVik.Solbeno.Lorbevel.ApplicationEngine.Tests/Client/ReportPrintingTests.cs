@@ -27,8 +27,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
             SavedShipment first = SavedShipment.Save(controller);
             SavedShipment second = SavedShipment.Save(controller);
 
-            ReportDataSet.ReportDataTable report = controller.ReportAdapter.ReportDetail("Package Details", "ADMIN");
-            string file = Path.Combine(CommonUtils.ApplicationDataPath, "Reports", "ADMIN_Package Details.pdf");
+            ReportDataSet.ReportDataTable report = controller.ReportAdapter.ReportDetail("Package Details", "SU");
+            string file = Path.Combine(CommonUtils.ApplicationDataPath, "Reports", "SU_Package Details.pdf");
             File.Delete(file);
 
             Assert.True(new CommonReport(controller).SaveAsPDF(report[0], false));
