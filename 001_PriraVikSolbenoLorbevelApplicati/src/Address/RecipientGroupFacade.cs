@@ -237,8 +237,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Address
                 RecipientGroupDataSet.RecipientGroupDataTable recipientGroupDataTable =
                     RecipientGroupTableAdapter.DetailByCode(code);
 
-                // Zero matches throws. With several matches only row 0 is checked for access, but
-                // the whole table is returned.
+                // Zero matches throws. With several matches each row is checked for access, and
+                // only the accessible rows are returned.
                 int count = recipientGroupDataTable.Count;
 
                 if (count.Equals(0))
@@ -247,27 +247,34 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Address
                                                        string.Empty);
                 }
 
-                RecipientGroupDataSet.RecipientGroupRow team = recipientGroupDataTable.Rows[0] as RecipientGroupDataSet.RecipientGroupRow;
-                //Determine the accessibility to the RecipientGroup detail..
-                bool authorized = true;
-                // Visibility "A" is readable by everyone. Below group level 3 any group is
-                // readable. From level 3 up, "U" groups need a matching USERID, and every other
-                // non-"A" value needs a matching GROUPNR.
-                if (team.VISIBILITY != "A")
+                for (int i = count - 1; i >= 0; i--)
                 {
-                    if (requester.GroupLevel >= 3)
+                    RecipientGroupDataSet.RecipientGroupRow team = recipientGroupDataTable.Rows[i] as RecipientGroupDataSet.RecipientGroupRow;
+                    //Determine the accessibility to the RecipientGroup detail..
+                    bool authorized = true;
+                    // Visibility "A" is readable by everyone. Below group level 3 any group is
+                    // readable. From level 3 up, "U" groups need a matching USERID, and every other
+                    // non-"A" value needs a matching GROUPNR.
+                    if (team.VISIBILITY != "A")
                     {
-                        if (team.VISIBILITY != "U")
+                        if (requester.GroupLevel >= 3)
                         {
-                            authorized = (team.GROUPNR == requester.GroupId);
-                        }
-                        else
-                        {
-                            authorized = (team.USERID == requester.UserID);
+                            if (team.VISIBILITY != "U")
+                            {
+                                authorized = (team.GROUPNR == requester.GroupId);
+                            }
+                            else
+                            {
+                                authorized = (team.USERID == requester.UserID);
+                            }
                         }
                     }
+                    if (!authorized)
+                    {
+                        recipientGroupDataTable.Rows.RemoveAt(i);
+                    }
                 }
-                if (!authorized)
+                if (recipientGroupDataTable.Count == 0)
                 {
                     throw new PriraVikInaccessibleResourceException();
                 }
