@@ -48,7 +48,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.ApplicationShipEn
 					// The assignment inside the condition records the master account's flag, so
 					// the legacy express list below runs whenever the flag is off or no accounts
 					// were read.
-					if ((isGpr2OfferingEnabled = masterAccount.is_GPR2_OFFERING_MASTER_Initiative_Enabled))
+					if (masterAccount != null && (isGpr2OfferingEnabled = masterAccount.is_GPR2_OFFERING_MASTER_Initiative_Enabled))
 					{
 						// includeIPD keeps every service (ServiceFilter.None). Otherwise only
 						// export services remain.
@@ -165,10 +165,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.ApplicationShipEn
 			SvcListResponse accountServiceList = shipEngine.GetServiceList(senderAccount, FieldPref.PreferenceTypes.IPD);
 			if (!accountServiceList.HasError)
 			{
-				// Only a sender with country code exactly "GB" sets the fourth filter argument to
-				// true.
+				// Only a sender with country code exactly "GB" keeps UK domestic services.
 				bool includeUkDomestic = "GB".Equals(shipDataSet.Sender[0].CNTY_CODE);
-				return filterServiceList(accountServiceList.SvcList, ServiceFilter.IPDOnly, cultureName, includeUkDomestic, false);
+				return filterServiceList(accountServiceList.SvcList, ServiceFilter.IPDOnly, cultureName, !includeUkDomestic, false);
 			}
 			return new SvcList(1, cultureName);
 		}
@@ -259,7 +258,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.ApplicationShipEn
 					// null sender or recipient.
 					Sender defaultSender = ((senderTable?.Count > 0) ? SenderShipEngine.FromDataRow(senderTable[0]) : null);
 					Recipient defaultRecipient = ((recipientTable?.Count > 0) ? RecipientShipEngine.FromDataRow(recipientTable[0]) : null);
-					((Customer)defaultSender).AccountNumber = string.Empty;
+					if (defaultSender != null)
+					{
+						((Customer)defaultSender).AccountNumber = string.Empty;
+					}
 					// No account is passed here, so the request relies on the sender and recipient
 					// alone.
 					dSvcList = getDecoratedServicedPackaging(user, null, defaultSender, defaultRecipient, filter);
