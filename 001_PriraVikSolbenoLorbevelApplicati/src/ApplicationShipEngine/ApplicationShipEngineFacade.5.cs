@@ -647,10 +647,13 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.ApplicationShipEn
         {
             setGregorianCalendar();
             var response = shipEngine.GetClearanceFacilityList();
-            response.DataTable = sortClearanceFacilityTable(response.DataTable);
+            lock (sortedTableLock)
+                response.DataTable = sortClearanceFacilityTable(response.DataTable).Copy();
 
             return response;
         }
+
+        private static readonly object sortedTableLock = new object();
 
         /// <summary>
         /// This method sorts out the columns of clearFacDataTable. 
