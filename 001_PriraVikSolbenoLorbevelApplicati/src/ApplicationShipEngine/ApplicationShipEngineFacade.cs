@@ -451,10 +451,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.ApplicationShipEn
 
                                         // kill upload
                                         uploadWorkerThread.Abort();
-                                        // The worker takes the EOD lock itself; it is released
-                                        // here as well so a blocked or aborted worker cannot keep
-                                        // other uploads and reconciles locked out.
-                                        connectorHandler.ExitEODLock();
+                                        // The worker takes the EOD lock itself and releases it
+                                        // when aborted, so it is not released here.
                                         // This flag makes the next "next time" log entry announce
                                         // a retry in 5 minutes instead of 30.
                                         this.isThreatAborted = true;
@@ -642,6 +640,14 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.ApplicationShipEn
                     connectorHandler.ExitEODLock();
                 }
 
+            }
+            catch (Exception ex)
+            {
+                log(MethodBase.GetCurrentMethod(), "Hourly Upload Worker Thread EXCEPTION: " + ex.Message);
+                if (connectionWasLocked)
+                {
+                    connectorHandler.ExitEODLock();
+                }
             }
         }
 
