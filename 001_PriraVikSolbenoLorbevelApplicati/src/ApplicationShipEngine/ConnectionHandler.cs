@@ -97,8 +97,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.ApplicationShipEn
                 thisClient = clients.Find(clientIter => clientIter.Client.ClientIdentifier.Equals(registeredClientIdentifier));
             }
 
-            // Added outside clientsLock, and a client that subscribes twice appears twice.
-            commDialogSubscribers.Add(thisClient.Client);
+            // Added outside clientsLock; an unregistered or already subscribed client is not added.
+            if (thisClient.Client != null && !commDialogSubscribers.Contains(thisClient.Client))
+            {
+                commDialogSubscribers.Add(thisClient.Client);
+            }
 
             // if thisClient is the first client registered
             return (1 == commDialogSubscribers.Count);
@@ -134,34 +137,36 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.ApplicationShipEn
             bool ret = false;
             if (locked)
             {
-                // Assumes an owner is set whenever locked is true; a lock taken with no matching
-                // registration leaves the owner null while locked.
-                ret = endOfDayLockOwner.ClientIdentifier.Equals(registeredClientIdentifier);
+                // A lock taken with no matching registration leaves the owner null while locked.
+                ret = endOfDayLockOwner != null && endOfDayLockOwner.ClientIdentifier.Equals(registeredClientIdentifier);
             }
             return ret;
         }//end of IsEodLockSetForClient
 
         internal bool TryEnterEODLock(Guid? registeredClientIdentifier)
         {
-            clientWithUserId thisClient = clients.Find(clientIter => clientIter.Client.ClientIdentifier.Equals(registeredClientIdentifier));
+            lock (clientsLock)
+            {
+                clientWithUserId thisClient = clients.Find(clientIter => clientIter.Client.ClientIdentifier.Equals(registeredClientIdentifier));
 
-            // A free lock goes to the caller; a held lock is taken over only if its owner fails a
-            // polling call.
-            if (!locked)
-            {
-                locked = true;
-                endOfDayLockOwner = thisClient.Client;
+                // A free lock goes to the caller; a held lock is taken over only if its owner fails a
+                // polling call.
+                if (!locked)
+                {
+                    locked = true;
+                    endOfDayLockOwner = thisClient.Client;
+                }
+                else if (endOfDayLockOwner != null && !NotifyClient(endOfDayLockOwner, "Polling", false))
+                {
+                    // A failed poll already ran InvalidateRegistration and cleared the owner, so the
+                    // caller takes the lock here.
+                    locked = true;
+                    endOfDayLockOwner = thisClient.Client;
+                }
+                // An unknown caller resolves to a null client, so this is also true when the lock is
+                // held by nobody.
+                return (endOfDayLockOwner == thisClient.Client);
             }
-            else if (endOfDayLockOwner != null && !NotifyClient(endOfDayLockOwner, "Polling", false))
-            {
-                // A failed poll already ran InvalidateRegistration and cleared the owner, so the
-                // caller takes the lock here.
-                locked = true;
-                endOfDayLockOwner = thisClient.Client;
-            }
-            // An unknown caller resolves to a null client, so this is also true when the lock is
-            // held by nobody.
-            return (endOfDayLockOwner == thisClient.Client);
         }
 
         internal int NumberOfConnectedUsers(bool includeTL, bool includeBP)
