@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.ServiceModel;
 using PriraVik.Solbeno.ShipEngine.Entities;
@@ -55,10 +56,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.BackendCommunicat
                 foreach (UtilityDataSet.MeterRow meterRow in selectedMeterRowsMeterDataTable.Rows)
                 {
                     UtilityDataSet.MeterDataTable meterTable = new UtilityDataSet.MeterDataTable();
-                    // The row is added to a fresh table while it still belongs to the caller's
-                    // table. How that behaves depends on the generated typed DataSet's
-                    // AddMeterRow.
-                    meterTable.AddMeterRow(meterRow);
+                    // A copy of the row is imported into a fresh table, since the row itself
+                    // still belongs to the caller's table.
+                    meterTable.ImportRow(meterRow);
                     downloadRateListResponses.Add(this.DownloadRateBySingleMeterRow(meterTable, userContext, rateDownloadLevel));
                 }
                 return downloadRateListResponses;
@@ -235,7 +235,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.BackendCommunicat
                     // InitialRateTable is among the failed components. Every other failed
                     // component is logged but leaves the overall result successful.
                     bool markOperationSuccessful = response.ErrorCode != (int)DownloadEngineErrorCodes.OneOfDownloadsNotCompletedYet;
-                    foreach (AdditionalErrors report in response.Error.AdditonalErrorList)
+                    foreach (AdditionalErrors report in response.Error.AdditonalErrorList ?? Enumerable.Empty<AdditionalErrors>())
                     {
                         // Entries with the DB critical exception code are skipped before parsing.
                         // Their message is not taken as a component name, and they neither change
