@@ -430,11 +430,13 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.CodeTable
                     if (addToCache)
                         codeTableParsedCache[cacheKey] = SortMesLangTable(tempMeslangTable, codeTable, sortColumn, sortOrder);
                     else
+                    {
                         addToCache = true;
+                        return SortMesLangTable(tempMeslangTable, codeTable, sortColumn, sortOrder);
+                    }
                 }
 
-                // Throws KeyNotFoundException when the skipped build had no earlier entry under
-                // this key.
+                // A skipped build returns its own table above, so this entry exists here.
                 return codeTableParsedCache[cacheKey];
             }
         }
