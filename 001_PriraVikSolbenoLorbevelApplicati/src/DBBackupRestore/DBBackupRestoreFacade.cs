@@ -786,9 +786,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.DBBackupRestore
                     Log(logFile, String.Empty, ref loggingList);
                     LogException(logFile, exception);
 
-                    if (mappingOccurred) Utils.UnmapNetworkDrive(backupDir);
-                    // A copy failure unmaps here. The rollback block below unmaps again on its own
-                    // exit paths.
+                    if (mappingOccurred && !isPreviousData) Utils.UnmapNetworkDrive(backupDir);
+                    // With no previous backup to roll back, a copy failure unmaps here. The rollback
+                    // block below unmaps again on its own exit paths.
                     isConfigFileGenerated = true;
                 }
 
@@ -1136,7 +1136,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.DBBackupRestore
                 bool isValidatedBackupLocation = VerifyBackupPath(ref backupDir, ref logFile, useLocalDrive, ref loggingList);
 
                 // If the backup path doesn't point to an existing directory return a specific error
-                if (!Directory.Exists(backupDir))
+                if ((useLocalDrive || !backupDir.StartsWith("\\\\") || backupDir.StartsWith("\\\\?")) && !Directory.Exists(backupDir))
                 {
                     PerformDBRestoreResponse response = new PerformDBRestoreResponse();
                     response.Result = DBBackupRestoreConstants.DBBackupRestoreResult.DB_BACKUP_RESTORE_FOLDER_NOT_FOUND;
@@ -1733,13 +1733,13 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.DBBackupRestore
 
                 try
                 {
-                    if (File.Exists(dataDir + "CONFIG" + "\\" + ConfigFile1Name))
+                    if (isConfigFile1 && File.Exists(dataDir + "CONFIG" + "\\" + ConfigFile1Name))
                     {
                         File.SetAttributes(dataDir + "\\" + "CONFIG" + "\\" + ConfigFile1Name, FileAttributes.Normal);
                         File.Delete(dataDir + "CONFIG" + "\\" + ConfigFile1Name);
                     }
 
-                    if (File.Exists(dataDir + "CONFIG" + "\\" + ConfigFile2Name))
+                    if (isConfigFile2 && File.Exists(dataDir + "CONFIG" + "\\" + ConfigFile2Name))
                     {
                         File.SetAttributes(dataDir + "\\" + "CONFIG" + "\\" + ConfigFile2Name, FileAttributes.Normal);
                         File.Delete(dataDir + "CONFIG" + "\\" + ConfigFile2Name);
@@ -1768,8 +1768,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.DBBackupRestore
                     if (File.Exists(backupDir + "\\" + ConfigFile1Name))
                     {
                         // Config files are copied only when present in the backup. For a client
-                        // instance they may be absent, and the live copies deleted above are then
-                        // not replaced.
+                        // instance they may be absent, and the live copies are then kept, since
+                        // the deletion above is skipped as well.
                         File.Copy(backupDir + "\\" + ConfigFile1Name, dataDir + "CONFIG" + "\\" + ConfigFile1Name);
                     }
 
