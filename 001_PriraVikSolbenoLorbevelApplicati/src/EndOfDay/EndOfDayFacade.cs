@@ -2889,6 +2889,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.EndOfDay
             {
                 return null;
             }
+            catch (InvalidOperationException)
+            {
+                return null;
+            }
         }
 
         /// <summary>
