@@ -63,7 +63,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business
             }
             catch (Exception faultEx)
             {
-                Logger.LogMethodMessage(MethodBase.GetCurrentMethod(), Logger.LogLevel.DEBUG, string.Format(faultEx.Message));
+                Logger.LogMethodMessage(MethodBase.GetCurrentMethod(), Logger.LogLevel.ERROR, string.Format(faultEx.Message));
+                throw;
             }
 
             Logger.LogMethodMessage(MethodBase.GetCurrentMethod(), Logger.LogLevel.VERBOSE, "Leaving FSM Server - Starting of communication services.");
