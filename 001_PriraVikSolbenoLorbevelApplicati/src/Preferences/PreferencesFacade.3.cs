@@ -554,7 +554,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Preferences
                                         // TOT_VAL of 15, and with a WEIGHT of 2 gives a TOT_WEIGHT
                                         // of 6.
                                         if (!pc_row.IsUNIT_QTYNull() && !pc_row.IsUNIT_VALUENull()) pc_row.TOT_VAL = pc_row.UNIT_QTY * pc_row.UNIT_VALUE;
-                                        if (!pc_row.IsWEIGHTNull()) pc_row.TOT_WEIGHT = pc_row.UNIT_QTY * pc_row.WEIGHT;
+                                        if (!pc_row.IsUNIT_QTYNull() && !pc_row.IsWEIGHTNull()) pc_row.TOT_WEIGHT = pc_row.UNIT_QTY * pc_row.WEIGHT;
                                         else pc_row.SetTOT_WEIGHTNull();
                                         // The weight type is forced to K unless it is already K or
                                         // L, so a null or any other code becomes K.
