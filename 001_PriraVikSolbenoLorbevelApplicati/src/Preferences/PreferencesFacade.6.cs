@@ -529,7 +529,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Preferences
                         if (this.returnShipmentFacade.ShipmentDelete(returnPreferencesId, false,currUser).Equals(ShipmentResponse.ReturnCode.OperationSucceed))
                         {
                             delResult = 1;
-                            delResult = SkipCarryOtherTableAdaper.DeleteByUserId(userId);
+                            delResult = Math.Max(delResult, SkipCarryOtherTableAdaper.DeleteByUserId(userId));
                         }
                     }
 
