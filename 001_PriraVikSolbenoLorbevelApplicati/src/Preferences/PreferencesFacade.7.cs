@@ -81,7 +81,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Preferences
                                 sameOriginAndDestinationCountry.Equals("IN") || 
                                 sameOriginAndDestinationCountry.Equals("GB");
 							
-                            var isInternational = !sameOriginAndDestinationCountry.Equals("GB");
+                            var isInternational = !"GB".Equals(sameOriginAndDestinationCountry);
                             
                             string transPayPreference;
 
@@ -163,7 +163,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Preferences
                                 }
                             }
 
-                            if (!(sameOriginAndDestinationCountry.Equals("IN") || sameOriginAndDestinationCountry.Equals("GB")) 
+                            if (!("IN".Equals(sameOriginAndDestinationCountry) || "GB".Equals(sameOriginAndDestinationCountry)) 
                                 && EntityDefaults.ExistValue("CURRENCY", "SHIPPING"))
                             {
                                 shippingDataSet.Shipment[0].CUR = EntityDefaults.GetValue<string>("CURRENCY", "SHIPPING");
@@ -496,7 +496,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Preferences
                         }
                         
                         // make sure we try to update G&B only fields
-                        if (returnShippingDataSet.ShipmentDetails.SameOriginAndDestinationCountry.Equals("GB")) {
+                        if ("GB".Equals(returnShippingDataSet.ShipmentDetails.SameOriginAndDestinationCountry)) {
                             if (EntityDefaults.ExistValue("INVOICE_NBR", "SHIPPING"))
                                 returnShippingDataSet.ShipmentDetails.Shipment[0].INVOICE_NBR =
                                     EntityDefaults.GetValue<string>("INVOICE_NBR",
