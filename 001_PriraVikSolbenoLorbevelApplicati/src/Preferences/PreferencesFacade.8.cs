@@ -134,7 +134,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Preferences
                                 || destinationCountry.Equals("IN")
                                 || destinationCountry.Equals("GB");
                             bool isUKToUKShipment = destinationCountry.Equals("GB");
-                            bool isINToINShipment = isUKToUKShipment;
+                            bool isINToINShipment = destinationCountry.Equals("IN");
 
                             string transPayType = string.Empty;
                             if (!isUKToUKShipment)//Third Party preferences does not apply to GB.
