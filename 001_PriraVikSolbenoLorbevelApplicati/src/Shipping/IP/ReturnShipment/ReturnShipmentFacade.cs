@@ -1084,6 +1084,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipping.IP.Retur
 
                             applicationShipEngineFacade.DeleteShipment(trackingNumber, meter, acct);
                         }
+
+                        // The email master shipment is also deleted when a copy fails.
+                        applicationShipEngineFacade.DeleteShipment(emailMasterAwb, meter, acct);
                     }
                     BusinessComponent.ProcessException(ex);
                 }
