@@ -1253,8 +1253,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipping.IP
 
                     // Reading a Deleted row's current values throws. RejectChanges restores the
                     // original values so CROSS_NBR can be read to release its tracking number
-                    // usage. It also returns the row to its pre-delete state before
-                    // PackageTableAdapter.Update runs.
+                    // usage. The row is then marked deleted again, so PackageTableAdapter.Update
+                    // removes it.
                     foreach (ShippingDataSet.PackageRow row in shippingDataSet.Package)
                     {
                         if (row.RowState == DataRowState.Deleted)
@@ -1264,6 +1264,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipping.IP
                             {
                                 TrkUsageTableAdapter.Delete(row.CROSS_NBR);
                             }
+                            row.Delete();
                         }
                     }
 
