@@ -175,7 +175,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipping.IPD
                 double totalFinalInvoice = shipment.Invoice.Freight + shipment.Invoice.Insurance + shipment.Invoice.MiscCharges;
                 // This is the starting invoice total. It is overwritten further down when any
                 // freight, insurance or misc charges exist.
-                shipment.Invoice.TotalValue = (double)totalWeight;
+                shipment.Invoice.TotalValue = (double)shippingDataSet.IPDMaster[0].CUST_VAL;
 
                 double totalPackValueCustoms = 0;
                 double totalPackWeight = 0;
@@ -210,7 +210,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipping.IPD
 
                 // The package commodity weight replaces the master weight only when it is larger.
                 // It is then rounded to two places away from zero, so 3.455 becomes 3.46.
-                if (totalPackWeight > (double)totalNetWeight)
+                if (totalPackWeight > (double)shippingDataSet.IPDMaster[0].TOT_WEIGHT)
                 {
                     totalPackWeight = Math.Round(totalPackWeight, 2, MidpointRounding.AwayFromZero);
                     // The rounded weight is written to both the shipment and the master row, so
