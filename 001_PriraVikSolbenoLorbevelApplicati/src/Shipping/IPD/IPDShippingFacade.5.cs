@@ -115,11 +115,14 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipping.IPD
                                 Logger.LogMethodMessage(System.Reflection.MethodBase.GetCurrentMethod(), Logger.LogLevel.DEBUG, "ProcessShipment() Method for IPD - Successful", Logger.LogFolder.Tools);
 
                                 // Routing and form data come from the first label and first
-                                // package of the response, so a response with no labels or
-                                // packages fails here.
+                                // package of the response, so a response with no labels fails
+                                // here. Form data is taken only when a package is returned.
                                 shippingDataSet.Shipment[0].URSA_PREF = objResponse.ShipmentLabelList[0].Shipment.Route.URSAPrefix;
                                 shippingDataSet.Shipment[0].URSA_SUFF = objResponse.ShipmentLabelList[0].Shipment.Route.RoutingLocId;
-                                shippingDataSet.Shipment[0].FORM_ID = objResponse.ShipmentLabelList[0].Shipment.ListPackage[0].TrackingNumber.FormID;
+                                if (objResponse.ShipmentLabelList[0].Shipment.ListPackage.Count > 0)
+                                {
+                                    shippingDataSet.Shipment[0].FORM_ID = objResponse.ShipmentLabelList[0].Shipment.ListPackage[0].TrackingNumber.FormID;
+                                }
 
                                 // If the engine returns no origin location, the sender's location
                                 // is used instead.
