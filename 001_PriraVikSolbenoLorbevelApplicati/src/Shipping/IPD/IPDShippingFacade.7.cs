@@ -290,20 +290,23 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipping.IPD
         /// <returns></returns>
         public bool CRNListCopy(DataSets.ShippingUtilsDataSet.IPDCRNListDataTable ipdCRNListTable, uint numberOfCopies)
         {
+            bool completed = false;
             FacadeTryCatch(() =>
             {
+                bool copied = true;
                 foreach (DataSets.ShippingUtilsDataSet.IPDCRNListRow shipment in ipdCRNListTable.Rows)
                 {
                     using (var crn = CRNDetail(shipment.SHIPMEN_ID))
                     {
-                        CRNCopyAndSave(crn, numberOfCopies);
+                        copied = CRNCopyAndSave(crn, numberOfCopies) && copied;
                     }
                 }
+                completed = copied;
             });
 
-            // The method returns true even when FacadeTryCatch caught a failure part way through
-            // the list.
-            return true;
+            // The method returns false when a CRN failed to load or save, or when FacadeTryCatch
+            // caught a failure part way through the list.
+            return completed;
         }
 
         /// <summary>
@@ -363,10 +366,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipping.IPD
                         foreach (DataSets.ShippingUtilsDataSet.SHIPMENTTOTALSRow shipment in shipmentTotalsDataTable.Rows)
                         {
                             totalPacks += shipment.IsTOT_PACKSNull() ? 0 : int.Parse(shipment.TOT_PACKS);
-                            // Carriage is a per-package rate scaled by TOT_PACKS. If CARRIAGE is
-                            // set but TOT_PACKS is null, int.Parse gets null and throws, unlike
-                            // the packs and weight lines, which treat a null count as zero.
-                            totalCarriage += shipment.IsCARRIAGENull() ? 0 : shipment.CARRIAGE * int.Parse(shipment.TOT_PACKS);
+                            // Carriage is a per-package rate scaled by TOT_PACKS. Like the packs
+                            // and weight lines, a null count is treated as zero.
+                            totalCarriage += shipment.IsCARRIAGENull() ? 0 : shipment.CARRIAGE * (shipment.IsTOT_PACKSNull() ? 0 : int.Parse(shipment.TOT_PACKS));
                             // Weight gets 0.04 added and is then rounded to one decimal away from
                             // zero, so any fraction of 0.06 or more rounds up. For example 2.26
                             // becomes 2.30, giving 2.3, while 2.25 becomes 2.29, giving 2.3 by the
@@ -416,13 +418,13 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipping.IPD
                                                         MidpointRounding.AwayFromZero)))
                             {
                                 // Both branches multiply a per-package value by TOT_PACKS, which
-                                // must parse as an integer here. A null or non-numeric count
-                                // throws and ends the whole recalculation.
-                                totalCustoms += tempShippCustVal * int.Parse(shipment.TOT_PACKS);
+                                // must parse as an integer here. A null count counts as zero; a
+                                // non-numeric count throws and ends the whole recalculation.
+                                totalCustoms += tempShippCustVal * (shipment.IsTOT_PACKSNull() ? 0 : int.Parse(shipment.TOT_PACKS));
                             }
                             else
                             {
-                                totalCustoms += (packComCustoms) * int.Parse(shipment.TOT_PACKS);
+                                totalCustoms += (packComCustoms) * (shipment.IsTOT_PACKSNull() ? 0 : int.Parse(shipment.TOT_PACKS));
                             }
                         }
                     }
