@@ -114,11 +114,13 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipping.Utils
         {
             get
             {
-                // This adapter is created directly rather than through CreateTableAdapter, and on
-                // reuse no transaction is set on it.
+                // This adapter is created through CreateTableAdapter, and on reuse the current
+                // transaction is set on it.
                 if (_repFieldTableAdapter == null ||
                     IsConnectionClosed(_repFieldTableAdapter.Connection))
-                    _repFieldTableAdapter = new RepFieldTableAdapter();
+                    _repFieldTableAdapter = CreateTableAdapter<RepFieldTableAdapter>();
+                else
+                    SetTransaction<RepFieldTableAdapter>(_repFieldTableAdapter);
                 return _repFieldTableAdapter;
             }
         }
@@ -146,11 +148,13 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipping.Utils
         {
             get
             {
-                // Created directly and never given the current transaction, unlike the adapters
-                // built through CreateTableAdapter.
+                // Created through CreateTableAdapter and given the current transaction on reuse,
+                // like the other adapters.
                 if (_repFieldResourceIDTableAdapter == null ||
                     IsConnectionClosed(_repFieldResourceIDTableAdapter.Connection))
-                    _repFieldResourceIDTableAdapter = new RepFieldResourceIDTableAdapter();
+                    _repFieldResourceIDTableAdapter = CreateTableAdapter<RepFieldResourceIDTableAdapter>();
+                else
+                    SetTransaction<RepFieldResourceIDTableAdapter>(_repFieldResourceIDTableAdapter);
                 return _repFieldResourceIDTableAdapter;
             }
         }
