@@ -74,6 +74,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipping.Utils
         internal ShippingUtilsDataSet.SurchargeTypeDataTable SurchargeTypesLocalized(ShippingUtilsFacade shipUtilsFacade, string languageCode)
         {
             // This is the same lock that guards creation, so all languages load one at a time.
+            ShippingUtilsDataSet.SurchargeTypeDataTable table;
             lock (syncLock)
             {
                 if (!cachedTables.ContainsKey(languageCode))
@@ -83,11 +84,12 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipping.Utils
                     // same parent each get their own copy of the parent table.
                     cachedTables.Add(languageCode, shipUtilsFacade.surchargeType(getChildOrParentCode(languageCode)));
                 }
+                table = cachedTables[languageCode];
             }
             
-            // The dictionary read happens outside the lock. Every key read here was added under
-            // the lock just above, so it is present, and a failed load adds nothing.
-            return cachedTables[languageCode];
+            // The dictionary read happens inside the lock. Every key read there was added under
+            // the same lock just above, so it is present, and a failed load adds nothing.
+            return table;
         }
 
         #endregion INTERNAL_FUNCTIONS
