@@ -150,7 +150,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Tracking
             {
                 // Levels 1 and 2 see every shipment. Level 3 sees rows visible to its group and
                 // user, and level 4 sees the restricted view. The default branch repeats this: any
-                // level above 4 is treated like 4, and 0 or negative levels get the full list.
+                // level above 4 is treated like 4, and 0 or negative levels get an empty list.
                 switch (userContext.GroupLevel)
                 {
                     case 1:
@@ -164,7 +164,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Tracking
                     default:
                         return userContext.GroupLevel > 3
                             ? this.ShippingHistoryTableAdapter.ListVisibleRestricted(userContext.GroupId, userContext.UserID)
-                            : this.ShippingHistoryTableAdapter.List();
+                            : new TrackHistoryDataSet.ShippingHistoryDataTable();
                 }
             });
         }
@@ -188,7 +188,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Tracking
                    default:
                        return userContext.GroupLevel > 3
                            ? this.ShippingHistoryTableAdapter.ListByNonPodVisibleRestricted(userContext.GroupId, userContext.UserID)
-                           : this.ShippingHistoryTableAdapter.ListByNonPod();
+                           : new TrackHistoryDataSet.ShippingHistoryDataTable();
                }
            }
             );
