@@ -820,6 +820,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Transaction
                                                 foreach (ShippingDataSet.PackageRow row in shippingDataSet.Package.Rows)
                                                 {
                                                     // mark the Master record as the primary package, # 1
+                                                    if (row.RowState == System.Data.DataRowState.Deleted)
+                                                        continue;
                                                     if (row.CROSS_NBR.Equals(shippingDataSet.Shipment[0].MASTER_NBR))
                                                     {
                                                         row.PACKAGE_NBR = 1;
@@ -846,14 +848,14 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Transaction
                                                 shippingDataSet.Shipment[0].SetTOT_WEIGHTNull();
 
                                                 CommonValidationRules.WhenPackagesAreUpdated(shippingDataSet);
-                                                // If the save fails, nothing is committed, but the
-                                                // response still reports the master's record type as
-                                                // if the delete succeeded.
+                                                // If the save fails, nothing is committed and a
+                                                // NotDeleted response is returned.
                                                 if (shippingFacade.ShipmentSave(shippingDataSet))
                                                 {
                                                     holder.Commit();
+                                                    return new ShipmentResponse(table1[0].SHIPMENT_RECORD_TYPE, shipmentKey);
                                                 }
-                                                return new ShipmentResponse(table1[0].SHIPMENT_RECORD_TYPE, shipmentKey);
+                                                return new ShipmentResponse(ShipmentResponse.ReturnCode.NotDeleted);
                                             }
                                             returnCode = ShipmentResponse.ReturnCode.PackageAssignedToClosedMasterBill;
                                             return new ShipmentResponse(returnCode);
