@@ -211,7 +211,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Base
       IEnumerator<Control> controlEnumerator =
         Utils.Find<Control>(allControls,
               c => (c.Tag != null && (c.Tag.ToString().Contains(taggedElement))), true);//Find the control which has the tag defined
-      controlEnumerator.MoveNext();
+      if (!controlEnumerator.MoveNext())
+      {
+        return;
+      }
       Control controlTobeFocused = controlEnumerator.Current;
 
       if (controlTobeFocused.Controls == null || controlTobeFocused.Controls.Count == 0)
