@@ -298,7 +298,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Controls
         {
 
             // With no active page the command is dropped.
-            if (activePage != null)
+            if (activePage != null && pages.Count > 0)
             {
                 activePage.HandleCommand(applicationCommand);
             }
