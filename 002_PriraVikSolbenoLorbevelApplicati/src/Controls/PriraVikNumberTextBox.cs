@@ -21,7 +21,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Controls
         private char[] additionalCharacters = null;
 
         /// <summary>
-        /// These separators are shared by every instance and are refreshed from the current UI
+        /// These separators are shared by every instance and are refreshed from the current
         /// culture by setNumberFormat.
         /// </summary>
         static private string decimalSeparator;
@@ -261,7 +261,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Controls
         #region Private and Protected Methods
         /// <summary>
         /// Runs once before first use and then again on every ControllerBase.ConnectEvent, so the
-        /// separators follow the UI culture of the thread raising it.
+        /// separators follow the culture of the thread raising it.
         /// </summary>
         static PriraVikNumberTextBox()
         {
@@ -646,9 +646,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Controls
         private static void setNumberFormat()
         {
             //  need the three separator values
-            decimalSeparator = Thread.CurrentThread.CurrentUICulture.NumberFormat.NumberDecimalSeparator;
-            groupSeparator = Thread.CurrentThread.CurrentUICulture.NumberFormat.NumberGroupSeparator;
-            negativeSign = Thread.CurrentThread.CurrentUICulture.NumberFormat.NegativeSign;
+            decimalSeparator = Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator;
+            groupSeparator = Thread.CurrentThread.CurrentCulture.NumberFormat.NumberGroupSeparator;
+            negativeSign = Thread.CurrentThread.CurrentCulture.NumberFormat.NegativeSign;
         }
         #endregion Private and Protected Methods
     }
