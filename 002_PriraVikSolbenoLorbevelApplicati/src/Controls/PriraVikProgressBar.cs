@@ -9,13 +9,18 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Controls
     public class PriraVikProgressBar : ProgressBar
     {
         /// <summary>
-        /// These bounds and val are separate from the base Minimum, Maximum and Value, and nothing
-        /// shown changes them, so the bar draws from min and val of zero and a max of 100.
+        /// These bounds and val mirror the base Minimum, Maximum and Value, and are copied from
+        /// them each time the bar is painted.
         /// </summary>
         int max = 100;
         int min;
         int val;
         Color BarColor = Color.Blue;
+
+        public PriraVikProgressBar()
+        {
+            this.SetStyle(ControlStyles.UserPaint, true);
+        }
 
         protected override void OnResize(System.EventArgs e)
         {
@@ -25,6 +30,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Controls
         protected override void OnPaint(System.Windows.Forms.PaintEventArgs e)
         {
             Graphics g = e.Graphics;
+
+            min = this.Minimum;
+            max = this.Maximum;
+            val = this.Value;
 
             SolidBrush ProgressBrush = new SolidBrush(BarColor);
 
