@@ -197,10 +197,16 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Forms
                 }
 
                 //Get the Rates : Rate download, Tariff download happens in the below function
-                processResponse = controller.CommunicationAdapter.DownloadAndInitializeRating(meterNumber, accountNumber, controller.User, rateDownloadLevel);
-                // The lock is released before failures are examined, so logging and message boxes
-                // below never hold it.
-                controller.ApplicationShipEngineAdapter.ExitEODLock();
+                try
+                {
+                    processResponse = controller.CommunicationAdapter.DownloadAndInitializeRating(meterNumber, accountNumber, controller.User, rateDownloadLevel);
+                }
+                finally
+                {
+                    // The lock is released before failures are examined, so logging and message boxes
+                    // below never hold it.
+                    controller.ApplicationShipEngineAdapter.ExitEODLock();
+                }
 
                 //Will enter the "if" part, only if Rates download fails, else it will exit the if condition.
                 if (!processResponse.IsOperationOk && !statusDialog.hasCanceled)
@@ -374,8 +380,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Forms
                             // synchronization context, so the awaited continuation does not need
                             // this thread.
                             var downloadTask = performDownloadRates();
-                            downloadTask.Wait();
-                            e.Result = downloadTask.Result;
+                            e.Result = downloadTask.GetAwaiter().GetResult();
                         }
                         break;
                     case StartUpShell.DownloadRequest.Ursa:
