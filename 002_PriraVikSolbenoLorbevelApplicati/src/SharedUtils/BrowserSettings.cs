@@ -129,7 +129,7 @@ internal class BrowserSettings : IBrowserSettings
 		}
 		finally
 		{
-			if (Marshal.IsComObject(autoProxy))
+			if (autoProxy != null && Marshal.IsComObject(autoProxy))
 				Marshal.FinalReleaseComObject(autoProxy);
 			// Set in finally so a failed detection is also cached.
 			detected = true;
