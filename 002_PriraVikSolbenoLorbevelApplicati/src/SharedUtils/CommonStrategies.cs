@@ -130,6 +130,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.SharedUtils
             else
             {
                 addressRules = new Address<T>(Convert.ToBoolean(cbState.Tag), Convert.ToBoolean(cbCity.Tag), c.ApplicationShipEngineAdapter, c.UtilityAdapter, addressRow);
+                whenStateCodeListChanged<T>(addressRules, bsState, cbState, lblState);
             }
 
             whenCityListChanged<T>(addressRules, bsCity, cbCity);
