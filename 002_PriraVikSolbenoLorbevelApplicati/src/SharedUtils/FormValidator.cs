@@ -87,10 +87,13 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.SharedUtils {
                 return flag;
             } catch (NullReferenceException exception) {
                 Controller.GetInstance().HandleException(exception);
-                return true;
+                return false;
             } catch (PriraVikException exception2) {
                 Controller.GetInstance().HandleException(exception2);
-                return true;
+                return false;
+            } catch (FormatException exception3) {
+                Controller.GetInstance().HandleException(exception3);
+                return false;
             }
         }
 
