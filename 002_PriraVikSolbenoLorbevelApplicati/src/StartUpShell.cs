@@ -1501,7 +1501,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core
             VerifyLastReconcileDate();
 
             // conditional rates check, since Station Setup downloads all types of rate information or none at all
-            if (!controller.SettingsAdapter.GetSettingValue<bool>(BaseController.Utils.SettingName.IgnoreRateReport))
+            if (controller.SettingsAdapter.GetSettingValue<bool>(BaseController.Utils.SettingName.IgnoreRateReport))
             {
                 ratesAvailable = true;
             }
