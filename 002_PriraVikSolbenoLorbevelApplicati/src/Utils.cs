@@ -933,10 +933,12 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core {
     /// </summary>
     public static bool ValidateDuplicateKeyAddedInConcurrencyMode<T>(T dataTableLatestCopy, T localDeleted, int columnIndex, DataGridView dataGridView, DataGridViewColumn keyColumn) where T : DataTable {
       bool valid = false;
+      bool duplicateFound = false;
       bool isInLocalDeletedRow = false;
       string keyToCheck;
 
       foreach (DataGridViewRow row in dataGridView.Rows) {
+        valid = false;
         try {
           // Rows without a bound DataRowView give a null reference here. Only
           // IndexOutOfRangeException is caught below.
@@ -968,8 +970,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core {
               }
             }//end foreach DataTableLatestCopy
             // Once a clash is found, the search over the latest rows for this grid row stops.
-            // Later grid rows are still marked too.
+            // Later grid rows are checked on their own.
             if (valid) {
+              duplicateFound = true;
               row.Cells[keyColumn.Name].ErrorText = Properties.Resources.DUPLICATE_VALUE_ENTERED;
             }
           }
@@ -978,7 +981,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core {
       }
 
       // Returns true when no duplicate was found.
-      return !valid;
+      return !duplicateFound;
     }
 #endregion
 
@@ -1379,13 +1382,13 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core {
         int vertScrollBarWidth = (tmpComboBox.Items.Count > tmpComboBox.MaxDropDownItems)
           ? SystemInformation.VerticalScrollBarWidth : 0;
 
-        // Items[0] decides the item type, so an empty combo throws here.
-        if (tmpComboBox.Items[0] is UtilityDataSet.MessageLanguageRow) {
+        // Items[0] decides the item type. An empty combo is skipped.
+        if (tmpComboBox.Items.Count > 0 && tmpComboBox.Items[0] is UtilityDataSet.MessageLanguageRow) {
           foreach (UtilityDataSet.MessageLanguageRow lang in tmpComboBox.Items) {
             setNewWidth(ref columnWidth, grafics, comboFont, vertScrollBarWidth, lang.Description);
           }
         }
-        else if (tmpComboBox.Items[0] is DataRowView) {
+        else if (tmpComboBox.Items.Count > 0 && tmpComboBox.Items[0] is DataRowView) {
           foreach (DataRowView ct in tmpComboBox.Items) {
             if (ct.Row is UtilityDataSet.MessageLanguageRow) {//for DataGridView HS level combobox
               UtilityDataSet.MessageLanguageRow lang = ct.Row as UtilityDataSet.MessageLanguageRow;
@@ -2234,7 +2237,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core {
         // Rows are paired by position, so this only works if both tables list the same records in
         // the same order. Source rows past the destination count are added by the padding above.
         // Extra destination rows are never removed.
-        for (int i = 0; i < destinationTable.Rows.Count; i++) {
+        for (int i = 0; i < sourceTable.Rows.Count; i++) {
            // if Deleted in source, ensure Deleted in dest, if not already, don't fuss about order
           if (sourceTable.Rows[i].RowState.Equals(System.Data.DataRowState.Deleted)) {
             if (destinationTable.Rows[i].RowState.Equals(System.Data.DataRowState.Deleted)) {
