@@ -120,7 +120,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.Pickup
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             ((global::System.Data.OleDb.OleDbCommand)(this._commandCollection[0])).Connection = this.Connection;
             ((global::System.Data.OleDb.OleDbCommand)(this._commandCollection[0])).CommandText = @"SELECT     DBA.SHIPMEN.SHIPMEN_ID, DBA.SHIPMEN.MASTER_NBR, DBA.RECIP.COMP_NAME, DBA.SHIPMEN.TOT_PACKS, DBA.SHIPMEN.TOT_WEIGHT, 
-                      DBA.SHIPMEN.WEIGHT_TYP, DBA.SHIPMEN.SHIP_DATE
+                      DBA.SHIPMEN.REAL_SERV_ID, DBA.SHIPMEN.WEIGHT_TYP, DBA.SHIPMEN.SHIP_DATE
 FROM         DBA.SHIPMEN, DBA.RECIP
 WHERE     DBA.SHIPMEN.RECIPIENT_ID = DBA.RECIP.RECIPIENT_ID AND (DBA.SHIPMEN.PICK IS NULL) AND (DBA.SHIPMEN.IPD_MAWB_NBR IS NULL)
 AND (DBA.SHIPMEN.CATEGORY = 1)
