@@ -55,7 +55,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.DBTransaction
             // Only the first dispose can roll back; later calls do nothing.
             if (!_disposed)
             {
-                if (!_isCommit)
+                if (disposing && !_isCommit)
                 {
                     Rollback();
                 }
