@@ -310,7 +310,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.Report
                       DBA.SHIPMEN.RET_CLR_FLAG AS SHL_RET_CLR_FLAG, DBA.SHIPMEN.REAL_SERV_ID_DES AS SHL_REAL_SERV_ID_DES,
                       DBA.SHIPMEN.PACK_DES AS SHL_PACKAGING_DES,DBA.SHIPMEN.SIMP_EU_FLAG AS SHL_SIMP_EU_FLAG
                       FROM         DBA.SHIPMEN, DBA.RECIP, DBA.PACK, DBA.SENDER
-                      WHERE     DBA.SHIPMEN.RECIPIENT_ID = DBA.RECIP.RECIPIENT_ID";
+                      WHERE     DBA.SHIPMEN.RECIPIENT_ID = DBA.RECIP.RECIPIENT_ID AND DBA.SHIPMEN.SENDER_ID = DBA.SENDER.SENDER_ID
+                      AND DBA.SHIPMEN.SHIPMEN_ID = DBA.PACK.SHIPMEN_ID";
       this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
       this._commandCollection[1] = new global::System.Data.OleDb.OleDbCommand();
       this._commandCollection[1].Connection = this.Connection;
@@ -446,7 +447,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.Report
                       FROM            DBA.RECIP, DBA.SENDER, DBA.SHIPMEN LEFT OUTER JOIN
                       DBA.BROKER ON DBA.SHIPMEN.BROKER_ID = DBA.BROKER.BROKER_ID LEFT OUTER JOIN
                       DBA.IMPORT ON DBA.SHIPMEN.IMPORTER_ID = DBA.IMPORT.IMPORTER_ID LEFT OUTER JOIN
-                      DBA.CI ON DBA.SHIPMEN.SHIPMEN_ID = DBA.DBA.CI.SHIPMEN_ID LEFT OUTER JOIN
+                      DBA.CI ON DBA.SHIPMEN.SHIPMEN_ID = DBA.CI.SHIPMEN_ID LEFT OUTER JOIN
                       DBA.PACK ON DBA.SHIPMEN.SHIPMEN_ID = DBA.PACK.SHIPMEN_ID LEFT OUTER JOIN
                       DBA.EMAIL_LABEL ON DBA.SHIPMEN.SHIPMEN_ID = DBA.EMAIL_LABEL.SHIPMEN_ID LEFT OUTER JOIN
                       (SELECT        SHIPMEN_ID, LEFT(LIST(DESCRIP, ' - '), 148) AS DESCRIP
