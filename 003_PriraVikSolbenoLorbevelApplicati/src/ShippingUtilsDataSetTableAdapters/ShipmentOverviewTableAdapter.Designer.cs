@@ -239,6 +239,7 @@ WHERE      ( DBA.IPDMASTER.MAWB_ID = ?)";
                 "MASTER.MAWB_NBR = ?)";
             this._commandCollection[3].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[3].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("MASTER_NBR", global::System.Data.OleDb.OleDbType.Char, 15, global::System.Data.ParameterDirection.Input, 0, 0, "MASTER_NBR", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[3].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("MAWB_NBR", global::System.Data.OleDb.OleDbType.Char, 15, global::System.Data.ParameterDirection.Input, 0, 0, "MASTER_NBR", global::System.Data.DataRowVersion.Current, false, null));
             
             //
             // DetailForOutbound
@@ -635,6 +636,7 @@ AND ( (AppEngineDb.DBA.SHIPMEN.VISIBILITY = 'A')
             }
             else {
                 this.Adapter.SelectCommand.Parameters[0].Value = ((string)(MASTER_NBR));
+                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(MASTER_NBR));
             }
             ShippingUtilsDataSet.ShipmentOverviewDataTable dataTable = new ShippingUtilsDataSet.ShipmentOverviewDataTable(true);
             this.Adapter.Fill(dataTable);
