@@ -254,9 +254,8 @@ ORDER BY SH.SHIP_DATE DESC";
             this._commandCollection[1].Connection = this.Connection;
             // Only packages with no DEL_SIGN and SHIP_STAT P, C or S are returned. Status X, the
             // IPDMASTER join and the service 17/18/84 rule of command 0 are absent. Here SCANCOPY
-            // takes MAX of SCAN_DATE, TYPE and SCAN_STAT each on its own per CROSS_NBR. So
-            // SCANTYPE and SCANSTATUS need not come from the same scan row or from the latest
-            // scan.
+            // keeps the latest scan per CROSS_NBR as in command 0, so SCANTYPE and SCANSTATUS
+            // come from that one scan row.
             this._commandCollection[1].CommandText = @"
                       SELECT DISTINCT
                       SH.IPD_MAWB_NBR,  SH.IPD_MAWB_ID, SH.SHIPMEN_ID, SH.MASTER_NBR, SH.SHIP_DATE, SH.SHIP_REF AS SHIP_SHIP_REF,
@@ -280,9 +279,10 @@ ORDER BY SH.SHIP_DATE DESC";
                       DBA.IMPORT I ON SH.IMPORTER_ID = I.IMPORTER_ID  LEFT OUTER JOIN
                       DBA.BROKER B ON SH.BROKER_ID = B.BROKER_ID  LEFT OUTER JOIN
                       DBA.CI C ON SH.SHIPMEN_ID = C.SHIPMEN_ID  LEFT OUTER JOIN
-                      (SELECT     CROSS_NBR, MAX(SCAN_DATE) AS SCAN_DATE, MAX(TYPE) AS TYPE, MAX(SCAN_STAT) AS SCAN_STAT
-                      FROM          DBA.SCAN
-                      GROUP BY CROSS_NBR) SCANCOPY ON P.CROSS_NBR = SCANCOPY.CROSS_NBR 
+                      (SELECT CROSS_NBR, SCAN_DATE, TYPE, SCAN_STAT FROM DBA.SCAN S1 WHERE 
+(SCAN_DATE =(SELECT MAX(SCAN_DATE) FROM DBA.SCAN S2 WHERE (CROSS_NBR = S1.CROSS_NBR))) AND 
+(ROWID(S1) =(SELECT MAX(ROWID(S3)) FROM DBA.SCAN S3 WHERE (CROSS_NBR = S1.CROSS_NBR) AND (SCAN_DATE =(SELECT MAX(SCAN_DATE) FROM DBA.SCAN S4 WHERE (CROSS_NBR = S1.CROSS_NBR)))))
+                      ) SCANCOPY ON P.CROSS_NBR = SCANCOPY.CROSS_NBR 
                       WHERE     (SH.SHIPMEN_ID = P.SHIPMEN_ID) AND (SH.HISTORY_FLAG = 1) AND (P.DEL_SIGN IS NULL)
                       AND (SH.SHIP_STAT IN ('P','C','S'))
                       ORDER BY SH.SHIP_DATE DESC";
@@ -315,9 +315,10 @@ ORDER BY SH.SHIP_DATE DESC";
                       DBA.IMPORT I ON SH.IMPORTER_ID = I.IMPORTER_ID  LEFT OUTER JOIN
                       DBA.BROKER B ON SH.BROKER_ID = B.BROKER_ID  LEFT OUTER JOIN
                       DBA.CI C ON SH.SHIPMEN_ID = C.SHIPMEN_ID  LEFT OUTER JOIN
-                      (SELECT     CROSS_NBR, MAX(SCAN_DATE) AS SCAN_DATE, MAX(TYPE) AS TYPE, MAX(SCAN_STAT) AS SCAN_STAT
-                      FROM          DBA.SCAN
-                      GROUP BY CROSS_NBR) SCANCOPY ON P.CROSS_NBR = SCANCOPY.CROSS_NBR 
+                      (SELECT CROSS_NBR, SCAN_DATE, TYPE, SCAN_STAT FROM DBA.SCAN S1 WHERE 
+(SCAN_DATE =(SELECT MAX(SCAN_DATE) FROM DBA.SCAN S2 WHERE (CROSS_NBR = S1.CROSS_NBR))) AND 
+(ROWID(S1) =(SELECT MAX(ROWID(S3)) FROM DBA.SCAN S3 WHERE (CROSS_NBR = S1.CROSS_NBR) AND (SCAN_DATE =(SELECT MAX(SCAN_DATE) FROM DBA.SCAN S4 WHERE (CROSS_NBR = S1.CROSS_NBR)))))
+                      ) SCANCOPY ON P.CROSS_NBR = SCANCOPY.CROSS_NBR 
                       WHERE     (SH.SHIPMEN_ID = P.SHIPMEN_ID) AND (SH.HISTORY_FLAG = 1) 
                      AND (P.DEL_SIGN IS NULL)
                       AND (SH.SHIP_STAT IN ('P','C','S'))
@@ -361,9 +362,10 @@ ORDER BY SH.SHIP_DATE DESC";
                       DBA.IMPORT I ON SH.IMPORTER_ID = I.IMPORTER_ID  LEFT OUTER JOIN
                       DBA.BROKER B ON SH.BROKER_ID = B.BROKER_ID  LEFT OUTER JOIN
                       DBA.CI C ON SH.SHIPMEN_ID = C.SHIPMEN_ID  LEFT OUTER JOIN
-                      (SELECT     CROSS_NBR, MAX(SCAN_DATE) AS SCAN_DATE, MAX(TYPE) AS TYPE, MAX(SCAN_STAT) AS SCAN_STAT
-                      FROM          DBA.SCAN
-                      GROUP BY CROSS_NBR) SCANCOPY ON P.CROSS_NBR = SCANCOPY.CROSS_NBR 
+                      (SELECT CROSS_NBR, SCAN_DATE, TYPE, SCAN_STAT FROM DBA.SCAN S1 WHERE 
+(SCAN_DATE =(SELECT MAX(SCAN_DATE) FROM DBA.SCAN S2 WHERE (CROSS_NBR = S1.CROSS_NBR))) AND 
+(ROWID(S1) =(SELECT MAX(ROWID(S3)) FROM DBA.SCAN S3 WHERE (CROSS_NBR = S1.CROSS_NBR) AND (SCAN_DATE =(SELECT MAX(SCAN_DATE) FROM DBA.SCAN S4 WHERE (CROSS_NBR = S1.CROSS_NBR)))))
+                      ) SCANCOPY ON P.CROSS_NBR = SCANCOPY.CROSS_NBR 
                       WHERE     (SH.SHIPMEN_ID = P.SHIPMEN_ID) AND (SH.HISTORY_FLAG = 1) 
                      AND (P.DEL_SIGN IS NULL)
                       AND (SH.SHIP_STAT IN ('P','C','S'))
