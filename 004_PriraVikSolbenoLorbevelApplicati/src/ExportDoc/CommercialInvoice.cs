@@ -110,6 +110,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient.ExportDoc
         {
             using (var shipmentDetailTable = controller.ExportDocAdapter.ShipmentDetailByMasterNbr(awb))
             {
+                if (null == shipmentDetailTable || 0 == shipmentDetailTable.Count)
+                    return -1;
                 // Return shipments use source type 2 when choosing the printer.
                 var sourceType = shipmentDetailTable[0].ReturnFlag ? 2 : 1;
                 return Print(awb, copies, settings.GetExportDocPrinter(Properties.Settings.Default.EXDOC_COMMERCIALINVOICE_DOCNAME, sourceType));
