@@ -780,7 +780,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient.ExportDoc
             {
                 // With no recipient row, consignee fields are blanked, so values from an earlier
                 // load on this instance do not print.
-                cboconsigneecountry = txtconsigneecity = txtconsigneeaddr2 = txtconsigneeaddr1 = txtconsigneestate = txtconsigneecompany = txtconsigneecontact = txtconsigneephone = txtconsigneezip = txtconsigneeein = string.Empty;
+                cboconsigneecountry = txtconsigneecity = txtconsigneeaddr3 = txtconsigneeaddr2 = txtconsigneeaddr1 = txtconsigneestate = txtconsigneecompany = txtconsigneecontact = txtconsigneephone = txtconsigneezip = txtconsigneeein = string.Empty;
             }
             #endregion
 
