@@ -32,7 +32,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient.ExportDoc
                 // Paise words are added only when the fractional part parses to a value above
                 // zero. So "1234.00" gives "Rupees One Thousand Two Hundred Thirty Four  Only"
                 // with no paise phrase.
-                if (decimalPlace > 0)
+                if (decimalPlace >= 0)
                 {
                     rupees = number.Substring(0, decimalPlace);
                     cents = number.Substring(decimalPlace + 1);
