@@ -33,6 +33,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient.ExportDoc
         internal int GetExportDocCopies(string docName, int category)
         {
             ExportDocDataSet.ShipDocRow shipDocRow = GetExportDocRow(docName);
+            if (shipDocRow == null)
+            {
+                return 1;
+            }
+
             return int.Parse(category == 1 ? shipDocRow.NBR_COPIES : shipDocRow.NBR_COPIES_RETURN);
         }
 
@@ -74,7 +79,13 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient.ExportDoc
 
         internal ExportDocDataSet.ShipDocRow GetExportDocRow(string docName)
         {
-             return GetExportDocDataTable(docName)[0];
+             ExportDocDataSet.ShipDocDataTable shipDocDataTable = GetExportDocDataTable(docName);
+             if (shipDocDataTable == null || shipDocDataTable.Count == 0)
+             {
+                 return null;
+             }
+
+             return shipDocDataTable[0];
         }
 
         internal ExportDocDataSet.PrinterLocationRow GetExportDocPrinterLocationRow(string docName)
