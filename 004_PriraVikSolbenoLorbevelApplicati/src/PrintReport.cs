@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;
+using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController;
@@ -249,7 +250,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient
                         {
                             return false;
                         }
-                        info = string.Format(DEVICEINFO_FORMAT, f, horizontal.ToString(), vertical.ToString(), "0.5", "0.25");
+                        info = string.Format(DEVICEINFO_FORMAT, f, horizontal.ToString(CultureInfo.InvariantCulture), vertical.ToString(CultureInfo.InvariantCulture), "0.5", "0.25");
                     }
                     else
                     {
@@ -262,7 +263,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient
                         {
                             horizontal = horizon * 11;
                         }
-                        info = string.Format(DEVICEINFO_FORMAT, f, horizontal.ToString(), vertical.ToString(), "0.5", "0.25");
+                        info = string.Format(DEVICEINFO_FORMAT, f, horizontal.ToString(CultureInfo.InvariantCulture), vertical.ToString(CultureInfo.InvariantCulture), "0.5", "0.25");
                     }
                     return true;
                 default: return false;
