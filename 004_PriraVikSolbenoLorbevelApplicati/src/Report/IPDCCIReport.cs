@@ -115,12 +115,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient.Report
                     item.TotalValue = item.TotalValue.Replace(",", ".");
                     decimal totalValue;
                     // The TryParse result is ignored, so a value that won't parse becomes 0 and is
-                    // printed as 0. TryParse uses the current culture, so after the comma
-                    // replacement a comma culture may read "1.5" differently from an invariant
-                    // one.
-                    decimal.TryParse(item.TotalValue, out totalValue);
+                    // printed as 0. TryParse and ToString use the invariant culture, so the "."
+                    // set above is read and written as the decimal separator.
+                    decimal.TryParse(item.TotalValue, NumberStyles.Number, CultureInfo.InvariantCulture, out totalValue);
                     totalValue = Math.Round(totalValue, 2, MidpointRounding.AwayFromZero);
-                    item.TotalValue = totalValue.ToString();
+                    item.TotalValue = totalValue.ToString(CultureInfo.InvariantCulture);
                     // Descriptions longer than 148 characters are cut to 148. A null description
                     // stays null, because ?. makes the comparison false.
                     item.DescriptionOfGood = item.DescriptionOfGood?.Length > 148
