@@ -241,10 +241,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient.Report
 				if (response.IsOperationOk)
 				{
 					// Single quotes are doubled so a location ID that contains a quote doesn't
-					// break the RowFilter expression. CLEAR_LOC is read directly here, so a null
-					// CLEAR_LOC throws, unlike the null-checked Loc_ID above. Only the first
+					// break the RowFilter expression. The null-checked Loc_ID above is used here,
+					// so a null CLEAR_LOC filters on an empty ID. Only the first
 					// matching facility row is used.
-					var dataView = new DataView(response.DataTable, String.Format("LocID = '{0}'", resipientRow.CLEAR_LOC.Replace("'", "''")),
+					var dataView = new DataView(response.DataTable, String.Format("LocID = '{0}'", consigneeRecipient.Loc_ID.Replace("'", "''")),
 						"LocID",
 						DataViewRowState.CurrentRows);
 					var table = dataView.ToTable();
