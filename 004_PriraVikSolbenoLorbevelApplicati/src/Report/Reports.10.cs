@@ -159,7 +159,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient.Report
                     totalWeights += masterNumber.Equals(drCommodity.MASTER_NBR) || drCommodity.IsTOT_WEIGHTNull() ? decimal.Zero : drCommodity.TOT_WEIGHT;
                     // The unit in the weight total comes from the first non-empty raw WEIGHT_TYP,
                     // not from the LB/KG label used on the rows.
-                    if (string.IsNullOrEmpty(weightType))
+                    if (string.IsNullOrEmpty(weightType) && !drCommodity.IsWEIGHT_TYPNull())
                     {
                         weightType = drCommodity.WEIGHT_TYP;
                     }                    
