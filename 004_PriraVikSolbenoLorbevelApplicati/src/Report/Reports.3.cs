@@ -179,6 +179,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient.Report
                         var memoryStream = new MemoryStream();
                         image.Save(memoryStream, ImageFormat.Png);
                         var imageBytes = memoryStream.ToArray();
+                        memoryStream.Dispose(); graphics.Dispose(); image.Dispose();
                         // The PNG is stored as Base64 text in BARCODE_2D_STRING so the report can
                         // show it as an image from a string field. Rows with a null or empty
                         // BARCODE_2D keep whatever value that column already had.
@@ -319,8 +320,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient.Report
 
                     switch (etdDocTypeRow.DOC_TYPE)
                     {
-                        // Codes that have no case here, such as "1", leave docType at whatever
+                        // Codes that have no case here, such as "5", leave docType at whatever
                         // value the previous row gave it.
+                        case "1":
+                            docType = "Bill of Lading";
+                            break;
                         case "2":
                             docType = "Commercial Invoice";
                             break;
