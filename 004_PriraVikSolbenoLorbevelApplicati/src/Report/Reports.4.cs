@@ -37,7 +37,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient.Report
                         {
                             // if it is SD Custom report then skip SHIPMEN.SvcOption fields.
                             fieldName = tableNameFieldName(reportDet.FLD_NAME);
-                            if (Regex.IsMatch(fieldName, "^SvcOption_[a-zA-Z0-9]{2}.SHIPMEN$") == true)
+                            if (Regex.IsMatch(reportDet.FLD_NAME, "^SvcOption_[a-zA-Z0-9]{2}.SHIPMEN$") == true)
                             {
                                 continue;
                             }
@@ -163,8 +163,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient.Report
                                                     if (this.isCriteriaValid(fieldName, filterValue))
                                                     {
                                                         criteriaStr = createCriteriaString(criteriaStr, criteriaConcat, fieldName, criteriaOperator, filterValue, true);
-                                                        criteriaConcat = new StringBuilder();
                                                     }
+
+                                                    criteriaConcat = new StringBuilder();
                                                 }
                                                 else
                                                 {
