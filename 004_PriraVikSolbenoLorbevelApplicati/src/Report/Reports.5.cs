@@ -215,6 +215,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient.Report
                     }
                 }
 
+                if (reportDetTable.Rows.Count > 0)
                 using (ReportDataSet.RepFieldDataTable repFieldTable = controller.ReportAdapter.RepFieldListByBaseTab(reportDetTable[0].BASE_TAB))
                 {
                     foreach (ReportDataSet.ReportDetRow reportDetRow in reportDetTable.Rows)
@@ -700,6 +701,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient.Report
                 string masterColumnName = ADShipmentTable.SHL_MASTER_NBRColumn.ColumnName;
                 foreach (DataRow shipment in ADShipmentTable)
                 {
+                    if (shipment.RowState == DataRowState.Deleted) continue;
                     bool skipShipment = true;
 
                     // For each service option see if this shipment applies
