@@ -138,9 +138,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient.Report
 
             if (repPrintDetail == null)
             {
-                // A new entry made here gets no RepName of its own, so a later lookup by name will
-                // not find it.
-                repPrintDetail = new RepPrintDetail();
+                // A new entry made here is given the report name, so a later lookup by name will
+                // find it.
+                repPrintDetail = new RepPrintDetail { RepName = reportName };
                 settings.RepPrintDetails.Add(repPrintDetail);
             }
 
