@@ -381,7 +381,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
                     }
                 }
                 dgDataCriteria.Focus();
-                dgDataCriteria.CurrentCell.Selected = true;
+                if (dgDataCriteria.CurrentCell != null)
+                    dgDataCriteria.CurrentCell.Selected = true;
             }
             catch (PriraVikException ex)
             {
