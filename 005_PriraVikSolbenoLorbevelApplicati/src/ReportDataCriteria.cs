@@ -301,7 +301,12 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
         return;
       }
 
-      ReportUtilDataSet.KeyValueDataTable kvTable = fieldEntriesDictionary[category];
+      ReportUtilDataSet.KeyValueDataTable kvTable;
+      if (!fieldEntriesDictionary.TryGetValue(category, out kvTable))
+      {
+        cell.DataSource = null;
+        return;
+      }
 
       if (cell.DataSource == kvTable)
       {
@@ -503,14 +508,17 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
 
         // The category column holds the table key, which is also the key of
         // fieldEntriesDictionary. A rule whose table produced no fields was never added to the
-        // dictionary, so the indexer throws KeyNotFoundException for it.
-        ReportUtilDataSet.KeyValueDataTable fieldEntriesTable = fieldEntriesDictionary[rule_category];
-        foreach (ReportUtilDataSet.KeyValueRow fieldEntriesRow in fieldEntriesTable.Rows)
+        // dictionary, so its field keeps the blank display.
+        ReportUtilDataSet.KeyValueDataTable fieldEntriesTable;
+        if (fieldEntriesDictionary.TryGetValue(rule_category, out fieldEntriesTable))
         {
-          if ((!fieldEntriesRow.IsKeyNull()) && fieldEntriesRow.Key.Equals(rule_field))
+          foreach (ReportUtilDataSet.KeyValueRow fieldEntriesRow in fieldEntriesTable.Rows)
           {
-            field_display = fieldEntriesRow.IsValueNull() ? string.Empty : fieldEntriesRow.Value;
-            break;
+            if ((!fieldEntriesRow.IsKeyNull()) && fieldEntriesRow.Key.Equals(rule_field))
+            {
+              field_display = fieldEntriesRow.IsValueNull() ? string.Empty : fieldEntriesRow.Value;
+              break;
+            }
           }
         }
 
