@@ -198,8 +198,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
                 btnFooter.Visible = false;
                 btnHeader.Visible = false;
                 // Removes the last output choice (fixed text, index 7) for fixed reports. This
-                // runs on every call, so it assumes the list still has eight items.
-                lbOutputFormat.Items.RemoveAt(7);
+                // runs on every call, so it removes the entry only while the list still holds it.
+                if (lbOutputFormat.Items.Count > 7)
+                {
+                    lbOutputFormat.Items.RemoveAt(7);
+                }
                 // Fixed reports keep the designer title; only the other reports get the advanced
                 // title.
                 return;
@@ -967,7 +970,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
                     saveReportRow.DATE_FORMAT = string.Empty;
 
                     // Visibility is read from the panel shown for the chosen output. Indexes 4 and
-                    // 5 use the PDF panel and index 6 uses the other panel.
+                    // 5 use the PDF panel and indexes 6 and 7 use the other panel.
                     switch (lbOutputFormat.SelectedIndex)
                     {
                         case 0:
@@ -989,6 +992,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
                             saveReportRow.VISIBILITY = cbPDFRptAvail.SelectedValue.ToString();
                             break;
                         case 6:
+                            saveReportRow.VISIBILITY = cbOtherRptAvail.SelectedValue.ToString();
+                            break;
+                        case 7:
                             saveReportRow.VISIBILITY = cbOtherRptAvail.SelectedValue.ToString();
                             break;
                     }
@@ -1485,7 +1491,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
                     reportDataTable = currentReportDataTable;
                 }
 
-                if (reportDataTable.Count == 0)
+                if (currentReportDataTable.Count == 0)
                 {
                     Utils.ShowMessage(this, Resources.ERRMSG_CONCURRENCY_ISSUE, MessageBoxButtons.OK);
                     return false;
