@@ -368,6 +368,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
                             }
 
                             displayCalendar = true;
+                            displaySelParam = true;
                         }
                     }
                     #endregion
