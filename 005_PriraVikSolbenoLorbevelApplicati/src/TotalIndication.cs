@@ -78,7 +78,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
             // Boolean.Parse accepts only "True" or "False" in any case, with surrounding
             // whitespace allowed. A null cell value throws here, and so does a cell that is not a
             // DataGridViewCheckBoxCell, because the as-cast then yields null.
-            if (Boolean.Parse((displayOrderRow.Cells["IND_PERC"] as DataGridViewCheckBoxCell).Value.ToString()))
+            if (ParseFlag((displayOrderRow.Cells["IND_PERC"] as DataGridViewCheckBoxCell).Value))
             {
                 cbShowPrecent.Checked = true;
             }
@@ -86,7 +86,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
             {
                 cbShowPrecent.Checked = false;
             }
-            if (Boolean.Parse((displayOrderRow.Cells["TOT_REC"] as DataGridViewCheckBoxCell).Value.ToString()))
+            if (ParseFlag((displayOrderRow.Cells["TOT_REC"] as DataGridViewCheckBoxCell).Value))
             {
                 cbShowTotal.Checked = true;
             }
@@ -94,7 +94,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
             {
                 cbShowTotal.Checked = false;
             }
-            if (Boolean.Parse((displayOrderRow.Cells["IND_END"] as DataGridViewCheckBoxCell).Value.ToString()))
+            if (ParseFlag((displayOrderRow.Cells["IND_END"] as DataGridViewCheckBoxCell).Value))
             {
                 cbTotalAtEnd.Checked = true;
             }
@@ -110,6 +110,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
         #endregion Public Methods
 
         #region Private Methods
+
+        private static bool ParseFlag(object value)
+        {
+            return !(value is DBNull) && Boolean.Parse(value.ToString());
+        }
 
         private void btnOK_Click(object sender, EventArgs e)
         {
