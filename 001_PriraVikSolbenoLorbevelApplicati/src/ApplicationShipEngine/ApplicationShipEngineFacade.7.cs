@@ -86,7 +86,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.ApplicationShipEn
                     else
                     {
                         // Restart Shipping normally only needed for certain types of downloads
-                        foreach (AdditionalErrors detErrors in serviceResponse.Error.AdditonalErrorList)
+                        foreach (AdditionalErrors detErrors in serviceResponse.Error.AdditonalErrorList ?? new List<AdditionalErrors>())
                         {
                             // Entries with any other code are ignored and cause no restart.
                             switch (detErrors.Code)
