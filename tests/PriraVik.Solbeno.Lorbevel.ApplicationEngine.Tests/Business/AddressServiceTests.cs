@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Setup;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
@@ -81,6 +82,40 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Business
             Assert.False(controller.RecipientGroupAdapter.IsRecipientInRecipientGroup(member));
             PriraVikUnknownKeyException refused = Assert.Throws<PriraVikUnknownKeyException>(() => controller.RecipientGroupAdapter.RecipientGroupDelete(groupId));
             Assert.Equal(groupId.ToString(), refused.Value);
+        }
+
+        [Fact]
+        public void ShipperAskingForACodeThatTwoGroupsShareGetsOnlyTheGroupItMaySee()
+        {
+            Controller controller = LoggedOn();
+            string code = Shipments.Unique("G");
+            RecipientGroupDataSet everyones = NewGroup(code);
+            RecipientGroupDataSet adminsOwn = NewGroup(code);
+            adminsOwn.RecipientGroup[0].VISIBILITY = "U";
+            controller.RecipientGroupAdapter.RecipientGroupInsert(adminsOwn);
+            controller.RecipientGroupAdapter.RecipientGroupInsert(everyones);
+            UserDataSet.PriraVikUserDataTable users = new UserDataSet.PriraVikUserDataTable();
+            UserDataSet.PriraVikUserRow shipper = users.NewPriraVikUserRow();
+            shipper.USERID = Shipments.Unique("S").Substring(0, 10);
+            shipper.USER_NAME = "Shipper";
+            shipper.PASSWORD = "shipper";
+            shipper.GROUPNR = 3;
+            shipper.LANG = "en";
+            shipper.ACTIVE_FLAG = true;
+            users.AddPriraVikUserRow(shipper);
+            Assert.Equal(1, new SetupFacade().PriraVikUserUpdate(users));
+            LoginRejectReason reason;
+            Assert.Equal(LoginResult.Ok, controller.Logon(shipper.USERID, "shipper", out reason));
+            try
+            {
+                RecipientGroupDataSet.RecipientGroupDataTable read = controller.RecipientGroupAdapter.RecipientGroupDetailByGroupCode(code);
+
+                Assert.Equal(everyones.RecipientGroup[0].RECIPIENTGROUP_ID, read.Single().RECIPIENTGROUP_ID);
+            }
+            finally
+            {
+                LoggedOn();
+            }
         }
 
         private static RecipientGroupDataSet NewGroup(string code, params Guid[] recipients)
