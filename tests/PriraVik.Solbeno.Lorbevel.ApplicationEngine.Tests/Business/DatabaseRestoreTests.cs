@@ -52,6 +52,46 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Business
             }
         }
 
+        [Fact]
+        public void ClientRestoreOfABackupWithoutConfigFilesKeepsTheStationsOwn()
+        {
+            string repository = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(DatabaseRestoreTests).Assembly.Location), "..", ".."));
+            string folder = Path.Combine(Path.GetTempPath(), Shipments.Unique("restore"));
+            ProcessStartInfo create = new ProcessStartInfo("bash", "\"" + Path.Combine(repository, "db", "create.sh") + "\"") { UseShellExecute = false, RedirectStandardOutput = true };
+            create.EnvironmentVariables["APPENGINE_DB"] = Database + "_client";
+            create.EnvironmentVariables["DATA_FILE_LOCATION"] = Path.Combine(folder, "data");
+            create.EnvironmentVariables["APPLICATION_DATA_PATH"] = Path.Combine(folder, "appdata");
+            using (Process process = Process.Start(create))
+            {
+                process.StandardOutput.ReadToEnd();
+                process.WaitForExit();
+                Assert.Equal(0, process.ExitCode);
+            }
+            string config = Path.Combine(folder, "restore.config");
+            File.WriteAllText(config, "<configuration><appSettings><add key=\"DataFileLocation\" value=\"" + Path.Combine(folder, "data") + "\" />"
+                + "<add key=\"ApplicationDataPath\" value=\"" + Path.Combine(folder, "appdata") + "\" />"
+                + "<add key=\"ConnectionString\" value=\"Driver={PostgreSQL Unicode};Server=127.0.0.1;Port=5432;Database=" + Database + "_client"
+                + ";Uid=appengine;Pwd=appengine;BoolsAsChar=0;ByteaAsLongVarBinary=1\" /></appSettings></configuration>");
+            AppDomain domain = AppDomain.CreateDomain("restore", null, new AppDomainSetup { ApplicationBase = Path.GetDirectoryName(typeof(DatabaseRestoreTests).Assembly.Location), ConfigurationFile = config });
+            try
+            {
+                Runner runner = (Runner)domain.CreateInstanceAndUnwrap(typeof(Runner).Assembly.FullName, typeof(Runner).FullName);
+                string backup = Path.Combine(folder, "backup");
+                Assert.Equal(DBBackupRestoreConstants.DBBackupRestoreResult.Success, runner.Backup(backup));
+                File.Delete(Path.Combine(backup, "LocalSettings.xml"));
+                File.Delete(Path.Combine(backup, "ExportDocPrinterSettings.xml"));
+
+                Assert.Equal(DBBackupRestoreConstants.DBBackupRestoreResult.Success, runner.Restore(backup));
+
+                Assert.True(File.Exists(Path.Combine(folder, "appdata", "Config", "LocalSettings.xml")));
+                Assert.True(File.Exists(Path.Combine(folder, "appdata", "Config", "ExportDocPrinterSettings.xml")));
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+
         /// <summary>
         /// The facade and the database as the domain's configuration names them.
         /// </summary>
