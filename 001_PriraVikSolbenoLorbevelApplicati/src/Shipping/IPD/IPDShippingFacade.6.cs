@@ -426,12 +426,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipping.IPD
             }
 
             //if not last copy - do not notify the queue manager
-            if (i < numCopies - 1)
-              CRNSave(newShipment, false);
-            else
-            {
-              CRNSave(newShipment, true);
-            }
+            if (CRNSave(newShipment, i == numCopies - 1) == null)
+              return false;
           }
         }
         #endregion IMP
