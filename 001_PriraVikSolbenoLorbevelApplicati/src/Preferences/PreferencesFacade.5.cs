@@ -583,13 +583,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Preferences
                                             if (!r.IsUNIT_QTYNull() && !r.IsUNIT_VALUENull())
                                                 r.TOT_VAL = r.UNIT_QTY * r.UNIT_VALUE;
 
-                                            // This checks WEIGHT but not UNIT_QTY, so the row is
-                                            // expected to already carry a quantity at this point.
+                                            // TOT_WEIGHT is set only when both factors are present.
                                             // For example, UNIT_QTY 4 and WEIGHT 0.75 give
-                                            // TOT_WEIGHT 3.00. When the commodity has no weight,
-                                            // TOT_WEIGHT is cleared to null so that it cannot keep
-                                            // an earlier total.
-                                            if (!r.IsWEIGHTNull())
+                                            // TOT_WEIGHT 3.00. Otherwise TOT_WEIGHT is cleared to
+                                            // null so that it cannot keep an earlier total.
+                                            if (!r.IsUNIT_QTYNull() && !r.IsWEIGHTNull())
                                                 r.TOT_WEIGHT = r.UNIT_QTY * r.WEIGHT;
                                             else
                                                 r.SetTOT_WEIGHTNull();
