@@ -64,6 +64,21 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Business
             Assert.Equal(4m, read.Shipment[0].TOT_WEIGHT);
         }
 
+        [Fact]
+        public void ResavedShipmentDeletesThePackageMarkedDeleted()
+        {
+            ShippingDataSet shippingDataSet = Shipments.SavedShipment(Shipments.SavedRecipient("Wharf Goods"), "O", Shipments.Unique("REF"), 1m, 2m, 3m);
+            Guid shipmentId = shippingDataSet.Shipment[0].SHIPMEN_ID;
+
+            ShippingDataSet edited = new ShippingFacade().ShipmentDetail(shipmentId);
+            edited.Package.Single(p => p.WEIGHT == 2m).Delete();
+            edited.Shipment[0].TOT_WEIGHT = 4m;
+            Assert.True(new ShippingFacade().ShipmentSave(edited));
+
+            ShippingDataSet read = new ShippingFacade().ShipmentDetail(shipmentId);
+            Assert.Equal(new[] { 1m, 3m }, read.Package.OrderBy(p => p.SEQ_NBR).Select(p => p.WEIGHT));
+        }
+
         /// <summary>
         /// Trade document (ETD) handling codes go with international shipments only: a domestic
         /// shipment saved with the ETD flag that the shipping preferences give new shipments (9)
