@@ -64,5 +64,20 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Business
 
             Assert.Equal(new[] { open }, table.Select(r => r.SHL_MASTER_NBR));
         }
+
+        /// <summary>
+        /// The shipments report gives each saved shipment's service in its service column.
+        /// </summary>
+        [Fact]
+        public void ShipmentsReportGivesTheServiceOfSavedShipments()
+        {
+            string reference = Shipments.Unique("REF");
+            Shipments.SavedShipment(Shipments.SavedRecipient("Report Service Ltd"), "O", reference, 1m);
+
+            ReportDataSet data = new ReportFacade().GetADShipmentDataTable(true, "30", string.Empty, string.Empty,
+                "SHL_SHIP_REF = '" + reference + "'", string.Empty, false, false);
+
+            Assert.StartsWith("01_", Convert.ToString(Assert.Single(data.ADShipment)["SHL_REAL_SERV_ID_DES"]));
+        }
     }
 }
