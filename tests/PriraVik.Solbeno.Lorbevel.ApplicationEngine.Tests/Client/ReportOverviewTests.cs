@@ -399,6 +399,56 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
         }
 
         /// <summary>
+        /// A custom report saved to select its data when run opens its layout when it is run from
+        /// the overview, and once the layout is confirmed it shows the report.
+        /// </summary>
+        [Fact]
+        public void CustomReportWithDataSelectionIsShownAfterItsLayoutIsConfirmed()
+        {
+            Controller controller = Controller.GetInstance();
+            LoginRejectReason reason;
+            Assert.Equal(LoginResult.Ok, controller.Logon("ADMIN", "admin", out reason));
+            SavedShipment shipment = SavedShipment.Save(controller);
+            string name = "Selection " + DateTime.Now.Ticks % 1000000;
+            Queue<KeyValuePair<Type, Action<Form>>> steps = new Queue<KeyValuePair<Type, Action<Form>>>();
+            Step(steps, typeof(ReportLayout), form =>
+            {
+                Find<TextBox>(form, "txtReportName").Text = name;
+                Find<ComboBox>(form, "cbRepBasedOn").SelectedValue = "ADSHIPD";
+                Find<Button>(form, "btnRemoveAll").PerformClick();
+                DataGridView template = Find<DataGridView>(form, "dgvTemplate");
+                template.ClearSelection();
+                foreach (DataGridViewRow row in template.Rows)
+                {
+                    row.Selected = ((ReportDataSet.ReportDetRow)row.DataBoundItem).DESCRIP_LABEL == "SHL_MASTER_NBR";
+                }
+                Find<Button>(form, "btnAdd").PerformClick();
+                Find<Button>(form, "btnNext").PerformClick();
+            });
+            Step(steps, typeof(ReportOptions), form =>
+            {
+                Find<TextBox>(form, "txtReportTitle").Text = "Title of " + name;
+                Find<ListBox>(form, "lbOutputFormat").SelectedIndex = 1;
+                Find<ComboBox>(form, "cbScreenRptCfg").SelectedIndex = 1;
+                Find<Button>(form, "btnSave").PerformClick();
+            });
+            // The run: the layout comes up and is confirmed as it stands.
+            Step(steps, typeof(ReportLayout), form => Find<Button>(form, "btnNext").PerformClick());
+            Step(steps, typeof(ReportOptions), form => Find<Button>(form, "btnSave").PerformClick());
+            string preview = OnOverview(controller, steps, overview =>
+            {
+                Find<TabControl>(overview, "tcReports").SelectTab("tpAdvanced");
+                Find<Button>(overview, "btnAdd").PerformClick();
+                SelectReport(overview, "dgAdvReportList", name);
+                Find<Button>(overview, "btnRunReport").PerformClick();
+            });
+
+            Assert.NotNull(preview);
+            Assert.Contains("Title of " + name, preview);
+            Assert.Contains(shipment.MasterNbr, preview);
+        }
+
+        /// <summary>
         /// A sorted field of a custom report is totalled in the total indication, whose flags go
         /// into the bound row as the texts "true" and "false", and gets a subtotal and a grand
         /// total. The text-for-totals dialog shows its seven columns, and the texts typed there
