@@ -4,6 +4,7 @@ using PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController.Utils;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient.ExportDoc;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces;
 using Xunit;
 using CommonUtils = PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic.Utils;
@@ -57,6 +58,41 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
             Assert.Contains(shipment.RecipientName, content);
             Assert.Contains(shipment.CommodityDescription, content);
             Assert.Contains("Example Shipping Company", content);
+        }
+
+        [Fact]
+        public void CommercialInvoiceOfAMasterNumberWithNoShipmentIsNotPrinted()
+        {
+            Controller controller = Controller.GetInstance();
+            LoginRejectReason reason;
+            Assert.Equal(LoginResult.Ok, controller.Logon("ADMIN", "admin", out reason));
+
+            // No copy count is stored for the commercial invoice, and no shipment has this number.
+            Assert.Equal(-1, new CommonExportDocService(controller).PrintCommercialInvoice("700000000000"));
+        }
+
+        [Fact]
+        public void SaveFileLocationOfAReportWithNoStoredSettingsIsFoundByItsName()
+        {
+            Controller controller = Controller.GetInstance();
+            LoginRejectReason reason;
+            Assert.Equal(LoginResult.Ok, controller.Logon("ADMIN", "admin", out reason));
+            string name = "Custom " + DateTime.Now.Ticks % 1000000;
+            string file = Path.Combine(CommonUtils.ApplicationDataPath, "Reports", name + ".pdf");
+            CommonReport report = new CommonReport(controller);
+
+            report.SetReportSaveFileLocation(name, "PDF", file);
+
+            Assert.Equal(file, report.GetReportSaveFileLocation(name, "PDF"));
+        }
+
+        [Fact]
+        public void AmountBelowOneRupeeIsWrittenInPaise()
+        {
+            string words = RupeeToWord.ChangeCurrencyToWords(0.50m);
+
+            Assert.Contains("Paise Five Zero Fifty", words);
+            Assert.DoesNotContain("Hundred", words);
         }
     }
 }
