@@ -80,8 +80,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient.ExportDoc
         {
             using (var shipmentDetailTable = controller.ExportDocAdapter.ShipmentDetailByShipmentId(shipmentID))
             {
-                // Return shipments use printer source type 2 and all others use 1. Row [0] is read
-                // before any count check.
+                if (null == shipmentDetailTable || 0 == shipmentDetailTable.Count)
+                    return -1;
+                // Return shipments use printer source type 2 and all others use 1.
                 var sourceType = shipmentDetailTable[0].ReturnFlag ? 2 : 1;
                 return Print(shipmentID, copies, settings.GetExportDocPrinter(Properties.Settings.Default.EXDOC_COMMERCIALINVOICE_DOCNAME, sourceType));
             }
