@@ -2113,8 +2113,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core {
                                           c.Tag.ToString().Contains(taggedElement) :
                                           c.Tag.ToString().Equals(taggedElement))),
                                  true);
-      // With no match, Current is default and the next line throws. The tag must exist.
-      controlEnumerator.MoveNext();
+      if (!controlEnumerator.MoveNext()) {
+        return;
+      }
       Control foundCon = controlEnumerator.Current;
       if (foundCon.Controls == null ||
           foundCon.Controls.Count == 0  ) {
