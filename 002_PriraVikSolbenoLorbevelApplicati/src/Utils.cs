@@ -166,12 +166,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core {
               valid = !data.Contains("\"");//the double quote is not allowed.
               break;
             // tag[1] is the maximum number of decimals. Example: tag "DECIMAL_P-2" accepts "3.14"
-            // (3 chars, separator at 1, 4 - 1 - 1 = 2) and rejects "3.141". The separator comes
-            // from the UI culture, not the parse culture.
+            // (3 chars, separator at 1, 4 - 1 - 1 = 2) and rejects "3.141".
             case "DECIMAL_P": // check for decimal after and before the separator
               decimal decData;
               if (decimal.TryParse(data, out decData) && decData >= 0) {
-                int decSeparatorIndex = data.IndexOf(Thread.CurrentThread.CurrentUICulture.NumberFormat.NumberDecimalSeparator);
+                int decSeparatorIndex = data.IndexOf(Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator);
                 if (decSeparatorIndex.Equals(-1) ||
                     data.Length - 1 - decSeparatorIndex <= Int32.Parse(tag[1])) {
                   valid = true;
@@ -1980,7 +1979,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core {
         // "12.3", caret at the end, key '4' gives "12.34".
         strSearchString = tb.Text.Remove(tb.SelectionStart, tb.SelectionLength).Insert(tb.SelectionStart, e.KeyChar.ToString());
         // Despite its name, this holds the culture's decimal separator, not the group separator.
-        string groupSeparator = Thread.CurrentThread.CurrentUICulture.NumberFormat.NumberDecimalSeparator;
+        string groupSeparator = Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator;
         // Allow number with max nbDecLimit digits after the point
         if (Char.IsLetter(e.KeyChar) ||
             Char.IsSymbol(e.KeyChar)) {
