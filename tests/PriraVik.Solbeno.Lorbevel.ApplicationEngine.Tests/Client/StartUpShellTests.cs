@@ -11,6 +11,7 @@ using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Base;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Controls;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Forms;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces;
 using Xunit;
 using CoreResources = PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Properties.Resources;
@@ -55,6 +56,48 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
                 Assert.Contains(menu.Items.Cast<ToolStripItem>(), item => item.Available);
                 shell.Close();
             });
+        }
+
+        /// <summary>
+        /// A visible meter whose account the engine does not know has no rates to initialize and
+        /// no air waybill range: with two components missing, the start-up goes to the main setup.
+        /// </summary>
+        [Fact]
+        public void StartUpFindsTheMissingRatesOfAMeterAndGoesToTheMainSetup()
+        {
+            Controller controller = Controller.GetInstance();
+            LoginRejectReason reason;
+            Assert.Equal(LoginResult.Ok, controller.Logon("ADMIN", "admin", out reason));
+            UtilityDataSet.MeterDataTable meters = new UtilityDataSet.MeterDataTable();
+            UtilityDataSet.MeterRow meter = meters.NewMeterRow();
+            meter.ACCT = "5" + (DateTime.Now.Ticks % 100000000).ToString("00000000");
+            meter.METER = "5" + (DateTime.Now.Ticks % 1000000).ToString("000000");
+            meter.DEF_FLAG = false;
+            meter.HIDDEN_FLAG = false;
+            meter.CNTY_CODE = "US";
+            meters.AddMeterRow(meter);
+            controller.UtilityAdapter.MeterUpdate(meters);
+            meters.AcceptChanges();
+            try
+            {
+                ApplicationCommand startUpCommand = ApplicationCommand.Empty;
+                Ui.Run(delegate(List<string> dialogs)
+                {
+                    ShellForm shell = new ShellForm(ApplicationCommand.Empty, controller, null);
+                    shell.Show();
+                    startUpCommand = (ApplicationCommand)typeof(ShellForm)
+                        .GetField("startUpShellApplicationCommand", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(shell);
+                    shell.Close();
+                });
+
+                Assert.Equal(ApplicationCommand.MainSetup, startUpCommand);
+            }
+            finally
+            {
+                // Hidden, so the start-up of the other tests checks the seeded meter alone.
+                meter.HIDDEN_FLAG = true;
+                controller.UtilityAdapter.MeterUpdate(meters);
+            }
         }
 
         /// <summary>
