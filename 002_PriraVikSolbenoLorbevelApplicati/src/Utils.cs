@@ -166,12 +166,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core {
               valid = !data.Contains("\"");//the double quote is not allowed.
               break;
             // tag[1] is the maximum number of decimals. Example: tag "DECIMAL_P-2" accepts "3.14"
-            // (3 chars, separator at 1, 4 - 1 - 1 = 2) and rejects "3.141". The separator comes
-            // from the UI culture, not the parse culture.
+            // (3 chars, separator at 1, 4 - 1 - 1 = 2) and rejects "3.141".
             case "DECIMAL_P": // check for decimal after and before the separator
               decimal decData;
               if (decimal.TryParse(data, out decData) && decData >= 0) {
-                int decSeparatorIndex = data.IndexOf(Thread.CurrentThread.CurrentUICulture.NumberFormat.NumberDecimalSeparator);
+                int decSeparatorIndex = data.IndexOf(Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator);
                 if (decSeparatorIndex.Equals(-1) ||
                     data.Length - 1 - decSeparatorIndex <= Int32.Parse(tag[1])) {
                   valid = true;
@@ -933,10 +932,12 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core {
     /// </summary>
     public static bool ValidateDuplicateKeyAddedInConcurrencyMode<T>(T dataTableLatestCopy, T localDeleted, int columnIndex, DataGridView dataGridView, DataGridViewColumn keyColumn) where T : DataTable {
       bool valid = false;
+      bool duplicateFound = false;
       bool isInLocalDeletedRow = false;
       string keyToCheck;
 
       foreach (DataGridViewRow row in dataGridView.Rows) {
+        valid = false;
         try {
           // Rows without a bound DataRowView give a null reference here. Only
           // IndexOutOfRangeException is caught below.
@@ -968,8 +969,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core {
               }
             }//end foreach DataTableLatestCopy
             // Once a clash is found, the search over the latest rows for this grid row stops.
-            // Later grid rows are still marked too.
+            // Later grid rows are checked on their own.
             if (valid) {
+              duplicateFound = true;
               row.Cells[keyColumn.Name].ErrorText = Properties.Resources.DUPLICATE_VALUE_ENTERED;
             }
           }
@@ -978,7 +980,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core {
       }
 
       // Returns true when no duplicate was found.
-      return !valid;
+      return !duplicateFound;
     }
 #endregion
 
@@ -1379,13 +1381,13 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core {
         int vertScrollBarWidth = (tmpComboBox.Items.Count > tmpComboBox.MaxDropDownItems)
           ? SystemInformation.VerticalScrollBarWidth : 0;
 
-        // Items[0] decides the item type, so an empty combo throws here.
-        if (tmpComboBox.Items[0] is UtilityDataSet.MessageLanguageRow) {
+        // Items[0] decides the item type. An empty combo is skipped.
+        if (tmpComboBox.Items.Count > 0 && tmpComboBox.Items[0] is UtilityDataSet.MessageLanguageRow) {
           foreach (UtilityDataSet.MessageLanguageRow lang in tmpComboBox.Items) {
             setNewWidth(ref columnWidth, grafics, comboFont, vertScrollBarWidth, lang.Description);
           }
         }
-        else if (tmpComboBox.Items[0] is DataRowView) {
+        else if (tmpComboBox.Items.Count > 0 && tmpComboBox.Items[0] is DataRowView) {
           foreach (DataRowView ct in tmpComboBox.Items) {
             if (ct.Row is UtilityDataSet.MessageLanguageRow) {//for DataGridView HS level combobox
               UtilityDataSet.MessageLanguageRow lang = ct.Row as UtilityDataSet.MessageLanguageRow;
@@ -1977,7 +1979,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core {
         // "12.3", caret at the end, key '4' gives "12.34".
         strSearchString = tb.Text.Remove(tb.SelectionStart, tb.SelectionLength).Insert(tb.SelectionStart, e.KeyChar.ToString());
         // Despite its name, this holds the culture's decimal separator, not the group separator.
-        string groupSeparator = Thread.CurrentThread.CurrentUICulture.NumberFormat.NumberDecimalSeparator;
+        string groupSeparator = Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator;
         // Allow number with max nbDecLimit digits after the point
         if (Char.IsLetter(e.KeyChar) ||
             Char.IsSymbol(e.KeyChar)) {
@@ -2110,8 +2112,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core {
                                           c.Tag.ToString().Contains(taggedElement) :
                                           c.Tag.ToString().Equals(taggedElement))),
                                  true);
-      // With no match, Current is default and the next line throws. The tag must exist.
-      controlEnumerator.MoveNext();
+      if (!controlEnumerator.MoveNext()) {
+        return;
+      }
       Control foundCon = controlEnumerator.Current;
       if (foundCon.Controls == null ||
           foundCon.Controls.Count == 0  ) {
@@ -2234,7 +2237,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core {
         // Rows are paired by position, so this only works if both tables list the same records in
         // the same order. Source rows past the destination count are added by the padding above.
         // Extra destination rows are never removed.
-        for (int i = 0; i < destinationTable.Rows.Count; i++) {
+        for (int i = 0; i < sourceTable.Rows.Count; i++) {
            // if Deleted in source, ensure Deleted in dest, if not already, don't fuss about order
           if (sourceTable.Rows[i].RowState.Equals(System.Data.DataRowState.Deleted)) {
             if (destinationTable.Rows[i].RowState.Equals(System.Data.DataRowState.Deleted)) {
