@@ -1,39 +1,28 @@
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces.WcfDataContract
 {
     /// <summary>
-    /// Each Print flag pairs with a Copies count of the same name.
+    /// IPD printing settings; each Print flag pairs with a Copies count of the same name.
     /// </summary>
-    public class IPDParametersResponse : IIPDParametersResponse
+    public interface IIPDParametersResponse
     {
-        #region IIPDParametersResponse Members
-
-        public bool VisaManifestReportPrint { get; set; }
-        public bool CommercialInvoicePrint { get; set; }
-        public bool ClearanceReportPrint { get; set; }
-        public bool ConsolidatedPackingListPrint { get; set; }
-        public bool CustomsDetailReportPrint { get; set; }
-        public int VisaManifestReportPrintCopies { get; set; }
-        public int CommercialInvoicePrintCopies { get; set; }
-        public int ClearanceReportPrintCopies { get; set; }
-        public int ConsolidatedPackingListPrintCopies { get; set; }
-        public int CustomsDetailReportPrintCopies { get; set; }
-        public bool AllowMultipleToTheSameLocation { get; set; }
-        public string PreAlertAccount { get; set; }
-        public string PreAlertPackaging { get; set; }
-        public bool AllowReturnAddressAtCRN { get; set; }
-        public bool NotCreatePreAlertShipment { get; set; }
-
-        #endregion
-    }
-
-    /// <summary>
-    /// Subset of the IPD settings that shipping-master code reads.
-    /// </summary>
-    public class IPDShippingMasterParametersResponse
-    {
-        public bool UseETNForOpenShipments { get; set; }
-        public bool CustomsDetailReportPrint { get; set; }
-        public bool ManuallyEnterTrackingNumbers { get; set; }
-        public bool AllowMultipleToTheSameLocation { get; set; }
+        bool VisaManifestReportPrint { get; set; }
+        bool CommercialInvoicePrint { get; set; }
+        bool ClearanceReportPrint { get; set; }
+        bool ConsolidatedPackingListPrint { get; set; }
+        bool CustomsDetailReportPrint { get; set; }
+        /// <summary>
+        /// Copy counts are int, so nothing here stops zero or negative values, unlike the ushort
+        /// counts in the label settings.
+        /// </summary>
+        int VisaManifestReportPrintCopies { get; set; }
+        int CommercialInvoicePrintCopies { get; set; }
+        int ClearanceReportPrintCopies { get; set; }
+        int ConsolidatedPackingListPrintCopies { get; set; }
+        int CustomsDetailReportPrintCopies { get; set; }
+        bool AllowMultipleToTheSameLocation { get; set; }
+        string PreAlertAccount { get; set; }
+        string PreAlertPackaging { get; set; }
+        bool AllowReturnAddressAtCRN { get; set; }
+        bool NotCreatePreAlertShipment { get; set; }
     }
 }

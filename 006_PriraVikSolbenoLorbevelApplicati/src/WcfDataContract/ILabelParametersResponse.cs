@@ -1,43 +1,32 @@
-using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
-
 namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces.WcfDataContract
 {
     /// <summary>
-    /// The unsigned copy counts cannot go negative. The doc-tab members duplicate
-    /// ConfiguredDocTabResponse.
+    /// Full label settings, combining the label print settings with the doc tab tables and flags.
     /// </summary>
-    public class LabelParametersResponse : ILabelParametersResponse
+    public interface ILabelParametersResponse
     {
-        public ushort MasterLabelExtraAWBcopies { get; set; }
-        public ushort CommercialInvoiceExtraCopies { get; set; }
-		public ushort IndianCommercialInvoiceExtraCopies { get; set; }
-        public ushort ExtraCopiesForReturnShipments { get; set; }
-        public bool PrintLabels { get; set; }
-        public bool PrintCustomsValueOnLabels { get; set; }
-        public bool HideSenderInformationForTPCShipment { get; set; }
-        public bool HideSenderInfoForUKDomesticShipment { get; set; }
-        public string LabelFormat { get; set; }
-        public SetupDataSet.DocTabConfigDataTable DefaultDocTabTable {get; set; }
-        public SetupDataSet.DocTabConfigDataTable PackageDocTabTable { get; set; }
-        public SetupDataSet.DocTabConfigDataTable ShipmentDocTabTable { get; set; }
-        public bool DefaultDocTab { get; set; }
-        public bool HideCustomsValueOnDocTabForTPC { get; set; }
-        public bool ShipmentDocTab { get; set; }
-        public bool PackageDocTabForIpd { get; set; }
-    }
-
-    /// <summary>
-    /// Print-only subset of LabelParametersResponse without the doc-tab tables.
-    /// </summary>
-    public class LabelPrintParametersResponse : ILabelPrintParametersResponse
-    {
-        public bool PrintLabels { get; set; }
-        public bool HideSenderInformationForTPCShipment { get; set; }
-        public bool HideSenderInfoForUKDomesticShipment { get; set; }
-        public ushort MasterLabelExtraAWBcopies { get; set; }
-        public ushort CommercialInvoiceExtraCopies { get; set; }
-		public ushort IndianCommercialInvoiceExtraCopies { get; set; }
-        public ushort ExtraCopiesForReturnShipments { get; set; }
-        public string LabelFormat { get; set; }
+        ushort MasterLabelExtraAWBcopies { get; set; }
+        ushort CommercialInvoiceExtraCopies { get; set; }
+        ushort IndianCommercialInvoiceExtraCopies { get; set; }
+        ushort ExtraCopiesForReturnShipments { get; set; }
+        bool PrintLabels { get; set; }
+        bool PrintCustomsValueOnLabels { get; set; }
+        bool HideSenderInformationForTPCShipment { get; set; }
+        bool HideSenderInfoForUKDomesticShipment { get; set; }
+        string LabelFormat { get; set; }
+        /// <summary>
+        /// Same DocTabConfigDataTable type as in the doc tab contract, so a schema change affects
+        /// both.
+        /// </summary>
+        PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.SetupDataSet.DocTabConfigDataTable DefaultDocTabTable { get; set; }
+        PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.SetupDataSet.DocTabConfigDataTable PackageDocTabTable { get; set; }
+        PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.SetupDataSet.DocTabConfigDataTable ShipmentDocTabTable { get; set; }
+        bool DefaultDocTab { get; set; }
+        bool HideCustomsValueOnDocTabForTPC { get; set; }
+        bool ShipmentDocTab { get; set; }
+        /// <summary>
+        /// Only this contract has the IPD package doc tab flag.
+        /// </summary>
+        bool PackageDocTabForIpd { get; set; }
     }
 }
