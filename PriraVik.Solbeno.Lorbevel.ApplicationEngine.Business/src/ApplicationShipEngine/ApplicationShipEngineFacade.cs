@@ -65,7 +65,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.ApplicationShipEn
         bool checkHourlyUploadTime;
         const int hourlyUploadMinuteInterval = 30;
         const int timeoutInterval = 5;
-        bool isThreatAborted;
+        bool isThreadAborted;
         bool performingRestore = false;
 
         /// <summary>
@@ -428,7 +428,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.ApplicationShipEn
                                 // from when it ends.
                                 this.hourlyUploadMinute = DateTime.Now.Minute;
                                 this.checkHourlyUploadTime = false;
-                                this.isThreatAborted = false;
+                                this.isThreadAborted = false;
 
                                 // upload time out monitoring, don't check each one second for how long the upload would last.
                                 int monitorStep = 0;
@@ -455,7 +455,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.ApplicationShipEn
                                         // when aborted, so it is not released here.
                                         // This flag makes the next "next time" log entry announce
                                         // a retry in 5 minutes instead of 30.
-                                        this.isThreatAborted = true;
+                                        this.isThreadAborted = true;
                                         // wait until upload done..(upload need some time to normal exit)
                                         while (uploadWorkerThread.IsAlive)
                                         {
@@ -685,7 +685,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.ApplicationShipEn
             {
                 // Statuses logged with a time get the expected next run time as a format argument,
                 // e.g. at 14:10 it is "14:40", or "14:15" after a timed-out run.
-                String timeParam = DateTime.Now.AddMinutes(this.isThreatAborted ? timeoutInterval : hourlyUploadMinuteInterval).ToString("HH:mm");
+                String timeParam = DateTime.Now.AddMinutes(this.isThreadAborted ? timeoutInterval : hourlyUploadMinuteInterval).ToString("HH:mm");
                 this.utilityFacade.CreateBackgroundLogRecord(taskHeader, String.Format(translatedTaskStatus, timeParam));
             }
         }
