@@ -376,11 +376,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.ApplicationShipEn
             string uvSdkVersion;
             string srgNumber;
             string status;
-            string strICtributionDegree;
+            string astraVersion;
             string postalCountries;
 
-            EngineEntities.ServiceResponse operationResponse = shipEngine.GetURSAFileInformation(out effectiveDate, out expirationDate, out uvSdkVersion, out srgNumber, out status, out strICtributionDegree, out postalCountries);
-            response = new GetURSAFileInformationResponse(){EffectiveDate = effectiveDate, ExpirationDate = expirationDate, UVSDKVersion = uvSdkVersion, SrgNumber = srgNumber, Status = status, AstraVersion = strICtributionDegree, PostalCountries = postalCountries};
+            EngineEntities.ServiceResponse operationResponse = shipEngine.GetURSAFileInformation(out effectiveDate, out expirationDate, out uvSdkVersion, out srgNumber, out status, out astraVersion, out postalCountries);
+            response = new GetURSAFileInformationResponse(){EffectiveDate = effectiveDate, ExpirationDate = expirationDate, UVSDKVersion = uvSdkVersion, SrgNumber = srgNumber, Status = status, AstraVersion = astraVersion, PostalCountries = postalCountries};
             response.ServiceResponse = operationResponse;
             return response;
         }
