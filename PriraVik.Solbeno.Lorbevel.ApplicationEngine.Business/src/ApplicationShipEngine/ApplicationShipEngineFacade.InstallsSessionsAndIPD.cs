@@ -453,7 +453,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.ApplicationShipEn
         }
 
         // Ursa Changed Event handling
-        private void SubscribeUsraChangedEvent(EventHandler handler, bool subscribe)
+        private void SubscribeUrsaChangedEvent(EventHandler handler, bool subscribe)
         {
             setGregorianCalendar();
             if (subscribe)
@@ -565,7 +565,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.ApplicationShipEn
             // client. UnregisterClient detaches the same three handlers.
             SubscribeSystemParametersChangedEvent(client.onSystemParametersChanged, true);
             SubscribeAvailableServicesChangedEvent(client.onAvailableServicesChanged, true);
-            SubscribeUsraChangedEvent(client.onUrsaChanged, true);
+            SubscribeUrsaChangedEvent(client.onUrsaChanged, true);
 
             return client.ClientIdentifier;
         }
@@ -579,7 +579,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.ApplicationShipEn
 
             SubscribeSystemParametersChangedEvent(client.onSystemParametersChanged, false);
             SubscribeAvailableServicesChangedEvent(client.onAvailableServicesChanged, false);
-            SubscribeUsraChangedEvent(client.onUrsaChanged, false);
+            SubscribeUrsaChangedEvent(client.onUrsaChanged, false);
         }
 
         public void Shutdown()
