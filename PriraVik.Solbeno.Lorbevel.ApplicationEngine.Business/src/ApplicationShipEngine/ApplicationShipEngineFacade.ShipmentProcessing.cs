@@ -261,18 +261,18 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.ApplicationShipEn
                         // replaced with the empty one.
                         ship.Recipient = Mapping.Recipient.Empty;
                     }
-                    ShipmentLabelResponse logdLabelRsp = shipEngine.ProcessMailroomLabel(ship, shipment.Shipment[0].MASTER_NBR);
+                    ShipmentLabelResponse mailroomLabelResponse = shipEngine.ProcessMailroomLabel(ship, shipment.Shipment[0].MASTER_NBR);
 
                     // When the development switch is on, the request and response are written to
                     // files named by the master number.
                     if (DevelopmentConfig.GetDevelopmentParam<bool>(DevelopmentParameter.S_SERIALIZE_MAILROOM_LABEL_REQUEST_RESPONSE))
                     {
                         Serializer.SerializeObjectToFile(ship, "ProcessMailroomLabel.Shipment", shipment.Shipment[0].MASTER_NBR);
-                        Serializer.SerializeObjectToFile(logdLabelRsp, "ProcessMailroomLabel.ShipmentResponse",
+                        Serializer.SerializeObjectToFile(mailroomLabelResponse, "ProcessMailroomLabel.ShipmentResponse",
                             shipment.Shipment[0].MASTER_NBR);
                     }
 
-                    return logdLabelRsp;
+                    return mailroomLabelResponse;
                 }
                 );
         }
