@@ -220,7 +220,6 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.BackendCommunicat
                 ServiceResponse response = ((WcfServiceReponse)applicationShipEngineFacade.ProcessDownloadRequests(requestList, requestPriority, false)).ServiceResponse;
 
                 //Check status of operation
-                //!!NOTE Changes included to address issue seen in FPC release HOLD 5698: download failure was not correctly identified!!!
                 if (!response.IsOperationOk)
                 {                    
                     //Enumerate and log a message for each potentially multiple error messages

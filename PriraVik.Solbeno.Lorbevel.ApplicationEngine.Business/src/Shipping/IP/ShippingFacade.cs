@@ -1456,7 +1456,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipping.IP
                                     ShipmentRow.WEIGHT_TYP = string.Empty;
                                     ShipmentRow.SHIP_STAT = "S";
                                     ShipmentRow.HISTORY_FLAG = true; // 1 is true
-                                    ShipmentRow.SHIP_REF = role.SHIP_SHIP_REF; // copy shipment reference from history result over to shipment table Bug # 161209                                
+                                    ShipmentRow.SHIP_REF = role.SHIP_SHIP_REF; // copy shipment reference from history result over to shipment table
                                     // A fresh recipient id is created, and a temporary recipient
                                     // row with TEMP_FLAG set carries only the name, city and
                                     // country from the history row. Null fields become empty
