@@ -77,7 +77,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Preferences
 
                             var sameOriginAndDestinationCountry = shippingDataSet.SameOriginAndDestinationCountry;
 
-                            var isDomestic = string.IsNullOrEmpty(sameOriginAndDestinationCountry) || 
+                            var useDutiesPayPreference = string.IsNullOrEmpty(sameOriginAndDestinationCountry) || 
                                 sameOriginAndDestinationCountry.Equals("IN") || 
                                 sameOriginAndDestinationCountry.Equals("GB");
 							
@@ -108,7 +108,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Preferences
 
                             string dta;
 
-                            if (isDomestic)
+                            if (useDutiesPayPreference)
                             {
                                 if (allowedBillToValues.ContainsKey(catId) && EntityDefaults.ExistValue("DT_PAY", "SHIPPING", allowedBillToValues[catId]))
                                 {
@@ -129,7 +129,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Preferences
                                 dta = string.Empty;
                             }
 
-                            if (isDomestic || isInternational)
+                            if (useDutiesPayPreference || isInternational)
                             {
                                 set3rdPartyAccount(
                                     shippingDataSet.Recipient.Count > 0 ? shippingDataSet.Recipient[0] : null,

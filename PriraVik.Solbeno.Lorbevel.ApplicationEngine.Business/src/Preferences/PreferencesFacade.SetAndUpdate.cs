@@ -130,7 +130,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Preferences
                             }
 
                             string destinationCountry = shippingDataSet.SameOriginAndDestinationCountry;
-                            bool useOtherShogunPreferences = string.IsNullOrEmpty(destinationCountry)
+                            bool useDutiesPayPreference = string.IsNullOrEmpty(destinationCountry)
                                 || destinationCountry.Equals("IN")
                                 || destinationCountry.Equals("GB");
                             bool isUKToUKShipment = destinationCountry.Equals("GB");
@@ -155,7 +155,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Preferences
                             }
 
                             string dtpay = string.Empty;
-                            if (useOtherShogunPreferences)
+                            if (useDutiesPayPreference)
                             {
                                 if (this.allowedBillToValues.ContainsKey(category)
                                     && entityPrefs.ExistValue("DT_PAY", "SHIPPING",
@@ -172,7 +172,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Preferences
                                 }
                             }
 
-                            if (useOtherShogunPreferences || !isUKToUKShipment)
+                            if (useDutiesPayPreference || !isUKToUKShipment)
                             {
                                 PreferencesFacade.set3rdPartyAccount(
                                     ((0 < shippingDataSet.Recipient.Count) ? shippingDataSet.Recipient[0] : null),
