@@ -196,7 +196,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.ApplicationShipEn
                             // Each meter is restarted with its account number, meter number and
                             // the chosen transaction definition type, whether or not its settings
                             // are refreshed.
-                            shipEngine.RestartRateAndRouteServices((string)itemShip.Value, (string)itemShip.Key, transDefType, AdminDownloadRequest.RequestType.Account);
+                            shipEngine.RestartRateAndRouteServices(itemShip.Value, itemShip.Key, transDefType, AdminDownloadRequest.RequestType.Account);
                             if (shipAccountSettings[itemShip.Key])
                             {
                                 // A null account skips the settings update but leaves firstTime
@@ -233,7 +233,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.ApplicationShipEn
                                         account.is_CASCADE2_HS_SEARCH_Initiative_Enabled,				// CASCADE2_HS_SEARCH_Initiative_Enabled
                                         account.is_CASCADE2_FIND_INTERNATIONAL_DOCUMENTS_INIT,
                                         account.is_FREIGHT_BOOKING_CHANGES_INIT,
-                                        (string)itemShip.Value,
+                                        itemShip.Value,
                                         firstTime);
                                     // Only the first meter whose settings are actually written
                                     // gets true.

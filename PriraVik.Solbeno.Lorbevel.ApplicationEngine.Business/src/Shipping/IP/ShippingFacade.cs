@@ -2487,7 +2487,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipping.IP
                                     break;
                             }
                             // Code "28" is added when the recipient's RESI_FLAG is set.
-                            if (((bool)shippingDataSet.Recipient[0].RESI_FLAG) == true)
+                            if (shippingDataSet.Recipient[0].RESI_FLAG == true)
                             {
                                 svcOptionAdapter.InsertAdditionalCode(shippingDataSet.Shipment[0].SHIPMEN_ID, shippingDataSet.Shipment[0].MASTER_NBR, "28", false);
                             }

@@ -121,7 +121,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipping.Utils
         {
             return FacadeTryCatch<ShippingUtilsDataSet.ShipmentOverviewDataTable>(() =>
                 user.GroupLevel >= (int)GroupServiceFacade.AccessLevel.Email ?
-                    ShipmentOverviewTableAdapter.ListForPsduSelectionVisibility((int)user.GroupId, user.UserID) :
+                    ShipmentOverviewTableAdapter.ListForPsduSelectionVisibility(user.GroupId, user.UserID) :
                     ShipmentOverviewTableAdapter.ListForPsduSelection());
         }
 
