@@ -887,8 +887,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Transaction
             return FacadeTryCatch(
                 delegate
                 {
-                    int rowsAffected = TransDefAdapter.Update(changes);
-                    return rowsAffected;
+                    return TransDefAdapter.Update(changes);
                 }
                 );
         }

@@ -2411,8 +2411,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipping.IP
                     policyRequest.RequestedETDocType = new List<ETDocument.DocumentType>(5) { ETDocument.DocumentType.CUSTOMS_INVOICE, ETDocument.DocumentType.NAFTA_CERTIFICATE, ETDocument.DocumentType.DGD, ETDocument.DocumentType.PROFORMA_INVOICE, ETDocument.DocumentType.CRN };
                 }
 
-                PolicyResponse ret = applicationShipEngineFacade.GetTradeDocumentsInfo(policyRequest);
-                return ret;
+                return applicationShipEngineFacade.GetTradeDocumentsInfo(policyRequest);
             });
         }
 
