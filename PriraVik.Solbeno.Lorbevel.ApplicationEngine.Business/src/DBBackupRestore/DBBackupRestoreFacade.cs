@@ -1461,10 +1461,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.DBBackupRestore
                     // The text before the first dot gives 12, and the text between the first and
                     // second dot gives 34. If there is no dot, IndexOf returns -1 and Substring
                     // throws. The catch below then turns that into a version error.
-                    int sintedBuildVersion1 = buildVersion.IndexOf(".");
-                    int softwareDBVersionPrefix = int.Parse(buildVersion.Substring(0, sintedBuildVersion1));
-                    int sintedBuildVersion2 = buildVersion.IndexOf(".", sintedBuildVersion1 + 1);
-                    int softwareDBVersionSuffix = int.Parse(buildVersion.Substring(sintedBuildVersion1 + 1, sintedBuildVersion2 - sintedBuildVersion1 - 1));
+                    int firstDotIndex = buildVersion.IndexOf(".");
+                    int softwareDBVersionPrefix = int.Parse(buildVersion.Substring(0, firstDotIndex));
+                    int secondDotIndex = buildVersion.IndexOf(".", firstDotIndex + 1);
+                    int softwareDBVersionSuffix = int.Parse(buildVersion.Substring(firstDotIndex + 1, secondDotIndex - firstDotIndex - 1));
 
                     // The backup database version is read as two fixed two-digit fields. For
                     // "1234...", the prefix is 12 and the suffix is 34. The restore only continues
