@@ -725,13 +725,13 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Forms
                             {
                                 LaunchStartUpCommand();
                                 verifyAndTrimSpacesForCities();
-                                updateHealthCareServiceOptionsMapping();  //PSG PPD Change #50 
+                                updateHealthCareServiceOptionsMapping();
                             }
                         }
                         else
                         {
                             verifyAndTrimSpacesForCities();
-                            updateHealthCareServiceOptionsMapping();   //PSG PPD Change #50 
+                            updateHealthCareServiceOptionsMapping();
                         }
                     }
                 }
@@ -1308,7 +1308,6 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Forms
         }
         #endregion
 
-        //PSG PPD Change #50 
         #region updateHealthCareServiceOptionsMapping()  
         private void updateHealthCareServiceOptionsMapping()
         {
