@@ -94,17 +94,17 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Base
     {
         Focus,
         FocusSelect,
-        ResetFocus,//Cr1
+        ResetFocus,
         Show,
         Hide,
         Enable,
         Disable,
-        Clear, //Cr1
+        Clear,
         ClearErrors,
         ClearError,
         Check,
         UnCheck,
-        Undo,//Cr1
+        Undo,
         CheckRadio,
         UnCheckRadio,
         CheckButton,
@@ -114,7 +114,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Base
         ComboListFree,
         ComboSimple,
         ComboMandatory,
-        ComboNotMandatory,//Cr2
+        ComboNotMandatory,
         Freeze,
         UnFreeze,
         ReadOnly,
