@@ -91,9 +91,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Forms
             this.backGroundWorker = bgw;
             this.modalOwner = modalOwner;
             InitializeComponent();
-            //Adding for PTE100
             CancelMessageEnabled = false;
-            //End of Adding for PTE100
             bool retval = Controller.ApplicationShipEngineAdapter.RequestMessageStatusChannel(this);
             if (retval)
             {

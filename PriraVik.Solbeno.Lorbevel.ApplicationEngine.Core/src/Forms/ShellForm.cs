@@ -696,7 +696,6 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Forms
                     // End of day from startup is marked as coming from startup for a pending
                     // upgrade.
                     if (startUpShellApplicationCommand == ApplicationCommand.EndOfDay)
-                        //Tasks 1250 - eod called from startup
                         controller.HandleCommand(startUpShellApplicationCommand, CommandSource.Menu, EodCallSource.FromStartupForPendingUpgrade);
                     else
                     {
@@ -1089,13 +1088,13 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Forms
                         if (OwnedForms.Length != 0) { e.Cancel = false; }
                         else
                         {
-                            // PSCALPHA-3570 check to exit the system or to called EOD ...
+                            // check to exit the system or to called EOD ...
                             var callTheEOD = false;
                             var askEODUser = controller.SettingsAdapter.GetSettingValue<string>(BaseController.Utils.SettingName.TRIGGER_EOD_AT_CLOSE);
                             var countPrintedShipment = this.Controller.EndOfDayAdapter.CountPrintedShipments(this.Controller.SystemParametersAdapter.UploadParams_GetAll().EODType);
                             var printedShipment = countPrintedShipment.PrintedShipments;
                             var anyCycleToClose = countPrintedShipment.AnyCycleToClose;
-                            //PSCALPHA-13: if there is pending etd , we silently upload when eod cycle is completed
+                            //if there is pending etd , we silently upload when eod cycle is completed
                             var anyPendingETDtoUpload =
                                             countPrintedShipment.AnyPendingETDDocsToUpload;
                             // TRIGGER_EOD_AT_CLOSE: "N" never starts end of day, "A" starts it
@@ -1107,7 +1106,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Forms
                                 Boolean reconcilePurgeSameDayCommitted = setupParams.IsReconcileDateSameDay && 
                                                                          setupParams.IsDbPurgeDateSameDay;
 
-                                //Task PSCALPHA-7159 : check pending etd docs to upload . if yes then show eod triggering dialog. upload happens implicitely as part of eod.
+                                //check pending etd docs to upload . if yes then show eod triggering dialog. upload happens implicitely as part of eod.
                                 if (anyCycleToClose || anyPendingETDtoUpload || printedShipment > 0 || !reconcilePurgeSameDayCommitted)
                                 {
                                     if ("A".Equals(askEODUser))
