@@ -1251,14 +1251,14 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core
                     // Any other dialog result first clears the download status, so the progress
                     // indicator is not left showing, and then throws.
                     default:
-                        ((IEndOfDayC)EndOfDayAdapter).ClearDownloadDeltaStatus();
+                        EndOfDayAdapter.ClearDownloadDeltaStatus();
                         throw new PriraVikException("Could not determine Install choice");
                 }
                 // The status is cleared only when the install was declined. The install branches
                 // leave it for the background install to report.
                 if (forceShutDown)
                 {
-                    ((IEndOfDayC)EndOfDayAdapter).ClearDownloadDeltaStatus();
+                    EndOfDayAdapter.ClearDownloadDeltaStatus();
                 }
             }
             else if (notificationString.Equals("Reload Return Preferences"))

@@ -2753,10 +2753,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core {
       // Unlike the other setters, an unknown tag throws here instead of being logged.
       NumericUpDown numericUpDown = solbenoControls[elementTag].Control as NumericUpDown;
       if (minValue.HasValue) {
-        numericUpDown.Minimum = (decimal)minValue.Value;
+        numericUpDown.Minimum = minValue.Value;
       }
       if (maxValue.HasValue) {
-        numericUpDown.Maximum = (decimal)maxValue.Value;
+        numericUpDown.Maximum = maxValue.Value;
       }
     }
 
@@ -2854,7 +2854,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core {
 
     public static Dictionary<char, char> GetSpecialCharsListForControl() {
       try {
-        return ((IApplicationShipEngineC)(ApplicationEngine.BaseController.ControllerBase.GetInstance()).ApplicationShipEngineAdapter).GetSpecialCharsList();
+        return ApplicationEngine.BaseController.ControllerBase.GetInstance().ApplicationShipEngineAdapter.GetSpecialCharsList();
       } catch (NullReferenceException) {
         return new Dictionary<char, char>();
       }
@@ -3037,7 +3037,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core {
         // Without the initiative flag the result is false and the adapter is not asked. With no
         // origin and account it is always true.
         if (isPSDUAllowedForAccount = shippingDataSet.Sender[0].IsETDf2aInitiativeEnabled) {
-          isPSDUAllowedForAccount = ((IApplicationShipEngineC)controller.ApplicationShipEngineAdapter).IsPSDUAllowed(shippingDataSet);
+          isPSDUAllowedForAccount = controller.ApplicationShipEngineAdapter.IsPSDUAllowed(shippingDataSet);
         }
       } else {
         isPSDUAllowedForAccount = true;

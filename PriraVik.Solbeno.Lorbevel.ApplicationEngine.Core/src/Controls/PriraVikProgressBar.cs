@@ -43,7 +43,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Controls
             Rectangle r = this.ClientRectangle;
 
             // A 200 pixel wide client area at 0.3 fills 60 pixels from the left.
-            r.Width = (int)((float)r.Width * fPercent);
+            r.Width = (int)(r.Width * fPercent);
             g.FillRectangle(ProgressBrush, r);
 
             // Drawn after the fill so the border lines sit on top of the bar.

@@ -28,10 +28,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Forms
             : base(controller)
         {
             InitializeComponent();
-            // The controller must implement IControllerBaseAdapters, or this cast throws
-            // InvalidCastException.
             systemParametersAdapter =
-                ((IControllerBaseAdapters)controller).SystemParametersAdapter;
+                controller.SystemParametersAdapter;
         }
 
         public TermsAndConditions(IController controller, string termsType)
@@ -89,12 +87,12 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Forms
                 if (termsType.Equals("ETD"))
                 {
                     termNameAccepted = "ETD";
-                    ((IShippingParametersExtension)systemParametersAdapter).ShippingParams_SaveETDTerms(termsAnswer);
+                    systemParametersAdapter.ShippingParams_SaveETDTerms(termsAnswer);
                 }
                 else if (termsType.Equals("Returns"))
                 {
                     termNameAccepted = "Returns";
-                    ((IShippingParametersExtension)systemParametersAdapter).ShippingParams_SaveIRTerms(termsAnswer);
+                    systemParametersAdapter.ShippingParams_SaveIRTerms(termsAnswer);
                 }
 
                 // Only "ETD" and "Returns" are saved and logged. Any other type records nothing.
