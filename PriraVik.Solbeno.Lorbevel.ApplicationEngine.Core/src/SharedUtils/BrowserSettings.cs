@@ -41,9 +41,8 @@ internal class BrowserSettings : IBrowserSettings
 				browserSetting = detectedBrowserSetting;
 				return detectedProxy;
 			}
-			object nullObj = string.Empty;
 			short flags = -1;
-			IntPtr pAutoConfigUrl = Marshal.StringToBSTR((string)nullObj);
+			IntPtr pAutoConfigUrl = Marshal.StringToBSTR(string.Empty);
 			autoProxy = new UNIFINDPROXYLib.AutoProxyClientClass();
 			string type = default(string);
 			autoProxy.QueryOption1(string.Empty, ref flags, new IntPtr(&pAutoConfigUrl), ref type);
