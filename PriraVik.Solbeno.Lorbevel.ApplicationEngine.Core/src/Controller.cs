@@ -182,7 +182,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core
                     // Group levels above 3 are routed to the main setup screen, and levels 3 and
                     // below go straight to the AWB range screen. The routing happens only if the
                     // user answers Yes.
-                    if (User.GroupLevel > 3)
+                    if (User.GroupLevel > (int)SecurityGroup.SUPERUSER)
                     {
                         SetupPackage.ShowMainSetup(ApplicationCommand.Empty, false);
                     }

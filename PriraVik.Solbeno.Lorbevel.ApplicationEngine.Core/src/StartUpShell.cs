@@ -49,7 +49,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core
             else
             {
                 // Continue normal startups
-                if (controller.User.GroupLevel == 1)
+                if (controller.User.GroupLevel == (int)SecurityGroup.ADMIN)
                 {
                     // Super user detected ...
                     Utils.ShowMessage(
@@ -1590,7 +1590,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core
                 }
                 // Group levels above 3 are sent to main setup instead of the component-specific
                 // screen.
-                if (controller.User.GroupLevel > 3)// Not administrator user
+                if (controller.User.GroupLevel > (int)SecurityGroup.SUPERUSER)// Not administrator user
                 {
                     result = ApplicationCommand.MainSetup;
                 }

@@ -2999,7 +2999,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core {
     /// <param name="notCreatePreAlertShipment"></param>
     /// <returns></returns>
     public static bool showIPD(int groupLevel, string preAlertAccount, bool notCreatePreAlertShipment) {
-      if (groupLevel <= 3) {
+      if (groupLevel <= (int)SecurityGroup.SUPERUSER) {
         // At group level 3 or below, IPD shows when no pre-alert shipment is suppressed and the
         // account is 9 characters long, or always when notCreatePreAlertShipment is true.
         // preAlertAccount must not be null in the first case.

@@ -354,7 +354,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package
                     int count = controller.SetupAdapter.ParameterUpdateMany((SetupDataSet.ParameterDataTable)t);
                     controller.SystemParametersAdapter.SystemParams_Refresh();
                     return count;
-                }, controller.User.GroupLevel > 2), true, command);
+                }, controller.User.GroupLevel > (int)SecurityGroup.SUPERVISOR), true, command);
         }
 
         public void ShowUserControlledMessages(ApplicationCommand command)

@@ -336,7 +336,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Forms
 
             // Terms prompts appear only for GroupLevel above 2. Each one appears only when the
             // feature is allowed and its terms are not yet accepted.
-            if (controller.User.GroupLevel > 2)
+            if (controller.User.GroupLevel > (int)SecurityGroup.SUPERVISOR)
             {
                 ShippingParametersResponse shippingParams = controller.SystemParametersAdapter.ShippingParams_GetAll();
                 if (shippingParams.AllowIR && !shippingParams.IRTermsAccepted)
@@ -715,7 +715,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Forms
                     {
                         // Users with GroupLevel 2 or lower whose startup command is MainSetup skip
                         // LaunchStartUpCommand. They only get the city trim and mapping update.
-                        if (controller.User.GroupLevel > 2
+                        if (controller.User.GroupLevel > (int)SecurityGroup.SUPERVISOR
                             || !this.startUpShellApplicationCommand.Equals(ApplicationCommand.MainSetup))
                         {
                             // An Empty start-up command skips the whole launch sequence, including
@@ -934,12 +934,12 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Forms
                 {
                     case ApplicationCommand.Policies:
                         // Shown for GroupLevel 3 or lower.
-                        item.Visible = this.controller.User.GroupLevel <= 3;
+                        item.Visible = this.controller.User.GroupLevel <= (int)SecurityGroup.SUPERUSER;
                         break;
                     case ApplicationCommand.HalInfoDownload:
                         // Needs GroupLevel below 3 and the meter flag true; missing meter settings
                         // hide the item.
-                        item.Visible = this.controller.User.GroupLevel < 3 && //not administrative or ALLIDATREADONLY
+                        item.Visible = this.controller.User.GroupLevel < (int)SecurityGroup.SUPERUSER && //not administrative or ALLIDATREADONLY
                             this.controller.ApplicationShipEngineAdapter.RetrieveAccountMeterSettings(
                                 this.controller.User.DefaultMeterNumber,
                                 this.controller.User.DefaultAccountNumber)?.is_GPR3_SVCOPTION_HAL_Initiative_Enabled == true;
@@ -1032,7 +1032,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Forms
                             // && binds tighter than ||. So the item shows for GroupLevel 2 or
                             // lower, or when ETD is allowed and the meter flag is true. Missing
                             // meter settings count as false.
-                            item.Visible = this.controller.User.GroupLevel <= 2
+                            item.Visible = this.controller.User.GroupLevel <= (int)SecurityGroup.SUPERVISOR
                                            || this.controller.SystemParametersAdapter.GetAllowETD()
                                            && this.controller.ApplicationShipEngineAdapter.RetrieveAccountMeterSettings(
                                                this.controller.User.DefaultMeterNumber,
