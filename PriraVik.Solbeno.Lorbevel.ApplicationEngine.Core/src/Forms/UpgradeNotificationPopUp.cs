@@ -40,12 +40,12 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Forms
         public DialogResult ShowPopUp(IWin32Window owner, SetupDataSet.InstallUpgradeRow installUpgradeRow)
         {
             // An unparsable stored reboot option falls back to manual reboot.
-            if (!PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic.Utils.TryParseEnum(installUpgradeRow.REBOOT_OPTION, out UpgradeRebootOption upgantRebootOption))
+            if (!PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic.Utils.TryParseEnum(installUpgradeRow.REBOOT_OPTION, out UpgradeRebootOption upgradeRebootOption))
             {
-                upgantRebootOption = UpgradeRebootOption.ManualReboot;
+                upgradeRebootOption = UpgradeRebootOption.ManualReboot;
             }
 
-            rebootOptionUserControl = new RebootOptionCtrl(Controller, upgantRebootOption);
+            rebootOptionUserControl = new RebootOptionCtrl(Controller, upgradeRebootOption);
             installId = installUpgradeRow.INSTALL_ID;
             Text = Properties.Resources.MESSAGEBOX_TITLE;
             iconQuestion.Image = new Icon(SystemIcons.Question, 50, 50).ToBitmap();
