@@ -152,8 +152,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core {
             case "HARMONIZED_CODE": // check for input like: 12.34.56.78.90
               string[] partsOfHarmonizedCode = data.Split('.');
               for (int i = 0; i < partsOfHarmonizedCode.Length; i++) {
-                foreach (char litter in partsOfHarmonizedCode[i]) {
-                  if (!(valid = Char.IsDigit(litter))) {
+                foreach (char character in partsOfHarmonizedCode[i]) {
+                  if (!(valid = Char.IsDigit(character))) {
                     break;
                   }
                 }
