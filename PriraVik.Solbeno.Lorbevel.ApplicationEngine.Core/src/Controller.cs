@@ -419,7 +419,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core
             }
         }
 
-        public void ShopDownloadDeltaProgressBar(string toolTip)
+        public void ShowDownloadDeltaProgressBar(string toolTip)
         {
             shellForm.ShowDownloadDeltaProgressBar(toolTip);
         }
