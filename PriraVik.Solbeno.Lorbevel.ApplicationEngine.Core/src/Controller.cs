@@ -1115,7 +1115,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core
         /// Server notices are ignored until a shell form exists. Every UI update below goes through
         /// BeginInvoke so that it runs on the shell form's thread without blocking the notifier.
         /// </summary>
-        private void HandleSeverNotificationEvent(string notificationString)
+        private void HandleServerNotificationEvent(string notificationString)
         {
             if (shellForm == null)
             {
@@ -1328,7 +1328,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core
         }
 
         /// <summary>
-        /// The "UU" prefix must match the StartsWith("UU") branch of HandleSeverNotificationEvent,
+        /// The "UU" prefix must match the StartsWith("UU") branch of HandleServerNotificationEvent,
         /// or other clients will not reload their data.
         /// </summary>
         public void PropagateAddressBookUpdateEvent()
@@ -1365,8 +1365,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core
                 ReturnShippingAdapter.OnSlowOperation -= Adapter_OnSlowOperation;
                 ReturnShippingAdapter.OnSlowOperation += Adapter_OnSlowOperation;
 
-                // From here on, server notices are routed to HandleSeverNotificationEvent.
-                ApplicationShipEngineAdapter.SetServerNotificationDelegate(HandleSeverNotificationEvent);
+                // From here on, server notices are routed to HandleServerNotificationEvent.
+                ApplicationShipEngineAdapter.SetServerNotificationDelegate(HandleServerNotificationEvent);
 
                 this.browserSettings = new BrowserSettings(this);
 
