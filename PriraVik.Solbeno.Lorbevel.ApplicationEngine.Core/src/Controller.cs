@@ -934,8 +934,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core
 
         internal void ShowQuickHelp()
         {
-            QuickHelp customer_feedback = new QuickHelp(this);
-            customer_feedback.ShowHelp(shellForm);
+            QuickHelp quickHelp = new QuickHelp(this);
+            quickHelp.ShowHelp(shellForm);
         }
 
         #endregion
