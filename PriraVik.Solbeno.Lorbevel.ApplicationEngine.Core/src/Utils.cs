@@ -1242,9 +1242,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core {
           DataRowView dataRowView = gridRow.DataBoundItem as DataRowView;
           if (dataRowView != null) {
             // Rows not bound to a DataRowView, or of another row type, are skipped.
-            T dataRowView1 = dataRowView.Row as T;
-            if (dataRowView1 != null) {
-              unSortedDataRowViewList.Add(dataRowView1);
+            T dataRow = dataRowView.Row as T;
+            if (dataRow != null) {
+              unSortedDataRowViewList.Add(dataRow);
             }
           }
         } catch (IndexOutOfRangeException) {
