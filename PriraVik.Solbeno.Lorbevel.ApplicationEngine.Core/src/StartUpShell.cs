@@ -1056,9 +1056,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core
                 // application to close unless the user accepts.
                 int remainingDays = upgradeDownloadInfo[0].COUNT_VAL -
                     (DateTime.Today - upgradeDownloadInfo[0].COUNT_DATE.Date).Days;
-                DialogResult opprovalDownload = downloadPopup.ShowPopUpDownloadInstall(controller.ShellForm, remainingDays, clientAutoUpgrade);
+                DialogResult approvalDownload = downloadPopup.ShowPopUpDownloadInstall(controller.ShellForm, remainingDays, clientAutoUpgrade);
                 ApplicationCommand response = ApplicationCommand.Empty;
-                if (opprovalDownload == DialogResult.OK)
+                if (approvalDownload == DialogResult.OK)
                 {
                     response = ApplicationCommand.EndOfDay;
                 }
@@ -1097,12 +1097,12 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core
             SetupDataSet.InstallUpgradeRow installRow = upgradeDownloadInfo[0];
 
             //Show -
-            MessageBoxResult opprovalDownload =
+            MessageBoxResult approvalDownload =
                 controller.SetupPackage.ShowUpgradeNotification(
                                                 installRow.INSTALL_ID, eulaInfo,
                                                 out TimeSpan executionDelay,
                                                 out rebootOption);
-            switch (opprovalDownload)
+            switch (approvalDownload)
             {
                 case MessageBoxResult.Action1:
                 case MessageBoxResult.Action2:
@@ -1163,18 +1163,18 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core
             EODResult eodResult = EODResult.BackgroundDownloadAndInstallInitiated;
 
             //Show -
-            MessageBoxResult opprovalDownload =
+            MessageBoxResult approvalDownload =
                 controller.SetupPackage.ShowInstallNotification(
                                                 installRow.INSTALL_ID, eulaInfo,
                                                 out TimeSpan executionDelay,
                                                 out rebootOption);
-            switch (opprovalDownload)
+            switch (approvalDownload)
             {
                 case MessageBoxResult.Action1:
                 case MessageBoxResult.Action2: //User accepted the update to be performed.
                     // Action1 closes the application to let the install run; Action2 keeps it open
                     // while the background install proceeds.
-                    if (opprovalDownload == MessageBoxResult.Action1)
+                    if (approvalDownload == MessageBoxResult.Action1)
                     {
                         closeApplication = true;//Agreed to install - so quit application
                     }
