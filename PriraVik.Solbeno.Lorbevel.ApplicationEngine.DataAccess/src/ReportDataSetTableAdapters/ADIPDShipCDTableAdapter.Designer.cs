@@ -644,20 +644,20 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.Report
 
         public ReportDataSet.ADIPDShipCDDataTable GetADIPDShipCDDataTable(bool statusFlag, string numOfDays, string fromStr, string toStr, string criteriaStr, string sortStr, bool isHistRpt)
         {
-            System.Text.StringBuilder tmpData = new System.Text.StringBuilder();
-            tmpData.Append(CommandCollection[1].CommandText);
+            System.Text.StringBuilder selectCommandText = new System.Text.StringBuilder();
+            selectCommandText.Append(CommandCollection[1].CommandText);
 
-            tmpData.Append(ReportUtils.formatFilterString(true, false, statusFlag, !isHistRpt, isHistRpt, false, numOfDays, null, fromStr, toStr, 
+            selectCommandText.Append(ReportUtils.formatFilterString(true, false, statusFlag, !isHistRpt, isHistRpt, false, numOfDays, null, fromStr, toStr, 
                 criteriaStr, sortStr, CommandCollection[1].CommandText));
 
             if (!string.IsNullOrEmpty(sortStr))
             {
-                sortStr = ReportUtils.ConvertFieldNameToOridinal(sortStr, ReportUtils.RemoveIsNullCommas(tmpData.ToString()));
+                sortStr = ReportUtils.ConvertFieldNameToOridinal(sortStr, ReportUtils.RemoveIsNullCommas(selectCommandText.ToString()));
             }
 
-            tmpData.Append(string.Format(" AND IPDMASTER.SHIP_STAT = '{0}' AND ( SHIPMEN.SHIP_STAT IN ('{1}','{2}') )", "V", "P", "O"));
+            selectCommandText.Append(string.Format(" AND IPDMASTER.SHIP_STAT = '{0}' AND ( SHIPMEN.SHIP_STAT IN ('{1}','{2}') )", "V", "P", "O"));
             
-            Adapter.SelectCommand = new System.Data.OleDb.OleDbCommand(tmpData.ToString(), Connection);
+            Adapter.SelectCommand = new System.Data.OleDb.OleDbCommand(selectCommandText.ToString(), Connection);
             ReportDataSet.ADIPDShipCDDataTable dataTable = new ReportDataSet.ADIPDShipCDDataTable();
             Adapter.Fill(dataTable);
             return dataTable;

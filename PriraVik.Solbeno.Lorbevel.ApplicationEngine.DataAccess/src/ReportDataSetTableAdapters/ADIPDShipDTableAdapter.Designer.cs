@@ -444,18 +444,18 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.Report
                   , String fromStr, String toStr, String criteriaStr, String sortStr, bool isHistRpt)
         {
 
-            System.Text.StringBuilder retString = new System.Text.StringBuilder();
-            retString.Append(this.CommandCollection[1].CommandText);
-            retString.Append(ReportUtils.formatFilterString(true, false, statusFlag, !isHistRpt, isHistRpt, false, numOfDays, null ,
+            System.Text.StringBuilder selectCommandText = new System.Text.StringBuilder();
+            selectCommandText.Append(this.CommandCollection[1].CommandText);
+            selectCommandText.Append(ReportUtils.formatFilterString(true, false, statusFlag, !isHistRpt, isHistRpt, false, numOfDays, null ,
                 fromStr, toStr, criteriaStr, sortStr,this.CommandCollection[1].CommandText));
-            retString.Append(String.Format(" AND IPDMASTER.SHIP_STAT = '{0}' ", "V"));
+            selectCommandText.Append(String.Format(" AND IPDMASTER.SHIP_STAT = '{0}' ", "V"));
 
             if (!string.IsNullOrEmpty(sortStr))
             {
-                sortStr = ReportUtils.ConvertFieldNameToOridinal(sortStr, ReportUtils.RemoveIsNullCommas(retString.ToString()));
+                sortStr = ReportUtils.ConvertFieldNameToOridinal(sortStr, ReportUtils.RemoveIsNullCommas(selectCommandText.ToString()));
             }
 
-            this.Adapter.SelectCommand = new global::System.Data.OleDb.OleDbCommand(retString.ToString(), this.Connection);
+            this.Adapter.SelectCommand = new global::System.Data.OleDb.OleDbCommand(selectCommandText.ToString(), this.Connection);
             
             ReportDataSet.ADIPDShipDDataTable dataTable = new ReportDataSet.ADIPDShipDDataTable();
             this.Adapter.Fill(dataTable);
