@@ -798,15 +798,15 @@ WHERE        (DBA.SHIPMEN.SHIP_STAT <> 'PR') AND DBA.SHIPMEN.RECIPIENT_ID = DBA.
         public ReportDataSet.ADShipCDDataTable GetADShipCDDataTable(bool statusFlag, string numOfDays, string fromStr, string toStr, string criteriaStr, string sortStr, bool isHistRpt) {
             StringBuilder selectCommandText = new StringBuilder();
             selectCommandText.Append(this.CommandCollection[1].CommandText);
-            bool removeWhereStr = false;
+            bool filterStatus = false;
             if (!isHistRpt) {
-                removeWhereStr = true;
+                filterStatus = true;
             }
             selectCommandText.Replace("UNION ALL", ReportUtils.formatFilterString(true, true, statusFlag, !isHistRpt, isHistRpt, false, numOfDays, null, fromStr, toStr, criteriaStr, sortStr, this.CommandCollection[1].CommandText) + "\n UNION ALL");
             if (!string.IsNullOrEmpty(sortStr)) {
                 sortStr = ReportUtils.ConvertFieldNameToOridinal(sortStr, ReportUtils.RemoveIsNullCommas(selectCommandText.ToString()));
             }
-            selectCommandText.Append(ReportUtils.formatFilterString(false, removeWhereStr, statusFlag, !isHistRpt, isHistRpt, true, numOfDays, null, fromStr, toStr, criteriaStr, sortStr, this.CommandCollection[1].CommandText));
+            selectCommandText.Append(ReportUtils.formatFilterString(false, filterStatus, statusFlag, !isHistRpt, isHistRpt, true, numOfDays, null, fromStr, toStr, criteriaStr, sortStr, this.CommandCollection[1].CommandText));
             this.Adapter.SelectCommand = new OleDbCommand(selectCommandText.ToString(), this.Connection);
             ReportDataSet.ADShipCDDataTable dataTable = new ReportDataSet.ADShipCDDataTable();
             this.Adapter.Fill(dataTable);
