@@ -87,9 +87,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess
 
         void IInitFrom<ShippingDataSet>.InitFrom(ShippingDataSet document)
         {
-            // Casting to object forces a reference comparison, so an overloaded == on the data set
-            // type cannot apply.
-            if ((object)document != (object)this.shipmentDetails)
+            if (document != this.shipmentDetails)
             {
                 this.shipmentDetails = document;
             }
