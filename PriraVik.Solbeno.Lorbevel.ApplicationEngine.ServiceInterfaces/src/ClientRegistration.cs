@@ -40,11 +40,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces
 		/// The identifier is generated per registration, so registering the same callback twice
 		/// yields two distinct clients.
 		/// </summary>
-		public ClientRegistration(IClientCallback callback, string ui, ClientType ct)
+		public ClientRegistration(IClientCallback callback, string userId, ClientType clientType)
 		{
 			this._clientCallback = callback;
-			this.userId = ui;
-			this.clientType = ct;
+			this.userId = userId;
+			this.clientType = clientType;
             ClientIdentifier = Guid.NewGuid();
         }
 
