@@ -32,26 +32,26 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient.Report
 				try
 				{
 					string fileType = string.Empty;
-					// For PDF and PNG, landscape is chosen when the page layout is "P"; every
-					// other type stays landscape.
-					bool isLandscape = true;
+					// For PDF and PNG, portrait is chosen when the page layout is "P"; every
+					// other type stays portrait.
+					bool isPortrait = true;
                     switch( type )
                     {
                         case PrintReport.Type.CSV:
                             fileType = ".csv";
-                            isLandscape = true;
+                            isPortrait = true;
                             break;
                         case PrintReport.Type.EXCEL:
                             fileType = ".xls";
-                            isLandscape = true;
+                            isPortrait = true;
                             break;
                         case PrintReport.Type.PDF:
                             fileType = ".pdf";
-                            isLandscape = rRow.PAGE_LAYOUT == "P";
+                            isPortrait = rRow.PAGE_LAYOUT == "P";
                             break;
                         case PrintReport.Type.PNG:
                             fileType = ".png";
-                            isLandscape = rRow.PAGE_LAYOUT == "P";
+                            isPortrait = rRow.PAGE_LAYOUT == "P";
                             break;
                     }
 
@@ -76,7 +76,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient.Report
 						// before conversion.
 						string reportPath = string.Format("{0}.xls", path);
 
-						if (!PrintReport.SaveReportFile(report, PrintReport.Type.EXCEL, reportPath, isLandscape))
+						if (!PrintReport.SaveReportFile(report, PrintReport.Type.EXCEL, reportPath, isPortrait))
 							return false;
 
 						// rps[0] assumes at least one print-setting row exists for the report
@@ -94,7 +94,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient.Report
 					}
 					else
 					{
-						if (!PrintReport.SaveReportFile(report, type, path, isLandscape))
+						if (!PrintReport.SaveReportFile(report, type, path, isPortrait))
 							return false;
 
 						// Preview applies only to the direct-render branch; Excel and OTH exports
