@@ -408,7 +408,6 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient.Report
                     totalWidth = 0;
                     for (int i = 0; i < columnWidths.Count; i++)
                     {
-                        // GPRL Issue #408
                         if (!(selectedFields[i].Equals("SHL_MASTER_NBR") || selectedFields[i].Equals("PAL_CROSS_NBR")) || columnWidths[i] >= 0.8)
                         {
                             // Shrinking applies to every column except SHL_MASTER_NBR and
