@@ -193,7 +193,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
                 if (this.ValidateChildren())
                 {
                     int rowCount = this.dgvDisplayOrder.Rows.Count;
-                    int num2 = 0;
+                    int sortOrderCount = 0;
                     int index = 0;
                     System.Collections.Generic.List<string> list = new System.Collections.Generic.List<string>();
                     while (index < rowCount)
@@ -222,7 +222,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
                         {
                             if (!string.IsNullOrEmpty(this.dgvDisplayOrder[this.OrderIdx, index].Value.ToString()))
                             {
-                                num2++;
+                                sortOrderCount++;
                                 list.Add(this.dgvDisplayOrder[this.OrderIdx, index].Value.ToString());
                             }
                         }
@@ -231,17 +231,17 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
                     }
                     // After sorting, equal sort orders sit next to each other, so checking
                     // neighbours finds duplicates. Example: "1", "2", "2" fails on the second
-                    // pair. num2 always equals list.Count.
+                    // pair. sortOrderCount always equals list.Count.
                     list.Sort();
-                    int num4 = 0;
-                    while (num4 < (num2 - 1))
+                    int listIndex = 0;
+                    while (listIndex < (sortOrderCount - 1))
                     {
-                        if (list[num4] == list[num4 + 1])
+                        if (list[listIndex] == list[listIndex + 1])
                         {
                             Utils.ShowMessage(this, Core.Properties.Resources.ERR_EXDOC_DUP_VAL, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             return;
                         }
-                        num4++;
+                        listIndex++;
                     }
                     // A read-only name belongs to an existing report being modified, and that name
                     // is expected to exist already.
@@ -1312,18 +1312,18 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
                         }
                         string columnName = row.FLD_NAME;
                         string cat_resource = GetCategoryResourceID(columnName);
-                        string str4 = " ";
-                        string str5 = " ";
+                        string tableDisplay = " ";
+                        string fieldDisplay = " ";
                         // "FALSE" is the marker from GetCategoryResourceID for a field with no
                         // category entry. Such a field shows the raw parts of its FLD_NAME.
                         if (cat_resource != "FALSE")
                         {
-                            str4 = GetCategoryOrFieldDisplayName(cat_resource);
+                            tableDisplay = GetCategoryOrFieldDisplayName(cat_resource);
                             foreach (DataSets.ReportUtilDataSet.KeyValueRow fieldRow in fieldEntries[cat_resource].Rows)
                             {
                                 if (!fieldRow.IsKeyNull() && fieldRow.Key.Equals(columnName))
                                 {
-                                    str5 = ((DataRow)fieldRow)[1].ToString();
+                                    fieldDisplay = ((DataRow)fieldRow)[1].ToString();
                                     break;
                                 }
                             }
@@ -1334,13 +1334,13 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
                             // example, "A.B.C" gives "A" and "B.C". The table part fills the first
                             // column and the field part fills the second.
                             string[] parts = columnName.Split(this.tableFieldSeparator, 2, StringSplitOptions.None);
-                            str4 = parts[1];
-                            str5 = parts[0];
+                            tableDisplay = parts[1];
+                            fieldDisplay = parts[0];
                             row.FLD_HEAD = parts[0];
                         }
 
-                        row.TABLE_DISPLAY = str4;
-                        row.FIELD_DISPLAY = str5;
+                        row.TABLE_DISPLAY = tableDisplay;
+                        row.FIELD_DISPLAY = fieldDisplay;
                         item = row;
                         if (row.SEL)
                         {
@@ -1683,42 +1683,42 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
                     DataSets.ReportDataSet.ReportDetRow item;
                     foreach (ReportDataSet.RepFieldRow row in repFieldTable.Rows)
                     {
-                        DataSets.ReportDataSet.ReportDetRow row2 = this.reportDetDataTable.NewReportDetRow();
-                        row2.USERID = ((IControllerBase)base.Controller).User.UserID;
-                        row2.REPNAME = this.ReportName;
-                        row2.DESCRIP_LABEL = row.DESCRIP_LABEL;
-                        row2.FLD_NAME = row.FLD_NAME;
-                        row2.LENGTH = row.LENGTH;
-                        row2.BASE_TAB = row.BASE_TAB;
-                        row2.FLD_ORDER = 0;
-                        row2.SORT_ORDER = 0;
-                        row2.ORDER_DISPLAY = string.Empty;
-                        row2.FLD_HEAD = row.DESCRIP_LABEL;
-                        row2.SEL = row.P_SELECT;
-                        row2.TOTAL = row.TOTAL;
-                        row2.SUBTOTAL = false;
-                        row2.PAGESKIP = false;
-                        row2.GRDTOTAL = false;
-                        row2.FLD_SEQ = 0;
-                        row2.TOT_REC = false;
-                        row2.IND_PERC = false;
-                        row2.IND_END = false;
-                        row2.TOT_TXT = string.Empty;
-                        row2.TOT_END = string.Empty;
+                        DataSets.ReportDataSet.ReportDetRow detRow = this.reportDetDataTable.NewReportDetRow();
+                        detRow.USERID = ((IControllerBase)base.Controller).User.UserID;
+                        detRow.REPNAME = this.ReportName;
+                        detRow.DESCRIP_LABEL = row.DESCRIP_LABEL;
+                        detRow.FLD_NAME = row.FLD_NAME;
+                        detRow.LENGTH = row.LENGTH;
+                        detRow.BASE_TAB = row.BASE_TAB;
+                        detRow.FLD_ORDER = 0;
+                        detRow.SORT_ORDER = 0;
+                        detRow.ORDER_DISPLAY = string.Empty;
+                        detRow.FLD_HEAD = row.DESCRIP_LABEL;
+                        detRow.SEL = row.P_SELECT;
+                        detRow.TOTAL = row.TOTAL;
+                        detRow.SUBTOTAL = false;
+                        detRow.PAGESKIP = false;
+                        detRow.GRDTOTAL = false;
+                        detRow.FLD_SEQ = 0;
+                        detRow.TOT_REC = false;
+                        detRow.IND_PERC = false;
+                        detRow.IND_END = false;
+                        detRow.TOT_TXT = string.Empty;
+                        detRow.TOT_END = string.Empty;
                         // SORT_DIR 1 means ascending, as in the sort-direction lookup.
-                        row2.SORT_DIR = 1;
+                        detRow.SORT_DIR = 1;
                         string fld_name = row.FLD_NAME;
                         string cat_resource = GetCategoryResourceID(fld_name);
-                        string str6 = " ";
-                        string str7 = " ";
+                        string tableDisplay = " ";
+                        string fieldDisplay = " ";
                         if (cat_resource != "FALSE")
                         {
-                            str6 = GetCategoryOrFieldDisplayName(cat_resource);
-                            foreach (DataSets.ReportUtilDataSet.KeyValueRow row3 in this.fieldEntries[cat_resource].Rows)
+                            tableDisplay = GetCategoryOrFieldDisplayName(cat_resource);
+                            foreach (DataSets.ReportUtilDataSet.KeyValueRow fieldRow in this.fieldEntries[cat_resource].Rows)
                             {
-                                if (!row3.IsKeyNull() && row3.Key.Equals(fld_name))
+                                if (!fieldRow.IsKeyNull() && fieldRow.Key.Equals(fld_name))
                                 {
-                                    str7 = ((DataRow)row3)[1].ToString();
+                                    fieldDisplay = ((DataRow)fieldRow)[1].ToString();
                                     break;
                                 }
                             }
@@ -1726,16 +1726,16 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
                         else
                         {
                             string[] parts = fld_name.Split(this.tableFieldSeparator, 2, StringSplitOptions.None);
-                            str6 = parts[1];
-                            str7 = parts[0];
-                            row2.FLD_HEAD = parts[0];
+                            tableDisplay = parts[1];
+                            fieldDisplay = parts[0];
+                            detRow.FLD_HEAD = parts[0];
                         }
 
-                        row2.TABLE_DISPLAY = str6;
-                        row2.FIELD_DISPLAY = str7;
+                        detRow.TABLE_DISPLAY = tableDisplay;
+                        detRow.FIELD_DISPLAY = fieldDisplay;
 
-                        this.reportDetDataTable.AddReportDetRow(row2);
-                        item = row2;
+                        this.reportDetDataTable.AddReportDetRow(detRow);
+                        item = detRow;
                         if (row.P_SELECT)
                         {
                             itemlist.Add(item);
@@ -1791,25 +1791,25 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
                         for (int i = 0;
                             i < this.dgvDisplayOrder.RowCount; i++)
                         {
-                            DataSets.ReportDataSet.ReportDetRow row2 = this.displayOrderBindingSource[i] as DataSets.ReportDataSet.ReportDetRow;
-                            if (row.FLD_NAME == row2.FLD_NAME)
+                            DataSets.ReportDataSet.ReportDetRow displayRow = this.displayOrderBindingSource[i] as DataSets.ReportDataSet.ReportDetRow;
+                            if (row.FLD_NAME == displayRow.FLD_NAME)
                             {
                                 // Column 3 is the Sort combo box. EditedFormattedValue holds the
                                 // text currently shown, which includes an edit not yet committed,
                                 // and that text is compared with "DESC".
                                 string str = (this.dgvDisplayOrder.Rows[i].Cells[3] as DataGridViewComboBoxCell).EditedFormattedValue.ToString();
-                                if (!row2.IsORDER_DISPLAYNull())
+                                if (!displayRow.IsORDER_DISPLAYNull())
                                 {
-                                    if (!string.IsNullOrEmpty(row2.ORDER_DISPLAY))
+                                    if (!string.IsNullOrEmpty(displayRow.ORDER_DISPLAY))
                                     {
-                                        decimal num2 = Convert.ToDecimal(row2.ORDER_DISPLAY);
-                                        if ((str == "DESC") && (num2 > 0M))
+                                        decimal order = Convert.ToDecimal(displayRow.ORDER_DISPLAY);
+                                        if ((str == "DESC") && (order > 0M))
                                         {
-                                            row.FLD_ORDER = num2 * -1M;
+                                            row.FLD_ORDER = order * -1M;
                                         }
                                         else
                                         {
-                                            row.FLD_ORDER = num2;
+                                            row.FLD_ORDER = order;
                                         }
                                     }
                                     else
@@ -1823,9 +1823,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
                                 }
                                 row.SEL = true;
                                 row.FLD_SEQ = i + 1;
-                                if (!row2.IsFIELD_DISPLAYNull())
+                                if (!displayRow.IsFIELD_DISPLAYNull())
                                 {
-                                    row.FLD_HEAD = row2.FIELD_DISPLAY;
+                                    row.FLD_HEAD = displayRow.FIELD_DISPLAY;
                                 }
                                 // Pushing i past RowCount ends the inner loop once the matching
                                 // display row has been handled.
