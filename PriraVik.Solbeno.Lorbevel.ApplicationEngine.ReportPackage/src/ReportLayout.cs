@@ -1323,7 +1323,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
                             {
                                 if (!fieldRow.IsKeyNull() && fieldRow.Key.Equals(columnName))
                                 {
-                                    fieldDisplay = ((DataRow)fieldRow)[1].ToString();
+                                    fieldDisplay = fieldRow[1].ToString();
                                     break;
                                 }
                             }
@@ -1718,7 +1718,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
                             {
                                 if (!fieldRow.IsKeyNull() && fieldRow.Key.Equals(fld_name))
                                 {
-                                    fieldDisplay = ((DataRow)fieldRow)[1].ToString();
+                                    fieldDisplay = fieldRow[1].ToString();
                                     break;
                                 }
                             }

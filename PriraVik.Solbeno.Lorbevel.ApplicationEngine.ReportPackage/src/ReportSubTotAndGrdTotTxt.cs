@@ -164,8 +164,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
                             // tables must keep the same row count and order.
                             foreach (ReportDetRow rpDetRow in this.reportDetailDataTable)
                             {
-                                this.reportDetDataTable[dataRow].BASE_TAB = (string)rpDetRow.BASE_TAB;
-                                this.reportDetDataTable[dataRow].FLD_NAME = (string)rpDetRow.FLD_NAME;
+                                this.reportDetDataTable[dataRow].BASE_TAB = rpDetRow.BASE_TAB;
+                                this.reportDetDataTable[dataRow].FLD_NAME = rpDetRow.FLD_NAME;
                                 dataRow ++;
 
                             }

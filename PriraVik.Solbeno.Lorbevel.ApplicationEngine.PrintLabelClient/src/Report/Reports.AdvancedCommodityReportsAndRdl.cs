@@ -118,7 +118,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient.Report
                         // and with no criteria at all every row is kept. The first mismatch stops
                         // the loop, so the columns of later options stay unset for that dropped
                         // row.
-                        if (dicSvcOptions.Count > 0 && dicSvcOptions.TryGetValue(str, out blIdx) && blIdx != (bool)(sostdt?.Count > 0))
+                        if (dicSvcOptions.Count > 0 && dicSvcOptions.TryGetValue(str, out blIdx) && blIdx != (sostdt?.Count > 0))
                         {
                             blAll = false;
                             break;
@@ -224,7 +224,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient.Report
                     {
                         sostdt = ((IShippingC)((IControllerBaseAdapters)controller).ShippingAdapter).DetailSvcOptionByCodeAndMaster(str.Substring(str.Length - 2), adr[strShlMasterNbr].ToString());
                         adr[str] = (sostdt?.Count > 0);
-                        if (dicSvcOptions.Count > 0 && dicSvcOptions.TryGetValue(str, out blIdx) && blIdx != (bool)(sostdt?.Count > 0))
+                        if (dicSvcOptions.Count > 0 && dicSvcOptions.TryGetValue(str, out blIdx) && blIdx != (sostdt?.Count > 0))
                         {
                             blAll = false;
                             break;
@@ -323,7 +323,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient.Report
                     {
                         sostdt = ((IShippingC)((IControllerBaseAdapters)controller).ShippingAdapter).DetailSvcOptionByCodeAndMaster(str.Substring(str.Length - 2), adr[strShlMasterNbr].ToString());
                         adr[str] = (sostdt?.Count > 0);
-                        if (dicSvcOptions.Count > 0 && dicSvcOptions.TryGetValue(str, out blIdx) && blIdx != (bool)(sostdt?.Count > 0))
+                        if (dicSvcOptions.Count > 0 && dicSvcOptions.TryGetValue(str, out blIdx) && blIdx != (sostdt?.Count > 0))
                         {
                             blAll = false;
                             break;

@@ -687,7 +687,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient.Report
           tableContent.AddContentCell(new TableCell(this.shipPurposeExpression, TableContentFontSize, alignDefault, template.TextBoxStyleDefault, template.TextBoxWeightDefault, 4, template));
 
         }
-        tableColumns.AddColumn(new TableColumn(new Rectangle(0, (Double)ColumnWidths[(int)i], 0, 0), template));
+        tableColumns.AddColumn(new TableColumn(new Rectangle(0, ColumnWidths[(int)i], 0, 0), template));
       }
 
         #region Repeat TableHeadings on each page 
