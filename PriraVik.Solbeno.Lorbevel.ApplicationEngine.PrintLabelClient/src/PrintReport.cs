@@ -73,16 +73,16 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient
                 string fileName = string.IsNullOrEmpty(reportName) ? "Document" : reportName;
                 // Files go to the return folder when returnFlag is set and to the outbound folder
                 // otherwise. An empty report name becomes "Document".
-                string fileRoad = Path.Combine(returnFlag ? ReturnPNGImageSaveLocation : OutboundPNGImageSaveLocation, fileName);
+                string filePath = Path.Combine(returnFlag ? ReturnPNGImageSaveLocation : OutboundPNGImageSaveLocation, fileName);
 
                 // These sentinel printer names mean save to a file instead of printing.
                 if (printerName.Equals("<CREATE_PNG>"))
                 {
-                    SaveReportFile(localReport, Type.PNG, fileRoad + ".png", orientation);
+                    SaveReportFile(localReport, Type.PNG, filePath + ".png", orientation);
                 }
                 else if (printerName.Equals("<CREATE_PDF>"))
                 {
-                    SaveReportFile(localReport, Type.PDF, fileRoad + ".pdf", orientation);
+                    SaveReportFile(localReport, Type.PDF, filePath + ".pdf", orientation);
                 }
                 else
                 {
