@@ -192,7 +192,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient
         private static bool GetFileFormatInfo(Type type, out string format, out string info, bool? isPortrait)
         {
             // A null isPortrait counts as portrait.
-            bool isPortrait1 = !isPortrait.HasValue || isPortrait.Value == true;
+            bool portrait = !isPortrait.HasValue || isPortrait.Value == true;
             format = null;
             info = null;
             switch (type)
@@ -200,16 +200,16 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient
                 case Type.CSV: format = "CSV"; return true;
                 case Type.EXCEL: format = "Excel"; return true;
                 case Type.PDF: format = "PDF";
-                    info = string.Format(DEVICEINFO_FORMAT, "PDF", isPortrait1 ? "8.5" : "11", isPortrait1 ? "11" : "8.5", "0.5", "0.25");
+                    info = string.Format(DEVICEINFO_FORMAT, "PDF", portrait ? "8.5" : "11", portrait ? "11" : "8.5", "0.5", "0.25");
                     // The PNG and EMF cases are built from a Letter page: 8.5 x 11 inches
                     // portrait, 11 x 8.5 landscape. Margins are 0.5 inch top and bottom and 0.25
                     // inch left and right.
                     return true;
                 case Type.PNG: format = "Image";
-                    info = string.Format(DEVICEINFO_FORMAT, "PNG", isPortrait1 ? "8.5" : "11", isPortrait1 ? "11" : "8.5", "0.5", "0.25");
+                    info = string.Format(DEVICEINFO_FORMAT, "PNG", portrait ? "8.5" : "11", portrait ? "11" : "8.5", "0.5", "0.25");
                     return true;
                 case Type.EMF: format = "Image";
-                    info = string.Format(DEVICEINFO_FORMAT, "EMF", isPortrait1 ? "8.5" : "11", isPortrait1 ? "11" : "8.5", "0.5", "0.25");
+                    info = string.Format(DEVICEINFO_FORMAT, "EMF", portrait ? "8.5" : "11", portrait ? "11" : "8.5", "0.5", "0.25");
                     return true;
                 default: return false;
             }
