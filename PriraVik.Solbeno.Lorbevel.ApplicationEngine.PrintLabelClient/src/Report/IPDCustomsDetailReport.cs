@@ -159,7 +159,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient.Report
 					crnInfoRow.CrnDestLocID = row.IsURSA_SUFFNull() ? string.Empty : row.URSA_SUFF;
 					crnInfoRow.CrnFormID = row.IsShipmenFormIDNull() ? string.Empty : row.ShipmenFormID;
 
-					var contsIusseMatched = false;
+					var blankTotalValueFound = false;
 					// A recipient is flagged when any of its merged commodities has an empty
 					// TotalValue, meaning both TOT_VAL was 0 and no quantity × unit value
 					// recalculation applied. That recipient then shows a blank value and currency.
@@ -169,12 +169,12 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient.Report
 					{
 						foreach (var items in comInIPD)
 						{
-							contsIusseMatched = comInIPD.Exists(x => x.TotalValue == string.Empty && x.SHIPMEN_ID == crnInfoRow.SHIPMEN_ID);
-							if (contsIusseMatched) { break; }
+							blankTotalValueFound = comInIPD.Exists(x => x.TotalValue == string.Empty && x.SHIPMEN_ID == crnInfoRow.SHIPMEN_ID);
+							if (blankTotalValueFound) { break; }
 						}
 					}
 
-					if (contsIusseMatched)
+					if (blankTotalValueFound)
 					{
 						crnInfoRow.CrnTotalCustomsValue = crnInfoRow.CrnCurrencyCode = string.Empty;//blank as per requirement
 					}
