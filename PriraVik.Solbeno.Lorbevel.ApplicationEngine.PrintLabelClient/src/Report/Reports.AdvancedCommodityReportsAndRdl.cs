@@ -399,7 +399,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient.Report
             // repeats until the sum fits. Wider columns shrink harder: 20 becomes 8 (x0.4), 9
             // becomes 4.5 (x0.5), 6 becomes 4.5 (x0.75), 4.5 becomes 3.825 (x0.85), and anything
             // at 4 or below keeps 90% per pass.
-            if (totalWidth > 160.0)
+            if (totalWidth > ReportMaxWidth)
             {
                 totalWidth = 0;
                 bool columnWidthBigger = true;
@@ -438,7 +438,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient.Report
                         }
                         totalWidth += columnWidths[i];
                     }
-                    columnWidthBigger = (totalWidth > 160.0);
+                    columnWidthBigger = (totalWidth > ReportMaxWidth);
                 }
                 g.TableColumnWidth = totalWidth;
             }
