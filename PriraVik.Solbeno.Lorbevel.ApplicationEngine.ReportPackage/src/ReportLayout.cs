@@ -1372,9 +1372,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
 
 
             }
-            catch (PriraVikException exception2)
+            catch (PriraVikException exception)
             {
-                base.Controller.HandleException(exception2);
+                base.Controller.HandleException(exception);
             }
         }
 
@@ -1797,13 +1797,13 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
                                 // Column 3 is the Sort combo box. EditedFormattedValue holds the
                                 // text currently shown, which includes an edit not yet committed,
                                 // and that text is compared with "DESC".
-                                string str = (this.dgvDisplayOrder.Rows[i].Cells[3] as DataGridViewComboBoxCell).EditedFormattedValue.ToString();
+                                string sortDirection = (this.dgvDisplayOrder.Rows[i].Cells[3] as DataGridViewComboBoxCell).EditedFormattedValue.ToString();
                                 if (!displayRow.IsORDER_DISPLAYNull())
                                 {
                                     if (!string.IsNullOrEmpty(displayRow.ORDER_DISPLAY))
                                     {
                                         decimal order = Convert.ToDecimal(displayRow.ORDER_DISPLAY);
-                                        if ((str == "DESC") && (order > 0M))
+                                        if ((sortDirection == "DESC") && (order > 0M))
                                         {
                                             row.FLD_ORDER = order * -1M;
                                         }
@@ -2033,16 +2033,16 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
         /// </summary>
         private void UpdateTotalLength()
         {
-            int num = 0;
+            int totalLength = 0;
             if (this.displayOrderBindingSource.Count >= 0)
             {
                 foreach (DataSets.ReportDataSet.ReportDetRow row in this.displayOrderBindingSource)
                 {
-                    num += int.Parse(row.LENGTH.ToString());
+                    totalLength += int.Parse(row.LENGTH.ToString());
                 }
-                if (0 < num)
+                if (0 < totalLength)
                 {
-                    this.lblTotalLength.Text = string.Format(this.totalLengthTemplate, num);
+                    this.lblTotalLength.Text = string.Format(this.totalLengthTemplate, totalLength);
                 }
                 else
                 {
