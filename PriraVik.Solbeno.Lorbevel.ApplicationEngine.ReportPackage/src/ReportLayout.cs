@@ -1356,8 +1356,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
 
                     
                     itemlist.Sort((rp1, rp2) => {
-                        decimal d3 = rp1.IsFLD_SEQNull() ? 0M : rp1.FLD_SEQ;
-                        return d3.CompareTo(rp2.IsFLD_SEQNull() ? 0M : rp2.FLD_SEQ);
+                        return (rp1.IsFLD_SEQNull() ? 0M : rp1.FLD_SEQ).CompareTo(rp2.IsFLD_SEQNull() ? 0M : rp2.FLD_SEQ);
                     });
                     // This sort is followed by a full table-then-field sort. List.Sort is not
                     // stable, so the final order comes from the second comparison alone.
