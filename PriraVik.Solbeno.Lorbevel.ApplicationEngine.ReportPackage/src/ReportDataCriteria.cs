@@ -185,10 +185,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
       this.btnOr.Tag = Operator.OR;
     }
 
-    private void syncCriteriaControl(int rowIndex, DataGridViewColumn column1) 
+    private void syncCriteriaControl(int rowIndex, DataGridViewColumn fieldColumn) 
     {
-      DataGridViewCell cell1 = dgvRule[column1.Index, rowIndex];
-      if (cell1 == null)
+      DataGridViewCell fieldCell = dgvRule[fieldColumn.Index, rowIndex];
+      if (fieldCell == null)
       {
         return;
       }
@@ -196,7 +196,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
       // A field on the candidate list switches the criteria cell to a combo box with fixed values.
       // Other fields get a text cell again, limited to the same 40 characters. A null value in the
       // field cell throws here.
-      if(findComboBoxCriteriaCandidates(cell1.Value.ToString(), out foundCandidate))
+      if(findComboBoxCriteriaCandidates(fieldCell.Value.ToString(), out foundCandidate))
       {
         DataGridViewComboBoxCell cell = new DataGridViewComboBoxCell();
         string displayMember, valueMember;
@@ -222,20 +222,20 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
       string[] candidates = { "ETD_STATUS.SHIPMEN"
                             };
 
-      foreach (string str1 in candidates)
+      foreach (string candidate in candidates)
       {
-        if (ruleField.Equals(str1))
+        if (ruleField.Equals(candidate))
         {
           // A candidate of the form "TABLE.FIELD" yields only the part before the dot, which
           // candidateListDataSource then matches. For example, "ETD_STATUS.SHIPMEN" gives
           // "ETD_STATUS".
-          if (str1.Split('.').Length == 2)
+          if (candidate.Split('.').Length == 2)
           {
-            foundCandidate = str1.Split('.')[0];
+            foundCandidate = candidate.Split('.')[0];
           }
           else
           {
-            foundCandidate = str1;
+            foundCandidate = candidate;
           }
           return true;
         }
@@ -254,27 +254,27 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
       return new UtilityDataSet.MessageLanguageDataTable();
     }
 
-    private void SyncColumnsDisplayValue(int rowIndex, DataGridViewColumn column1, DataGridViewColumn column2)
+    private void SyncColumnsDisplayValue(int rowIndex, DataGridViewColumn sourceColumn, DataGridViewColumn displayColumn)
     {
-      DataGridViewCell cell1 = dgvRule[column1.Index, rowIndex];
-      if (cell1 == null)
+      DataGridViewCell sourceCell = dgvRule[sourceColumn.Index, rowIndex];
+      if (sourceCell == null)
       {
         return;
       }
 
-      DataGridViewCell cell2 = dgvRule[column2.Index, rowIndex];
-      if (cell2 == null)
+      DataGridViewCell displayCell = dgvRule[displayColumn.Index, rowIndex];
+      if (displayCell == null)
       {
         return;
       }
       // Mono gives a null Value for a DBNull column. The early return avoids writing a value
       // that has not changed.
-      if (Equals(cell2.Value, cell1.EditedFormattedValue))
+      if (Equals(displayCell.Value, sourceCell.EditedFormattedValue))
       {
         return;
       }
 
-      cell2.Value = cell1.EditedFormattedValue;
+      displayCell.Value = sourceCell.EditedFormattedValue;
     }
 
     private void UpdateRuleRowDataSource(int rowIndex)
