@@ -1552,15 +1552,15 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
                 if (row.BASE_TAB.Equals("SDVISA", StringComparison.OrdinalIgnoreCase) ||
                     row.BASE_TAB.Equals("SDSHIPOV", StringComparison.OrdinalIgnoreCase) ||
                     row.BASE_TAB.Equals("SDSHIPHOV", StringComparison.OrdinalIgnoreCase) ||
-                    (groupLevel == 73 && row.BASE_TAB.Equals("ADIPDSHIPD", StringComparison.OrdinalIgnoreCase)) ||
-                    (groupLevel == 73 && row.BASE_TAB.Equals("ADIPDSHIPCD", StringComparison.OrdinalIgnoreCase)) ||
-                    (groupLevel == 73 && row.BASE_TAB.Equals("ADIPDPACKD", StringComparison.OrdinalIgnoreCase)))
+                    (groupLevel == (int)SecurityGroup.USER && row.BASE_TAB.Equals("ADIPDSHIPD", StringComparison.OrdinalIgnoreCase)) ||
+                    (groupLevel == (int)SecurityGroup.USER && row.BASE_TAB.Equals("ADIPDSHIPCD", StringComparison.OrdinalIgnoreCase)) ||
+                    (groupLevel == (int)SecurityGroup.USER && row.BASE_TAB.Equals("ADIPDPACKD", StringComparison.OrdinalIgnoreCase)))
                 {
 
                     row.Delete();
                 }
                 
-                if (groupLevel != 73)
+                if (groupLevel != (int)SecurityGroup.USER)
                 {
                     if (row.RowState != DataRowState.Deleted)
                     {
@@ -1589,7 +1589,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
                 }
             }
 
-            if (groupLevel != 73)//the sequence : tipshipactivity-tipshipcurrency-tipshipctcurrency 
+            if (groupLevel != (int)SecurityGroup.USER)//the sequence : tipshipactivity-tipshipcurrency-tipshipctcurrency 
             {
                 if (tipShipActvity != null)
                 {

@@ -210,7 +210,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.WinFormUI.Report
                 stdReportList.DefaultView.RowFilter += " AND (BASE_TAB<>'SDDELMAN')";
             }
 
-            if (Controller.User.GroupLevel == 73)
+            if (Controller.User.GroupLevel == (int)SecurityGroup.USER)
             {
                 // Users at group level 73 do not see custom reports built on these base tables.
                 advReportList.DefaultView.RowFilter += " AND (BASE_TAB NOT IN " +
