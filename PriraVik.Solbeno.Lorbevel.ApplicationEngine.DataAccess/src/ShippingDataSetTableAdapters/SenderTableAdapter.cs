@@ -218,10 +218,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.Shippi
                 " ?, FAX = ?, \r\n                         SIGN = ?, IRS_EIN_NBR = ?, TRADE_NBR = ?, " +
                 "BNK_ACCT = ?, EMAIL = ?, GROUPNR = ?, USERID = ?, VISIBILITY = ?, SEND_MODIF = ?" +
                 ", TEMP_FLAG = ?, VALID_UNTIL = ?, DIGITAL_SIGN = ?, FILE_PATH = ?, OLD_CITY = ?, " +
-                "\r\n                         STATE_TAX = ?, CI_LOGO = ?, USE_CI_LOGO = ?";
+                "\r\n                         STATE_TAX = ?, CI_LOGO = ?, USE_CI_LOGO = ?\r\nWHERE        (SENDER_ID = ?)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             // There are 33 parameters, one per SET placeholder in the same order. Each reads the
-            // Current version of the row column with the same name.
+            // Current version of the row column with the same name. A last one, for the WHERE
+            // clause, reads the Original SENDER_ID.
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("SENDER_ID", global::System.Data.OleDb.OleDbType.Guid, 16, global::System.Data.ParameterDirection.Input, 0, 0, "SENDER_ID", global::System.Data.DataRowVersion.Current, false, null));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("COMP_ID", global::System.Data.OleDb.OleDbType.Char, 20, global::System.Data.ParameterDirection.Input, 0, 0, "COMP_ID", global::System.Data.DataRowVersion.Current, false, null));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("COMP_NAME", global::System.Data.OleDb.OleDbType.Char, 35, global::System.Data.ParameterDirection.Input, 0, 0, "COMP_NAME", global::System.Data.DataRowVersion.Current, false, null));
@@ -260,6 +261,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.Shippi
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("STATE_TAX", global::System.Data.OleDb.OleDbType.Char, 30, global::System.Data.ParameterDirection.Input, 0, 0, "STATE_TAX", global::System.Data.DataRowVersion.Current, false, null));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("CI_LOGO", global::System.Data.OleDb.OleDbType.Binary, 2147483647, global::System.Data.ParameterDirection.Input, 0, 0, "CI_LOGO", global::System.Data.DataRowVersion.Current, false, null));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("USE_CI_LOGO", global::System.Data.OleDb.OleDbType.Boolean, 1, global::System.Data.ParameterDirection.Input, 0, 0, "USE_CI_LOGO", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_SENDER_ID", global::System.Data.OleDb.OleDbType.Guid, 16, global::System.Data.ParameterDirection.Input, 0, 0, "SENDER_ID", global::System.Data.DataRowVersion.Original, false, null));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -57,6 +57,21 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.DataAccess
         }
 
         [Fact]
+        public void TableUpdateSavesTheModifiedSenderAndLeavesTheOthers()
+        {
+            string compId = "U" + DateTime.Now.Ticks % 100000000;
+            SenderTableAdapter adapter = new SenderTableAdapter();
+            adapter.Insert(NewSender(compId, DateTime.Now.AddDays(30)));
+            ShippingDataSet.SenderDataTable read = adapter.DetailByCompID(compId, Constants.SybaseMaxDate);
+
+            read[0].CITY = "Nashville";
+
+            Assert.Equal(1, adapter.Update(read));
+            Assert.Equal("Nashville", adapter.DetailByCompID(compId, Constants.SybaseMaxDate)[0].CITY);
+            Assert.Equal("Memphis", adapter.DetailByCompID("MAIN", Constants.SybaseMaxDate)[0].CITY);
+        }
+
+        [Fact]
         public void ShortLivedSenderIsStoredAsTemporaryAndNotListedAsPermanent()
         {
             string compId = "T" + DateTime.Now.Ticks % 100000000;
