@@ -72,6 +72,28 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.DataAccess
         }
 
         [Fact]
+        public void SenderWithoutNamesOwnerOrVisibilityIsUpdated()
+        {
+            string compId = "N" + DateTime.Now.Ticks % 100000000;
+            SenderTableAdapter adapter = new SenderTableAdapter();
+            ShippingDataSet.SenderRow row = NewSender(compId, DateTime.Now.AddDays(30));
+            row.SetCOMP_NAMENull();
+            row.SetCONT_NAMENull();
+            row.SetGROUPNRNull();
+            row.SetUSERIDNull();
+            row.SetVISIBILITYNull();
+            adapter.Insert(row);
+            ShippingDataSet.SenderRow read = adapter.DetailByCompID(compId, Constants.SybaseMaxDate)[0];
+
+            read.CITY = "Nashville";
+
+            Assert.Equal(1, adapter.UpdateRow(read));
+            ShippingDataSet.SenderRow saved = adapter.DetailByCompID(compId, Constants.SybaseMaxDate)[0];
+            Assert.Equal("Nashville", saved.CITY);
+            Assert.True(saved.IsGROUPNRNull() && saved.IsUSERIDNull() && saved.IsCOMP_NAMENull());
+        }
+
+        [Fact]
         public void ShortLivedSenderIsStoredAsTemporaryAndNotListedAsPermanent()
         {
             string compId = "T" + DateTime.Now.Ticks % 100000000;
