@@ -5,6 +5,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.ServiceModel.Description;
 using System.Windows.Forms;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.BaseController.Utils;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core;
@@ -15,6 +16,7 @@ using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Package.Shipping.IP;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.PrintLabelClient;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces.Shipping.IP.ReturnShipment;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Business;
 using Xunit;
 using PrintLocation = PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.PrintLocation;
@@ -156,6 +158,18 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
 
             string shipped = Assert.Single(dialogs, d => d.EndsWith(" has shipped."));
             AssertLabelFiles(controller, folder, shipped.Split(' ')[1], recipient.COMP_NAME, 2);
+        }
+
+        /// <summary>
+        /// The secured return shipping contract loads as a WCF contract, each ShipmentShip
+        /// overload under its own operation name.
+        /// </summary>
+        [Fact]
+        public void SecuredReturnShippingContractLoadsWithBothShipOperations()
+        {
+            ContractDescription contract = ContractDescription.GetContract(typeof(IReturnShipping));
+
+            Assert.Equal(2, contract.Operations.Count(o => o.SyncMethod.Name == "ShipmentShip"));
         }
 
         [Fact]

@@ -89,8 +89,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces.Shipping
         event SlowOperation OnSlowOperation;
 
         /// <summary>
-        /// This overload and the one taking ShippingDataSet share the default operation name, so
-        /// the contract is only valid if it is not hosted as a WCF endpoint as is.
+        /// This overload keeps the default operation name; the one taking ShippingDataSet carries
+        /// its own Name, as WCF rejects two operations of one name in a contract.
         /// </summary>
         [OperationContract]
         [FaultContract(typeof(PriraVikWcfServiceFault))]
@@ -104,7 +104,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.ServiceInterfaces.Shipping
         /// Takes the inbound return as a raw ReturnShippingDataSet, while the unsecured contract
         /// uses the transfer object.
         /// </summary>
-        [OperationContract]
+        [OperationContract(Name = "ShipmentShipShippingDataSet")]
         [FaultContract(typeof(PriraVikWcfServiceFault))]
         ShipResult ShipmentShip(ShippingDataSet theDocument, ReturnShippingDataSet diaInboundShipment, List<int> errorsToIgnore, bool thermal);
 
