@@ -148,7 +148,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Controls
         {
             get
             {
-                return Text.Split('/')[2].Length.Equals(4);
+                // The year is the part of the text at the year's place in the pattern: the third
+                // for "dd.MM.yyyy", the first for "yyyy-MM-dd".
+                return Text.Split(dateSeparator[0])[Array.FindIndex(maskPattern.Split(dateSeparator[0]), part => part.StartsWith("y"))].Length.Equals(4);
             }
         }
 
@@ -286,9 +288,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Controls
         private static string getMaskBasedOnPattern(string shortDatePattern, char separator)
         {
             // The pattern is split into its date parts on the separator character; "dd/MM/yyyy"
-            // gives "dd", "MM" and "yyyy", which become "00", "00" and "0000".
+            // gives "dd", "MM" and "yyyy", which become "00", "00" and "0000". The separator is
+            // escaped so that the mask shows it as it is; a bare "." would stand for the
+            // culture's decimal symbol and show "00,00,0000" for "dd.MM.yyyy".
             string[] datePatterns = shortDatePattern.Split(separator);
-            SeparatedStringBuilder mask = new SeparatedStringBuilder(separator);
+            SeparatedStringBuilder mask = new SeparatedStringBuilder("\\" + separator);
 
             for (int i = 0; i < datePatterns.Length; ++i)
             {

@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Controls;
@@ -183,6 +185,29 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
             Assert.Equal(DateTime.Today, stored.TO_D);
             Assert.True(stored.IsDAYSNull());
             Assert.Contains("SHL_MASTER_NBR: " + shipment.MasterNbr, preview);
+        }
+
+        /// <summary>
+        /// A date in the date box has its full year whatever the culture's separator and order:
+        /// German ("dd.MM.yyyy") and Swedish ("yyyy-MM-dd").
+        /// </summary>
+        [Fact]
+        public void DateBoxSeesTheFullYearInDottedAndYearFirstDates()
+        {
+            Ui.Run(delegate(List<string> dialogs)
+            {
+                Form form = new Form();
+                form.Show();
+                foreach (string culture in new[] { "de-DE", "sv-SE" })
+                {
+                    Thread.CurrentThread.CurrentCulture = new CultureInfo(culture);
+                    PriraVikDateInput date = new PriraVikDateInput();
+                    form.Controls.Add(date);
+
+                    date.Value = new DateTime(2026, 12, 25);
+                    Assert.True(date.FullYear, culture + ": " + date.Text);
+                }
+            });
         }
 
         /// <summary>
