@@ -162,8 +162,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core.Controls
         }
         public void Copy()
         {
-            // Copies the shown text, which may differ from Value while editing.
-            Clipboard.SetText(Text);
+            // Copies the shown text, which may differ from Value while editing; an empty box
+            // leaves the clipboard as it was, as a text box does.
+            if (!String.IsNullOrEmpty(Text))
+                Clipboard.SetText(Text);
         }
         public void Clear()
         {

@@ -42,6 +42,23 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
         }
 
         /// <summary>
+        /// Cut of an emptied box leaves the clipboard as it was, as a text box does.
+        /// </summary>
+        [Fact]
+        public void CutOfAnEmptiedBoxLeavesTheClipboard()
+        {
+            Ui.Run(delegate(List<string> dialogs)
+            {
+                PriraVikNumericUpDown copies = new PriraVikNumericUpDown();
+                Clipboard.SetText("3");
+                copies.Clear();
+
+                copies.Cut();
+                Assert.Equal("3", Clipboard.GetText());
+            });
+        }
+
+        /// <summary>
         /// Selects the box's text and types the digits into its edit box as the keyboard does: key
         /// down, character and key up messages for each.
         /// </summary>
