@@ -257,6 +257,8 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Core
 
         protected static void CopyShipContains(ShippingDataSet result, ShippingDataSet carried)
         {
+            // CI_TYPE names documents as "DOC" too, so it is carried along with the flag.
+            result.Shipment[0].DOC_FLAG = carried.Shipment[0].DOC_FLAG;
             result.Shipment[0].CI_TYPE = carried.Shipment[0].CI_TYPE;
         }
 

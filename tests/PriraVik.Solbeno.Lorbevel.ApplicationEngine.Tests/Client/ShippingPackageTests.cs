@@ -313,6 +313,25 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Client
         }
 
         /// <summary>
+        /// With the document type carried, a documents shipment makes the next shipment a
+        /// documents shipment too.
+        /// </summary>
+        [Fact]
+        public void CarriedDocumentTypeMakesTheNextShipmentDocuments()
+        {
+            Controller controller = Controller.GetInstance();
+            LoginRejectReason reason;
+            Assert.Equal(LoginResult.Ok, controller.Logon("ADMIN", "admin", out reason));
+            ShippingDataSet carried = controller.ShippingAdapter.ShipmentDetail(SavedShipment.Save(controller).ShipmentId);
+            carried.Shipment[0].DOC_FLAG = true;
+            ShippingDataSet next = controller.ShippingAdapter.ShipmentDetail(SavedShipment.Save(controller).ShipmentId);
+            ShippingPreferencesMerger merger = new ShippingPreferencesMerger();
+            merger.Initialize(new List<string> { "DOC_TYPE_CARRY" });
+
+            Assert.True(merger.Merge(next, carried).Shipment[0].DOC_FLAG);
+        }
+
+        /// <summary>
         /// Delete on Shipments in progress, answered Yes, removes the selected shipped shipment
         /// (in the engine too) and shows what the delete returned.
         /// </summary>
