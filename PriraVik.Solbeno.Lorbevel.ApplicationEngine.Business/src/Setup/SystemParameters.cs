@@ -389,9 +389,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Setup
                                 nSaveResult = -1;
                                 this._upload.Refresh();
                             }
-                            else 
+                            else if (!nSaveResult.Equals(-1))
                             {
-                                // Counts the future-day-upload save as one more successful change.
+                                // Counts the future-day-upload save as one more successful change,
+                                // unless the parameter save has already failed.
                                 ++nSaveResult;
                             }
                         }

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Preferences;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Setup;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.SystemParameters;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
 using Xunit;
 
@@ -66,6 +67,17 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Business
             storedRow.PREF_VAL = "second";
             Assert.Equal(1, facade.UserDefaultsUpdate(stored));
             Assert.Equal("second", new PreferencesFacade().UserDefaultsListByUserById("ADMIN").Single(r => r.PREF_NAME == name).PREF_VAL);
+        }
+
+        [Fact]
+        public void ChangeCountryReportsTheFailedParameterSave()
+        {
+            // The installed country again changes no parameter row, which the parameter save
+            // reports as -1; the future-day-upload save after it still succeeds.
+            SystemParametersFacade facade = new SystemParametersFacade();
+            facade.SystemParams_Refresh();
+
+            Assert.Equal(-1, facade.SystemParams_ChangeCountry(facade.GetCountryOfInstallation(), false));
         }
     }
 }
