@@ -1458,6 +1458,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Setup
                 this._rateQuoteWarning = SelectParameterField(popupWarningTag2, 5).Equals("T");
                 this._mpsReminder = SelectParameterField(popupWarningTag3, 1).Equals("T");
                 this._signatureOptionsWarning = SelectParameterField(popupWarningTag3, 3).Equals("T");
+                this._minBillableWeightWarning = SelectParameterField(popupWarningTag3, 4).Equals("T");
                 this._etdPsduCooWarning = SelectParameterField(popupWarningTag3, 5).Equals("T");
 
                 this._ciNotAllowedForOutbound = SelectParameterField(popupWarningTag4, 1).Equals("T");

@@ -79,5 +79,18 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Business
 
             Assert.Equal(-1, facade.SystemParams_ChangeCountry(facade.GetCountryOfInstallation(), false));
         }
+
+        [Fact]
+        public void MinimumBillableWeightWarningShowsWhenItsFlagIsStoredOn()
+        {
+            SetupFacade setup = new SetupFacade();
+            SetupDataSet.ParameterDataTable table = setup.ParameterDetail("User_Messages3");
+            table[0].FLD_VAL4 = "T";
+            setup.ParameterUpdateMany(table);
+            SystemParametersFacade facade = new SystemParametersFacade();
+            facade.SystemParams_Refresh();
+
+            Assert.True(facade.SetupParams_ShowPopupForCode("MinBillableWeightWarning"));
+        }
     }
 }
