@@ -768,7 +768,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Setup
                     popupWarningTagForCode.Add("FTC", new KeyValuePair<string, string>(popupWarningTag2, popupTable.FLD_VAL4Column.ColumnName));
                     popupWarningTagForCode.Add("RateQuoteWarning", new KeyValuePair<string, string>(popupWarningTag2, popupTable.FLD_VAL5Column.ColumnName));
                     popupWarningTagForCode.Add("MPSFreightWarning", new KeyValuePair<string, string>(popupWarningTag3, popupTable.FLD_VAL1Column.ColumnName));
-                    popupWarningTagForCode.Add("IClear", new KeyValuePair<string, string>(popupWarningTag3, popupTable.FLD_VAL2Column.ColumnName));
+                    popupWarningTagForCode.Add("IClear", new KeyValuePair<string, string>(ShipOptionsTag, popupTable.FLD_VAL2Column.ColumnName));
                     popupWarningTagForCode.Add("SignatureOptionsWarning", new KeyValuePair<string, string>(popupWarningTag3, popupTable.FLD_VAL3Column.ColumnName));
                     popupWarningTagForCode.Add("MinBillableWeightWarning", new KeyValuePair<string, string>(popupWarningTag3, popupTable.FLD_VAL4Column.ColumnName));
                     popupWarningTagForCode.Add("ETDPsduCooWarning", new KeyValuePair<string, string>(popupWarningTag3, popupTable.FLD_VAL5Column.ColumnName));
@@ -1350,6 +1350,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Setup
                                     break;
                                 case "ETDPsduCooWarning":
                                     this._etdPsduCooWarning = false;
+                                    break;
+                                case "IClear":
+                                    this._iClearPopup = false;
                                     break;
                                 case "DDPPaymentOptionReminder":
                                     this._DDPPaymentOptionReminder = false;

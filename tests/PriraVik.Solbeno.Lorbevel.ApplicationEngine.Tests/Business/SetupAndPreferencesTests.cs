@@ -92,5 +92,21 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Business
 
             Assert.True(facade.SetupParams_ShowPopupForCode("MinBillableWeightWarning"));
         }
+
+        [Fact]
+        public void DisabledIClearWarningStaysOffAfterARefresh()
+        {
+            SetupFacade setup = new SetupFacade();
+            SetupDataSet.ParameterDataTable table = setup.ParameterDetail("SHIP_OPTIONS");
+            table[0].FLD_VAL2 = "T";
+            setup.ParameterUpdateMany(table);
+            SystemParametersFacade facade = new SystemParametersFacade();
+            facade.SystemParams_Refresh();
+
+            Assert.Equal(1, facade.SetupParams_DisableCustomsWarning("IClear"));
+            Assert.False(facade.SetupParams_ShowPopupForCode("IClear"));
+            facade.SystemParams_Refresh();
+            Assert.False(facade.SetupParams_ShowPopupForCode("IClear"));
+        }
     }
 }
