@@ -389,9 +389,10 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Setup
                                 nSaveResult = -1;
                                 this._upload.Refresh();
                             }
-                            else 
+                            else if (!nSaveResult.Equals(-1))
                             {
-                                // Counts the future-day-upload save as one more successful change.
+                                // Counts the future-day-upload save as one more successful change,
+                                // unless the parameter save has already failed.
                                 ++nSaveResult;
                             }
                         }
@@ -767,7 +768,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Setup
                     popupWarningTagForCode.Add("FTC", new KeyValuePair<string, string>(popupWarningTag2, popupTable.FLD_VAL4Column.ColumnName));
                     popupWarningTagForCode.Add("RateQuoteWarning", new KeyValuePair<string, string>(popupWarningTag2, popupTable.FLD_VAL5Column.ColumnName));
                     popupWarningTagForCode.Add("MPSFreightWarning", new KeyValuePair<string, string>(popupWarningTag3, popupTable.FLD_VAL1Column.ColumnName));
-                    popupWarningTagForCode.Add("IClear", new KeyValuePair<string, string>(popupWarningTag3, popupTable.FLD_VAL2Column.ColumnName));
+                    popupWarningTagForCode.Add("IClear", new KeyValuePair<string, string>(ShipOptionsTag, popupTable.FLD_VAL2Column.ColumnName));
                     popupWarningTagForCode.Add("SignatureOptionsWarning", new KeyValuePair<string, string>(popupWarningTag3, popupTable.FLD_VAL3Column.ColumnName));
                     popupWarningTagForCode.Add("MinBillableWeightWarning", new KeyValuePair<string, string>(popupWarningTag3, popupTable.FLD_VAL4Column.ColumnName));
                     popupWarningTagForCode.Add("ETDPsduCooWarning", new KeyValuePair<string, string>(popupWarningTag3, popupTable.FLD_VAL5Column.ColumnName));
@@ -1350,6 +1351,9 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Setup
                                 case "ETDPsduCooWarning":
                                     this._etdPsduCooWarning = false;
                                     break;
+                                case "IClear":
+                                    this._iClearPopup = false;
+                                    break;
                                 case "DDPPaymentOptionReminder":
                                     this._DDPPaymentOptionReminder = false;
                                     break;
@@ -1457,6 +1461,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Setup
                 this._rateQuoteWarning = SelectParameterField(popupWarningTag2, 5).Equals("T");
                 this._mpsReminder = SelectParameterField(popupWarningTag3, 1).Equals("T");
                 this._signatureOptionsWarning = SelectParameterField(popupWarningTag3, 3).Equals("T");
+                this._minBillableWeightWarning = SelectParameterField(popupWarningTag3, 4).Equals("T");
                 this._etdPsduCooWarning = SelectParameterField(popupWarningTag3, 5).Equals("T");
 
                 this._ciNotAllowedForOutbound = SelectParameterField(popupWarningTag4, 1).Equals("T");
