@@ -713,7 +713,18 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Preferences
         {
             return FacadeTryCatch<PreferencesDataSet.UserDefaultsDataTable>(delegate()
             {
-                return LoadTransactionUserPreferencesByDetail(userContext, prefName);
+                PreferencesDataSet.UserDefaultsDataTable userDefaults = new PreferencesDataSet.UserDefaultsDataTable();
+                using (PreferencesDataSet.UserDefaultsDataTable udt = UserDefaultsListByUser(userContext))
+                {
+                    foreach (PreferencesDataSet.UserDefaultsRow row in udt)
+                    {
+                        if (row.PREF_NAME == prefName)
+                        {
+                            userDefaults.ImportRow(row);
+                        }
+                    }
+                }
+                return userDefaults;
             });
         }
 

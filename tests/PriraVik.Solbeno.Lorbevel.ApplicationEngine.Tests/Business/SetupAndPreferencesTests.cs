@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Preferences;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Setup;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
 using Xunit;
 
@@ -66,6 +67,31 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Business
             storedRow.PREF_VAL = "second";
             Assert.Equal(1, facade.UserDefaultsUpdate(stored));
             Assert.Equal("second", new PreferencesFacade().UserDefaultsListByUserById("ADMIN").Single(r => r.PREF_NAME == name).PREF_VAL);
+        }
+
+        /// <summary>
+        /// The user defaults of one name loaded by detail for a user: that user's row, not another
+        /// user's row of the name nor the user's rows of other names.
+        /// </summary>
+        [Fact]
+        public void TransactionUserPreferencesByDetailGiveTheUsersRowOfThatName()
+        {
+            string name = "TEST_PREF_" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            PreferencesDataSet.UserDefaultsDataTable table = new PreferencesDataSet.UserDefaultsDataTable();
+            foreach (string[] values in new[] { new[] { "ADMIN", name, "mine" }, new[] { "CTS", name, "theirs" }, new[] { "ADMIN", name + "_X", "other" } })
+            {
+                PreferencesDataSet.UserDefaultsRow row = table.NewUserDefaultsRow();
+                row.USER_ID = values[0];
+                row.PREF_GROUP = "SHIPPING";
+                row.PREF_NAME = values[1];
+                row.PREF_VAL = values[2];
+                table.AddUserDefaultsRow(row);
+            }
+            Assert.Equal(3, new PreferencesFacade().UserDefaultsInsertRows(table));
+
+            PreferencesDataSet.UserDefaultsDataTable loaded = new PreferencesFacade().LoadTransactionUserPreferencesByDetail(new UserContext { UserID = "ADMIN" }, name);
+
+            Assert.Equal("mine", Assert.Single(loaded).PREF_VAL);
         }
     }
 }
