@@ -2,7 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Address;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Address.IPD;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipping.IP;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipping.IPD;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipping.Utils;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
@@ -163,6 +165,48 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Business
             Assert.Equal(newId, new ShippingFacade().ShipmentDetail(openId).Shipment[0].RECIPIENT_ID);
             Assert.Empty(new RecipientGroupRecipientTableAdapter().ListByRecipientID(oldId));
             Assert.Single(new RecipientGroupRecipientTableAdapter().ListByRecipientID(newId));
+        }
+
+        /// <summary>
+        /// An IPD recipient that IPD masters refer to is replaced in the same way: the open master
+        /// moves to the new entry as its importer of record, the confirmed one keeps the old one.
+        /// </summary>
+        [Fact]
+        public void IpdRecipientUsedByMastersIsReplacedAndTheOpenMasterMovesToTheNewEntry()
+        {
+            ShippingDataSet.IPDRecipientDataTable importer = new ShippingDataSet.IPDRecipientDataTable();
+            ShippingDataSet.IPDRecipientRow row = importer.NewIPDRecipientRow();
+            row.RECIPIENT_ID = Guid.NewGuid();
+            row.COMP_ID = Shipments.Unique("I");
+            row.COMP_NAME = "Old Importer";
+            row.ADR1 = "1 Main Street";
+            row.CITY = "Frankfurt";
+            row.CNTY_CODE = "DE";
+            row.VALID_UNTIL = Constants.SybaseMaxDate;
+            Shipments.FillFlags(row);
+            importer.AddIPDRecipientRow(row);
+            new IPDRecipientFacade().RecipientInsert(importer);
+            Guid oldId = row.RECIPIENT_ID;
+            ShippingDataSet.IPDMasterDataTable masters = new ShippingDataSet.IPDMasterDataTable();
+            foreach (string status in new[] { "P", "O" })
+            {
+                ShippingDataSet.IPDMasterRow master = masters.NewIPDMasterRow();
+                master.MAWB_ID = Guid.NewGuid();
+                master.IOR_ID = oldId;
+                master.SHIP_STAT = status;
+                Shipments.FillFlags(master);
+                masters.AddIPDMasterRow(master);
+            }
+            IPDShippingFacade ipd = new IPDShippingFacade();
+            Assert.Equal(2, ipd.IPDMasterUpdate(masters));
+
+            ShippingDataSet.IPDRecipientDataTable edited = new IPDRecipientFacade().RecipientDetail(oldId);
+            edited[0].COMP_NAME = "New Importer";
+            Guid newId = new IPDRecipientFacade().RecipientUpdate(edited)[0].RECIPIENT_ID;
+
+            Assert.NotEqual(oldId, newId);
+            Assert.Equal(oldId, new IPDMasterTableAdapter().Detail(masters[0].MAWB_ID)[0].IOR_ID);
+            Assert.Equal(newId, new IPDMasterTableAdapter().Detail(masters[1].MAWB_ID)[0].IOR_ID);
         }
     }
 }

@@ -104,7 +104,7 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipping.IPD
         static void IPDRecipientFacade_OnRecipientKeyChanged(DBTransactionContext tran, Guid oldKey, Guid newKey)
         {
             // when the key changes, update any rows in the IPDMaster table with a key equal to the old key
-            new IPDShippingFacade(tran).CreateTableAdapter<IPDMasterTableAdapter>().UpdateSenderID(newKey, oldKey, "O");
+            new IPDShippingFacade(tran).CreateTableAdapter<IPDMasterTableAdapter>().UpdateRecipientID(newKey, oldKey, "O");
         }
 
 
