@@ -1,6 +1,9 @@
 using System;
 using System.Linq;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.DBTransaction;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Report.IP;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Report.IPD;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Shipping.IPD;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
 using Xunit;
 
@@ -78,6 +81,28 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Business
                 "SHL_SHIP_REF = '" + reference + "'", string.Empty, false, false);
 
             Assert.StartsWith("01_", Convert.ToString(Assert.Single(data.ADShipment)["SHL_REAL_SERV_ID_DES"]));
+        }
+
+        /// <summary>
+        /// The IPD report facade made on a caller's transaction context reads inside that
+        /// transaction: a master that the transaction saved and has not committed is in the
+        /// consolidated invoice's master data.
+        /// </summary>
+        [Fact]
+        public void IpdReportOnACallersContextReadsTheMasterItsTransactionSaved()
+        {
+            DBTransactionContext context = new DBTransactionContext();
+            using (DBTransactionHolder transaction = context.BeginTransaction())
+            {
+                ShippingDataSet.IPDMasterDataTable masters = new ShippingDataSet.IPDMasterDataTable();
+                ShippingDataSet.IPDMasterRow master = masters.NewIPDMasterRow();
+                master.MAWB_ID = Guid.NewGuid();
+                Shipments.FillFlags(master);
+                masters.AddIPDMasterRow(master);
+                Assert.Equal(1, new IPDShippingFacade(context).IPDMasterUpdate(masters));
+
+                Assert.Single(new IPDReportFacade(context).CCIGetIPDMasterByIPDMasterAWBID(master.MAWB_ID));
+            }
         }
     }
 }

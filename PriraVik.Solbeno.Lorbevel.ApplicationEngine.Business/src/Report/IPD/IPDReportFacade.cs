@@ -44,14 +44,19 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Report.IPD
         {
             get
             {
-                // The adapter is rebuilt when it was never created or when its connection is found
-                // closed, so a caller always gets a fresh instance rather than one whose
-                // connection has gone; every adapter property below follows the same rule.
+                // The adapter is rebuilt on the facade's connection and transaction when it was
+                // never created or when its connection is found closed, so a caller always gets an
+                // instance whose connection has not gone; a kept one is put on the current
+                // transaction again. Every adapter property below follows the same rule.
                 if (null == _preAlertShipmentTableAdapter || IsConnectionClosed(_preAlertShipmentTableAdapter.Connection))
                 {
                     // A new adapter replaces the old field value; the previous instance is not
                     // disposed here and is simply dropped.
-                    _preAlertShipmentTableAdapter = new PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.IPDReportsDataSetTableAdapters.PreAlertShipmentTableAdapter();
+                    _preAlertShipmentTableAdapter = CreateTableAdapter<IPDReportsDataSetTableAdapters.PreAlertShipmentTableAdapter>();
+                }
+                else
+                {
+                    SetTransaction<IPDReportsDataSetTableAdapters.PreAlertShipmentTableAdapter>(_preAlertShipmentTableAdapter);
                 }
 
                 return _preAlertShipmentTableAdapter;
@@ -69,7 +74,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Report.IPD
             {
                 if (null == _masterAWBSectionTableAdapter || IsConnectionClosed(_masterAWBSectionTableAdapter.Connection))
                 {
-                    _masterAWBSectionTableAdapter = new PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.IPDReportsDataSetTableAdapters.MasterAWBSectionTableAdapter();
+                    _masterAWBSectionTableAdapter = CreateTableAdapter<IPDReportsDataSetTableAdapters.MasterAWBSectionTableAdapter>();
+                }
+                else
+                {
+                    SetTransaction<IPDReportsDataSetTableAdapters.MasterAWBSectionTableAdapter>(_masterAWBSectionTableAdapter);
                 }
 
                 return _masterAWBSectionTableAdapter;
@@ -87,7 +96,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Report.IPD
             {
                 if (null == _crnPackageTableAdapter || IsConnectionClosed(_crnPackageTableAdapter.Connection))
                 {
-                    _crnPackageTableAdapter = new PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.IPDReportsDataSetTableAdapters.CRNPackageTableAdapter();
+                    _crnPackageTableAdapter = CreateTableAdapter<IPDReportsDataSetTableAdapters.CRNPackageTableAdapter>();
+                }
+                else
+                {
+                    SetTransaction<IPDReportsDataSetTableAdapters.CRNPackageTableAdapter>(_crnPackageTableAdapter);
                 }
 
                 return _crnPackageTableAdapter;
@@ -101,7 +114,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Report.IPD
             {
                 if (null == _crnCommodityTableAdapter || IsConnectionClosed(_crnCommodityTableAdapter.Connection))
                 {
-                    _crnCommodityTableAdapter = new PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.IPDReportsDataSetTableAdapters.CRNCommodityTableAdapter();
+                    _crnCommodityTableAdapter = CreateTableAdapter<IPDReportsDataSetTableAdapters.CRNCommodityTableAdapter>();
+                }
+                else
+                {
+                    SetTransaction<IPDReportsDataSetTableAdapters.CRNCommodityTableAdapter>(_crnCommodityTableAdapter);
                 }
 
                 return _crnCommodityTableAdapter;
@@ -118,7 +135,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Report.IPD
             {
                 if (null == _ipdClearanceReportTableAdapter || IsConnectionClosed(_ipdClearanceReportTableAdapter.Connection))
                 {
-                    _ipdClearanceReportTableAdapter = new PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.IPDReportsDataSetTableAdapters.IPDClearanceReportTableAdapter();
+                    _ipdClearanceReportTableAdapter = CreateTableAdapter<IPDReportsDataSetTableAdapters.IPDClearanceReportTableAdapter>();
+                }
+                else
+                {
+                    SetTransaction<IPDReportsDataSetTableAdapters.IPDClearanceReportTableAdapter>(_ipdClearanceReportTableAdapter);
                 }
 
                 return _ipdClearanceReportTableAdapter;
@@ -135,7 +156,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Report.IPD
                 // replaced while the others are kept as they are.
                 if (null == _senderForCCI || IsConnectionClosed(_senderForCCI.Connection))
                 {
-                    _senderForCCI = new PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.IPDReportsDataSetTableAdapters.SenderForCCI();
+                    _senderForCCI = CreateTableAdapter<IPDReportsDataSetTableAdapters.SenderForCCI>();
+                }
+                else
+                {
+                    SetTransaction<IPDReportsDataSetTableAdapters.SenderForCCI>(_senderForCCI);
                 }
 
                 return _senderForCCI;
@@ -149,7 +174,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Report.IPD
             {
                 if (null == _recipientForCCI || IsConnectionClosed(_recipientForCCI.Connection))
                 {
-                    _recipientForCCI = new PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.IPDReportsDataSetTableAdapters.RecipientForCCI();
+                    _recipientForCCI = CreateTableAdapter<IPDReportsDataSetTableAdapters.RecipientForCCI>();
+                }
+                else
+                {
+                    SetTransaction<IPDReportsDataSetTableAdapters.RecipientForCCI>(_recipientForCCI);
                 }
 
                 return _recipientForCCI;
@@ -163,7 +192,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Report.IPD
             {
                 if (null == _brokerForCCI || IsConnectionClosed(_brokerForCCI.Connection))
                 {
-                    _brokerForCCI = new PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.IPDReportsDataSetTableAdapters.BrokerForCCI();
+                    _brokerForCCI = CreateTableAdapter<IPDReportsDataSetTableAdapters.BrokerForCCI>();
+                }
+                else
+                {
+                    SetTransaction<IPDReportsDataSetTableAdapters.BrokerForCCI>(_brokerForCCI);
                 }
 
                 return _brokerForCCI;
@@ -177,7 +210,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Report.IPD
             {
                 if (null == _importerForCCI || IsConnectionClosed(_importerForCCI.Connection))
                 {
-                    _importerForCCI = new PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.IPDReportsDataSetTableAdapters.ImporterForCCI();
+                    _importerForCCI = CreateTableAdapter<IPDReportsDataSetTableAdapters.ImporterForCCI>();
+                }
+                else
+                {
+                    SetTransaction<IPDReportsDataSetTableAdapters.ImporterForCCI>(_importerForCCI);
                 }
 
                 return _importerForCCI;
@@ -191,7 +228,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Report.IPD
             {
                 if (null == _shipmentForCCI || IsConnectionClosed(_shipmentForCCI.Connection))
                 {
-                    _shipmentForCCI = new PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.IPDReportsDataSetTableAdapters.ShipmentForCCI();
+                    _shipmentForCCI = CreateTableAdapter<IPDReportsDataSetTableAdapters.ShipmentForCCI>();
+                }
+                else
+                {
+                    SetTransaction<IPDReportsDataSetTableAdapters.ShipmentForCCI>(_shipmentForCCI);
                 }
 
                 return _shipmentForCCI;
@@ -205,7 +246,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Report.IPD
             {
                 if (null == _ciForCCI || IsConnectionClosed(_ciForCCI.Connection))
                 {
-                    _ciForCCI = new PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.IPDReportsDataSetTableAdapters.CIForCCI();
+                    _ciForCCI = CreateTableAdapter<IPDReportsDataSetTableAdapters.CIForCCI>();
+                }
+                else
+                {
+                    SetTransaction<IPDReportsDataSetTableAdapters.CIForCCI>(_ciForCCI);
                 }
 
                 return _ciForCCI;
@@ -223,7 +268,11 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Report.IPD
             {
                 if (null == _ipdMasterForCCI || IsConnectionClosed(_ipdMasterForCCI.Connection))
                 {
-                    _ipdMasterForCCI = new PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets.IPDReportsDataSetTableAdapters.IPDMasterForCCI();
+                    _ipdMasterForCCI = CreateTableAdapter<IPDReportsDataSetTableAdapters.IPDMasterForCCI>();
+                }
+                else
+                {
+                    SetTransaction<IPDReportsDataSetTableAdapters.IPDMasterForCCI>(_ipdMasterForCCI);
                 }
 
                 return _ipdMasterForCCI;
