@@ -3,6 +3,7 @@ using System.Linq;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Preferences;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.Setup;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.Business.SystemParameters;
+using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.CommonLogic;
 using PriraVik.Solbeno.Lorbevel.ApplicationEngine.DataAccess.DataSets;
 using Xunit;
 
@@ -107,6 +108,31 @@ namespace PriraVik.Solbeno.Lorbevel.ApplicationEngine.Tests.Business
             Assert.False(facade.SetupParams_ShowPopupForCode("IClear"));
             facade.SystemParams_Refresh();
             Assert.False(facade.SetupParams_ShowPopupForCode("IClear"));
+        }
+
+        /// <summary>
+        /// The user defaults of one name loaded by detail for a user: that user's row, not another
+        /// user's row of the name nor the user's rows of other names.
+        /// </summary>
+        [Fact]
+        public void TransactionUserPreferencesByDetailGiveTheUsersRowOfThatName()
+        {
+            string name = "TEST_PREF_" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            PreferencesDataSet.UserDefaultsDataTable table = new PreferencesDataSet.UserDefaultsDataTable();
+            foreach (string[] values in new[] { new[] { "ADMIN", name, "mine" }, new[] { "CTS", name, "theirs" }, new[] { "ADMIN", name + "_X", "other" } })
+            {
+                PreferencesDataSet.UserDefaultsRow row = table.NewUserDefaultsRow();
+                row.USER_ID = values[0];
+                row.PREF_GROUP = "SHIPPING";
+                row.PREF_NAME = values[1];
+                row.PREF_VAL = values[2];
+                table.AddUserDefaultsRow(row);
+            }
+            Assert.Equal(3, new PreferencesFacade().UserDefaultsInsertRows(table));
+
+            PreferencesDataSet.UserDefaultsDataTable loaded = new PreferencesFacade().LoadTransactionUserPreferencesByDetail(new UserContext { UserID = "ADMIN" }, name);
+
+            Assert.Equal("mine", Assert.Single(loaded).PREF_VAL);
         }
     }
 }
